@@ -1,0 +1,1147 @@
+using Guna.UI2.WinForms;
+using System;
+using System.ComponentModel;
+using System.Diagnostics;
+using System.Drawing;
+using System.Windows.Forms;
+
+namespace Keyauth
+{
+    public partial class Variables : UserControl
+    {
+        private IContainer components;
+        private Label titleLabel;
+        private Guna2Separator titleSeparator;
+        private Guna2GroupBox firstGroupBox;
+        private Guna2TextBox firstNameTextBox;
+        private Guna2TextBox firstDataTextBox;
+        private Label firstNameLabel;
+        private Label firstDataLabel;
+        private Guna2Button firstGroupButton1;
+        private Guna2Button firstGroupButton2;
+        private Guna2GroupBox secondGroupBox;
+        private Guna2Button secondGroupButton1;
+        private Guna2Button secondGroupButton2;
+        private Guna2TextBox secondNameTextBox;
+        private Label secondNameLabel;
+        private Label secondDataLabel;
+        private Guna2TextBox secondDataTextBox;
+        private Guna2Button secondGroupButton3;
+        private Guna2Button secondGroupButton4;
+        private Label infoLabel;
+
+        private static nint[] constructorCallTable;
+        private static nint[] alertCallTable;
+        private static nint[] firstResetCallTable;
+        private static nint[] firstSubmitCallTable;
+        private static nint[] secondSubmitCallTable;
+        private static nint[] secondResetCallTable;
+        private static nint[] processCallTable;
+        private static nint[] thirdActionCallTable;
+        private static nint[] disposeCallTable;
+        private static nint[] layoutCallTable;
+
+        static Variables()
+        {
+            InitializeLayoutCallTable();
+            InitializeDisposeCallTable();
+            InitializeThirdActionCallTable();
+            InitializeProcessCallTable();
+            InitializeSecondResetCallTable();
+            InitializeSecondSubmitCallTable();
+            InitializeFirstSubmitCallTable();
+            InitializeFirstResetCallTable();
+            InitializeAlertCallTable();
+            InitializeConstructorCallTable();
+        }
+
+        public static void CtorInitialize(Variables instance)
+        {
+            instance.TypeAnalysisgetReadTimeout();
+        }
+
+        private static unsafe void InitializeConstructorCallTable()
+        {
+            constructorCallTable = new nint[2];
+            constructorCallTable[0] = (nint)(delegate*<UserControl, void>)(&ConfigurationBytesValueAllowTrailingWhite);
+            constructorCallTable[1] = (nint)(delegate*<Variables, void>)(&CtorInitialize);
+        }
+
+        public static frmAlert AlertCreateForm()
+        {
+            return new frmAlert();
+        }
+
+        public static void AlertShow(frmAlert inst, string msg, frmAlert.alertTypeEnum type)
+        {
+            inst.setAlert(msg, type);
+        }
+
+        private static unsafe void InitializeAlertCallTable()
+        {
+            alertCallTable = new nint[2];
+            alertCallTable[0] = (nint)(delegate*<frmAlert>)(&AlertCreateForm);
+            alertCallTable[1] = (nint)(delegate*<frmAlert, string, frmAlert.alertTypeEnum, void>)(&AlertShow);
+        }
+
+        public static Guna2TextBox FirstResetGetNameTextBox(Variables instance)
+        {
+            return instance.firstNameTextBox;
+        }
+
+        public static void FirstResetSetText(Guna.UI2.WinForms.Suite.TextBox textBox, string msg)
+        {
+            textBox.Text = msg;
+        }
+
+        public static Guna2TextBox FirstResetGetDataTextBox(Variables instance)
+        {
+            return instance.firstDataTextBox;
+        }
+
+        public static void FirstResetAlert(Variables instance, string msg, frmAlert.alertTypeEnum type)
+        {
+            instance.Alert(msg, type);
+        }
+
+        private static unsafe void InitializeFirstResetCallTable()
+        {
+            firstResetCallTable = new nint[4];
+            firstResetCallTable[0] = (nint)(delegate*<Variables, Guna2TextBox>)(&FirstResetGetNameTextBox);
+            firstResetCallTable[1] = (nint)(delegate*<Guna.UI2.WinForms.Suite.TextBox, string, void>)(&FirstResetSetText);
+            firstResetCallTable[2] = (nint)(delegate*<Variables, Guna2TextBox>)(&FirstResetGetDataTextBox);
+            firstResetCallTable[3] = (nint)(delegate*<Variables, string, frmAlert.alertTypeEnum, void>)(&FirstResetAlert);
+        }
+
+        public static WebBrowser FirstSubmitCreateBrowser()
+        {
+            return new WebBrowser();
+        }
+
+        public static Keyauth.Properties.ReadLinesgetId FirstSubmitGetSettings()
+        {
+            return Keyauth.Properties.ReadLinesgetId.Default;
+        }
+
+        public static string FirstSubmitGetKey(Keyauth.Properties.ReadLinesgetId inst)
+        {
+            return inst.key;
+        }
+
+        public static Guna2TextBox FirstSubmitGetNameTextBox(Variables instance)
+        {
+            return instance.firstNameTextBox;
+        }
+
+        public static string FirstSubmitGetText(Guna.UI2.WinForms.Suite.TextBox instance)
+        {
+            return instance.Text;
+        }
+
+        public static Guna2TextBox FirstSubmitGetDataTextBox(Variables instance)
+        {
+            return instance.firstDataTextBox;
+        }
+
+        public static string FirstSubmitConcat(string[] substr)
+        {
+            return string.Concat(substr);
+        }
+
+        public static void FirstSubmitNavigate(WebBrowser inst, string url)
+        {
+            inst.Navigate(url);
+        }
+
+        public static void FirstSubmitAlert(Variables inst, string msg, frmAlert.alertTypeEnum type)
+        {
+            inst.Alert(msg, type);
+        }
+
+        private static unsafe void InitializeFirstSubmitCallTable()
+        {
+            firstSubmitCallTable = new nint[9];
+            firstSubmitCallTable[0] = (nint)(delegate*<WebBrowser>)(&FirstSubmitCreateBrowser);
+            firstSubmitCallTable[1] = (nint)(delegate*<Keyauth.Properties.ReadLinesgetId>)(&FirstSubmitGetSettings);
+            firstSubmitCallTable[2] = (nint)(delegate*<Keyauth.Properties.ReadLinesgetId, string>)(&FirstSubmitGetKey);
+            firstSubmitCallTable[3] = (nint)(delegate*<Variables, Guna2TextBox>)(&FirstSubmitGetNameTextBox);
+            firstSubmitCallTable[4] = (nint)(delegate*<Guna.UI2.WinForms.Suite.TextBox, string>)(&FirstSubmitGetText);
+            firstSubmitCallTable[5] = (nint)(delegate*<Variables, Guna2TextBox>)(&FirstSubmitGetDataTextBox);
+            firstSubmitCallTable[6] = (nint)(delegate*<string[], string>)(&FirstSubmitConcat);
+            firstSubmitCallTable[7] = (nint)(delegate*<WebBrowser, string, void>)(&FirstSubmitNavigate);
+            firstSubmitCallTable[8] = (nint)(delegate*<Variables, string, frmAlert.alertTypeEnum, void>)(&FirstSubmitAlert);
+        }
+
+        public static WebBrowser SecondSubmitCreateBrowser()
+        {
+            return new WebBrowser();
+        }
+
+        public static Keyauth.Properties.ReadLinesgetId SecondSubmitGetSettings()
+        {
+            return Keyauth.Properties.ReadLinesgetId.Default;
+        }
+
+        public static string SecondSubmitGetKey(Keyauth.Properties.ReadLinesgetId inst)
+        {
+            return inst.key;
+        }
+
+        public static Guna2TextBox SecondSubmitGetDataTextBox(Variables instance)
+        {
+            return instance.secondDataTextBox;
+        }
+
+        public static string SecondSubmitGetText(Guna.UI2.WinForms.Suite.TextBox instance)
+        {
+            return instance.Text;
+        }
+
+        public static Guna2TextBox SecondSubmitGetNameTextBox(Variables instance)
+        {
+            return instance.secondNameTextBox;
+        }
+
+        public static string SecondSubmitConcat(string[] substr)
+        {
+            return string.Concat(substr);
+        }
+
+        public static void SecondSubmitNavigate(WebBrowser inst, string url)
+        {
+            inst.Navigate(url);
+        }
+
+        public static void SecondSubmitAlert(Variables inst, string msg, frmAlert.alertTypeEnum type)
+        {
+            inst.Alert(msg, type);
+        }
+
+        private static unsafe void InitializeSecondSubmitCallTable()
+        {
+            secondSubmitCallTable = new nint[9];
+            secondSubmitCallTable[0] = (nint)(delegate*<WebBrowser>)(&SecondSubmitCreateBrowser);
+            secondSubmitCallTable[1] = (nint)(delegate*<Keyauth.Properties.ReadLinesgetId>)(&SecondSubmitGetSettings);
+            secondSubmitCallTable[2] = (nint)(delegate*<Keyauth.Properties.ReadLinesgetId, string>)(&SecondSubmitGetKey);
+            secondSubmitCallTable[3] = (nint)(delegate*<Variables, Guna2TextBox>)(&SecondSubmitGetDataTextBox);
+            secondSubmitCallTable[4] = (nint)(delegate*<Guna.UI2.WinForms.Suite.TextBox, string>)(&SecondSubmitGetText);
+            secondSubmitCallTable[5] = (nint)(delegate*<Variables, Guna2TextBox>)(&SecondSubmitGetNameTextBox);
+            secondSubmitCallTable[6] = (nint)(delegate*<string[], string>)(&SecondSubmitConcat);
+            secondSubmitCallTable[7] = (nint)(delegate*<WebBrowser, string, void>)(&SecondSubmitNavigate);
+            secondSubmitCallTable[8] = (nint)(delegate*<Variables, string, frmAlert.alertTypeEnum, void>)(&SecondSubmitAlert);
+        }
+
+        public static Guna2TextBox SecondResetGetDataTextBox(Variables instance)
+        {
+            return instance.secondDataTextBox;
+        }
+
+        public static void SecondResetSetText(Guna.UI2.WinForms.Suite.TextBox textBox, string msg)
+        {
+            textBox.Text = msg;
+        }
+
+        public static Guna2TextBox SecondResetGetNameTextBox(Variables instance)
+        {
+            return instance.secondNameTextBox;
+        }
+
+        public static void SecondResetAlert(Variables inst, string msg, frmAlert.alertTypeEnum type)
+        {
+            inst.Alert(msg, type);
+        }
+
+        private static unsafe void InitializeSecondResetCallTable()
+        {
+            secondResetCallTable = new nint[4];
+            secondResetCallTable[0] = (nint)(delegate*<Variables, Guna2TextBox>)(&SecondResetGetDataTextBox);
+            secondResetCallTable[1] = (nint)(delegate*<Guna.UI2.WinForms.Suite.TextBox, string, void>)(&SecondResetSetText);
+            secondResetCallTable[2] = (nint)(delegate*<Variables, Guna2TextBox>)(&SecondResetGetNameTextBox);
+            secondResetCallTable[3] = (nint)(delegate*<Variables, string, frmAlert.alertTypeEnum, void>)(&SecondResetAlert);
+        }
+
+        public static Process StartProcess(string str)
+        {
+            return System.Diagnostics.Process.Start(str);
+        }
+
+        private static unsafe void InitializeProcessCallTable()
+        {
+            processCallTable = new nint[1];
+            processCallTable[0] = (nint)(delegate*<string, Process>)(&StartProcess);
+        }
+
+        public static WebBrowser ThirdActionCreateBrowser()
+        {
+            return new WebBrowser();
+        }
+
+        public static Keyauth.Properties.ReadLinesgetId ThirdActionGetSettings()
+        {
+            return Keyauth.Properties.ReadLinesgetId.Default;
+        }
+
+        public static string ThirdActionGetKey(Keyauth.Properties.ReadLinesgetId inst)
+        {
+            return inst.key;
+        }
+
+        public static string ThirdActionConcat(string first, string second, string third)
+        {
+            return first + second + third;
+        }
+
+        public static void ThirdActionNavigate(WebBrowser instance, string value)
+        {
+            instance.Navigate(value);
+        }
+
+        public static void ThirdActionAlert(Variables instance, string msg, frmAlert.alertTypeEnum type)
+        {
+            instance.Alert(msg, type);
+        }
+
+        private static unsafe void InitializeThirdActionCallTable()
+        {
+            thirdActionCallTable = new nint[6];
+            thirdActionCallTable[0] = (nint)(delegate*<WebBrowser>)(&ThirdActionCreateBrowser);
+            thirdActionCallTable[1] = (nint)(delegate*<Keyauth.Properties.ReadLinesgetId>)(&ThirdActionGetSettings);
+            thirdActionCallTable[2] = (nint)(delegate*<Keyauth.Properties.ReadLinesgetId, string>)(&ThirdActionGetKey);
+            thirdActionCallTable[3] = (nint)(delegate*<string, string, string, string>)(&ThirdActionConcat);
+            thirdActionCallTable[4] = (nint)(delegate*<WebBrowser, string, void>)(&ThirdActionNavigate);
+            thirdActionCallTable[5] = (nint)(delegate*<Variables, string, frmAlert.alertTypeEnum, void>)(&ThirdActionAlert);
+        }
+
+        public static IContainer DisposeGetComponents(Variables instance)
+        {
+            return instance.components;
+        }
+
+        public static void DisposeComponents(IDisposable inst)
+        {
+            inst.Dispose();
+        }
+
+        private static unsafe void InitializeDisposeCallTable()
+        {
+            disposeCallTable = new nint[3];
+            disposeCallTable[0] = (nint)(delegate*<Variables, IContainer>)(&DisposeGetComponents);
+            disposeCallTable[1] = (nint)(delegate*<IDisposable, void>)(&DisposeComponents);
+        }
+
+        public static Label LayoutCreateLabel()
+        {
+            return new Label();
+        }
+
+        public static Guna2Separator LayoutCreateSeparator()
+        {
+            return new Guna2Separator();
+        }
+
+        public static Guna2GroupBox LayoutCreateGroupBox()
+        {
+            return new Guna2GroupBox();
+        }
+
+        public static Guna2Button LayoutCreateButton()
+        {
+            return new Guna2Button();
+        }
+
+        public static Guna2TextBox LayoutCreateTextBox()
+        {
+            return new Guna2TextBox();
+        }
+
+        public static Guna2GroupBox LayoutGetFirstGroupBox(Variables instance)
+        {
+            return instance.firstGroupBox;
+        }
+
+        public static void LayoutSuspendLayout(Control control)
+        {
+            control.SuspendLayout();
+        }
+
+        public static Guna2GroupBox LayoutGetSecondGroupBox(Variables instance)
+        {
+            return instance.secondGroupBox;
+        }
+
+        public static void LayoutSuspendLayout2(Control control)
+        {
+            control.SuspendLayout();
+        }
+
+        public static Label LayoutGetTitleLabel(Variables instance)
+        {
+            return instance.titleLabel;
+        }
+
+        public static void LayoutSetAutoSize(Control control, bool value)
+        {
+            control.AutoSize = value;
+        }
+
+        public static Font LayoutCreateFont(string family, float size, FontStyle style, GraphicsUnit unit, byte charSet)
+        {
+            return new Font(family, size, style, unit, charSet);
+        }
+
+        public static void LayoutSetFont(Control control, Font font)
+        {
+            control.Font = font;
+        }
+
+        public static Color LayoutGetWhite()
+        {
+            return Color.White;
+        }
+
+        public static void LayoutSetForeColor(Control control, Color color)
+        {
+            control.ForeColor = color;
+        }
+
+        public static object LayoutCreatePoint(int x, int y)
+        {
+            return new Point(x, y);
+        }
+
+        public static void LayoutSetLocation(Control control, Point location)
+        {
+            control.Location = location;
+        }
+
+        public static void LayoutSetName(Control control, string name)
+        {
+            control.Name = name;
+        }
+
+        public static object LayoutCreateSize(int width, int height)
+        {
+            return new Size(width, height);
+        }
+
+        public static void LayoutSetSize(Control control, Size size)
+        {
+            control.Size = size;
+        }
+
+        public static void LayoutSetTabIndex(Control control, int index)
+        {
+            control.TabIndex = index;
+        }
+
+        public static void LayoutSetText(Control control, string text)
+        {
+            control.Text = text;
+        }
+
+        public static Guna2Separator LayoutGetTitleSeparator(Variables instance)
+        {
+            return instance.titleSeparator;
+        }
+
+        public static void LayoutSetAnchor(Control control, AnchorStyles anchor)
+        {
+            control.Anchor = anchor;
+        }
+
+        public static Color LayoutFromArgb(int red, int green, int blue)
+        {
+            return Color.FromArgb(red, green, blue);
+        }
+
+        public static void LayoutSetSeparatorFillColor(Guna2Separator separator, Color color)
+        {
+            separator.FillColor = color;
+        }
+
+        public static object LayoutCreatePoint2(int x, int y)
+        {
+            return new Point(x, y);
+        }
+
+        public static void LayoutSetLocation2(Control control, Point location)
+        {
+            control.Location = location;
+        }
+
+        public static void LayoutSetName2(Control control, string name)
+        {
+            control.Name = name;
+        }
+
+        public static object LayoutCreateSize2(int width, int height)
+        {
+            return new Size(width, height);
+        }
+
+        public static void LayoutSetSize2(Control control, Size size)
+        {
+            control.Size = size;
+        }
+
+        public static void LayoutSetTabIndex2(Control control, int index)
+        {
+            control.TabIndex = index;
+        }
+
+        public static void LayoutSetAnchor2(Control control, AnchorStyles anchor)
+        {
+            control.Anchor = anchor;
+        }
+
+        public static Color LayoutFromArgb2(int red, int green, int blue)
+        {
+            return Color.FromArgb(red, green, blue);
+        }
+
+        public static void LayoutSetGroupBoxBorderColor(Guna2GroupBox groupBox, Color color)
+        {
+            groupBox.BorderColor = color;
+        }
+
+        public static Control.ControlCollection LayoutGetControls(Control control)
+        {
+            return control.Controls;
+        }
+
+        public static Guna2Button LayoutGetFirstGroupButton1(Variables instance)
+        {
+            return instance.firstGroupButton1;
+        }
+
+        public static void LayoutAddControl(Control.ControlCollection controls, Control control)
+        {
+            controls.Add(control);
+        }
+
+        public static Guna2Button LayoutGetFirstGroupButton2(Variables instance)
+        {
+            return instance.firstGroupButton2;
+        }
+
+        public static Guna2TextBox LayoutGetFirstDataTextBox(Variables instance)
+        {
+            return instance.firstDataTextBox;
+        }
+
+        public static void LayoutAddControl2(Control.ControlCollection controls, Control control)
+        {
+            controls.Add(control);
+        }
+
+        public static Label LayoutGetFirstNameLabel(Variables instance)
+        {
+            return instance.firstNameLabel;
+        }
+
+        public static void LayoutAddControl3(Control.ControlCollection controls, Control control)
+        {
+            controls.Add(control);
+        }
+
+        public static Label LayoutGetFirstDataLabel(Variables instance)
+        {
+            return instance.firstDataLabel;
+        }
+
+        public static Guna2TextBox LayoutGetFirstNameTextBox(Variables instance)
+        {
+            return instance.firstNameTextBox;
+        }
+
+        public static void LayoutSetGroupBoxCustomBorderColor(Guna2GroupBox groupBox, Color color)
+        {
+            groupBox.CustomBorderColor = color;
+        }
+
+        public static void LayoutSetGroupBoxFillColor(Guna2GroupBox groupBox, Color color)
+        {
+            groupBox.FillColor = color;
+        }
+
+        public static Font LayoutCreateFont2(string family, float size)
+        {
+            return new Font(family, size);
+        }
+
+        public static void LayoutSetFont2(Control control, Font font)
+        {
+            control.Font = font;
+        }
+
+        public static void LayoutSetForeColor2(Control control, Color color)
+        {
+            control.ForeColor = color;
+        }
+
+        public static object LayoutCreatePoint3(int x, int y)
+        {
+            return new Point(x, y);
+        }
+
+        public static void LayoutSetLocation3(Control control, Point location)
+        {
+            control.Location = location;
+        }
+
+        public static void LayoutSetName3(Control control, string name)
+        {
+            control.Name = name;
+        }
+
+        public static Guna.UI2.WinForms.Suite.ShadowDecoration LayoutGetGroupBoxShadow(Guna2GroupBox groupBox)
+        {
+            return groupBox.ShadowDecoration;
+        }
+
+        public static void LayoutSetShadowParent(Guna.UI2.WinForms.Suite.ShadowDecoration shadow, Control parent)
+        {
+            shadow.Parent = parent;
+        }
+
+        public static object LayoutCreateSize3(int width, int height)
+        {
+            return new Size(width, height);
+        }
+
+        public static void LayoutSetSize3(Control control, Size size)
+        {
+            control.Size = size;
+        }
+
+        public static void LayoutSetTabIndex3(Control control, int index)
+        {
+            control.TabIndex = index;
+        }
+
+        public static void LayoutSetText2(Control control, string text)
+        {
+            control.Text = text;
+        }
+
+        public static void LayoutSetAnchor3(Control control, AnchorStyles anchor)
+        {
+            control.Anchor = anchor;
+        }
+
+        public static void LayoutSetBorderRadius(Guna2Button button, int radius)
+        {
+            button.BorderRadius = radius;
+        }
+
+        public static Guna.UI2.WinForms.Suite.ButtonState LayoutGetCheckedState(Guna2Button button)
+        {
+            return button.CheckedState;
+        }
+
+        public static void LayoutSetButtonStateParent(Guna.UI2.WinForms.Suite.ButtonState state, Guna.UI2.WinForms.Suite.CustomButtonBase parent)
+        {
+            state.Parent = parent;
+        }
+
+        public static Guna.UI2.WinForms.Suite.ButtonImages LayoutGetCustomImages(Guna2Button button)
+        {
+            return button.CustomImages;
+        }
+
+        public static void LayoutSetButtonImagesParent(Guna.UI2.WinForms.Suite.ButtonImages images, Guna.UI2.WinForms.Suite.CustomButtonBase parent)
+        {
+            images.Parent = parent;
+        }
+
+        public static Font LayoutCreateFont3(string family, float size)
+        {
+            return new Font(family, size);
+        }
+
+        public static void LayoutSetFont3(Control control, Font font)
+        {
+            control.Font = font;
+        }
+
+        public static Color LayoutGetWhite2()
+        {
+            return Color.White;
+        }
+
+        public static void LayoutSetForeColor3(Control control, Color color)
+        {
+            control.ForeColor = color;
+        }
+
+        public static Guna.UI2.WinForms.Suite.ButtonState LayoutGetHoverState(Guna2Button button)
+        {
+            return button.HoverState;
+        }
+
+        public static object LayoutCreatePoint4(int x, int y)
+        {
+            return new Point(x, y);
+        }
+
+        public static void LayoutSetLocation4(Control control, Point location)
+        {
+            control.Location = location;
+        }
+
+        public static void LayoutSetName4(Control control, string name)
+        {
+            control.Name = name;
+        }
+
+        public static Guna.UI2.WinForms.Suite.ShadowDecoration LayoutGetButtonShadow(Guna2Button button)
+        {
+            return button.ShadowDecoration;
+        }
+
+        public static void LayoutSetShadowParent2(Guna.UI2.WinForms.Suite.ShadowDecoration shadow, Control parent)
+        {
+            shadow.Parent = parent;
+        }
+
+        public static object LayoutCreateSize4(int width, int height)
+        {
+            return new Size(width, height);
+        }
+
+        public static void LayoutSetSize4(Control control, Size size)
+        {
+            control.Size = size;
+        }
+
+        public static void LayoutSetTabIndex4(Control control, int index)
+        {
+            control.TabIndex = index;
+        }
+
+        public static void LayoutSetText3(Control control, string text)
+        {
+            control.Text = text;
+        }
+
+        public static void LayoutAddClick(Control control, EventHandler handler)
+        {
+            control.Click += handler;
+        }
+
+        public static void LayoutSetAnchor4(Control control, AnchorStyles anchor)
+        {
+            control.Anchor = anchor;
+        }
+
+        public static Color LayoutFromArgb3(int red, int green, int blue)
+        {
+            return Color.FromArgb(red, green, blue);
+        }
+
+        public static void LayoutSetTextBoxBorderColor(Guna2TextBox textBox, Color color)
+        {
+            textBox.BorderColor = color;
+        }
+
+        public static Cursor LayoutGetIBeam()
+        {
+            return Cursors.IBeam;
+        }
+
+        public static void LayoutSetCursor(Control control, Cursor cursor)
+        {
+            control.Cursor = cursor;
+        }
+
+        public static void LayoutSetDefaultText(Guna.UI2.WinForms.Suite.TextBox textBox, string text)
+        {
+            textBox.DefaultText = text;
+        }
+
+        public static Guna.UI2.WinForms.Suite.TextBoxState LayoutGetDisabledState(Guna2TextBox textBox)
+        {
+            return textBox.DisabledState;
+        }
+
+        public static Color LayoutFromArgb4(int red, int green, int blue)
+        {
+            return Color.FromArgb(red, green, blue);
+        }
+
+        public static void LayoutSetStateBorderColor(Guna.UI2.WinForms.Suite.TextBoxState state, Color color)
+        {
+            state.BorderColor = color;
+        }
+
+        public static void LayoutSetStateFillColor(Guna.UI2.WinForms.Suite.TextBoxState state, Color color)
+        {
+            state.FillColor = color;
+        }
+
+        public static void LayoutSetStateForeColor(Guna.UI2.WinForms.Suite.TextBoxState state, Color color)
+        {
+            state.ForeColor = color;
+        }
+
+        public static void LayoutSetStateParent(Guna.UI2.WinForms.Suite.TextBoxState state, Guna.UI2.WinForms.Suite.TextBox parent)
+        {
+            state.Parent = parent;
+        }
+
+        public static void LayoutSetStatePlaceholderForeColor(Guna.UI2.WinForms.Suite.TextBoxState state, Color color)
+        {
+            state.PlaceholderForeColor = color;
+        }
+
+        public static void LayoutSetTextBoxFillColor(Guna2TextBox textBox, Color color)
+        {
+            textBox.FillColor = color;
+        }
+
+        public static Guna.UI2.WinForms.Suite.TextBoxState LayoutGetFocusedState(Guna2TextBox textBox)
+        {
+            return textBox.FocusedState;
+        }
+
+        public static Font LayoutCreateFont4(string family, float size)
+        {
+            return new Font(family, size);
+        }
+
+        public static void LayoutSetTextBoxFont(Guna.UI2.WinForms.Suite.TextBox textBox, Font font)
+        {
+            textBox.Font = font;
+        }
+
+        public static void LayoutSetTextBoxForeColor(Guna.UI2.WinForms.Suite.TextBox textBox, Color color)
+        {
+            textBox.ForeColor = color;
+        }
+
+        public static Guna.UI2.WinForms.Suite.TextBoxState LayoutGetTextBoxHoverState(Guna2TextBox textBox)
+        {
+            return textBox.HoverState;
+        }
+
+        public static object LayoutCreatePoint5(int x, int y)
+        {
+            return new Point(x, y);
+        }
+
+        public static void LayoutSetLocation5(Control control, Point location)
+        {
+            control.Location = location;
+        }
+
+        public static void LayoutSetName5(Control control, string name)
+        {
+            control.Name = name;
+        }
+
+        public static void LayoutSetPasswordChar(Guna.UI2.WinForms.Suite.TextBox textBox, char passwordChar)
+        {
+            textBox.PasswordChar = passwordChar;
+        }
+
+        public static void LayoutSetPlaceholderText(Guna2TextBox textBox, string text)
+        {
+            textBox.PlaceholderText = text;
+        }
+
+        public static void LayoutSetSelectedText(Guna.UI2.WinForms.Suite.TextBox textBox, string text)
+        {
+            textBox.SelectedText = text;
+        }
+
+        public static Guna.UI2.WinForms.Suite.ShadowDecoration LayoutGetTextBoxShadow(Guna2TextBox textBox)
+        {
+            return textBox.ShadowDecoration;
+        }
+
+        public static void LayoutSetShadowParent3(Guna.UI2.WinForms.Suite.ShadowDecoration shadow, Control parent)
+        {
+            shadow.Parent = parent;
+        }
+
+        public static object LayoutCreateSize5(int width, int height)
+        {
+            return new Size(width, height);
+        }
+
+        public static void LayoutSetSize5(Control control, Size size)
+        {
+            control.Size = size;
+        }
+
+        public static void LayoutSetTabIndex5(Control control, int index)
+        {
+            control.TabIndex = index;
+        }
+
+        public static Guna2Button LayoutGetSecondGroupButton1(Variables instance)
+        {
+            return instance.secondGroupButton1;
+        }
+
+        public static Guna2Button LayoutGetSecondGroupButton2(Variables instance)
+        {
+            return instance.secondGroupButton2;
+        }
+
+        public static Guna2TextBox LayoutGetSecondNameTextBox(Variables instance)
+        {
+            return instance.secondNameTextBox;
+        }
+
+        public static Label LayoutGetSecondNameLabel(Variables instance)
+        {
+            return instance.secondNameLabel;
+        }
+
+        public static Label LayoutGetSecondDataLabel(Variables instance)
+        {
+            return instance.secondDataLabel;
+        }
+
+        public static Guna2TextBox LayoutGetSecondDataTextBox(Variables instance)
+        {
+            return instance.secondDataTextBox;
+        }
+
+        public static Guna2Button LayoutGetSecondGroupButton3(Variables instance)
+        {
+            return instance.secondGroupButton3;
+        }
+
+        public static Guna2Button LayoutGetSecondGroupButton4(Variables instance)
+        {
+            return instance.secondGroupButton4;
+        }
+
+        public static Label LayoutGetInfoLabel(Variables instance)
+        {
+            return instance.infoLabel;
+        }
+
+        public static object LayoutCreateSizeF(float width, float height)
+        {
+            return new SizeF(width, height);
+        }
+
+        public static void LayoutSetAutoScaleDimensions(ContainerControl control, SizeF dimensions)
+        {
+            control.AutoScaleDimensions = dimensions;
+        }
+
+        public static void LayoutSetAutoScaleMode(ContainerControl control, AutoScaleMode mode)
+        {
+            control.AutoScaleMode = mode;
+        }
+
+        public static void LayoutSetAutoScroll(ScrollableControl control, bool value)
+        {
+            control.AutoScroll = value;
+        }
+
+        public static Color LayoutFromArgb5(int red, int green, int blue)
+        {
+            return Color.FromArgb(red, green, blue);
+        }
+
+        public static void LayoutSetBackColor(Control control, Color color)
+        {
+            control.BackColor = color;
+        }
+
+        public static Control.ControlCollection LayoutGetControls2(Control control)
+        {
+            return control.Controls;
+        }
+
+        public static void LayoutAddControl4(Control.ControlCollection controls, Control control)
+        {
+            controls.Add(control);
+        }
+
+        public static void LayoutAddControl5(Control.ControlCollection controls, Control control)
+        {
+            controls.Add(control);
+        }
+
+        public static void LayoutSetName6(Control control, string name)
+        {
+            control.Name = name;
+        }
+
+        public static object LayoutCreateSize6(int width, int height)
+        {
+            return new Size(width, height);
+        }
+
+        public static void LayoutSetSize6(Control control, Size size)
+        {
+            control.Size = size;
+        }
+
+        public static void LayoutResumeLayout(Control control, bool performLayout)
+        {
+            control.ResumeLayout(performLayout);
+        }
+
+        public static void LayoutPerformLayout(Control control)
+        {
+            control.PerformLayout();
+        }
+
+        public static void LayoutResumeLayout2(Control control, bool performLayout)
+        {
+            control.ResumeLayout(performLayout);
+        }
+
+        public static void LayoutPerformLayout2(Control control)
+        {
+            control.PerformLayout();
+        }
+
+        private static unsafe void InitializeLayoutCallTable()
+        {
+            layoutCallTable = new nint[136];
+            layoutCallTable[0] = (nint)(delegate*<Label>)(&LayoutCreateLabel);
+            layoutCallTable[1] = (nint)(delegate*<Guna2Separator>)(&LayoutCreateSeparator);
+            layoutCallTable[2] = (nint)(delegate*<Guna2GroupBox>)(&LayoutCreateGroupBox);
+            layoutCallTable[3] = (nint)(delegate*<Guna2Button>)(&LayoutCreateButton);
+            layoutCallTable[4] = (nint)(delegate*<Guna2TextBox>)(&LayoutCreateTextBox);
+            layoutCallTable[5] = (nint)(delegate*<Variables, Guna2GroupBox>)(&LayoutGetFirstGroupBox);
+            layoutCallTable[6] = (nint)(delegate*<Control, void>)(&LayoutSuspendLayout);
+            layoutCallTable[7] = (nint)(delegate*<Variables, Guna2GroupBox>)(&LayoutGetSecondGroupBox);
+            layoutCallTable[8] = (nint)(delegate*<Control, void>)(&LayoutSuspendLayout2);
+            layoutCallTable[9] = (nint)(delegate*<Variables, Label>)(&LayoutGetTitleLabel);
+            layoutCallTable[10] = (nint)(delegate*<Control, bool, void>)(&LayoutSetAutoSize);
+            layoutCallTable[11] = (nint)(delegate*<string, float, FontStyle, GraphicsUnit, byte, Font>)(&LayoutCreateFont);
+            layoutCallTable[12] = (nint)(delegate*<Control, Font, void>)(&LayoutSetFont);
+            layoutCallTable[13] = (nint)(delegate*<Color>)(&LayoutGetWhite);
+            layoutCallTable[14] = (nint)(delegate*<Control, Color, void>)(&LayoutSetForeColor);
+            layoutCallTable[15] = (nint)(delegate*<int, int, object>)(&LayoutCreatePoint);
+            layoutCallTable[16] = (nint)(delegate*<Control, Point, void>)(&LayoutSetLocation);
+            layoutCallTable[17] = (nint)(delegate*<Control, string, void>)(&LayoutSetName);
+            layoutCallTable[18] = (nint)(delegate*<int, int, object>)(&LayoutCreateSize);
+            layoutCallTable[19] = (nint)(delegate*<Control, Size, void>)(&LayoutSetSize);
+            layoutCallTable[20] = (nint)(delegate*<Control, int, void>)(&LayoutSetTabIndex);
+            layoutCallTable[21] = (nint)(delegate*<Control, string, void>)(&LayoutSetText);
+            layoutCallTable[22] = (nint)(delegate*<Variables, Guna2Separator>)(&LayoutGetTitleSeparator);
+            layoutCallTable[23] = (nint)(delegate*<Control, AnchorStyles, void>)(&LayoutSetAnchor);
+            layoutCallTable[24] = (nint)(delegate*<int, int, int, Color>)(&LayoutFromArgb);
+            layoutCallTable[25] = (nint)(delegate*<Guna2Separator, Color, void>)(&LayoutSetSeparatorFillColor);
+            layoutCallTable[26] = (nint)(delegate*<int, int, object>)(&LayoutCreatePoint2);
+            layoutCallTable[27] = (nint)(delegate*<Control, Point, void>)(&LayoutSetLocation2);
+            layoutCallTable[28] = (nint)(delegate*<Control, string, void>)(&LayoutSetName2);
+            layoutCallTable[29] = (nint)(delegate*<int, int, object>)(&LayoutCreateSize2);
+            layoutCallTable[30] = (nint)(delegate*<Control, Size, void>)(&LayoutSetSize2);
+            layoutCallTable[31] = (nint)(delegate*<Control, int, void>)(&LayoutSetTabIndex2);
+            layoutCallTable[32] = (nint)(delegate*<Control, AnchorStyles, void>)(&LayoutSetAnchor2);
+            layoutCallTable[33] = (nint)(delegate*<int, int, int, Color>)(&LayoutFromArgb2);
+            layoutCallTable[34] = (nint)(delegate*<Guna2GroupBox, Color, void>)(&LayoutSetGroupBoxBorderColor);
+            layoutCallTable[35] = (nint)(delegate*<Control, Control.ControlCollection>)(&LayoutGetControls);
+            layoutCallTable[36] = (nint)(delegate*<Variables, Guna2Button>)(&LayoutGetFirstGroupButton1);
+            layoutCallTable[37] = (nint)(delegate*<Control.ControlCollection, Control, void>)(&LayoutAddControl);
+            layoutCallTable[38] = (nint)(delegate*<Variables, Guna2Button>)(&LayoutGetFirstGroupButton2);
+            layoutCallTable[39] = (nint)(delegate*<Variables, Guna2TextBox>)(&LayoutGetFirstDataTextBox);
+            layoutCallTable[40] = (nint)(delegate*<Control.ControlCollection, Control, void>)(&LayoutAddControl2);
+            layoutCallTable[41] = (nint)(delegate*<Variables, Label>)(&LayoutGetFirstNameLabel);
+            layoutCallTable[42] = (nint)(delegate*<Control.ControlCollection, Control, void>)(&LayoutAddControl3);
+            layoutCallTable[43] = (nint)(delegate*<Variables, Label>)(&LayoutGetFirstDataLabel);
+            layoutCallTable[44] = (nint)(delegate*<Variables, Guna2TextBox>)(&LayoutGetFirstNameTextBox);
+            layoutCallTable[45] = (nint)(delegate*<Guna2GroupBox, Color, void>)(&LayoutSetGroupBoxCustomBorderColor);
+            layoutCallTable[46] = (nint)(delegate*<Guna2GroupBox, Color, void>)(&LayoutSetGroupBoxFillColor);
+            layoutCallTable[47] = (nint)(delegate*<string, float, Font>)(&LayoutCreateFont2);
+            layoutCallTable[48] = (nint)(delegate*<Control, Font, void>)(&LayoutSetFont2);
+            layoutCallTable[49] = (nint)(delegate*<Control, Color, void>)(&LayoutSetForeColor2);
+            layoutCallTable[50] = (nint)(delegate*<int, int, object>)(&LayoutCreatePoint3);
+            layoutCallTable[51] = (nint)(delegate*<Control, Point, void>)(&LayoutSetLocation3);
+            layoutCallTable[52] = (nint)(delegate*<Control, string, void>)(&LayoutSetName3);
+            layoutCallTable[53] = (nint)(delegate*<Guna2GroupBox, Guna.UI2.WinForms.Suite.ShadowDecoration>)(&LayoutGetGroupBoxShadow);
+            layoutCallTable[54] = (nint)(delegate*<Guna.UI2.WinForms.Suite.ShadowDecoration, Control, void>)(&LayoutSetShadowParent);
+            layoutCallTable[55] = (nint)(delegate*<int, int, object>)(&LayoutCreateSize3);
+            layoutCallTable[56] = (nint)(delegate*<Control, Size, void>)(&LayoutSetSize3);
+            layoutCallTable[57] = (nint)(delegate*<Control, int, void>)(&LayoutSetTabIndex3);
+            layoutCallTable[58] = (nint)(delegate*<Control, string, void>)(&LayoutSetText2);
+            layoutCallTable[59] = (nint)(delegate*<Control, AnchorStyles, void>)(&LayoutSetAnchor3);
+            layoutCallTable[60] = (nint)(delegate*<Guna2Button, int, void>)(&LayoutSetBorderRadius);
+            layoutCallTable[61] = (nint)(delegate*<Guna2Button, Guna.UI2.WinForms.Suite.ButtonState>)(&LayoutGetCheckedState);
+            layoutCallTable[62] = (nint)(delegate*<Guna.UI2.WinForms.Suite.ButtonState, Guna.UI2.WinForms.Suite.CustomButtonBase, void>)(&LayoutSetButtonStateParent);
+            layoutCallTable[63] = (nint)(delegate*<Guna2Button, Guna.UI2.WinForms.Suite.ButtonImages>)(&LayoutGetCustomImages);
+            layoutCallTable[64] = (nint)(delegate*<Guna.UI2.WinForms.Suite.ButtonImages, Guna.UI2.WinForms.Suite.CustomButtonBase, void>)(&LayoutSetButtonImagesParent);
+            layoutCallTable[65] = (nint)(delegate*<string, float, Font>)(&LayoutCreateFont3);
+            layoutCallTable[66] = (nint)(delegate*<Control, Font, void>)(&LayoutSetFont3);
+            layoutCallTable[67] = (nint)(delegate*<Color>)(&LayoutGetWhite2);
+            layoutCallTable[68] = (nint)(delegate*<Control, Color, void>)(&LayoutSetForeColor3);
+            layoutCallTable[69] = (nint)(delegate*<Guna2Button, Guna.UI2.WinForms.Suite.ButtonState>)(&LayoutGetHoverState);
+            layoutCallTable[70] = (nint)(delegate*<int, int, object>)(&LayoutCreatePoint4);
+            layoutCallTable[71] = (nint)(delegate*<Control, Point, void>)(&LayoutSetLocation4);
+            layoutCallTable[72] = (nint)(delegate*<Control, string, void>)(&LayoutSetName4);
+            layoutCallTable[73] = (nint)(delegate*<Guna2Button, Guna.UI2.WinForms.Suite.ShadowDecoration>)(&LayoutGetButtonShadow);
+            layoutCallTable[74] = (nint)(delegate*<Guna.UI2.WinForms.Suite.ShadowDecoration, Control, void>)(&LayoutSetShadowParent2);
+            layoutCallTable[75] = (nint)(delegate*<int, int, object>)(&LayoutCreateSize4);
+            layoutCallTable[76] = (nint)(delegate*<Control, Size, void>)(&LayoutSetSize4);
+            layoutCallTable[77] = (nint)(delegate*<Control, int, void>)(&LayoutSetTabIndex4);
+            layoutCallTable[78] = (nint)(delegate*<Control, string, void>)(&LayoutSetText3);
+            layoutCallTable[80] = (nint)(delegate*<Control, EventHandler, void>)(&LayoutAddClick);
+            layoutCallTable[81] = (nint)(delegate*<Control, AnchorStyles, void>)(&LayoutSetAnchor4);
+            layoutCallTable[82] = (nint)(delegate*<int, int, int, Color>)(&LayoutFromArgb3);
+            layoutCallTable[83] = (nint)(delegate*<Guna2TextBox, Color, void>)(&LayoutSetTextBoxBorderColor);
+            layoutCallTable[84] = (nint)(delegate*<Cursor>)(&LayoutGetIBeam);
+            layoutCallTable[85] = (nint)(delegate*<Control, Cursor, void>)(&LayoutSetCursor);
+            layoutCallTable[86] = (nint)(delegate*<Guna.UI2.WinForms.Suite.TextBox, string, void>)(&LayoutSetDefaultText);
+            layoutCallTable[87] = (nint)(delegate*<Guna2TextBox, Guna.UI2.WinForms.Suite.TextBoxState>)(&LayoutGetDisabledState);
+            layoutCallTable[88] = (nint)(delegate*<int, int, int, Color>)(&LayoutFromArgb4);
+            layoutCallTable[89] = (nint)(delegate*<Guna.UI2.WinForms.Suite.TextBoxState, Color, void>)(&LayoutSetStateBorderColor);
+            layoutCallTable[90] = (nint)(delegate*<Guna.UI2.WinForms.Suite.TextBoxState, Color, void>)(&LayoutSetStateFillColor);
+            layoutCallTable[91] = (nint)(delegate*<Guna.UI2.WinForms.Suite.TextBoxState, Color, void>)(&LayoutSetStateForeColor);
+            layoutCallTable[92] = (nint)(delegate*<Guna.UI2.WinForms.Suite.TextBoxState, Guna.UI2.WinForms.Suite.TextBox, void>)(&LayoutSetStateParent);
+            layoutCallTable[93] = (nint)(delegate*<Guna.UI2.WinForms.Suite.TextBoxState, Color, void>)(&LayoutSetStatePlaceholderForeColor);
+            layoutCallTable[94] = (nint)(delegate*<Guna2TextBox, Color, void>)(&LayoutSetTextBoxFillColor);
+            layoutCallTable[95] = (nint)(delegate*<Guna2TextBox, Guna.UI2.WinForms.Suite.TextBoxState>)(&LayoutGetFocusedState);
+            layoutCallTable[96] = (nint)(delegate*<string, float, Font>)(&LayoutCreateFont4);
+            layoutCallTable[97] = (nint)(delegate*<Guna.UI2.WinForms.Suite.TextBox, Font, void>)(&LayoutSetTextBoxFont);
+            layoutCallTable[98] = (nint)(delegate*<Guna.UI2.WinForms.Suite.TextBox, Color, void>)(&LayoutSetTextBoxForeColor);
+            layoutCallTable[99] = (nint)(delegate*<Guna2TextBox, Guna.UI2.WinForms.Suite.TextBoxState>)(&LayoutGetTextBoxHoverState);
+            layoutCallTable[100] = (nint)(delegate*<int, int, object>)(&LayoutCreatePoint5);
+            layoutCallTable[101] = (nint)(delegate*<Control, Point, void>)(&LayoutSetLocation5);
+            layoutCallTable[102] = (nint)(delegate*<Control, string, void>)(&LayoutSetName5);
+            layoutCallTable[103] = (nint)(delegate*<Guna.UI2.WinForms.Suite.TextBox, char, void>)(&LayoutSetPasswordChar);
+            layoutCallTable[104] = (nint)(delegate*<Guna2TextBox, string, void>)(&LayoutSetPlaceholderText);
+            layoutCallTable[105] = (nint)(delegate*<Guna.UI2.WinForms.Suite.TextBox, string, void>)(&LayoutSetSelectedText);
+            layoutCallTable[106] = (nint)(delegate*<Guna2TextBox, Guna.UI2.WinForms.Suite.ShadowDecoration>)(&LayoutGetTextBoxShadow);
+            layoutCallTable[107] = (nint)(delegate*<Guna.UI2.WinForms.Suite.ShadowDecoration, Control, void>)(&LayoutSetShadowParent3);
+            layoutCallTable[108] = (nint)(delegate*<int, int, object>)(&LayoutCreateSize5);
+            layoutCallTable[109] = (nint)(delegate*<Control, Size, void>)(&LayoutSetSize5);
+            layoutCallTable[110] = (nint)(delegate*<Control, int, void>)(&LayoutSetTabIndex5);
+            layoutCallTable[111] = (nint)(delegate*<Variables, Guna2Button>)(&LayoutGetSecondGroupButton1);
+            layoutCallTable[112] = (nint)(delegate*<Variables, Guna2Button>)(&LayoutGetSecondGroupButton2);
+            layoutCallTable[113] = (nint)(delegate*<Variables, Guna2TextBox>)(&LayoutGetSecondNameTextBox);
+            layoutCallTable[114] = (nint)(delegate*<Variables, Label>)(&LayoutGetSecondNameLabel);
+            layoutCallTable[115] = (nint)(delegate*<Variables, Label>)(&LayoutGetSecondDataLabel);
+            layoutCallTable[116] = (nint)(delegate*<Variables, Guna2TextBox>)(&LayoutGetSecondDataTextBox);
+            layoutCallTable[117] = (nint)(delegate*<Variables, Guna2Button>)(&LayoutGetSecondGroupButton3);
+            layoutCallTable[118] = (nint)(delegate*<Variables, Guna2Button>)(&LayoutGetSecondGroupButton4);
+            layoutCallTable[119] = (nint)(delegate*<Variables, Label>)(&LayoutGetInfoLabel);
+            layoutCallTable[120] = (nint)(delegate*<float, float, object>)(&LayoutCreateSizeF);
+            layoutCallTable[121] = (nint)(delegate*<ContainerControl, SizeF, void>)(&LayoutSetAutoScaleDimensions);
+            layoutCallTable[122] = (nint)(delegate*<ContainerControl, AutoScaleMode, void>)(&LayoutSetAutoScaleMode);
+            layoutCallTable[123] = (nint)(delegate*<ScrollableControl, bool, void>)(&LayoutSetAutoScroll);
+            layoutCallTable[124] = (nint)(delegate*<int, int, int, Color>)(&LayoutFromArgb5);
+            layoutCallTable[125] = (nint)(delegate*<Control, Color, void>)(&LayoutSetBackColor);
+            layoutCallTable[126] = (nint)(delegate*<Control, Control.ControlCollection>)(&LayoutGetControls2);
+            layoutCallTable[127] = (nint)(delegate*<Control.ControlCollection, Control, void>)(&LayoutAddControl4);
+            layoutCallTable[128] = (nint)(delegate*<Control.ControlCollection, Control, void>)(&LayoutAddControl5);
+            layoutCallTable[129] = (nint)(delegate*<Control, string, void>)(&LayoutSetName6);
+            layoutCallTable[130] = (nint)(delegate*<int, int, object>)(&LayoutCreateSize6);
+            layoutCallTable[131] = (nint)(delegate*<Control, Size, void>)(&LayoutSetSize6);
+            layoutCallTable[132] = (nint)(delegate*<Control, bool, void>)(&LayoutResumeLayout);
+            layoutCallTable[133] = (nint)(delegate*<Control, void>)(&LayoutPerformLayout);
+            layoutCallTable[134] = (nint)(delegate*<Control, bool, void>)(&LayoutResumeLayout2);
+            layoutCallTable[135] = (nint)(delegate*<Control, void>)(&LayoutPerformLayout2);
+        }
+    }
+}
