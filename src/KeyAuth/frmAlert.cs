@@ -10,6 +10,16 @@ namespace Keyauth
 {
     public partial class frmAlert : Form
     {
+        public unsafe frmAlert()
+        {
+            ((delegate*<frmAlert, void>)formPointers[1])(this);
+        }
+
+        public static void CompatibleComparerLoadPolicyLevelFromFile(Form b)
+        {
+            // stood for the base constructor call, which C# makes itself
+        }
+
         public static void CallAlertMethod(frmAlert b)
         {
             b.BinaryConvertersetAppDomainInitializerArguments();
@@ -147,6 +157,61 @@ namespace Keyauth
             b.Start();
         }
 
+        private static unsafe void permissionSetIDBeginEndAwaitableAdapter()
+        {
+            alertPointers = new IntPtr[23];
+            alertPointers[0] = (nint)(delegate*<Form, double, void>)(&SetOpacity);
+            alertPointers[1] = (nint)(delegate*<Form, FormStartPosition, void>)(&SetStartPosition);
+            alertPointers[2] = (nint)(delegate*<ref int, string>)(&IntToString);
+            alertPointers[3] = (nint)(delegate*<string, string, string>)(&Concat);
+            alertPointers[4] = (nint)(delegate*<FormCollection>)(&GetOpenForms);
+            alertPointers[5] = (nint)(delegate*<FormCollection, string, Form>)(&GetOpenForm);
+            alertPointers[6] = (nint)(delegate*<Control, string, void>)(&SetName);
+            alertPointers[7] = (nint)(delegate*<Screen>)(&GetPrimaryScreen);
+            alertPointers[8] = (nint)(delegate*<Screen, Rectangle>)(&GetWorkingArea);
+            alertPointers[9] = (nint)(delegate*<ref Rectangle, int>)(&GetRectangleWidth);
+            alertPointers[10] = (nint)(delegate*<Control, int>)(&GetControlWidth);
+            alertPointers[11] = (nint)(delegate*<ref Rectangle, int>)(&GetRectangleHeight);
+            alertPointers[12] = (nint)(delegate*<Control, int>)(&GetControlHeight);
+            alertPointers[13] = (nint)(delegate*<frmAlert, int>)(&GetAlertX);
+            alertPointers[14] = (nint)(delegate*<frmAlert, int>)(&GetAlertY);
+            alertPointers[15] = (nint)(delegate*<int, int, object>)(&CreatePoint);
+            alertPointers[16] = (nint)(delegate*<Form, Point, void>)(&SetFormLocation);
+            alertPointers[17] = (nint)(delegate*<frmAlert, Label>)(&GetMessageLabel);
+            alertPointers[18] = (nint)(delegate*<Control, string, void>)(&SetText);
+            alertPointers[19] = (nint)(delegate*<Control, void>)(&ShowControl);
+            alertPointers[20] = (nint)(delegate*<frmAlert, Timer>)(&GetTimer);
+            alertPointers[21] = (nint)(delegate*<Timer, int, void>)(&SetTimerInterval);
+            alertPointers[22] = (nint)(delegate*<Timer, void>)(&StartTimer);
+        }
+
+        public unsafe void setAlert(string msg, frmAlert.alertTypeEnum type)
+        {
+            ((delegate*<Form, double, void>)alertPointers[0])(this, 0.0);
+            ((delegate*<Form, FormStartPosition, void>)alertPointers[1])(this, FormStartPosition.Manual);
+            for (int i = 1; i < 10; i++)
+            {
+                string name = ((delegate*<string, string, string>)alertPointers[3])("alert", ((delegate*<ref int, string>)alertPointers[2])(ref i));
+                if (((delegate*<FormCollection, string, Form>)alertPointers[5])(((delegate*<FormCollection>)alertPointers[4])(), name) == null)
+                {
+                    ((delegate*<Control, string, void>)alertPointers[6])(this, name);
+                    workingArea = ((delegate*<Screen, Rectangle>)alertPointers[8])(((delegate*<Screen>)alertPointers[7])());
+                    alertX = ((delegate*<ref Rectangle, int>)alertPointers[9])(ref workingArea) - ((delegate*<Control, int>)alertPointers[10])(this) + 15;
+                    alertY = ((delegate*<ref Rectangle, int>)alertPointers[11])(ref workingArea) - ((delegate*<Control, int>)alertPointers[12])(this) * i - 5 * i;
+                    alertLocation = (Point)((delegate*<int, int, object>)alertPointers[15])(((delegate*<frmAlert, int>)alertPointers[13])(this), ((delegate*<frmAlert, int>)alertPointers[14])(this));
+                    ((delegate*<Form, Point, void>)alertPointers[16])(this, alertLocation);
+                    break;
+                }
+            }
+            workingArea = ((delegate*<Screen, Rectangle>)alertPointers[8])(((delegate*<Screen>)alertPointers[7])());
+            alertX = ((delegate*<ref Rectangle, int>)alertPointers[9])(ref workingArea) - ((delegate*<Control, int>)alertPointers[10])(this) - 5;
+            ((delegate*<Control, string, void>)alertPointers[18])(((delegate*<frmAlert, Label>)alertPointers[17])(this), msg);
+            ((delegate*<Control, void>)alertPointers[19])(this);
+            action = frmAlert.actionEnum.start;
+            ((delegate*<Timer, int, void>)alertPointers[21])(((delegate*<frmAlert, Timer>)alertPointers[20])(this), 1);
+            ((delegate*<Timer, void>)alertPointers[22])(((delegate*<frmAlert, Timer>)alertPointers[20])(this));
+        }
+
         public static Timer GetIntervalTimer(frmAlert b)
         {
             return b.timer;
@@ -229,6 +294,57 @@ namespace Keyauth
             b.Close();
         }
 
+        private static unsafe void GetAssemblyNameExceptionHandler()
+        {
+            tickPointers = new IntPtr[13];
+            tickPointers[0] = (nint)(delegate*<frmAlert, frmAlert.actionEnum>)(&GetAction);
+            tickPointers[1] = (nint)(delegate*<frmAlert, Timer>)(&GetTickTimer);
+            tickPointers[2] = (nint)(delegate*<Timer, int, void>)(&SetTickInterval);
+            tickPointers[3] = (nint)(delegate*<Form, double>)(&GetOpacity);
+            tickPointers[4] = (nint)(delegate*<Form, double, void>)(&SetTickOpacity);
+            tickPointers[5] = (nint)(delegate*<frmAlert, int>)(&GetTickAlertX);
+            tickPointers[6] = (nint)(delegate*<Form, Point>)(&GetFormLocation);
+            tickPointers[7] = (nint)(delegate*<ref Point, int>)(&GetPointX);
+            tickPointers[8] = (nint)(delegate*<Control, int>)(&GetLeft);
+            tickPointers[9] = (nint)(delegate*<Control, int, void>)(&SetLeft);
+            tickPointers[10] = (nint)(delegate*<Form, double>)(&GetClosingOpacity);
+            tickPointers[11] = (nint)(delegate*<Control, int>)(&GetClosingLeft);
+            tickPointers[12] = (nint)(delegate*<Form, void>)(&CloseForm);
+        }
+
+        private unsafe void timer_Tick(object sender, EventArgs e)
+        {
+            switch (((delegate*<frmAlert, frmAlert.actionEnum>)tickPointers[0])(this))
+            {
+                case frmAlert.actionEnum.wait:
+                    ((delegate*<Timer, int, void>)tickPointers[2])(((delegate*<frmAlert, Timer>)tickPointers[1])(this), 5000);
+                    action = frmAlert.actionEnum.close;
+                    break;
+                case frmAlert.actionEnum.start:
+                    ((delegate*<Timer, int, void>)tickPointers[2])(((delegate*<frmAlert, Timer>)tickPointers[1])(this), 1);
+                    ((delegate*<Form, double, void>)tickPointers[4])(this, ((delegate*<Form, double>)tickPointers[3])(this) + 0.1);
+                    Point location = ((delegate*<Form, Point>)tickPointers[6])(this);
+                    if (((delegate*<frmAlert, int>)tickPointers[5])(this) < ((delegate*<ref Point, int>)tickPointers[7])(ref location))
+                    {
+                        ((delegate*<Control, int, void>)tickPointers[9])(this, ((delegate*<Control, int>)tickPointers[8])(this) - 1);
+                    }
+                    else if (((delegate*<Form, double>)tickPointers[3])(this) == 1.0)
+                    {
+                        action = frmAlert.actionEnum.wait;
+                    }
+                    break;
+                case frmAlert.actionEnum.close:
+                    ((delegate*<Timer, int, void>)tickPointers[2])(((delegate*<frmAlert, Timer>)tickPointers[1])(this), 1);
+                    ((delegate*<Form, double, void>)tickPointers[4])(this, ((delegate*<Form, double>)tickPointers[10])(this) - 0.1);
+                    ((delegate*<Control, int, void>)tickPointers[9])(this, ((delegate*<Control, int>)tickPointers[11])(this) - 3);
+                    if (((delegate*<Form, double>)tickPointers[10])(this) == 0.0)
+                    {
+                        ((delegate*<Form, void>)tickPointers[12])(this);
+                    }
+                    break;
+            }
+        }
+
         public static IContainer GetComponents(frmAlert b)
         {
             return b.components;
@@ -244,6 +360,16 @@ namespace Keyauth
             disposePointers = new IntPtr[3];
             disposePointers[0] = (nint)(delegate*<frmAlert, IContainer>)(&GetComponents);
             disposePointers[1] = (nint)(delegate*<IDisposable, void>)(&DisposeComponents);
+        }
+
+        protected override unsafe void Dispose(bool disposing)
+        {
+            if (disposing && ((delegate*<frmAlert, IContainer>)disposePointers[0])(this) != null)
+            {
+                ((delegate*<IDisposable, void>)disposePointers[1])(((delegate*<frmAlert, IContainer>)disposePointers[0])(this));
+            }
+            // disposePointers[2] was left empty: the base call
+            base.Dispose(disposing);
         }
 
         public static Container CreateContainer()
@@ -819,6 +945,97 @@ namespace Keyauth
             initializeComponentPointers[93] = (nint)(delegate*<ISupportInitialize, void>)(&EndInit);
             initializeComponentPointers[94] = (nint)(delegate*<Control, bool, void>)(&ResumeLayout);
             initializeComponentPointers[95] = (nint)(delegate*<Control, void>)(&PerformLayout);
+        }
+
+        private unsafe void BinaryConvertersetAppDomainInitializerArguments()
+        {
+            components = ((delegate*<Container>)initializeComponentPointers[0])();
+            ComponentResourceManager resources = ((delegate*<Type, ComponentResourceManager>)initializeComponentPointers[2])(((delegate*<RuntimeTypeHandle, Type>)initializeComponentPointers[1])(typeof(frmAlert).TypeHandle));
+            controlBox = ((delegate*<Guna2ControlBox>)initializeComponentPointers[3])();
+            panel = ((delegate*<Guna2Panel>)initializeComponentPointers[4])();
+            pictureBox = ((delegate*<Guna2PictureBox>)initializeComponentPointers[5])();
+            messageLabel = ((delegate*<Label>)initializeComponentPointers[6])();
+            timer = ((delegate*<IContainer, Timer>)initializeComponentPointers[8])(((delegate*<frmAlert, IContainer>)initializeComponentPointers[7])(this));
+            ((delegate*<ISupportInitialize, void>)initializeComponentPointers[10])(((delegate*<frmAlert, Guna2PictureBox>)initializeComponentPointers[9])(this));
+            ((delegate*<Control, void>)initializeComponentPointers[11])(this);
+            //
+            // controlBox
+            //
+            Guna2ControlBox box = ((delegate*<frmAlert, Guna2ControlBox>)initializeComponentPointers[12])(this);
+            ((delegate*<Control, AnchorStyles, void>)initializeComponentPointers[13])(box, AnchorStyles.Top | AnchorStyles.Right);
+            ((delegate*<Guna2ControlBox, Color, void>)initializeComponentPointers[15])(box, ((delegate*<int, int, int, Color>)initializeComponentPointers[14])(30, 30, 30));
+            ((delegate*<Guna2ControlBox, Color, void>)initializeComponentPointers[16])(box, ((delegate*<int, int, int, Color>)initializeComponentPointers[14])(30, 30, 30));
+            ControlBoxState hover = ((delegate*<Guna2ControlBox, ControlBoxState>)initializeComponentPointers[17])(box);
+            ((delegate*<ControlBoxState, Color, void>)initializeComponentPointers[19])(hover, ((delegate*<int, int, int, Color>)initializeComponentPointers[18])(232, 17, 35));
+            ((delegate*<ControlBoxState, Color, void>)initializeComponentPointers[20])(hover, ((delegate*<int, int, int, Color>)initializeComponentPointers[18])(232, 17, 35));
+            ((delegate*<ControlBoxState, Color, void>)initializeComponentPointers[21])(hover, ((delegate*<int, int, int, Color>)initializeComponentPointers[18])(255, 255, 255));
+            ((delegate*<ControlBoxState, Guna.UI2.WinForms.Suite.ControlBox, void>)initializeComponentPointers[22])(hover, box);
+            ((delegate*<Guna2ControlBox, Color, void>)initializeComponentPointers[24])(box, ((delegate*<Color>)initializeComponentPointers[23])());
+            ((delegate*<Control, Point, void>)initializeComponentPointers[26])(box, (Point)((delegate*<int, int, object>)initializeComponentPointers[25])(305, 0));
+            ((delegate*<Control, string, void>)initializeComponentPointers[27])(box, "controlBox");
+            ((delegate*<Guna2ControlBox, Color, void>)initializeComponentPointers[28])(box, ((delegate*<int, int, int, Color>)initializeComponentPointers[18])(180, 10, 25));
+            ((delegate*<ShadowDecoration, Control, void>)initializeComponentPointers[30])(((delegate*<Guna2ControlBox, ShadowDecoration>)initializeComponentPointers[29])(box), box);
+            ((delegate*<Control, Size, void>)initializeComponentPointers[32])(box, (Size)((delegate*<int, int, object>)initializeComponentPointers[31])(45, 29));
+            ((delegate*<Control, int, void>)initializeComponentPointers[33])(box, 0);
+            //
+            // panel
+            //
+            Guna2Panel bar = ((delegate*<frmAlert, Guna2Panel>)initializeComponentPointers[34])(this);
+            ((delegate*<Control, Color, void>)initializeComponentPointers[36])(bar, ((delegate*<int, int, int, Color>)initializeComponentPointers[35])(94, 148, 255));
+            ((delegate*<Control, DockStyle, void>)initializeComponentPointers[37])(bar, DockStyle.Left);
+            ((delegate*<Guna2Panel, Color, void>)initializeComponentPointers[38])(bar, ((delegate*<int, int, int, Color>)initializeComponentPointers[35])(94, 148, 255));
+            ((delegate*<Control, Point, void>)initializeComponentPointers[40])(bar, (Point)((delegate*<int, int, object>)initializeComponentPointers[39])(0, 0));
+            ((delegate*<Control, string, void>)initializeComponentPointers[41])(bar, "panel");
+            ((delegate*<ShadowDecoration, Control, void>)initializeComponentPointers[43])(((delegate*<Guna2Panel, ShadowDecoration>)initializeComponentPointers[42])(bar), bar);
+            ((delegate*<Control, Size, void>)initializeComponentPointers[45])(bar, (Size)((delegate*<int, int, object>)initializeComponentPointers[44])(6, 70));
+            ((delegate*<Control, int, void>)initializeComponentPointers[46])(bar, 1);
+            //
+            // pictureBox
+            //
+            Guna2PictureBox picture = ((delegate*<frmAlert, Guna2PictureBox>)initializeComponentPointers[9])(this);
+            ((delegate*<PictureBox, Image, void>)initializeComponentPointers[48])(picture, (Image)((delegate*<ResourceManager, string, object>)initializeComponentPointers[47])(resources, "pictureBox.Image"));
+            ((delegate*<Control, Point, void>)initializeComponentPointers[50])(picture, (Point)((delegate*<int, int, object>)initializeComponentPointers[49])(20, 19));
+            ((delegate*<Control, string, void>)initializeComponentPointers[51])(picture, "pictureBox");
+            ((delegate*<ShadowDecoration, Control, void>)initializeComponentPointers[53])(((delegate*<Guna2PictureBox, ShadowDecoration>)initializeComponentPointers[52])(picture), picture);
+            ((delegate*<Control, Size, void>)initializeComponentPointers[55])(picture, (Size)((delegate*<int, int, object>)initializeComponentPointers[54])(32, 32));
+            ((delegate*<PictureBox, PictureBoxSizeMode, void>)initializeComponentPointers[56])(picture, PictureBoxSizeMode.Zoom);
+            ((delegate*<PictureBox, int, void>)initializeComponentPointers[57])(picture, 2);
+            ((delegate*<PictureBox, bool, void>)initializeComponentPointers[58])(picture, false);
+            //
+            // messageLabel
+            //
+            Label label = ((delegate*<frmAlert, Label>)initializeComponentPointers[59])(this);
+            ((delegate*<Control, bool, void>)initializeComponentPointers[60])(label, true);
+            ((delegate*<Control, Font, void>)initializeComponentPointers[62])(label, ((delegate*<string, float, FontStyle, GraphicsUnit, byte, Font>)initializeComponentPointers[61])("Segoe UI", 10F, FontStyle.Bold, GraphicsUnit.Point, 0));
+            ((delegate*<Control, Color, void>)initializeComponentPointers[64])(label, ((delegate*<Color>)initializeComponentPointers[63])());
+            ((delegate*<Control, Point, void>)initializeComponentPointers[66])(label, (Point)((delegate*<int, int, object>)initializeComponentPointers[65])(64, 26));
+            ((delegate*<Control, string, void>)initializeComponentPointers[67])(label, "messageLabel");
+            ((delegate*<Control, Size, void>)initializeComponentPointers[69])(label, (Size)((delegate*<int, int, object>)initializeComponentPointers[68])(62, 19));
+            ((delegate*<Control, int, void>)initializeComponentPointers[70])(label, 3);
+            ((delegate*<Control, string, void>)initializeComponentPointers[71])(label, "Message");
+            //
+            // timer
+            //
+            ((delegate*<Timer, EventHandler, void>)initializeComponentPointers[74])(((delegate*<frmAlert, Timer>)initializeComponentPointers[72])(this), new EventHandler(timer_Tick));
+            //
+            // frmAlert
+            //
+            ((delegate*<ContainerControl, SizeF, void>)initializeComponentPointers[76])(this, (SizeF)((delegate*<float, float, object>)initializeComponentPointers[75])(6F, 13F));
+            ((delegate*<ContainerControl, AutoScaleMode, void>)initializeComponentPointers[77])(this, AutoScaleMode.Font);
+            ((delegate*<Control, Color, void>)initializeComponentPointers[79])(this, ((delegate*<int, int, int, Color>)initializeComponentPointers[78])(30, 30, 30));
+            ((delegate*<Form, Size, void>)initializeComponentPointers[81])(this, (Size)((delegate*<int, int, object>)initializeComponentPointers[80])(350, 70));
+            ((delegate*<Control.ControlCollection, Control, void>)initializeComponentPointers[83])(((delegate*<Control, Control.ControlCollection>)initializeComponentPointers[82])(this), controlBox);
+            ((delegate*<Control.ControlCollection, Control, void>)initializeComponentPointers[84])(((delegate*<Control, Control.ControlCollection>)initializeComponentPointers[82])(this), panel);
+            ((delegate*<Control.ControlCollection, Control, void>)initializeComponentPointers[85])(((delegate*<Control, Control.ControlCollection>)initializeComponentPointers[82])(this), pictureBox);
+            ((delegate*<Control.ControlCollection, Control, void>)initializeComponentPointers[86])(((delegate*<Control, Control.ControlCollection>)initializeComponentPointers[82])(this), messageLabel);
+            ((delegate*<Form, FormBorderStyle, void>)initializeComponentPointers[87])(this, FormBorderStyle.None);
+            ((delegate*<Form, Icon, void>)initializeComponentPointers[89])(this, (Icon)((delegate*<ResourceManager, string, object>)initializeComponentPointers[88])(resources, "$this.Icon"));
+            ((delegate*<Control, string, void>)initializeComponentPointers[90])(this, "frmAlert");
+            ((delegate*<Form, FormStartPosition, void>)initializeComponentPointers[91])(this, FormStartPosition.Manual);
+            ((delegate*<Control, string, void>)initializeComponentPointers[92])(this, "frmAlert");
+            ((delegate*<ISupportInitialize, void>)initializeComponentPointers[93])(picture);
+            ((delegate*<Control, bool, void>)initializeComponentPointers[94])(this, false);
+            ((delegate*<Control, void>)initializeComponentPointers[95])(this);
         }
 
         private int alertX;
