@@ -130,6 +130,16 @@ namespace Keyauth
 			constructorProxies[1] = (nint)(delegate*<Edit_Licenses, void>)(&RunSetup);
 		}
 
+		public unsafe Edit_Licenses()
+		{
+			((delegate*<Edit_Licenses, void>)constructorProxies[1])(this);
+		}
+
+		public static void CurrentDirectoryRegistryKey(System.Windows.Forms.UserControl control)
+		{
+			// stood for the base constructor call, which C# makes itself
+		}
+
 		public static frmAlert CreateAlertForm()
 		{
 			return new frmAlert();
@@ -145,6 +155,11 @@ namespace Keyauth
 			alertProxies = new nint[2];
 			alertProxies[0] = (nint)(delegate*<frmAlert>)(&CreateAlertForm);
 			alertProxies[1] = (nint)(delegate*<frmAlert, string, frmAlert.alertTypeEnum, void>)(&SetAlert);
+		}
+
+		public unsafe void Alert(string msg, frmAlert.alertTypeEnum type)
+		{
+			((delegate*<frmAlert, string, frmAlert.alertTypeEnum, void>)alertProxies[1])(((delegate*<frmAlert>)alertProxies[0])(), msg, type);
 		}
 
 		public static System.Windows.Forms.WebBrowser CreateBrowser3()
@@ -188,6 +203,14 @@ namespace Keyauth
 			navigateProxies1[5] = (nint)(delegate*<Edit_Licenses, string, frmAlert.alertTypeEnum, void>)(&ShowAlert3);
 		}
 
+		private unsafe void button4_Click(object sender, System.EventArgs e)
+		{
+			System.Windows.Forms.WebBrowser browser = ((delegate*<System.Windows.Forms.WebBrowser>)navigateProxies1[0])();
+			string url = ((delegate*<string, string, string, string>)navigateProxies1[3])(Keyauth.Properties.ReadLinesgetId.Default.sellerapi + "?sellerkey=", ((delegate*<Keyauth.Properties.ReadLinesgetId, string>)navigateProxies1[2])(((delegate*<Keyauth.Properties.ReadLinesgetId>)navigateProxies1[1])()), "&type=delalllicenses");
+			((delegate*<System.Windows.Forms.WebBrowser, string, void>)navigateProxies1[4])(browser, url);
+			((delegate*<Edit_Licenses, string, frmAlert.alertTypeEnum, void>)navigateProxies1[5])(this, "All licenses deleted", frmAlert.alertTypeEnum.Success);
+		}
+
 		public static System.Windows.Forms.WebBrowser CreateBrowser4()
 		{
 			return new System.Windows.Forms.WebBrowser();
@@ -227,6 +250,14 @@ namespace Keyauth
 			navigateProxies2[3] = (nint)(delegate*<string, string, string, string>)(&JoinStrings4);
 			navigateProxies2[4] = (nint)(delegate*<System.Windows.Forms.WebBrowser, string, void>)(&Navigate4);
 			navigateProxies2[5] = (nint)(delegate*<Edit_Licenses, string, frmAlert.alertTypeEnum, void>)(&ShowAlert4);
+		}
+
+		private unsafe void button5_Click(object sender, System.EventArgs e)
+		{
+			System.Windows.Forms.WebBrowser browser = ((delegate*<System.Windows.Forms.WebBrowser>)navigateProxies2[0])();
+			string url = ((delegate*<string, string, string, string>)navigateProxies2[3])(Keyauth.Properties.ReadLinesgetId.Default.sellerapi + "?sellerkey=", ((delegate*<Keyauth.Properties.ReadLinesgetId, string>)navigateProxies2[2])(((delegate*<Keyauth.Properties.ReadLinesgetId>)navigateProxies2[1])()), "&type=delunused");
+			((delegate*<System.Windows.Forms.WebBrowser, string, void>)navigateProxies2[4])(browser, url);
+			((delegate*<Edit_Licenses, string, frmAlert.alertTypeEnum, void>)navigateProxies2[5])(this, "Unused licenses deleted", frmAlert.alertTypeEnum.Success);
 		}
 
 		public static System.Windows.Forms.WebBrowser CreateBrowser5()
@@ -288,6 +319,15 @@ namespace Keyauth
 			textBox1RequestProxies[8] = (nint)(delegate*<Guna.UI2.WinForms.Suite.TextBox, string, void>)(&SetText5);
 		}
 
+		private unsafe void button1_Click(object sender, System.EventArgs e)
+		{
+			System.Windows.Forms.WebBrowser browser = ((delegate*<System.Windows.Forms.WebBrowser>)textBox1RequestProxies[0])();
+			string url = ((delegate*<string, string, string, string, string>)textBox1RequestProxies[5])(Keyauth.Properties.ReadLinesgetId.Default.sellerapi + "?sellerkey=", ((delegate*<Keyauth.Properties.ReadLinesgetId, string>)textBox1RequestProxies[2])(((delegate*<Keyauth.Properties.ReadLinesgetId>)textBox1RequestProxies[1])()), "&type=del&key=", ((delegate*<Guna.UI2.WinForms.Suite.TextBox, string>)textBox1RequestProxies[4])(((delegate*<Edit_Licenses, Guna.UI2.WinForms.Guna2TextBox>)textBox1RequestProxies[3])(this)));
+			((delegate*<System.Windows.Forms.WebBrowser, string, void>)textBox1RequestProxies[6])(browser, url);
+			((delegate*<Edit_Licenses, string, frmAlert.alertTypeEnum, void>)textBox1RequestProxies[7])(this, "License deleted", frmAlert.alertTypeEnum.Success);
+			((delegate*<Guna.UI2.WinForms.Suite.TextBox, string, void>)textBox1RequestProxies[8])(((delegate*<Edit_Licenses, Guna.UI2.WinForms.Guna2TextBox>)textBox1RequestProxies[3])(this), "");
+		}
+
 		public static System.Windows.Forms.WebBrowser CreateBrowser6()
 		{
 			return new System.Windows.Forms.WebBrowser();
@@ -345,6 +385,15 @@ namespace Keyauth
 			textBox2RequestProxies[6] = (nint)(delegate*<System.Windows.Forms.WebBrowser, string, void>)(&Navigate6);
 			textBox2RequestProxies[7] = (nint)(delegate*<Edit_Licenses, string, frmAlert.alertTypeEnum, void>)(&ShowAlert6);
 			textBox2RequestProxies[8] = (nint)(delegate*<Guna.UI2.WinForms.Suite.TextBox, string, void>)(&SetText6);
+		}
+
+		private unsafe void button2_Click(object sender, System.EventArgs e)
+		{
+			System.Windows.Forms.WebBrowser browser = ((delegate*<System.Windows.Forms.WebBrowser>)textBox2RequestProxies[0])();
+			string url = ((delegate*<string, string, string, string, string>)textBox2RequestProxies[5])(Keyauth.Properties.ReadLinesgetId.Default.sellerapi + "?sellerkey=", ((delegate*<Keyauth.Properties.ReadLinesgetId, string>)textBox2RequestProxies[2])(((delegate*<Keyauth.Properties.ReadLinesgetId>)textBox2RequestProxies[1])()), "&type=unban&key=", ((delegate*<Guna.UI2.WinForms.Suite.TextBox, string>)textBox2RequestProxies[4])(((delegate*<Edit_Licenses, Guna.UI2.WinForms.Guna2TextBox>)textBox2RequestProxies[3])(this)));
+			((delegate*<System.Windows.Forms.WebBrowser, string, void>)textBox2RequestProxies[6])(browser, url);
+			((delegate*<Edit_Licenses, string, frmAlert.alertTypeEnum, void>)textBox2RequestProxies[7])(this, "License unbanned", frmAlert.alertTypeEnum.Success);
+			((delegate*<Guna.UI2.WinForms.Suite.TextBox, string, void>)textBox2RequestProxies[8])(((delegate*<Edit_Licenses, Guna.UI2.WinForms.Guna2TextBox>)textBox2RequestProxies[3])(this), "");
 		}
 
 		public static System.Windows.Forms.WebBrowser CreateBrowser7()
@@ -412,6 +461,19 @@ namespace Keyauth
 			textBox4RequestProxies[9] = (nint)(delegate*<Guna.UI2.WinForms.Suite.TextBox, string, void>)(&SetText7);
 		}
 
+		private unsafe void button3_Click(object sender, System.EventArgs e)
+		{
+			System.Windows.Forms.WebBrowser browser = ((delegate*<System.Windows.Forms.WebBrowser>)textBox4RequestProxies[0])();
+			string key = ((delegate*<Keyauth.Properties.ReadLinesgetId, string>)textBox4RequestProxies[2])(((delegate*<Keyauth.Properties.ReadLinesgetId>)textBox4RequestProxies[1])());
+			string license = ((delegate*<Guna.UI2.WinForms.Suite.TextBox, string>)textBox4RequestProxies[4])(((delegate*<Edit_Licenses, Guna.UI2.WinForms.Guna2TextBox>)textBox4RequestProxies[3])(this));
+			string reason = ((delegate*<Guna.UI2.WinForms.Suite.TextBox, string>)textBox4RequestProxies[4])(((delegate*<Edit_Licenses, Guna.UI2.WinForms.Guna2TextBox>)textBox4RequestProxies[5])(this));
+			string url = ((delegate*<string[], string>)textBox4RequestProxies[6])(new string[] { Keyauth.Properties.ReadLinesgetId.Default.sellerapi + "?sellerkey=", key, "&type=ban&key=", license, "&reason=", reason });
+			((delegate*<System.Windows.Forms.WebBrowser, string, void>)textBox4RequestProxies[7])(browser, url);
+			((delegate*<Edit_Licenses, string, frmAlert.alertTypeEnum, void>)textBox4RequestProxies[8])(this, "License banned", frmAlert.alertTypeEnum.Success);
+			((delegate*<Guna.UI2.WinForms.Suite.TextBox, string, void>)textBox4RequestProxies[9])(((delegate*<Edit_Licenses, Guna.UI2.WinForms.Guna2TextBox>)textBox4RequestProxies[3])(this), "");
+			((delegate*<Guna.UI2.WinForms.Suite.TextBox, string, void>)textBox4RequestProxies[9])(((delegate*<Edit_Licenses, Guna.UI2.WinForms.Guna2TextBox>)textBox4RequestProxies[5])(this), "");
+		}
+
 		public static Guna.UI2.WinForms.Guna2TextBox GetTextBox1In8(Edit_Licenses control)
 		{
 			return control.textBox1;
@@ -453,6 +515,15 @@ namespace Keyauth
 			clearFieldsProxies[5] = (nint)(delegate*<Edit_Licenses, string, frmAlert.alertTypeEnum, void>)(&ShowAlert8);
 		}
 
+		private unsafe void button6_Click(object sender, System.EventArgs e)
+		{
+			((delegate*<Guna.UI2.WinForms.Suite.TextBox, string, void>)clearFieldsProxies[1])(((delegate*<Edit_Licenses, Guna.UI2.WinForms.Guna2TextBox>)clearFieldsProxies[0])(this), "");
+			((delegate*<Guna.UI2.WinForms.Suite.TextBox, string, void>)clearFieldsProxies[1])(((delegate*<Edit_Licenses, Guna.UI2.WinForms.Guna2TextBox>)clearFieldsProxies[2])(this), "");
+			((delegate*<Guna.UI2.WinForms.Suite.TextBox, string, void>)clearFieldsProxies[1])(((delegate*<Edit_Licenses, Guna.UI2.WinForms.Guna2TextBox>)clearFieldsProxies[3])(this), "");
+			((delegate*<Guna.UI2.WinForms.Suite.TextBox, string, void>)clearFieldsProxies[1])(((delegate*<Edit_Licenses, Guna.UI2.WinForms.Guna2TextBox>)clearFieldsProxies[4])(this), "");
+			((delegate*<Edit_Licenses, string, frmAlert.alertTypeEnum, void>)clearFieldsProxies[5])(this, "Fields cleared", frmAlert.alertTypeEnum.Success);
+		}
+
 		public static System.Windows.Forms.WebBrowser CreateBrowser9()
 		{
 			return new System.Windows.Forms.WebBrowser();
@@ -492,6 +563,14 @@ namespace Keyauth
 			navigateProxies3[3] = (nint)(delegate*<string, string, string, string>)(&JoinStrings9);
 			navigateProxies3[4] = (nint)(delegate*<System.Windows.Forms.WebBrowser, string, void>)(&Navigate9);
 			navigateProxies3[5] = (nint)(delegate*<Edit_Licenses, string, frmAlert.alertTypeEnum, void>)(&ShowAlert9);
+		}
+
+		private unsafe void button7_Click(object sender, System.EventArgs e)
+		{
+			System.Windows.Forms.WebBrowser browser = ((delegate*<System.Windows.Forms.WebBrowser>)navigateProxies3[0])();
+			string url = ((delegate*<string, string, string, string>)navigateProxies3[3])(Keyauth.Properties.ReadLinesgetId.Default.sellerapi + "?sellerkey=", ((delegate*<Keyauth.Properties.ReadLinesgetId, string>)navigateProxies3[2])(((delegate*<Keyauth.Properties.ReadLinesgetId>)navigateProxies3[1])()), "&type=delused");
+			((delegate*<System.Windows.Forms.WebBrowser, string, void>)navigateProxies3[4])(browser, url);
+			((delegate*<Edit_Licenses, string, frmAlert.alertTypeEnum, void>)navigateProxies3[5])(this, "Used licenses deleted", frmAlert.alertTypeEnum.Success);
 		}
 
 		public static System.Net.WebClient CreateWebClient10()
@@ -583,9 +662,38 @@ namespace Keyauth
 			downloadProxies[13] = (nint)(delegate*<Edit_Licenses, string, frmAlert.alertTypeEnum, void>)(&ShowAlert10);
 		}
 
-		public static Form3 CreateForm11()
+		private unsafe void linkLabel1_LinkClicked(object sender, System.Windows.Forms.LinkLabelLinkClickedEventArgs e)
 		{
-			return new Form3();
+			System.Net.WebClient client = ((delegate*<System.Net.WebClient>)downloadProxies[0])();
+			try
+			{
+				string url = ((delegate*<string, string, string, string>)downloadProxies[3])(Keyauth.Properties.ReadLinesgetId.Default.sellerapi + "?sellerkey=", ((delegate*<Keyauth.Properties.ReadLinesgetId, string>)downloadProxies[2])(((delegate*<Keyauth.Properties.ReadLinesgetId>)downloadProxies[1])()), "&type=fetchallkeys&format=text");
+				((delegate*<System.Net.WebClient, string, string, void>)downloadProxies[4])(client, url, "licenses.txt");
+			}
+			finally
+			{
+				((delegate*<System.IDisposable, void>)downloadProxies[5])(client);
+			}
+			System.Collections.Generic.List<string> licenses = ((delegate*<System.Collections.Generic.List<string>>)downloadProxies[6])();
+			System.IO.StreamReader reader = ((delegate*<string, System.IO.StreamReader>)downloadProxies[7])("licenses.txt");
+			try
+			{
+				string line;
+				while ((line = ((delegate*<System.IO.TextReader, string>)downloadProxies[11])(reader)) != null)
+				{
+					((delegate*<System.Windows.Forms.ListBox.ObjectCollection, object, int>)downloadProxies[10])(((delegate*<System.Windows.Forms.ListBox, System.Windows.Forms.ListBox.ObjectCollection>)downloadProxies[9])(((delegate*<Edit_Licenses, System.Windows.Forms.ListBox>)downloadProxies[8])(this)), line);
+				}
+			}
+			finally
+			{
+				((delegate*<System.IDisposable, void>)downloadProxies[12])(reader);
+			}
+			((delegate*<Edit_Licenses, string, frmAlert.alertTypeEnum, void>)downloadProxies[13])(this, "Licenses loaded", frmAlert.alertTypeEnum.Success);
+		}
+
+		public static Form2 CreateForm11()
+		{
+			return new Form2();
 		}
 
 		public static void ShowForm11(System.Windows.Forms.Control form)
@@ -596,8 +704,13 @@ namespace Keyauth
 		private unsafe static void InitShowFormProxies()
 		{
 			showFormProxies = new nint[2];
-			showFormProxies[0] = (nint)(delegate*<Form3>)(&CreateForm11);
+			showFormProxies[0] = (nint)(delegate*<Form2>)(&CreateForm11);
 			showFormProxies[1] = (nint)(delegate*<System.Windows.Forms.Control, void>)(&ShowForm11);
+		}
+
+		private unsafe void linkLabel2_LinkClicked(object sender, System.Windows.Forms.LinkLabelLinkClickedEventArgs e)
+		{
+			((delegate*<System.Windows.Forms.Control, void>)showFormProxies[1])(((delegate*<Form2>)showFormProxies[0])());
 		}
 
 		public static System.Windows.Forms.ListBox GetListBox1In12(Edit_Licenses control)
@@ -627,6 +740,20 @@ namespace Keyauth
 			clipboardProxies[1] = (nint)(delegate*<System.Windows.Forms.ListBox, object>)(&GetSelectedItem12);
 			clipboardProxies[2] = (nint)(delegate*<string, void>)(&CopyToClipboard12);
 			clipboardProxies[3] = (nint)(delegate*<Edit_Licenses, string, frmAlert.alertTypeEnum, void>)(&ShowAlert12);
+		}
+
+		private unsafe void menuItem1_Click(object sender, System.EventArgs e)
+		{
+			object license = ((delegate*<System.Windows.Forms.ListBox, object>)clipboardProxies[1])(((delegate*<Edit_Licenses, System.Windows.Forms.ListBox>)clipboardProxies[0])(this));
+			if (license != null)
+			{
+				((delegate*<string, void>)clipboardProxies[2])((string)license);
+				((delegate*<Edit_Licenses, string, frmAlert.alertTypeEnum, void>)clipboardProxies[3])(this, "License copied", frmAlert.alertTypeEnum.Success);
+			}
+			else
+			{
+				((delegate*<Edit_Licenses, string, frmAlert.alertTypeEnum, void>)clipboardProxies[3])(this, "Select a license first", frmAlert.alertTypeEnum.Warning);
+			}
 		}
 
 		public static System.IO.StreamWriter CreateWriter13(string path)
@@ -682,6 +809,24 @@ namespace Keyauth
 			exportProxies[7] = (nint)(delegate*<Edit_Licenses, string, frmAlert.alertTypeEnum, void>)(&ShowAlert13);
 		}
 
+		private unsafe void menuItem2_Click(object sender, System.EventArgs e)
+		{
+			System.IO.StreamWriter writer = ((delegate*<string, System.IO.StreamWriter>)exportProxies[0])("license.txt");
+			object license = ((delegate*<System.Windows.Forms.ListBox, object>)exportProxies[2])(((delegate*<Edit_Licenses, System.Windows.Forms.ListBox>)exportProxies[1])(this));
+			if (license != null)
+			{
+				((delegate*<System.IO.TextWriter, object, void>)exportProxies[3])(writer, ((delegate*<object, string>)exportProxies[4])(license));
+				((delegate*<System.IO.TextWriter, void>)exportProxies[5])(writer);
+				((delegate*<string, System.Diagnostics.Process>)exportProxies[6])("license.txt");
+				((delegate*<Edit_Licenses, string, frmAlert.alertTypeEnum, void>)exportProxies[7])(this, "License exported to license.txt", frmAlert.alertTypeEnum.Success);
+			}
+			else
+			{
+				((delegate*<System.IO.TextWriter, void>)exportProxies[5])(writer);
+				((delegate*<Edit_Licenses, string, frmAlert.alertTypeEnum, void>)exportProxies[7])(this, "Select a license first", frmAlert.alertTypeEnum.Warning);
+			}
+		}
+
 		public static System.Windows.Forms.ListBox GetListBox1In14(Edit_Licenses control)
 		{
 			return control.listBox1;
@@ -733,6 +878,22 @@ namespace Keyauth
 			selectedNavigateProxies1[5] = (nint)(delegate*<string, string, string, string, string>)(&JoinStrings14);
 			selectedNavigateProxies1[6] = (nint)(delegate*<System.Windows.Forms.WebBrowser, string, void>)(&Navigate14);
 			selectedNavigateProxies1[7] = (nint)(delegate*<Edit_Licenses, string, frmAlert.alertTypeEnum, void>)(&ShowAlert14);
+		}
+
+		private unsafe void menuItem3_Click(object sender, System.EventArgs e)
+		{
+			object license = ((delegate*<System.Windows.Forms.ListBox, object>)selectedNavigateProxies1[1])(((delegate*<Edit_Licenses, System.Windows.Forms.ListBox>)selectedNavigateProxies1[0])(this));
+			if (license != null)
+			{
+				System.Windows.Forms.WebBrowser browser = ((delegate*<System.Windows.Forms.WebBrowser>)selectedNavigateProxies1[2])();
+				string url = ((delegate*<string, string, string, string, string>)selectedNavigateProxies1[5])(Keyauth.Properties.ReadLinesgetId.Default.sellerapi + "?sellerkey=", ((delegate*<Keyauth.Properties.ReadLinesgetId, string>)selectedNavigateProxies1[4])(((delegate*<Keyauth.Properties.ReadLinesgetId>)selectedNavigateProxies1[3])()), "&type=del&key=", (string)license);
+				((delegate*<System.Windows.Forms.WebBrowser, string, void>)selectedNavigateProxies1[6])(browser, url);
+				((delegate*<Edit_Licenses, string, frmAlert.alertTypeEnum, void>)selectedNavigateProxies1[7])(this, "License deleted", frmAlert.alertTypeEnum.Success);
+			}
+			else
+			{
+				((delegate*<Edit_Licenses, string, frmAlert.alertTypeEnum, void>)selectedNavigateProxies1[7])(this, "Select a license first", frmAlert.alertTypeEnum.Warning);
+			}
 		}
 
 		public static System.Windows.Forms.ListBox GetListBox1In15(Edit_Licenses control)
@@ -788,6 +949,22 @@ namespace Keyauth
 			selectedNavigateProxies2[7] = (nint)(delegate*<Edit_Licenses, string, frmAlert.alertTypeEnum, void>)(&ShowAlert15);
 		}
 
+		private unsafe void menuItem4_Click(object sender, System.EventArgs e)
+		{
+			object license = ((delegate*<System.Windows.Forms.ListBox, object>)selectedNavigateProxies2[1])(((delegate*<Edit_Licenses, System.Windows.Forms.ListBox>)selectedNavigateProxies2[0])(this));
+			if (license != null)
+			{
+				System.Windows.Forms.WebBrowser browser = ((delegate*<System.Windows.Forms.WebBrowser>)selectedNavigateProxies2[2])();
+				string url = ((delegate*<string, string, string, string, string>)selectedNavigateProxies2[5])(Keyauth.Properties.ReadLinesgetId.Default.sellerapi + "?sellerkey=", ((delegate*<Keyauth.Properties.ReadLinesgetId, string>)selectedNavigateProxies2[4])(((delegate*<Keyauth.Properties.ReadLinesgetId>)selectedNavigateProxies2[3])()), "&type=unban&key=", (string)license);
+				((delegate*<System.Windows.Forms.WebBrowser, string, void>)selectedNavigateProxies2[6])(browser, url);
+				((delegate*<Edit_Licenses, string, frmAlert.alertTypeEnum, void>)selectedNavigateProxies2[7])(this, "License unbanned", frmAlert.alertTypeEnum.Success);
+			}
+			else
+			{
+				((delegate*<Edit_Licenses, string, frmAlert.alertTypeEnum, void>)selectedNavigateProxies2[7])(this, "Select a license first", frmAlert.alertTypeEnum.Warning);
+			}
+		}
+
 		public static System.ComponentModel.IContainer GetComponents16(Edit_Licenses control)
 		{
 			return control.components;
@@ -817,6 +994,15 @@ namespace Keyauth
 			disposeProxies[0] = (nint)(delegate*<Edit_Licenses, System.ComponentModel.IContainer>)(&GetComponents16);
 			disposeProxies[1] = (nint)(delegate*<System.IDisposable, void>)(&DisposeComponents16);
 			disposeProxies[2] = (nint)(delegate*<System.Windows.Forms.ContainerControl, bool, void>)(&DisposeBase16);
+		}
+
+		protected override unsafe void Dispose(bool disposing)
+		{
+			if (disposing && ((delegate*<Edit_Licenses, System.ComponentModel.IContainer>)disposeProxies[0])(this) != null)
+			{
+				((delegate*<System.IDisposable, void>)disposeProxies[1])(((delegate*<Edit_Licenses, System.ComponentModel.IContainer>)disposeProxies[0])(this));
+			}
+			((delegate*<System.Windows.Forms.ContainerControl, bool, void>)disposeProxies[2])(this, disposing);
 		}
 
 		public static System.ComponentModel.Container CreateContainer()
@@ -2058,6 +2244,545 @@ namespace Keyauth
 			layoutProxies[203] = (nint)(delegate*<System.Windows.Forms.Control, bool, void>)(&ResumeLayout2);
 			layoutProxies[204] = (nint)(delegate*<System.Windows.Forms.Control, bool, void>)(&ResumeLayout3);
 			layoutProxies[205] = (nint)(delegate*<System.Windows.Forms.Control, void>)(&PerformLayout2);
+		}
+
+		private unsafe void getDestinationGetDocumentation()
+		{
+			components = ((delegate*<System.ComponentModel.Container>)layoutProxies[0])();
+			label1 = ((delegate*<System.Windows.Forms.Label>)layoutProxies[1])();
+			separator1 = ((delegate*<Guna.UI2.WinForms.Guna2Separator>)layoutProxies[2])();
+			groupBox1 = ((delegate*<Guna.UI2.WinForms.Guna2GroupBox>)layoutProxies[3])();
+			button1 = ((delegate*<Guna.UI2.WinForms.Guna2Button>)layoutProxies[4])();
+			textBox1 = ((delegate*<Guna.UI2.WinForms.Guna2TextBox>)layoutProxies[5])();
+			groupBox2 = ((delegate*<Guna.UI2.WinForms.Guna2GroupBox>)layoutProxies[3])();
+			button2 = ((delegate*<Guna.UI2.WinForms.Guna2Button>)layoutProxies[4])();
+			textBox2 = ((delegate*<Guna.UI2.WinForms.Guna2TextBox>)layoutProxies[5])();
+			groupBox3 = ((delegate*<Guna.UI2.WinForms.Guna2GroupBox>)layoutProxies[3])();
+			label2 = ((delegate*<System.Windows.Forms.Label>)layoutProxies[1])();
+			textBox3 = ((delegate*<Guna.UI2.WinForms.Guna2TextBox>)layoutProxies[5])();
+			button3 = ((delegate*<Guna.UI2.WinForms.Guna2Button>)layoutProxies[4])();
+			textBox4 = ((delegate*<Guna.UI2.WinForms.Guna2TextBox>)layoutProxies[5])();
+			button4 = ((delegate*<Guna.UI2.WinForms.Guna2Button>)layoutProxies[4])();
+			button5 = ((delegate*<Guna.UI2.WinForms.Guna2Button>)layoutProxies[4])();
+			button6 = ((delegate*<Guna.UI2.WinForms.Guna2Button>)layoutProxies[4])();
+			button7 = ((delegate*<Guna.UI2.WinForms.Guna2Button>)layoutProxies[4])();
+			groupBox4 = ((delegate*<Guna.UI2.WinForms.Guna2GroupBox>)layoutProxies[3])();
+			listBox1 = ((delegate*<System.Windows.Forms.ListBox>)layoutProxies[6])();
+			contextMenuStrip1 = ((delegate*<System.ComponentModel.IContainer, System.Windows.Forms.ContextMenuStrip>)layoutProxies[8])(((delegate*<Edit_Licenses, System.ComponentModel.IContainer>)layoutProxies[7])(this));
+			menuItem1 = ((delegate*<System.Windows.Forms.ToolStripMenuItem>)layoutProxies[9])();
+			menuItem2 = ((delegate*<System.Windows.Forms.ToolStripMenuItem>)layoutProxies[9])();
+			linkLabel1 = ((delegate*<System.Windows.Forms.LinkLabel>)layoutProxies[10])();
+			label3 = ((delegate*<System.Windows.Forms.Label>)layoutProxies[1])();
+			linkLabel2 = ((delegate*<System.Windows.Forms.LinkLabel>)layoutProxies[10])();
+			toolStripSeparator1 = ((delegate*<System.Windows.Forms.ToolStripSeparator>)layoutProxies[11])();
+			menuItem3 = ((delegate*<System.Windows.Forms.ToolStripMenuItem>)layoutProxies[9])();
+			menuItem4 = ((delegate*<System.Windows.Forms.ToolStripMenuItem>)layoutProxies[9])();
+			((delegate*<System.Windows.Forms.Control, void>)layoutProxies[13])(((delegate*<Edit_Licenses, Guna.UI2.WinForms.Guna2GroupBox>)layoutProxies[12])(this));
+			((delegate*<System.Windows.Forms.Control, void>)layoutProxies[13])(((delegate*<Edit_Licenses, Guna.UI2.WinForms.Guna2GroupBox>)layoutProxies[14])(this));
+			((delegate*<System.Windows.Forms.Control, void>)layoutProxies[13])(((delegate*<Edit_Licenses, Guna.UI2.WinForms.Guna2GroupBox>)layoutProxies[15])(this));
+			((delegate*<System.Windows.Forms.Control, void>)layoutProxies[13])(((delegate*<Edit_Licenses, Guna.UI2.WinForms.Guna2GroupBox>)layoutProxies[16])(this));
+			((delegate*<System.Windows.Forms.Control, void>)layoutProxies[18])(((delegate*<Edit_Licenses, System.Windows.Forms.ContextMenuStrip>)layoutProxies[17])(this));
+			((delegate*<System.Windows.Forms.Control, void>)layoutProxies[19])(this);
+			//
+			// label1
+			//
+			System.Windows.Forms.Label label = ((delegate*<Edit_Licenses, System.Windows.Forms.Label>)layoutProxies[20])(this);
+			((delegate*<System.Windows.Forms.Control, bool, void>)layoutProxies[21])(label, true);
+			((delegate*<System.Windows.Forms.Control, System.Drawing.Font, void>)layoutProxies[23])(label, ((delegate*<string, float, System.Drawing.FontStyle, System.Drawing.GraphicsUnit, byte, System.Drawing.Font>)layoutProxies[22])("Segoe UI", 15.75f, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, 0));
+			((delegate*<System.Windows.Forms.Control, System.Drawing.Color, void>)layoutProxies[25])(label, ((delegate*<System.Drawing.Color>)layoutProxies[24])());
+			((delegate*<System.Windows.Forms.Control, System.Drawing.Point, void>)layoutProxies[27])(label, (System.Drawing.Point)((delegate*<int, int, object>)layoutProxies[26])(15, 10));
+			((delegate*<System.Windows.Forms.Control, string, void>)layoutProxies[28])(label, "label1");
+			((delegate*<System.Windows.Forms.Control, System.Drawing.Size, void>)layoutProxies[30])(label, (System.Drawing.Size)((delegate*<int, int, object>)layoutProxies[29])(131, 30));
+			((delegate*<System.Windows.Forms.Control, int, void>)layoutProxies[31])(label, 0);
+			((delegate*<System.Windows.Forms.Control, string, void>)layoutProxies[32])(label, "Edit Licenses");
+			//
+			// separator1
+			//
+			Guna.UI2.WinForms.Guna2Separator separator = ((delegate*<Edit_Licenses, Guna.UI2.WinForms.Guna2Separator>)layoutProxies[33])(this);
+			((delegate*<System.Windows.Forms.Control, System.Windows.Forms.AnchorStyles, void>)layoutProxies[34])(separator, System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right);
+			((delegate*<Guna.UI2.WinForms.Guna2Separator, System.Drawing.Color, void>)layoutProxies[36])(separator, ((delegate*<int, int, int, System.Drawing.Color>)layoutProxies[35])(60, 60, 75));
+			((delegate*<System.Windows.Forms.Control, System.Drawing.Point, void>)layoutProxies[38])(separator, (System.Drawing.Point)((delegate*<int, int, object>)layoutProxies[37])(15, 45));
+			((delegate*<System.Windows.Forms.Control, string, void>)layoutProxies[39])(separator, "separator1");
+			((delegate*<System.Windows.Forms.Control, System.Drawing.Size, void>)layoutProxies[41])(separator, (System.Drawing.Size)((delegate*<int, int, object>)layoutProxies[40])(790, 10));
+			((delegate*<System.Windows.Forms.Control, int, void>)layoutProxies[42])(separator, 1);
+			//
+			// groupBox1
+			//
+			Guna.UI2.WinForms.Guna2GroupBox group1 = ((delegate*<Edit_Licenses, Guna.UI2.WinForms.Guna2GroupBox>)layoutProxies[12])(this);
+			((delegate*<System.Windows.Forms.Control, System.Windows.Forms.AnchorStyles, void>)layoutProxies[43])(group1, System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left);
+			((delegate*<Guna.UI2.WinForms.Guna2GroupBox, System.Drawing.Color, void>)layoutProxies[45])(group1, ((delegate*<int, int, int, System.Drawing.Color>)layoutProxies[44])(45, 45, 58));
+			((delegate*<System.Windows.Forms.Control.ControlCollection, System.Windows.Forms.Control, void>)layoutProxies[48])(((delegate*<System.Windows.Forms.Control, System.Windows.Forms.Control.ControlCollection>)layoutProxies[46])(group1), ((delegate*<Edit_Licenses, Guna.UI2.WinForms.Guna2Button>)layoutProxies[47])(this));
+			((delegate*<System.Windows.Forms.Control.ControlCollection, System.Windows.Forms.Control, void>)layoutProxies[50])(((delegate*<System.Windows.Forms.Control, System.Windows.Forms.Control.ControlCollection>)layoutProxies[46])(group1), ((delegate*<Edit_Licenses, Guna.UI2.WinForms.Guna2TextBox>)layoutProxies[49])(this));
+			((delegate*<Guna.UI2.WinForms.Guna2GroupBox, System.Drawing.Color, void>)layoutProxies[51])(group1, ((delegate*<int, int, int, System.Drawing.Color>)layoutProxies[44])(36, 36, 46));
+			((delegate*<Guna.UI2.WinForms.Guna2GroupBox, System.Drawing.Color, void>)layoutProxies[52])(group1, ((delegate*<int, int, int, System.Drawing.Color>)layoutProxies[44])(24, 24, 32));
+			((delegate*<System.Windows.Forms.Control, System.Drawing.Font, void>)layoutProxies[54])(group1, ((delegate*<string, float, System.Drawing.Font>)layoutProxies[53])("Segoe UI", 9f));
+			((delegate*<System.Windows.Forms.Control, System.Drawing.Color, void>)layoutProxies[55])(group1, ((delegate*<System.Drawing.Color>)layoutProxies[24])());
+			((delegate*<System.Windows.Forms.Control, System.Drawing.Point, void>)layoutProxies[57])(group1, (System.Drawing.Point)((delegate*<int, int, object>)layoutProxies[56])(15, 65));
+			((delegate*<System.Windows.Forms.Control, string, void>)layoutProxies[58])(group1, "groupBox1");
+			((delegate*<Guna.UI2.WinForms.Suite.ShadowDecoration, System.Windows.Forms.Control, void>)layoutProxies[60])(((delegate*<Guna.UI2.WinForms.Guna2GroupBox, Guna.UI2.WinForms.Suite.ShadowDecoration>)layoutProxies[59])(group1), group1);
+			((delegate*<System.Windows.Forms.Control, System.Drawing.Size, void>)layoutProxies[62])(group1, (System.Drawing.Size)((delegate*<int, int, object>)layoutProxies[61])(260, 130));
+			((delegate*<System.Windows.Forms.Control, int, void>)layoutProxies[63])(group1, 2);
+			((delegate*<System.Windows.Forms.Control, string, void>)layoutProxies[64])(group1, "Delete a license");
+			//
+			// button1
+			//
+			Guna.UI2.WinForms.Guna2Button delete = ((delegate*<Edit_Licenses, Guna.UI2.WinForms.Guna2Button>)layoutProxies[47])(this);
+			((delegate*<System.Windows.Forms.Control, System.Windows.Forms.AnchorStyles, void>)layoutProxies[65])(delete, System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left);
+			((delegate*<Guna.UI2.WinForms.Guna2Button, int, void>)layoutProxies[66])(delete, 5);
+			((delegate*<Guna.UI2.WinForms.Suite.ButtonState, Guna.UI2.WinForms.Suite.CustomButtonBase, void>)layoutProxies[68])(((delegate*<Guna.UI2.WinForms.Guna2Button, Guna.UI2.WinForms.Suite.ButtonState>)layoutProxies[67])(delete), delete);
+			((delegate*<Guna.UI2.WinForms.Suite.ButtonImages, Guna.UI2.WinForms.Suite.CustomButtonBase, void>)layoutProxies[70])(((delegate*<Guna.UI2.WinForms.Guna2Button, Guna.UI2.WinForms.Suite.ButtonImages>)layoutProxies[69])(delete), delete);
+			((delegate*<System.Windows.Forms.Control, System.Drawing.Font, void>)layoutProxies[72])(delete, ((delegate*<string, float, System.Drawing.Font>)layoutProxies[71])("Segoe UI", 9f));
+			((delegate*<System.Windows.Forms.Control, System.Drawing.Color, void>)layoutProxies[74])(delete, ((delegate*<System.Drawing.Color>)layoutProxies[73])());
+			((delegate*<Guna.UI2.WinForms.Suite.ButtonState, Guna.UI2.WinForms.Suite.CustomButtonBase, void>)layoutProxies[68])(((delegate*<Guna.UI2.WinForms.Guna2Button, Guna.UI2.WinForms.Suite.ButtonState>)layoutProxies[75])(delete), delete);
+			((delegate*<System.Windows.Forms.Control, System.Drawing.Point, void>)layoutProxies[77])(delete, (System.Drawing.Point)((delegate*<int, int, object>)layoutProxies[76])(15, 88));
+			((delegate*<System.Windows.Forms.Control, string, void>)layoutProxies[78])(delete, "button1");
+			((delegate*<Guna.UI2.WinForms.Suite.ShadowDecoration, System.Windows.Forms.Control, void>)layoutProxies[80])(((delegate*<Guna.UI2.WinForms.Guna2Button, Guna.UI2.WinForms.Suite.ShadowDecoration>)layoutProxies[79])(delete), delete);
+			((delegate*<System.Windows.Forms.Control, System.Drawing.Size, void>)layoutProxies[82])(delete, (System.Drawing.Size)((delegate*<int, int, object>)layoutProxies[81])(230, 30));
+			((delegate*<System.Windows.Forms.Control, int, void>)layoutProxies[83])(delete, 1);
+			((delegate*<System.Windows.Forms.Control, string, void>)layoutProxies[84])(delete, "Delete license");
+			((delegate*<System.Windows.Forms.Control, System.EventHandler, void>)layoutProxies[86])(delete, ((delegate*<object, nint, System.EventHandler>)layoutProxies[85])(this, typeof(Edit_Licenses).GetMethod(nameof(button1_Click), System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).MethodHandle.GetFunctionPointer()));
+			//
+			// textBox1
+			//
+			Guna.UI2.WinForms.Guna2TextBox box1 = ((delegate*<Edit_Licenses, Guna.UI2.WinForms.Guna2TextBox>)layoutProxies[49])(this);
+			((delegate*<System.Windows.Forms.Control, System.Windows.Forms.AnchorStyles, void>)layoutProxies[87])(box1, System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left);
+			((delegate*<Guna.UI2.WinForms.Guna2TextBox, System.Drawing.Color, void>)layoutProxies[89])(box1, ((delegate*<int, int, int, System.Drawing.Color>)layoutProxies[88])(60, 60, 75));
+			((delegate*<System.Windows.Forms.Control, System.Windows.Forms.Cursor, void>)layoutProxies[91])(box1, ((delegate*<System.Windows.Forms.Cursor>)layoutProxies[90])());
+			((delegate*<Guna.UI2.WinForms.Suite.TextBox, string, void>)layoutProxies[92])(box1, "");
+			Guna.UI2.WinForms.Suite.TextBoxState box1Disabled = ((delegate*<Guna.UI2.WinForms.Guna2TextBox, Guna.UI2.WinForms.Suite.TextBoxState>)layoutProxies[93])(box1);
+			((delegate*<Guna.UI2.WinForms.Suite.TextBoxState, System.Drawing.Color, void>)layoutProxies[95])(box1Disabled, ((delegate*<int, int, int, System.Drawing.Color>)layoutProxies[94])(208, 208, 208));
+			((delegate*<Guna.UI2.WinForms.Suite.TextBoxState, System.Drawing.Color, void>)layoutProxies[96])(box1Disabled, ((delegate*<int, int, int, System.Drawing.Color>)layoutProxies[94])(226, 226, 226));
+			((delegate*<Guna.UI2.WinForms.Suite.TextBoxState, System.Drawing.Color, void>)layoutProxies[97])(box1Disabled, ((delegate*<int, int, int, System.Drawing.Color>)layoutProxies[94])(138, 138, 138));
+			((delegate*<Guna.UI2.WinForms.Suite.TextBoxState, Guna.UI2.WinForms.Suite.TextBox, void>)layoutProxies[98])(box1Disabled, box1);
+			((delegate*<Guna.UI2.WinForms.Suite.TextBoxState, System.Drawing.Color, void>)layoutProxies[99])(box1Disabled, ((delegate*<int, int, int, System.Drawing.Color>)layoutProxies[94])(138, 138, 138));
+			((delegate*<Guna.UI2.WinForms.Guna2TextBox, System.Drawing.Color, void>)layoutProxies[100])(box1, ((delegate*<int, int, int, System.Drawing.Color>)layoutProxies[88])(36, 36, 46));
+			Guna.UI2.WinForms.Suite.TextBoxState box1Focused = ((delegate*<Guna.UI2.WinForms.Guna2TextBox, Guna.UI2.WinForms.Suite.TextBoxState>)layoutProxies[101])(box1);
+			((delegate*<Guna.UI2.WinForms.Suite.TextBoxState, System.Drawing.Color, void>)layoutProxies[95])(box1Focused, ((delegate*<int, int, int, System.Drawing.Color>)layoutProxies[88])(94, 148, 255));
+			((delegate*<Guna.UI2.WinForms.Suite.TextBoxState, Guna.UI2.WinForms.Suite.TextBox, void>)layoutProxies[98])(box1Focused, box1);
+			((delegate*<Guna.UI2.WinForms.Suite.TextBox, System.Drawing.Font, void>)layoutProxies[103])(box1, ((delegate*<string, float, System.Drawing.Font>)layoutProxies[102])("Segoe UI", 9f));
+			((delegate*<Guna.UI2.WinForms.Suite.TextBox, System.Drawing.Color, void>)layoutProxies[104])(box1, ((delegate*<System.Drawing.Color>)layoutProxies[73])());
+			Guna.UI2.WinForms.Suite.TextBoxState box1Hover = ((delegate*<Guna.UI2.WinForms.Guna2TextBox, Guna.UI2.WinForms.Suite.TextBoxState>)layoutProxies[105])(box1);
+			((delegate*<Guna.UI2.WinForms.Suite.TextBoxState, System.Drawing.Color, void>)layoutProxies[95])(box1Hover, ((delegate*<int, int, int, System.Drawing.Color>)layoutProxies[88])(94, 148, 255));
+			((delegate*<Guna.UI2.WinForms.Suite.TextBoxState, Guna.UI2.WinForms.Suite.TextBox, void>)layoutProxies[98])(box1Hover, box1);
+			((delegate*<System.Windows.Forms.Control, System.Drawing.Point, void>)layoutProxies[107])(box1, (System.Drawing.Point)((delegate*<int, int, object>)layoutProxies[106])(15, 45));
+			((delegate*<System.Windows.Forms.Control, string, void>)layoutProxies[108])(box1, "textBox1");
+			((delegate*<Guna.UI2.WinForms.Suite.TextBox, char, void>)layoutProxies[109])(box1, '\0');
+			((delegate*<Guna.UI2.WinForms.Guna2TextBox, string, void>)layoutProxies[110])(box1, "License key");
+			((delegate*<Guna.UI2.WinForms.Suite.TextBox, string, void>)layoutProxies[111])(box1, "");
+			((delegate*<Guna.UI2.WinForms.Suite.ShadowDecoration, System.Windows.Forms.Control, void>)layoutProxies[113])(((delegate*<Guna.UI2.WinForms.Guna2TextBox, Guna.UI2.WinForms.Suite.ShadowDecoration>)layoutProxies[112])(box1), box1);
+			((delegate*<System.Windows.Forms.Control, System.Drawing.Size, void>)layoutProxies[115])(box1, (System.Drawing.Size)((delegate*<int, int, object>)layoutProxies[114])(230, 30));
+			((delegate*<System.Windows.Forms.Control, int, void>)layoutProxies[116])(box1, 0);
+			//
+			// groupBox2
+			//
+			Guna.UI2.WinForms.Guna2GroupBox group2 = ((delegate*<Edit_Licenses, Guna.UI2.WinForms.Guna2GroupBox>)layoutProxies[14])(this);
+			((delegate*<System.Windows.Forms.Control, System.Windows.Forms.AnchorStyles, void>)layoutProxies[43])(group2, System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left);
+			((delegate*<Guna.UI2.WinForms.Guna2GroupBox, System.Drawing.Color, void>)layoutProxies[45])(group2, ((delegate*<int, int, int, System.Drawing.Color>)layoutProxies[44])(45, 45, 58));
+			((delegate*<System.Windows.Forms.Control.ControlCollection, System.Windows.Forms.Control, void>)layoutProxies[48])(((delegate*<System.Windows.Forms.Control, System.Windows.Forms.Control.ControlCollection>)layoutProxies[46])(group2), ((delegate*<Edit_Licenses, Guna.UI2.WinForms.Guna2Button>)layoutProxies[117])(this));
+			((delegate*<System.Windows.Forms.Control.ControlCollection, System.Windows.Forms.Control, void>)layoutProxies[48])(((delegate*<System.Windows.Forms.Control, System.Windows.Forms.Control.ControlCollection>)layoutProxies[46])(group2), ((delegate*<Edit_Licenses, Guna.UI2.WinForms.Guna2TextBox>)layoutProxies[118])(this));
+			((delegate*<Guna.UI2.WinForms.Guna2GroupBox, System.Drawing.Color, void>)layoutProxies[51])(group2, ((delegate*<int, int, int, System.Drawing.Color>)layoutProxies[44])(36, 36, 46));
+			((delegate*<Guna.UI2.WinForms.Guna2GroupBox, System.Drawing.Color, void>)layoutProxies[52])(group2, ((delegate*<int, int, int, System.Drawing.Color>)layoutProxies[44])(24, 24, 32));
+			((delegate*<System.Windows.Forms.Control, System.Drawing.Font, void>)layoutProxies[54])(group2, ((delegate*<string, float, System.Drawing.Font>)layoutProxies[53])("Segoe UI", 9f));
+			((delegate*<System.Windows.Forms.Control, System.Drawing.Color, void>)layoutProxies[55])(group2, ((delegate*<System.Drawing.Color>)layoutProxies[24])());
+			((delegate*<System.Windows.Forms.Control, System.Drawing.Point, void>)layoutProxies[57])(group2, (System.Drawing.Point)((delegate*<int, int, object>)layoutProxies[56])(285, 65));
+			((delegate*<System.Windows.Forms.Control, string, void>)layoutProxies[58])(group2, "groupBox2");
+			((delegate*<Guna.UI2.WinForms.Suite.ShadowDecoration, System.Windows.Forms.Control, void>)layoutProxies[60])(((delegate*<Guna.UI2.WinForms.Guna2GroupBox, Guna.UI2.WinForms.Suite.ShadowDecoration>)layoutProxies[59])(group2), group2);
+			((delegate*<System.Windows.Forms.Control, System.Drawing.Size, void>)layoutProxies[62])(group2, (System.Drawing.Size)((delegate*<int, int, object>)layoutProxies[61])(260, 130));
+			((delegate*<System.Windows.Forms.Control, int, void>)layoutProxies[63])(group2, 3);
+			((delegate*<System.Windows.Forms.Control, string, void>)layoutProxies[64])(group2, "Unban a license");
+			//
+			// button2
+			//
+			Guna.UI2.WinForms.Guna2Button unban = ((delegate*<Edit_Licenses, Guna.UI2.WinForms.Guna2Button>)layoutProxies[117])(this);
+			((delegate*<System.Windows.Forms.Control, System.Windows.Forms.AnchorStyles, void>)layoutProxies[65])(unban, System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left);
+			((delegate*<Guna.UI2.WinForms.Guna2Button, int, void>)layoutProxies[66])(unban, 5);
+			((delegate*<Guna.UI2.WinForms.Suite.ButtonState, Guna.UI2.WinForms.Suite.CustomButtonBase, void>)layoutProxies[68])(((delegate*<Guna.UI2.WinForms.Guna2Button, Guna.UI2.WinForms.Suite.ButtonState>)layoutProxies[67])(unban), unban);
+			((delegate*<Guna.UI2.WinForms.Suite.ButtonImages, Guna.UI2.WinForms.Suite.CustomButtonBase, void>)layoutProxies[70])(((delegate*<Guna.UI2.WinForms.Guna2Button, Guna.UI2.WinForms.Suite.ButtonImages>)layoutProxies[69])(unban), unban);
+			((delegate*<System.Windows.Forms.Control, System.Drawing.Font, void>)layoutProxies[72])(unban, ((delegate*<string, float, System.Drawing.Font>)layoutProxies[71])("Segoe UI", 9f));
+			((delegate*<System.Windows.Forms.Control, System.Drawing.Color, void>)layoutProxies[74])(unban, ((delegate*<System.Drawing.Color>)layoutProxies[73])());
+			((delegate*<Guna.UI2.WinForms.Suite.ButtonState, Guna.UI2.WinForms.Suite.CustomButtonBase, void>)layoutProxies[68])(((delegate*<Guna.UI2.WinForms.Guna2Button, Guna.UI2.WinForms.Suite.ButtonState>)layoutProxies[75])(unban), unban);
+			((delegate*<System.Windows.Forms.Control, System.Drawing.Point, void>)layoutProxies[77])(unban, (System.Drawing.Point)((delegate*<int, int, object>)layoutProxies[76])(15, 88));
+			((delegate*<System.Windows.Forms.Control, string, void>)layoutProxies[78])(unban, "button2");
+			((delegate*<Guna.UI2.WinForms.Suite.ShadowDecoration, System.Windows.Forms.Control, void>)layoutProxies[80])(((delegate*<Guna.UI2.WinForms.Guna2Button, Guna.UI2.WinForms.Suite.ShadowDecoration>)layoutProxies[79])(unban), unban);
+			((delegate*<System.Windows.Forms.Control, System.Drawing.Size, void>)layoutProxies[82])(unban, (System.Drawing.Size)((delegate*<int, int, object>)layoutProxies[81])(230, 30));
+			((delegate*<System.Windows.Forms.Control, int, void>)layoutProxies[83])(unban, 1);
+			((delegate*<System.Windows.Forms.Control, string, void>)layoutProxies[84])(unban, "Unban license");
+			((delegate*<System.Windows.Forms.Control, System.EventHandler, void>)layoutProxies[86])(unban, ((delegate*<object, nint, System.EventHandler>)layoutProxies[85])(this, typeof(Edit_Licenses).GetMethod(nameof(button2_Click), System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).MethodHandle.GetFunctionPointer()));
+			//
+			// textBox2
+			//
+			Guna.UI2.WinForms.Guna2TextBox box2 = ((delegate*<Edit_Licenses, Guna.UI2.WinForms.Guna2TextBox>)layoutProxies[118])(this);
+			((delegate*<System.Windows.Forms.Control, System.Windows.Forms.AnchorStyles, void>)layoutProxies[87])(box2, System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left);
+			((delegate*<Guna.UI2.WinForms.Guna2TextBox, System.Drawing.Color, void>)layoutProxies[89])(box2, ((delegate*<int, int, int, System.Drawing.Color>)layoutProxies[88])(60, 60, 75));
+			((delegate*<System.Windows.Forms.Control, System.Windows.Forms.Cursor, void>)layoutProxies[91])(box2, ((delegate*<System.Windows.Forms.Cursor>)layoutProxies[90])());
+			((delegate*<Guna.UI2.WinForms.Suite.TextBox, string, void>)layoutProxies[92])(box2, "");
+			Guna.UI2.WinForms.Suite.TextBoxState box2Disabled = ((delegate*<Guna.UI2.WinForms.Guna2TextBox, Guna.UI2.WinForms.Suite.TextBoxState>)layoutProxies[93])(box2);
+			((delegate*<Guna.UI2.WinForms.Suite.TextBoxState, System.Drawing.Color, void>)layoutProxies[95])(box2Disabled, ((delegate*<int, int, int, System.Drawing.Color>)layoutProxies[94])(208, 208, 208));
+			((delegate*<Guna.UI2.WinForms.Suite.TextBoxState, System.Drawing.Color, void>)layoutProxies[96])(box2Disabled, ((delegate*<int, int, int, System.Drawing.Color>)layoutProxies[94])(226, 226, 226));
+			((delegate*<Guna.UI2.WinForms.Suite.TextBoxState, System.Drawing.Color, void>)layoutProxies[97])(box2Disabled, ((delegate*<int, int, int, System.Drawing.Color>)layoutProxies[94])(138, 138, 138));
+			((delegate*<Guna.UI2.WinForms.Suite.TextBoxState, Guna.UI2.WinForms.Suite.TextBox, void>)layoutProxies[98])(box2Disabled, box2);
+			((delegate*<Guna.UI2.WinForms.Suite.TextBoxState, System.Drawing.Color, void>)layoutProxies[99])(box2Disabled, ((delegate*<int, int, int, System.Drawing.Color>)layoutProxies[94])(138, 138, 138));
+			((delegate*<Guna.UI2.WinForms.Guna2TextBox, System.Drawing.Color, void>)layoutProxies[100])(box2, ((delegate*<int, int, int, System.Drawing.Color>)layoutProxies[88])(36, 36, 46));
+			Guna.UI2.WinForms.Suite.TextBoxState box2Focused = ((delegate*<Guna.UI2.WinForms.Guna2TextBox, Guna.UI2.WinForms.Suite.TextBoxState>)layoutProxies[101])(box2);
+			((delegate*<Guna.UI2.WinForms.Suite.TextBoxState, System.Drawing.Color, void>)layoutProxies[95])(box2Focused, ((delegate*<int, int, int, System.Drawing.Color>)layoutProxies[88])(94, 148, 255));
+			((delegate*<Guna.UI2.WinForms.Suite.TextBoxState, Guna.UI2.WinForms.Suite.TextBox, void>)layoutProxies[98])(box2Focused, box2);
+			((delegate*<Guna.UI2.WinForms.Suite.TextBox, System.Drawing.Font, void>)layoutProxies[103])(box2, ((delegate*<string, float, System.Drawing.Font>)layoutProxies[102])("Segoe UI", 9f));
+			((delegate*<Guna.UI2.WinForms.Suite.TextBox, System.Drawing.Color, void>)layoutProxies[104])(box2, ((delegate*<System.Drawing.Color>)layoutProxies[73])());
+			Guna.UI2.WinForms.Suite.TextBoxState box2Hover = ((delegate*<Guna.UI2.WinForms.Guna2TextBox, Guna.UI2.WinForms.Suite.TextBoxState>)layoutProxies[105])(box2);
+			((delegate*<Guna.UI2.WinForms.Suite.TextBoxState, System.Drawing.Color, void>)layoutProxies[95])(box2Hover, ((delegate*<int, int, int, System.Drawing.Color>)layoutProxies[88])(94, 148, 255));
+			((delegate*<Guna.UI2.WinForms.Suite.TextBoxState, Guna.UI2.WinForms.Suite.TextBox, void>)layoutProxies[98])(box2Hover, box2);
+			((delegate*<System.Windows.Forms.Control, System.Drawing.Point, void>)layoutProxies[107])(box2, (System.Drawing.Point)((delegate*<int, int, object>)layoutProxies[106])(15, 45));
+			((delegate*<System.Windows.Forms.Control, string, void>)layoutProxies[108])(box2, "textBox2");
+			((delegate*<Guna.UI2.WinForms.Suite.TextBox, char, void>)layoutProxies[109])(box2, '\0');
+			((delegate*<Guna.UI2.WinForms.Guna2TextBox, string, void>)layoutProxies[110])(box2, "License key");
+			((delegate*<Guna.UI2.WinForms.Suite.TextBox, string, void>)layoutProxies[111])(box2, "");
+			((delegate*<Guna.UI2.WinForms.Suite.ShadowDecoration, System.Windows.Forms.Control, void>)layoutProxies[113])(((delegate*<Guna.UI2.WinForms.Guna2TextBox, Guna.UI2.WinForms.Suite.ShadowDecoration>)layoutProxies[112])(box2), box2);
+			((delegate*<System.Windows.Forms.Control, System.Drawing.Size, void>)layoutProxies[115])(box2, (System.Drawing.Size)((delegate*<int, int, object>)layoutProxies[114])(230, 30));
+			((delegate*<System.Windows.Forms.Control, int, void>)layoutProxies[116])(box2, 0);
+			//
+			// groupBox3
+			//
+			Guna.UI2.WinForms.Guna2GroupBox group3 = ((delegate*<Edit_Licenses, Guna.UI2.WinForms.Guna2GroupBox>)layoutProxies[15])(this);
+			((delegate*<System.Windows.Forms.Control, System.Windows.Forms.AnchorStyles, void>)layoutProxies[43])(group3, System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left);
+			((delegate*<Guna.UI2.WinForms.Guna2GroupBox, System.Drawing.Color, void>)layoutProxies[45])(group3, ((delegate*<int, int, int, System.Drawing.Color>)layoutProxies[44])(45, 45, 58));
+			((delegate*<System.Windows.Forms.Control.ControlCollection, System.Windows.Forms.Control, void>)layoutProxies[120])(((delegate*<System.Windows.Forms.Control, System.Windows.Forms.Control.ControlCollection>)layoutProxies[46])(group3), ((delegate*<Edit_Licenses, System.Windows.Forms.Label>)layoutProxies[119])(this));
+			((delegate*<System.Windows.Forms.Control.ControlCollection, System.Windows.Forms.Control, void>)layoutProxies[120])(((delegate*<System.Windows.Forms.Control, System.Windows.Forms.Control.ControlCollection>)layoutProxies[46])(group3), ((delegate*<Edit_Licenses, Guna.UI2.WinForms.Guna2TextBox>)layoutProxies[121])(this));
+			((delegate*<System.Windows.Forms.Control.ControlCollection, System.Windows.Forms.Control, void>)layoutProxies[120])(((delegate*<System.Windows.Forms.Control, System.Windows.Forms.Control.ControlCollection>)layoutProxies[46])(group3), ((delegate*<Edit_Licenses, Guna.UI2.WinForms.Guna2Button>)layoutProxies[122])(this));
+			((delegate*<System.Windows.Forms.Control.ControlCollection, System.Windows.Forms.Control, void>)layoutProxies[120])(((delegate*<System.Windows.Forms.Control, System.Windows.Forms.Control.ControlCollection>)layoutProxies[46])(group3), ((delegate*<Edit_Licenses, Guna.UI2.WinForms.Guna2TextBox>)layoutProxies[123])(this));
+			((delegate*<Guna.UI2.WinForms.Guna2GroupBox, System.Drawing.Color, void>)layoutProxies[51])(group3, ((delegate*<int, int, int, System.Drawing.Color>)layoutProxies[44])(36, 36, 46));
+			((delegate*<Guna.UI2.WinForms.Guna2GroupBox, System.Drawing.Color, void>)layoutProxies[52])(group3, ((delegate*<int, int, int, System.Drawing.Color>)layoutProxies[44])(24, 24, 32));
+			((delegate*<System.Windows.Forms.Control, System.Drawing.Font, void>)layoutProxies[54])(group3, ((delegate*<string, float, System.Drawing.Font>)layoutProxies[53])("Segoe UI", 9f));
+			((delegate*<System.Windows.Forms.Control, System.Drawing.Color, void>)layoutProxies[55])(group3, ((delegate*<System.Drawing.Color>)layoutProxies[24])());
+			((delegate*<System.Windows.Forms.Control, System.Drawing.Point, void>)layoutProxies[57])(group3, (System.Drawing.Point)((delegate*<int, int, object>)layoutProxies[56])(555, 65));
+			((delegate*<System.Windows.Forms.Control, string, void>)layoutProxies[58])(group3, "groupBox3");
+			((delegate*<Guna.UI2.WinForms.Suite.ShadowDecoration, System.Windows.Forms.Control, void>)layoutProxies[60])(((delegate*<Guna.UI2.WinForms.Guna2GroupBox, Guna.UI2.WinForms.Suite.ShadowDecoration>)layoutProxies[59])(group3), group3);
+			((delegate*<System.Windows.Forms.Control, System.Drawing.Size, void>)layoutProxies[62])(group3, (System.Drawing.Size)((delegate*<int, int, object>)layoutProxies[61])(250, 175));
+			((delegate*<System.Windows.Forms.Control, int, void>)layoutProxies[63])(group3, 4);
+			((delegate*<System.Windows.Forms.Control, string, void>)layoutProxies[64])(group3, "Ban a license");
+			//
+			// label2
+			//
+			System.Windows.Forms.Label reasonLabel = ((delegate*<Edit_Licenses, System.Windows.Forms.Label>)layoutProxies[119])(this);
+			((delegate*<System.Windows.Forms.Control, bool, void>)layoutProxies[21])(reasonLabel, true);
+			((delegate*<System.Windows.Forms.Control, System.Drawing.Font, void>)layoutProxies[23])(reasonLabel, ((delegate*<string, float, System.Drawing.Font>)layoutProxies[53])("Segoe UI", 8.25f));
+			((delegate*<System.Windows.Forms.Control, System.Drawing.Color, void>)layoutProxies[25])(reasonLabel, ((delegate*<int, int, int, System.Drawing.Color>)layoutProxies[44])(150, 150, 160));
+			((delegate*<System.Windows.Forms.Control, System.Drawing.Point, void>)layoutProxies[27])(reasonLabel, (System.Drawing.Point)((delegate*<int, int, object>)layoutProxies[26])(15, 78));
+			((delegate*<System.Windows.Forms.Control, string, void>)layoutProxies[28])(reasonLabel, "label2");
+			((delegate*<System.Windows.Forms.Control, System.Drawing.Size, void>)layoutProxies[30])(reasonLabel, (System.Drawing.Size)((delegate*<int, int, object>)layoutProxies[29])(122, 13));
+			((delegate*<System.Windows.Forms.Control, int, void>)layoutProxies[31])(reasonLabel, 1);
+			((delegate*<System.Windows.Forms.Control, string, void>)layoutProxies[32])(reasonLabel, "Reason shown to the user");
+			//
+			// textBox3
+			//
+			Guna.UI2.WinForms.Guna2TextBox reasonBox = ((delegate*<Edit_Licenses, Guna.UI2.WinForms.Guna2TextBox>)layoutProxies[121])(this);
+			((delegate*<System.Windows.Forms.Control, System.Windows.Forms.AnchorStyles, void>)layoutProxies[87])(reasonBox, System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left);
+			((delegate*<Guna.UI2.WinForms.Guna2TextBox, System.Drawing.Color, void>)layoutProxies[89])(reasonBox, ((delegate*<int, int, int, System.Drawing.Color>)layoutProxies[88])(60, 60, 75));
+			((delegate*<System.Windows.Forms.Control, System.Windows.Forms.Cursor, void>)layoutProxies[91])(reasonBox, ((delegate*<System.Windows.Forms.Cursor>)layoutProxies[90])());
+			((delegate*<Guna.UI2.WinForms.Suite.TextBox, string, void>)layoutProxies[92])(reasonBox, "");
+			Guna.UI2.WinForms.Suite.TextBoxState reasonBoxDisabled = ((delegate*<Guna.UI2.WinForms.Guna2TextBox, Guna.UI2.WinForms.Suite.TextBoxState>)layoutProxies[93])(reasonBox);
+			((delegate*<Guna.UI2.WinForms.Suite.TextBoxState, System.Drawing.Color, void>)layoutProxies[95])(reasonBoxDisabled, ((delegate*<int, int, int, System.Drawing.Color>)layoutProxies[94])(208, 208, 208));
+			((delegate*<Guna.UI2.WinForms.Suite.TextBoxState, System.Drawing.Color, void>)layoutProxies[96])(reasonBoxDisabled, ((delegate*<int, int, int, System.Drawing.Color>)layoutProxies[94])(226, 226, 226));
+			((delegate*<Guna.UI2.WinForms.Suite.TextBoxState, System.Drawing.Color, void>)layoutProxies[97])(reasonBoxDisabled, ((delegate*<int, int, int, System.Drawing.Color>)layoutProxies[94])(138, 138, 138));
+			((delegate*<Guna.UI2.WinForms.Suite.TextBoxState, Guna.UI2.WinForms.Suite.TextBox, void>)layoutProxies[98])(reasonBoxDisabled, reasonBox);
+			((delegate*<Guna.UI2.WinForms.Suite.TextBoxState, System.Drawing.Color, void>)layoutProxies[99])(reasonBoxDisabled, ((delegate*<int, int, int, System.Drawing.Color>)layoutProxies[94])(138, 138, 138));
+			((delegate*<Guna.UI2.WinForms.Guna2TextBox, System.Drawing.Color, void>)layoutProxies[100])(reasonBox, ((delegate*<int, int, int, System.Drawing.Color>)layoutProxies[88])(36, 36, 46));
+			Guna.UI2.WinForms.Suite.TextBoxState reasonBoxFocused = ((delegate*<Guna.UI2.WinForms.Guna2TextBox, Guna.UI2.WinForms.Suite.TextBoxState>)layoutProxies[101])(reasonBox);
+			((delegate*<Guna.UI2.WinForms.Suite.TextBoxState, System.Drawing.Color, void>)layoutProxies[95])(reasonBoxFocused, ((delegate*<int, int, int, System.Drawing.Color>)layoutProxies[88])(94, 148, 255));
+			((delegate*<Guna.UI2.WinForms.Suite.TextBoxState, Guna.UI2.WinForms.Suite.TextBox, void>)layoutProxies[98])(reasonBoxFocused, reasonBox);
+			((delegate*<Guna.UI2.WinForms.Suite.TextBox, System.Drawing.Font, void>)layoutProxies[103])(reasonBox, ((delegate*<string, float, System.Drawing.Font>)layoutProxies[102])("Segoe UI", 9f));
+			((delegate*<Guna.UI2.WinForms.Suite.TextBox, System.Drawing.Color, void>)layoutProxies[104])(reasonBox, ((delegate*<System.Drawing.Color>)layoutProxies[73])());
+			Guna.UI2.WinForms.Suite.TextBoxState reasonBoxHover = ((delegate*<Guna.UI2.WinForms.Guna2TextBox, Guna.UI2.WinForms.Suite.TextBoxState>)layoutProxies[105])(reasonBox);
+			((delegate*<Guna.UI2.WinForms.Suite.TextBoxState, System.Drawing.Color, void>)layoutProxies[95])(reasonBoxHover, ((delegate*<int, int, int, System.Drawing.Color>)layoutProxies[88])(94, 148, 255));
+			((delegate*<Guna.UI2.WinForms.Suite.TextBoxState, Guna.UI2.WinForms.Suite.TextBox, void>)layoutProxies[98])(reasonBoxHover, reasonBox);
+			((delegate*<System.Windows.Forms.Control, System.Drawing.Point, void>)layoutProxies[107])(reasonBox, (System.Drawing.Point)((delegate*<int, int, object>)layoutProxies[106])(15, 94));
+			((delegate*<System.Windows.Forms.Control, string, void>)layoutProxies[108])(reasonBox, "textBox3");
+			((delegate*<Guna.UI2.WinForms.Suite.TextBox, char, void>)layoutProxies[109])(reasonBox, '\0');
+			((delegate*<Guna.UI2.WinForms.Guna2TextBox, string, void>)layoutProxies[110])(reasonBox, "Reason");
+			((delegate*<Guna.UI2.WinForms.Suite.TextBox, string, void>)layoutProxies[111])(reasonBox, "");
+			((delegate*<Guna.UI2.WinForms.Suite.ShadowDecoration, System.Windows.Forms.Control, void>)layoutProxies[113])(((delegate*<Guna.UI2.WinForms.Guna2TextBox, Guna.UI2.WinForms.Suite.ShadowDecoration>)layoutProxies[112])(reasonBox), reasonBox);
+			((delegate*<System.Windows.Forms.Control, System.Drawing.Size, void>)layoutProxies[115])(reasonBox, (System.Drawing.Size)((delegate*<int, int, object>)layoutProxies[114])(230, 30));
+			((delegate*<System.Windows.Forms.Control, int, void>)layoutProxies[116])(reasonBox, 2);
+			//
+			// button3
+			//
+			Guna.UI2.WinForms.Guna2Button ban = ((delegate*<Edit_Licenses, Guna.UI2.WinForms.Guna2Button>)layoutProxies[122])(this);
+			((delegate*<System.Windows.Forms.Control, System.Windows.Forms.AnchorStyles, void>)layoutProxies[65])(ban, System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left);
+			((delegate*<Guna.UI2.WinForms.Guna2Button, int, void>)layoutProxies[66])(ban, 5);
+			((delegate*<Guna.UI2.WinForms.Suite.ButtonState, Guna.UI2.WinForms.Suite.CustomButtonBase, void>)layoutProxies[68])(((delegate*<Guna.UI2.WinForms.Guna2Button, Guna.UI2.WinForms.Suite.ButtonState>)layoutProxies[67])(ban), ban);
+			((delegate*<Guna.UI2.WinForms.Suite.ButtonImages, Guna.UI2.WinForms.Suite.CustomButtonBase, void>)layoutProxies[70])(((delegate*<Guna.UI2.WinForms.Guna2Button, Guna.UI2.WinForms.Suite.ButtonImages>)layoutProxies[69])(ban), ban);
+			((delegate*<System.Windows.Forms.Control, System.Drawing.Font, void>)layoutProxies[72])(ban, ((delegate*<string, float, System.Drawing.Font>)layoutProxies[71])("Segoe UI", 9f));
+			((delegate*<System.Windows.Forms.Control, System.Drawing.Color, void>)layoutProxies[74])(ban, ((delegate*<System.Drawing.Color>)layoutProxies[73])());
+			((delegate*<Guna.UI2.WinForms.Suite.ButtonState, Guna.UI2.WinForms.Suite.CustomButtonBase, void>)layoutProxies[68])(((delegate*<Guna.UI2.WinForms.Guna2Button, Guna.UI2.WinForms.Suite.ButtonState>)layoutProxies[75])(ban), ban);
+			((delegate*<System.Windows.Forms.Control, System.Drawing.Point, void>)layoutProxies[77])(ban, (System.Drawing.Point)((delegate*<int, int, object>)layoutProxies[76])(15, 133));
+			((delegate*<System.Windows.Forms.Control, string, void>)layoutProxies[78])(ban, "button3");
+			((delegate*<Guna.UI2.WinForms.Suite.ShadowDecoration, System.Windows.Forms.Control, void>)layoutProxies[80])(((delegate*<Guna.UI2.WinForms.Guna2Button, Guna.UI2.WinForms.Suite.ShadowDecoration>)layoutProxies[79])(ban), ban);
+			((delegate*<System.Windows.Forms.Control, System.Drawing.Size, void>)layoutProxies[82])(ban, (System.Drawing.Size)((delegate*<int, int, object>)layoutProxies[81])(220, 30));
+			((delegate*<System.Windows.Forms.Control, int, void>)layoutProxies[83])(ban, 3);
+			((delegate*<System.Windows.Forms.Control, string, void>)layoutProxies[84])(ban, "Ban license");
+			((delegate*<System.Windows.Forms.Control, System.EventHandler, void>)layoutProxies[86])(ban, ((delegate*<object, nint, System.EventHandler>)layoutProxies[85])(this, typeof(Edit_Licenses).GetMethod(nameof(button3_Click), System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).MethodHandle.GetFunctionPointer()));
+			//
+			// textBox4
+			//
+			Guna.UI2.WinForms.Guna2TextBox banBox = ((delegate*<Edit_Licenses, Guna.UI2.WinForms.Guna2TextBox>)layoutProxies[123])(this);
+			((delegate*<System.Windows.Forms.Control, System.Windows.Forms.AnchorStyles, void>)layoutProxies[87])(banBox, System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left);
+			((delegate*<Guna.UI2.WinForms.Guna2TextBox, System.Drawing.Color, void>)layoutProxies[89])(banBox, ((delegate*<int, int, int, System.Drawing.Color>)layoutProxies[88])(60, 60, 75));
+			((delegate*<System.Windows.Forms.Control, System.Windows.Forms.Cursor, void>)layoutProxies[91])(banBox, ((delegate*<System.Windows.Forms.Cursor>)layoutProxies[90])());
+			((delegate*<Guna.UI2.WinForms.Suite.TextBox, string, void>)layoutProxies[92])(banBox, "");
+			Guna.UI2.WinForms.Suite.TextBoxState banBoxDisabled = ((delegate*<Guna.UI2.WinForms.Guna2TextBox, Guna.UI2.WinForms.Suite.TextBoxState>)layoutProxies[93])(banBox);
+			((delegate*<Guna.UI2.WinForms.Suite.TextBoxState, System.Drawing.Color, void>)layoutProxies[95])(banBoxDisabled, ((delegate*<int, int, int, System.Drawing.Color>)layoutProxies[94])(208, 208, 208));
+			((delegate*<Guna.UI2.WinForms.Suite.TextBoxState, System.Drawing.Color, void>)layoutProxies[96])(banBoxDisabled, ((delegate*<int, int, int, System.Drawing.Color>)layoutProxies[94])(226, 226, 226));
+			((delegate*<Guna.UI2.WinForms.Suite.TextBoxState, System.Drawing.Color, void>)layoutProxies[97])(banBoxDisabled, ((delegate*<int, int, int, System.Drawing.Color>)layoutProxies[94])(138, 138, 138));
+			((delegate*<Guna.UI2.WinForms.Suite.TextBoxState, Guna.UI2.WinForms.Suite.TextBox, void>)layoutProxies[98])(banBoxDisabled, banBox);
+			((delegate*<Guna.UI2.WinForms.Suite.TextBoxState, System.Drawing.Color, void>)layoutProxies[99])(banBoxDisabled, ((delegate*<int, int, int, System.Drawing.Color>)layoutProxies[94])(138, 138, 138));
+			((delegate*<Guna.UI2.WinForms.Guna2TextBox, System.Drawing.Color, void>)layoutProxies[100])(banBox, ((delegate*<int, int, int, System.Drawing.Color>)layoutProxies[88])(36, 36, 46));
+			Guna.UI2.WinForms.Suite.TextBoxState banBoxFocused = ((delegate*<Guna.UI2.WinForms.Guna2TextBox, Guna.UI2.WinForms.Suite.TextBoxState>)layoutProxies[101])(banBox);
+			((delegate*<Guna.UI2.WinForms.Suite.TextBoxState, System.Drawing.Color, void>)layoutProxies[95])(banBoxFocused, ((delegate*<int, int, int, System.Drawing.Color>)layoutProxies[88])(94, 148, 255));
+			((delegate*<Guna.UI2.WinForms.Suite.TextBoxState, Guna.UI2.WinForms.Suite.TextBox, void>)layoutProxies[98])(banBoxFocused, banBox);
+			((delegate*<Guna.UI2.WinForms.Suite.TextBox, System.Drawing.Font, void>)layoutProxies[103])(banBox, ((delegate*<string, float, System.Drawing.Font>)layoutProxies[102])("Segoe UI", 9f));
+			((delegate*<Guna.UI2.WinForms.Suite.TextBox, System.Drawing.Color, void>)layoutProxies[104])(banBox, ((delegate*<System.Drawing.Color>)layoutProxies[73])());
+			Guna.UI2.WinForms.Suite.TextBoxState banBoxHover = ((delegate*<Guna.UI2.WinForms.Guna2TextBox, Guna.UI2.WinForms.Suite.TextBoxState>)layoutProxies[105])(banBox);
+			((delegate*<Guna.UI2.WinForms.Suite.TextBoxState, System.Drawing.Color, void>)layoutProxies[95])(banBoxHover, ((delegate*<int, int, int, System.Drawing.Color>)layoutProxies[88])(94, 148, 255));
+			((delegate*<Guna.UI2.WinForms.Suite.TextBoxState, Guna.UI2.WinForms.Suite.TextBox, void>)layoutProxies[98])(banBoxHover, banBox);
+			((delegate*<System.Windows.Forms.Control, System.Drawing.Point, void>)layoutProxies[107])(banBox, (System.Drawing.Point)((delegate*<int, int, object>)layoutProxies[106])(15, 45));
+			((delegate*<System.Windows.Forms.Control, string, void>)layoutProxies[108])(banBox, "textBox4");
+			((delegate*<Guna.UI2.WinForms.Suite.TextBox, char, void>)layoutProxies[109])(banBox, '\0');
+			((delegate*<Guna.UI2.WinForms.Guna2TextBox, string, void>)layoutProxies[110])(banBox, "License key");
+			((delegate*<Guna.UI2.WinForms.Suite.TextBox, string, void>)layoutProxies[111])(banBox, "");
+			((delegate*<Guna.UI2.WinForms.Suite.TextBox, int, void>)layoutProxies[124])(banBox, 0);
+			((delegate*<Guna.UI2.WinForms.Suite.ShadowDecoration, System.Windows.Forms.Control, void>)layoutProxies[113])(((delegate*<Guna.UI2.WinForms.Guna2TextBox, Guna.UI2.WinForms.Suite.ShadowDecoration>)layoutProxies[112])(banBox), banBox);
+			((delegate*<System.Windows.Forms.Control, System.Drawing.Size, void>)layoutProxies[115])(banBox, (System.Drawing.Size)((delegate*<int, int, object>)layoutProxies[114])(230, 30));
+			((delegate*<System.Windows.Forms.Control, int, void>)layoutProxies[116])(banBox, 0);
+			//
+			// button4
+			//
+			Guna.UI2.WinForms.Guna2Button deleteAll = ((delegate*<Edit_Licenses, Guna.UI2.WinForms.Guna2Button>)layoutProxies[125])(this);
+			((delegate*<System.Windows.Forms.Control, System.Windows.Forms.AnchorStyles, void>)layoutProxies[65])(deleteAll, System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left);
+			((delegate*<Guna.UI2.WinForms.Guna2Button, int, void>)layoutProxies[66])(deleteAll, 5);
+			((delegate*<Guna.UI2.WinForms.Suite.ButtonState, Guna.UI2.WinForms.Suite.CustomButtonBase, void>)layoutProxies[68])(((delegate*<Guna.UI2.WinForms.Guna2Button, Guna.UI2.WinForms.Suite.ButtonState>)layoutProxies[67])(deleteAll), deleteAll);
+			((delegate*<Guna.UI2.WinForms.Suite.ButtonImages, Guna.UI2.WinForms.Suite.CustomButtonBase, void>)layoutProxies[70])(((delegate*<Guna.UI2.WinForms.Guna2Button, Guna.UI2.WinForms.Suite.ButtonImages>)layoutProxies[69])(deleteAll), deleteAll);
+			((delegate*<System.Windows.Forms.Control, System.Drawing.Font, void>)layoutProxies[72])(deleteAll, ((delegate*<string, float, System.Drawing.Font>)layoutProxies[71])("Segoe UI", 9f));
+			((delegate*<System.Windows.Forms.Control, System.Drawing.Color, void>)layoutProxies[74])(deleteAll, ((delegate*<System.Drawing.Color>)layoutProxies[73])());
+			((delegate*<Guna.UI2.WinForms.Suite.ButtonState, Guna.UI2.WinForms.Suite.CustomButtonBase, void>)layoutProxies[68])(((delegate*<Guna.UI2.WinForms.Guna2Button, Guna.UI2.WinForms.Suite.ButtonState>)layoutProxies[75])(deleteAll), deleteAll);
+			((delegate*<System.Windows.Forms.Control, System.Drawing.Point, void>)layoutProxies[77])(deleteAll, (System.Drawing.Point)((delegate*<int, int, object>)layoutProxies[76])(15, 205));
+			((delegate*<System.Windows.Forms.Control, string, void>)layoutProxies[78])(deleteAll, "button4");
+			((delegate*<Guna.UI2.WinForms.Suite.ShadowDecoration, System.Windows.Forms.Control, void>)layoutProxies[80])(((delegate*<Guna.UI2.WinForms.Guna2Button, Guna.UI2.WinForms.Suite.ShadowDecoration>)layoutProxies[79])(deleteAll), deleteAll);
+			((delegate*<System.Windows.Forms.Control, System.Drawing.Size, void>)layoutProxies[82])(deleteAll, (System.Drawing.Size)((delegate*<int, int, object>)layoutProxies[81])(125, 30));
+			((delegate*<System.Windows.Forms.Control, int, void>)layoutProxies[83])(deleteAll, 5);
+			((delegate*<System.Windows.Forms.Control, string, void>)layoutProxies[84])(deleteAll, "Delete all");
+			((delegate*<System.Windows.Forms.Control, System.EventHandler, void>)layoutProxies[86])(deleteAll, ((delegate*<object, nint, System.EventHandler>)layoutProxies[85])(this, typeof(Edit_Licenses).GetMethod(nameof(button4_Click), System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).MethodHandle.GetFunctionPointer()));
+			//
+			// button5
+			//
+			Guna.UI2.WinForms.Guna2Button deleteUnused = ((delegate*<Edit_Licenses, Guna.UI2.WinForms.Guna2Button>)layoutProxies[126])(this);
+			((delegate*<System.Windows.Forms.Control, System.Windows.Forms.AnchorStyles, void>)layoutProxies[65])(deleteUnused, System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left);
+			((delegate*<Guna.UI2.WinForms.Guna2Button, int, void>)layoutProxies[66])(deleteUnused, 5);
+			((delegate*<Guna.UI2.WinForms.Suite.ButtonState, Guna.UI2.WinForms.Suite.CustomButtonBase, void>)layoutProxies[68])(((delegate*<Guna.UI2.WinForms.Guna2Button, Guna.UI2.WinForms.Suite.ButtonState>)layoutProxies[67])(deleteUnused), deleteUnused);
+			((delegate*<Guna.UI2.WinForms.Suite.ButtonImages, Guna.UI2.WinForms.Suite.CustomButtonBase, void>)layoutProxies[70])(((delegate*<Guna.UI2.WinForms.Guna2Button, Guna.UI2.WinForms.Suite.ButtonImages>)layoutProxies[69])(deleteUnused), deleteUnused);
+			((delegate*<System.Windows.Forms.Control, System.Drawing.Font, void>)layoutProxies[72])(deleteUnused, ((delegate*<string, float, System.Drawing.Font>)layoutProxies[71])("Segoe UI", 9f));
+			((delegate*<System.Windows.Forms.Control, System.Drawing.Color, void>)layoutProxies[74])(deleteUnused, ((delegate*<System.Drawing.Color>)layoutProxies[73])());
+			((delegate*<Guna.UI2.WinForms.Suite.ButtonState, Guna.UI2.WinForms.Suite.CustomButtonBase, void>)layoutProxies[68])(((delegate*<Guna.UI2.WinForms.Guna2Button, Guna.UI2.WinForms.Suite.ButtonState>)layoutProxies[75])(deleteUnused), deleteUnused);
+			((delegate*<System.Windows.Forms.Control, System.Drawing.Point, void>)layoutProxies[77])(deleteUnused, (System.Drawing.Point)((delegate*<int, int, object>)layoutProxies[76])(150, 205));
+			((delegate*<System.Windows.Forms.Control, string, void>)layoutProxies[78])(deleteUnused, "button5");
+			((delegate*<Guna.UI2.WinForms.Suite.ShadowDecoration, System.Windows.Forms.Control, void>)layoutProxies[80])(((delegate*<Guna.UI2.WinForms.Guna2Button, Guna.UI2.WinForms.Suite.ShadowDecoration>)layoutProxies[79])(deleteUnused), deleteUnused);
+			((delegate*<System.Windows.Forms.Control, System.Drawing.Size, void>)layoutProxies[82])(deleteUnused, (System.Drawing.Size)((delegate*<int, int, object>)layoutProxies[81])(125, 30));
+			((delegate*<System.Windows.Forms.Control, int, void>)layoutProxies[83])(deleteUnused, 6);
+			((delegate*<System.Windows.Forms.Control, string, void>)layoutProxies[84])(deleteUnused, "Delete unused");
+			((delegate*<System.Windows.Forms.Control, System.EventHandler, void>)layoutProxies[86])(deleteUnused, ((delegate*<object, nint, System.EventHandler>)layoutProxies[85])(this, typeof(Edit_Licenses).GetMethod(nameof(button5_Click), System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).MethodHandle.GetFunctionPointer()));
+			//
+			// button6
+			//
+			Guna.UI2.WinForms.Guna2Button clear = ((delegate*<Edit_Licenses, Guna.UI2.WinForms.Guna2Button>)layoutProxies[127])(this);
+			((delegate*<System.Windows.Forms.Control, System.Windows.Forms.AnchorStyles, void>)layoutProxies[65])(clear, System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left);
+			((delegate*<Guna.UI2.WinForms.Guna2Button, int, void>)layoutProxies[66])(clear, 5);
+			((delegate*<Guna.UI2.WinForms.Suite.ButtonState, Guna.UI2.WinForms.Suite.CustomButtonBase, void>)layoutProxies[68])(((delegate*<Guna.UI2.WinForms.Guna2Button, Guna.UI2.WinForms.Suite.ButtonState>)layoutProxies[67])(clear), clear);
+			((delegate*<Guna.UI2.WinForms.Suite.ButtonImages, Guna.UI2.WinForms.Suite.CustomButtonBase, void>)layoutProxies[70])(((delegate*<Guna.UI2.WinForms.Guna2Button, Guna.UI2.WinForms.Suite.ButtonImages>)layoutProxies[69])(clear), clear);
+			((delegate*<System.Windows.Forms.Control, System.Drawing.Font, void>)layoutProxies[72])(clear, ((delegate*<string, float, System.Drawing.Font>)layoutProxies[71])("Segoe UI", 9f));
+			((delegate*<System.Windows.Forms.Control, System.Drawing.Color, void>)layoutProxies[74])(clear, ((delegate*<System.Drawing.Color>)layoutProxies[73])());
+			((delegate*<Guna.UI2.WinForms.Suite.ButtonState, Guna.UI2.WinForms.Suite.CustomButtonBase, void>)layoutProxies[68])(((delegate*<Guna.UI2.WinForms.Guna2Button, Guna.UI2.WinForms.Suite.ButtonState>)layoutProxies[75])(clear), clear);
+			((delegate*<System.Windows.Forms.Control, System.Drawing.Point, void>)layoutProxies[77])(clear, (System.Drawing.Point)((delegate*<int, int, object>)layoutProxies[76])(420, 205));
+			((delegate*<System.Windows.Forms.Control, string, void>)layoutProxies[78])(clear, "button6");
+			((delegate*<Guna.UI2.WinForms.Suite.ShadowDecoration, System.Windows.Forms.Control, void>)layoutProxies[80])(((delegate*<Guna.UI2.WinForms.Guna2Button, Guna.UI2.WinForms.Suite.ShadowDecoration>)layoutProxies[79])(clear), clear);
+			((delegate*<System.Windows.Forms.Control, System.Drawing.Size, void>)layoutProxies[82])(clear, (System.Drawing.Size)((delegate*<int, int, object>)layoutProxies[81])(125, 30));
+			((delegate*<System.Windows.Forms.Control, int, void>)layoutProxies[83])(clear, 8);
+			((delegate*<System.Windows.Forms.Control, string, void>)layoutProxies[84])(clear, "Clear fields");
+			((delegate*<System.Windows.Forms.Control, System.EventHandler, void>)layoutProxies[86])(clear, ((delegate*<object, nint, System.EventHandler>)layoutProxies[85])(this, typeof(Edit_Licenses).GetMethod(nameof(button6_Click), System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).MethodHandle.GetFunctionPointer()));
+			//
+			// button7
+			//
+			Guna.UI2.WinForms.Guna2Button deleteUsed = ((delegate*<Edit_Licenses, Guna.UI2.WinForms.Guna2Button>)layoutProxies[128])(this);
+			((delegate*<System.Windows.Forms.Control, System.Windows.Forms.AnchorStyles, void>)layoutProxies[65])(deleteUsed, System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left);
+			((delegate*<Guna.UI2.WinForms.Guna2Button, int, void>)layoutProxies[66])(deleteUsed, 5);
+			((delegate*<Guna.UI2.WinForms.Suite.ButtonState, Guna.UI2.WinForms.Suite.CustomButtonBase, void>)layoutProxies[68])(((delegate*<Guna.UI2.WinForms.Guna2Button, Guna.UI2.WinForms.Suite.ButtonState>)layoutProxies[67])(deleteUsed), deleteUsed);
+			((delegate*<Guna.UI2.WinForms.Suite.ButtonImages, Guna.UI2.WinForms.Suite.CustomButtonBase, void>)layoutProxies[70])(((delegate*<Guna.UI2.WinForms.Guna2Button, Guna.UI2.WinForms.Suite.ButtonImages>)layoutProxies[69])(deleteUsed), deleteUsed);
+			((delegate*<System.Windows.Forms.Control, System.Drawing.Font, void>)layoutProxies[72])(deleteUsed, ((delegate*<string, float, System.Drawing.Font>)layoutProxies[71])("Segoe UI", 9f));
+			((delegate*<System.Windows.Forms.Control, System.Drawing.Color, void>)layoutProxies[74])(deleteUsed, ((delegate*<System.Drawing.Color>)layoutProxies[73])());
+			((delegate*<Guna.UI2.WinForms.Suite.ButtonState, Guna.UI2.WinForms.Suite.CustomButtonBase, void>)layoutProxies[68])(((delegate*<Guna.UI2.WinForms.Guna2Button, Guna.UI2.WinForms.Suite.ButtonState>)layoutProxies[75])(deleteUsed), deleteUsed);
+			((delegate*<System.Windows.Forms.Control, System.Drawing.Point, void>)layoutProxies[77])(deleteUsed, (System.Drawing.Point)((delegate*<int, int, object>)layoutProxies[76])(285, 205));
+			((delegate*<System.Windows.Forms.Control, string, void>)layoutProxies[78])(deleteUsed, "button7");
+			((delegate*<Guna.UI2.WinForms.Suite.ShadowDecoration, System.Windows.Forms.Control, void>)layoutProxies[80])(((delegate*<Guna.UI2.WinForms.Guna2Button, Guna.UI2.WinForms.Suite.ShadowDecoration>)layoutProxies[79])(deleteUsed), deleteUsed);
+			((delegate*<System.Windows.Forms.Control, System.Drawing.Size, void>)layoutProxies[82])(deleteUsed, (System.Drawing.Size)((delegate*<int, int, object>)layoutProxies[81])(125, 30));
+			((delegate*<System.Windows.Forms.Control, int, void>)layoutProxies[83])(deleteUsed, 7);
+			((delegate*<System.Windows.Forms.Control, string, void>)layoutProxies[84])(deleteUsed, "Delete used");
+			((delegate*<System.Windows.Forms.Control, System.EventHandler, void>)layoutProxies[86])(deleteUsed, ((delegate*<object, nint, System.EventHandler>)layoutProxies[85])(this, typeof(Edit_Licenses).GetMethod(nameof(button7_Click), System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).MethodHandle.GetFunctionPointer()));
+			//
+			// groupBox4
+			//
+			Guna.UI2.WinForms.Guna2GroupBox group4 = ((delegate*<Edit_Licenses, Guna.UI2.WinForms.Guna2GroupBox>)layoutProxies[16])(this);
+			((delegate*<System.Windows.Forms.Control, System.Windows.Forms.AnchorStyles, void>)layoutProxies[43])(group4, System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right);
+			((delegate*<Guna.UI2.WinForms.Guna2GroupBox, System.Drawing.Color, void>)layoutProxies[45])(group4, ((delegate*<int, int, int, System.Drawing.Color>)layoutProxies[44])(45, 45, 58));
+			((delegate*<System.Windows.Forms.Control.ControlCollection, System.Windows.Forms.Control, void>)layoutProxies[130])(((delegate*<System.Windows.Forms.Control, System.Windows.Forms.Control.ControlCollection>)layoutProxies[46])(group4), ((delegate*<Edit_Licenses, System.Windows.Forms.ListBox>)layoutProxies[129])(this));
+			((delegate*<System.Windows.Forms.Control.ControlCollection, System.Windows.Forms.Control, void>)layoutProxies[132])(((delegate*<System.Windows.Forms.Control, System.Windows.Forms.Control.ControlCollection>)layoutProxies[46])(group4), ((delegate*<Edit_Licenses, System.Windows.Forms.LinkLabel>)layoutProxies[131])(this));
+			((delegate*<System.Windows.Forms.Control.ControlCollection, System.Windows.Forms.Control, void>)layoutProxies[132])(((delegate*<System.Windows.Forms.Control, System.Windows.Forms.Control.ControlCollection>)layoutProxies[46])(group4), ((delegate*<Edit_Licenses, System.Windows.Forms.LinkLabel>)layoutProxies[133])(this));
+			((delegate*<Guna.UI2.WinForms.Guna2GroupBox, System.Drawing.Color, void>)layoutProxies[51])(group4, ((delegate*<int, int, int, System.Drawing.Color>)layoutProxies[44])(36, 36, 46));
+			((delegate*<Guna.UI2.WinForms.Guna2GroupBox, System.Drawing.Color, void>)layoutProxies[52])(group4, ((delegate*<int, int, int, System.Drawing.Color>)layoutProxies[44])(24, 24, 32));
+			((delegate*<System.Windows.Forms.Control, System.Drawing.Font, void>)layoutProxies[54])(group4, ((delegate*<string, float, System.Drawing.Font>)layoutProxies[53])("Segoe UI", 9f));
+			((delegate*<System.Windows.Forms.Control, System.Drawing.Color, void>)layoutProxies[55])(group4, ((delegate*<System.Drawing.Color>)layoutProxies[24])());
+			((delegate*<System.Windows.Forms.Control, System.Drawing.Point, void>)layoutProxies[57])(group4, (System.Drawing.Point)((delegate*<int, int, object>)layoutProxies[56])(15, 250));
+			((delegate*<System.Windows.Forms.Control, string, void>)layoutProxies[58])(group4, "groupBox4");
+			((delegate*<Guna.UI2.WinForms.Suite.ShadowDecoration, System.Windows.Forms.Control, void>)layoutProxies[60])(((delegate*<Guna.UI2.WinForms.Guna2GroupBox, Guna.UI2.WinForms.Suite.ShadowDecoration>)layoutProxies[59])(group4), group4);
+			((delegate*<System.Windows.Forms.Control, System.Drawing.Size, void>)layoutProxies[62])(group4, (System.Drawing.Size)((delegate*<int, int, object>)layoutProxies[61])(790, 265));
+			((delegate*<System.Windows.Forms.Control, int, void>)layoutProxies[63])(group4, 9);
+			((delegate*<System.Windows.Forms.Control, string, void>)layoutProxies[64])(group4, "Licenses");
+			//
+			// listBox1
+			//
+			System.Windows.Forms.ListBox list = ((delegate*<Edit_Licenses, System.Windows.Forms.ListBox>)layoutProxies[129])(this);
+			((delegate*<System.Windows.Forms.Control, System.Windows.Forms.AnchorStyles, void>)layoutProxies[43])(list, System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right);
+			((delegate*<System.Windows.Forms.Control, System.Drawing.Color, void>)layoutProxies[135])(list, ((delegate*<int, int, int, System.Drawing.Color>)layoutProxies[134])(36, 36, 46));
+			((delegate*<System.Windows.Forms.ListBox, System.Windows.Forms.BorderStyle, void>)layoutProxies[136])(list, System.Windows.Forms.BorderStyle.None);
+			((delegate*<System.Windows.Forms.Control, System.Windows.Forms.ContextMenuStrip, void>)layoutProxies[137])(list, ((delegate*<Edit_Licenses, System.Windows.Forms.ContextMenuStrip>)layoutProxies[17])(this));
+			((delegate*<System.Windows.Forms.Control, System.Drawing.Color, void>)layoutProxies[139])(list, ((delegate*<System.Drawing.Color>)layoutProxies[138])());
+			((delegate*<System.Windows.Forms.ListControl, bool, void>)layoutProxies[140])(list, true);
+			((delegate*<System.Windows.Forms.ListBox, int, void>)layoutProxies[141])(list, 15);
+			((delegate*<System.Windows.Forms.Control, System.Drawing.Point, void>)layoutProxies[143])(list, (System.Drawing.Point)((delegate*<int, int, object>)layoutProxies[142])(15, 45));
+			((delegate*<System.Windows.Forms.Control, string, void>)layoutProxies[144])(list, "listBox1");
+			((delegate*<System.Windows.Forms.Control, System.Drawing.Size, void>)layoutProxies[146])(list, (System.Drawing.Size)((delegate*<int, int, object>)layoutProxies[145])(760, 205));
+			((delegate*<System.Windows.Forms.Control, int, void>)layoutProxies[147])(list, 0);
+			//
+			// contextMenuStrip1
+			//
+			System.Windows.Forms.ContextMenuStrip menu = ((delegate*<Edit_Licenses, System.Windows.Forms.ContextMenuStrip>)layoutProxies[17])(this);
+			((delegate*<System.Windows.Forms.ToolStripItemCollection, System.Windows.Forms.ToolStripItem[], void>)layoutProxies[154])(((delegate*<System.Windows.Forms.ToolStrip, System.Windows.Forms.ToolStripItemCollection>)layoutProxies[148])(menu), new System.Windows.Forms.ToolStripItem[] { ((delegate*<Edit_Licenses, System.Windows.Forms.ToolStripMenuItem>)layoutProxies[149])(this), ((delegate*<Edit_Licenses, System.Windows.Forms.ToolStripMenuItem>)layoutProxies[150])(this), ((delegate*<Edit_Licenses, System.Windows.Forms.ToolStripSeparator>)layoutProxies[151])(this), ((delegate*<Edit_Licenses, System.Windows.Forms.ToolStripMenuItem>)layoutProxies[152])(this), ((delegate*<Edit_Licenses, System.Windows.Forms.ToolStripMenuItem>)layoutProxies[153])(this) });
+			((delegate*<System.Windows.Forms.Control, string, void>)layoutProxies[155])(menu, "contextMenuStrip1");
+			((delegate*<System.Windows.Forms.Control, System.Drawing.Size, void>)layoutProxies[157])(menu, (System.Drawing.Size)((delegate*<int, int, object>)layoutProxies[156])(113, 98));
+			//
+			// menuItem1
+			//
+			System.Windows.Forms.ToolStripMenuItem copyItem = ((delegate*<Edit_Licenses, System.Windows.Forms.ToolStripMenuItem>)layoutProxies[149])(this);
+			((delegate*<System.Windows.Forms.ToolStripItem, string, void>)layoutProxies[158])(copyItem, "menuItem1");
+			((delegate*<System.Windows.Forms.ToolStripItem, System.Drawing.Size, void>)layoutProxies[160])(copyItem, (System.Drawing.Size)((delegate*<int, int, object>)layoutProxies[159])(112, 22));
+			((delegate*<System.Windows.Forms.ToolStripItem, string, void>)layoutProxies[161])(copyItem, "Copy");
+			((delegate*<System.Windows.Forms.ToolStripItem, System.EventHandler, void>)layoutProxies[163])(copyItem, ((delegate*<object, nint, System.EventHandler>)layoutProxies[162])(this, typeof(Edit_Licenses).GetMethod(nameof(menuItem1_Click), System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).MethodHandle.GetFunctionPointer()));
+			//
+			// menuItem2
+			//
+			System.Windows.Forms.ToolStripMenuItem exportItem = ((delegate*<Edit_Licenses, System.Windows.Forms.ToolStripMenuItem>)layoutProxies[150])(this);
+			((delegate*<System.Windows.Forms.ToolStripItem, string, void>)layoutProxies[158])(exportItem, "menuItem2");
+			((delegate*<System.Windows.Forms.ToolStripItem, System.Drawing.Size, void>)layoutProxies[160])(exportItem, (System.Drawing.Size)((delegate*<int, int, object>)layoutProxies[159])(112, 22));
+			((delegate*<System.Windows.Forms.ToolStripItem, string, void>)layoutProxies[161])(exportItem, "Export");
+			((delegate*<System.Windows.Forms.ToolStripItem, System.EventHandler, void>)layoutProxies[163])(exportItem, ((delegate*<object, nint, System.EventHandler>)layoutProxies[162])(this, typeof(Edit_Licenses).GetMethod(nameof(menuItem2_Click), System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).MethodHandle.GetFunctionPointer()));
+			//
+			// linkLabel1
+			//
+			System.Windows.Forms.LinkLabel load = ((delegate*<Edit_Licenses, System.Windows.Forms.LinkLabel>)layoutProxies[133])(this);
+			((delegate*<System.Windows.Forms.LinkLabel, System.Drawing.Color, void>)layoutProxies[165])(load, ((delegate*<int, int, int, System.Drawing.Color>)layoutProxies[164])(150, 190, 255));
+			((delegate*<System.Windows.Forms.Control, System.Windows.Forms.AnchorStyles, void>)layoutProxies[166])(load, System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right);
+			((delegate*<System.Windows.Forms.Control, bool, void>)layoutProxies[167])(load, true);
+			((delegate*<System.Windows.Forms.Control, System.Drawing.Color, void>)layoutProxies[168])(load, ((delegate*<int, int, int, System.Drawing.Color>)layoutProxies[164])(36, 36, 46));
+			((delegate*<System.Windows.Forms.Control, System.Drawing.Font, void>)layoutProxies[170])(load, ((delegate*<string, float, System.Drawing.FontStyle, System.Drawing.Font>)layoutProxies[169])("Segoe UI", 9f, System.Drawing.FontStyle.Underline));
+			((delegate*<System.Windows.Forms.Control, System.Drawing.Color, void>)layoutProxies[172])(load, ((delegate*<System.Drawing.Color>)layoutProxies[171])());
+			((delegate*<System.Windows.Forms.LinkLabel, System.Drawing.Color, void>)layoutProxies[173])(load, ((delegate*<int, int, int, System.Drawing.Color>)layoutProxies[164])(94, 148, 255));
+			((delegate*<System.Windows.Forms.Control, System.Drawing.Point, void>)layoutProxies[175])(load, (System.Drawing.Point)((delegate*<int, int, object>)layoutProxies[174])(560, 8));
+			((delegate*<System.Windows.Forms.Control, string, void>)layoutProxies[176])(load, "linkLabel1");
+			((delegate*<System.Windows.Forms.Control, System.Drawing.Size, void>)layoutProxies[178])(load, (System.Drawing.Size)((delegate*<int, int, object>)layoutProxies[177])(90, 15));
+			((delegate*<System.Windows.Forms.Control, int, void>)layoutProxies[179])(load, 1);
+			((delegate*<System.Windows.Forms.LinkLabel, bool, void>)layoutProxies[180])(load, true);
+			((delegate*<System.Windows.Forms.Control, string, void>)layoutProxies[181])(load, "Load licenses");
+			((delegate*<System.Windows.Forms.Label, System.Drawing.ContentAlignment, void>)layoutProxies[182])(load, System.Drawing.ContentAlignment.MiddleRight);
+			((delegate*<System.Windows.Forms.LinkLabel, System.Windows.Forms.LinkLabelLinkClickedEventHandler, void>)layoutProxies[184])(load, ((delegate*<object, nint, System.Windows.Forms.LinkLabelLinkClickedEventHandler>)layoutProxies[183])(this, typeof(Edit_Licenses).GetMethod(nameof(linkLabel1_LinkClicked), System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).MethodHandle.GetFunctionPointer()));
+			//
+			// label3
+			//
+			System.Windows.Forms.Label hint = ((delegate*<Edit_Licenses, System.Windows.Forms.Label>)layoutProxies[185])(this);
+			((delegate*<System.Windows.Forms.Control, System.Windows.Forms.AnchorStyles, void>)layoutProxies[34])(hint, System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left);
+			((delegate*<System.Windows.Forms.Control, bool, void>)layoutProxies[21])(hint, true);
+			((delegate*<System.Windows.Forms.Control, System.Drawing.Font, void>)layoutProxies[23])(hint, ((delegate*<string, float, System.Drawing.Font>)layoutProxies[53])("Segoe UI", 8.25f));
+			((delegate*<System.Windows.Forms.Control, System.Drawing.Color, void>)layoutProxies[25])(hint, ((delegate*<int, int, int, System.Drawing.Color>)layoutProxies[44])(150, 150, 160));
+			((delegate*<System.Windows.Forms.Control, System.Drawing.Point, void>)layoutProxies[27])(hint, (System.Drawing.Point)((delegate*<int, int, object>)layoutProxies[26])(15, 525));
+			((delegate*<System.Windows.Forms.Control, string, void>)layoutProxies[28])(hint, "label3");
+			((delegate*<System.Windows.Forms.Control, System.Drawing.Size, void>)layoutProxies[30])(hint, (System.Drawing.Size)((delegate*<int, int, object>)layoutProxies[29])(330, 13));
+			((delegate*<System.Windows.Forms.Control, int, void>)layoutProxies[31])(hint, 10);
+			((delegate*<System.Windows.Forms.Control, string, void>)layoutProxies[32])(hint, "Select a license, then right-click it to copy, export, delete or unban it");
+			//
+			// linkLabel2
+			//
+			System.Windows.Forms.LinkLabel main = ((delegate*<Edit_Licenses, System.Windows.Forms.LinkLabel>)layoutProxies[131])(this);
+			((delegate*<System.Windows.Forms.LinkLabel, System.Drawing.Color, void>)layoutProxies[165])(main, ((delegate*<int, int, int, System.Drawing.Color>)layoutProxies[164])(150, 190, 255));
+			((delegate*<System.Windows.Forms.Control, System.Windows.Forms.AnchorStyles, void>)layoutProxies[166])(main, System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right);
+			((delegate*<System.Windows.Forms.Control, bool, void>)layoutProxies[167])(main, true);
+			((delegate*<System.Windows.Forms.Control, System.Drawing.Color, void>)layoutProxies[168])(main, ((delegate*<int, int, int, System.Drawing.Color>)layoutProxies[164])(36, 36, 46));
+			((delegate*<System.Windows.Forms.Control, System.Drawing.Font, void>)layoutProxies[170])(main, ((delegate*<string, float, System.Drawing.FontStyle, System.Drawing.Font>)layoutProxies[169])("Segoe UI", 9f, System.Drawing.FontStyle.Underline));
+			((delegate*<System.Windows.Forms.Control, System.Drawing.Color, void>)layoutProxies[172])(main, ((delegate*<System.Drawing.Color>)layoutProxies[171])());
+			((delegate*<System.Windows.Forms.LinkLabel, System.Drawing.Color, void>)layoutProxies[173])(main, ((delegate*<int, int, int, System.Drawing.Color>)layoutProxies[164])(94, 148, 255));
+			((delegate*<System.Windows.Forms.Control, System.Drawing.Point, void>)layoutProxies[175])(main, (System.Drawing.Point)((delegate*<int, int, object>)layoutProxies[174])(665, 8));
+			((delegate*<System.Windows.Forms.Control, string, void>)layoutProxies[176])(main, "linkLabel2");
+			((delegate*<System.Windows.Forms.Control, System.Drawing.Size, void>)layoutProxies[178])(main, (System.Drawing.Size)((delegate*<int, int, object>)layoutProxies[177])(105, 15));
+			((delegate*<System.Windows.Forms.Control, int, void>)layoutProxies[179])(main, 2);
+			((delegate*<System.Windows.Forms.LinkLabel, bool, void>)layoutProxies[180])(main, true);
+			((delegate*<System.Windows.Forms.Control, string, void>)layoutProxies[181])(main, "Open main window");
+			((delegate*<System.Windows.Forms.Label, System.Drawing.ContentAlignment, void>)layoutProxies[182])(main, System.Drawing.ContentAlignment.MiddleRight);
+			((delegate*<System.Windows.Forms.LinkLabel, System.Windows.Forms.LinkLabelLinkClickedEventHandler, void>)layoutProxies[184])(main, ((delegate*<object, nint, System.Windows.Forms.LinkLabelLinkClickedEventHandler>)layoutProxies[183])(this, typeof(Edit_Licenses).GetMethod(nameof(linkLabel2_LinkClicked), System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).MethodHandle.GetFunctionPointer()));
+			//
+			// toolStripSeparator1
+			//
+			System.Windows.Forms.ToolStripSeparator separatorItem = ((delegate*<Edit_Licenses, System.Windows.Forms.ToolStripSeparator>)layoutProxies[151])(this);
+			((delegate*<System.Windows.Forms.ToolStripItem, string, void>)layoutProxies[186])(separatorItem, "toolStripSeparator1");
+			((delegate*<System.Windows.Forms.ToolStripItem, System.Drawing.Size, void>)layoutProxies[188])(separatorItem, (System.Drawing.Size)((delegate*<int, int, object>)layoutProxies[187])(109, 6));
+			//
+			// menuItem3
+			//
+			System.Windows.Forms.ToolStripMenuItem deleteItem = ((delegate*<Edit_Licenses, System.Windows.Forms.ToolStripMenuItem>)layoutProxies[152])(this);
+			((delegate*<System.Windows.Forms.ToolStripItem, string, void>)layoutProxies[158])(deleteItem, "menuItem3");
+			((delegate*<System.Windows.Forms.ToolStripItem, System.Drawing.Size, void>)layoutProxies[160])(deleteItem, (System.Drawing.Size)((delegate*<int, int, object>)layoutProxies[159])(112, 22));
+			((delegate*<System.Windows.Forms.ToolStripItem, string, void>)layoutProxies[161])(deleteItem, "Delete");
+			((delegate*<System.Windows.Forms.ToolStripItem, System.EventHandler, void>)layoutProxies[163])(deleteItem, ((delegate*<object, nint, System.EventHandler>)layoutProxies[162])(this, typeof(Edit_Licenses).GetMethod(nameof(menuItem3_Click), System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).MethodHandle.GetFunctionPointer()));
+			//
+			// menuItem4
+			//
+			System.Windows.Forms.ToolStripMenuItem unbanItem = ((delegate*<Edit_Licenses, System.Windows.Forms.ToolStripMenuItem>)layoutProxies[153])(this);
+			((delegate*<System.Windows.Forms.ToolStripItem, string, void>)layoutProxies[158])(unbanItem, "menuItem4");
+			((delegate*<System.Windows.Forms.ToolStripItem, System.Drawing.Size, void>)layoutProxies[160])(unbanItem, (System.Drawing.Size)((delegate*<int, int, object>)layoutProxies[159])(112, 22));
+			((delegate*<System.Windows.Forms.ToolStripItem, string, void>)layoutProxies[161])(unbanItem, "Unban");
+			((delegate*<System.Windows.Forms.ToolStripItem, System.EventHandler, void>)layoutProxies[163])(unbanItem, ((delegate*<object, nint, System.EventHandler>)layoutProxies[162])(this, typeof(Edit_Licenses).GetMethod(nameof(menuItem4_Click), System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).MethodHandle.GetFunctionPointer()));
+			//
+			// Edit_Licenses
+			//
+			((delegate*<System.Windows.Forms.ContainerControl, System.Drawing.SizeF, void>)layoutProxies[190])(this, (System.Drawing.SizeF)((delegate*<float, float, object>)layoutProxies[189])(96f, 96f));
+			((delegate*<System.Windows.Forms.ContainerControl, System.Windows.Forms.AutoScaleMode, void>)layoutProxies[191])(this, System.Windows.Forms.AutoScaleMode.Dpi);
+			((delegate*<System.Windows.Forms.ScrollableControl, bool, void>)layoutProxies[192])(this, true);
+			((delegate*<System.Windows.Forms.Control, System.Drawing.Color, void>)layoutProxies[194])(this, ((delegate*<int, int, int, System.Drawing.Color>)layoutProxies[193])(18, 18, 24));
+			((delegate*<System.Windows.Forms.Control.ControlCollection, System.Windows.Forms.Control, void>)layoutProxies[196])(((delegate*<System.Windows.Forms.Control, System.Windows.Forms.Control.ControlCollection>)layoutProxies[195])(this), ((delegate*<Edit_Licenses, System.Windows.Forms.Label>)layoutProxies[185])(this));
+			((delegate*<System.Windows.Forms.Control.ControlCollection, System.Windows.Forms.Control, void>)layoutProxies[196])(((delegate*<System.Windows.Forms.Control, System.Windows.Forms.Control.ControlCollection>)layoutProxies[195])(this), ((delegate*<Edit_Licenses, Guna.UI2.WinForms.Guna2GroupBox>)layoutProxies[16])(this));
+			((delegate*<System.Windows.Forms.Control.ControlCollection, System.Windows.Forms.Control, void>)layoutProxies[196])(((delegate*<System.Windows.Forms.Control, System.Windows.Forms.Control.ControlCollection>)layoutProxies[195])(this), ((delegate*<Edit_Licenses, Guna.UI2.WinForms.Guna2Button>)layoutProxies[128])(this));
+			((delegate*<System.Windows.Forms.Control.ControlCollection, System.Windows.Forms.Control, void>)layoutProxies[196])(((delegate*<System.Windows.Forms.Control, System.Windows.Forms.Control.ControlCollection>)layoutProxies[195])(this), ((delegate*<Edit_Licenses, Guna.UI2.WinForms.Guna2Button>)layoutProxies[127])(this));
+			((delegate*<System.Windows.Forms.Control.ControlCollection, System.Windows.Forms.Control, void>)layoutProxies[196])(((delegate*<System.Windows.Forms.Control, System.Windows.Forms.Control.ControlCollection>)layoutProxies[195])(this), ((delegate*<Edit_Licenses, Guna.UI2.WinForms.Guna2Button>)layoutProxies[126])(this));
+			((delegate*<System.Windows.Forms.Control.ControlCollection, System.Windows.Forms.Control, void>)layoutProxies[196])(((delegate*<System.Windows.Forms.Control, System.Windows.Forms.Control.ControlCollection>)layoutProxies[195])(this), ((delegate*<Edit_Licenses, Guna.UI2.WinForms.Guna2Button>)layoutProxies[125])(this));
+			((delegate*<System.Windows.Forms.Control.ControlCollection, System.Windows.Forms.Control, void>)layoutProxies[196])(((delegate*<System.Windows.Forms.Control, System.Windows.Forms.Control.ControlCollection>)layoutProxies[195])(this), ((delegate*<Edit_Licenses, Guna.UI2.WinForms.Guna2GroupBox>)layoutProxies[15])(this));
+			((delegate*<System.Windows.Forms.Control.ControlCollection, System.Windows.Forms.Control, void>)layoutProxies[196])(((delegate*<System.Windows.Forms.Control, System.Windows.Forms.Control.ControlCollection>)layoutProxies[195])(this), ((delegate*<Edit_Licenses, Guna.UI2.WinForms.Guna2GroupBox>)layoutProxies[14])(this));
+			((delegate*<System.Windows.Forms.Control.ControlCollection, System.Windows.Forms.Control, void>)layoutProxies[196])(((delegate*<System.Windows.Forms.Control, System.Windows.Forms.Control.ControlCollection>)layoutProxies[195])(this), ((delegate*<Edit_Licenses, Guna.UI2.WinForms.Guna2GroupBox>)layoutProxies[12])(this));
+			((delegate*<System.Windows.Forms.Control.ControlCollection, System.Windows.Forms.Control, void>)layoutProxies[196])(((delegate*<System.Windows.Forms.Control, System.Windows.Forms.Control.ControlCollection>)layoutProxies[195])(this), ((delegate*<Edit_Licenses, Guna.UI2.WinForms.Guna2Separator>)layoutProxies[33])(this));
+			((delegate*<System.Windows.Forms.Control.ControlCollection, System.Windows.Forms.Control, void>)layoutProxies[197])(((delegate*<System.Windows.Forms.Control, System.Windows.Forms.Control.ControlCollection>)layoutProxies[195])(this), ((delegate*<Edit_Licenses, System.Windows.Forms.Label>)layoutProxies[20])(this));
+			((delegate*<System.Windows.Forms.Control, string, void>)layoutProxies[198])(this, "Edit_Licenses");
+			((delegate*<System.Windows.Forms.Control, System.Drawing.Size, void>)layoutProxies[200])(this, (System.Drawing.Size)((delegate*<int, int, object>)layoutProxies[199])(820, 550));
+			((delegate*<System.Windows.Forms.Control, bool, void>)layoutProxies[201])(((delegate*<Edit_Licenses, Guna.UI2.WinForms.Guna2GroupBox>)layoutProxies[12])(this), false);
+			((delegate*<System.Windows.Forms.Control, bool, void>)layoutProxies[201])(((delegate*<Edit_Licenses, Guna.UI2.WinForms.Guna2GroupBox>)layoutProxies[14])(this), false);
+			((delegate*<System.Windows.Forms.Control, bool, void>)layoutProxies[201])(((delegate*<Edit_Licenses, Guna.UI2.WinForms.Guna2GroupBox>)layoutProxies[15])(this), false);
+			((delegate*<System.Windows.Forms.Control, void>)layoutProxies[202])(((delegate*<Edit_Licenses, Guna.UI2.WinForms.Guna2GroupBox>)layoutProxies[15])(this));
+			((delegate*<System.Windows.Forms.Control, bool, void>)layoutProxies[201])(((delegate*<Edit_Licenses, Guna.UI2.WinForms.Guna2GroupBox>)layoutProxies[16])(this), false);
+			((delegate*<System.Windows.Forms.Control, void>)layoutProxies[202])(((delegate*<Edit_Licenses, Guna.UI2.WinForms.Guna2GroupBox>)layoutProxies[16])(this));
+			((delegate*<System.Windows.Forms.Control, bool, void>)layoutProxies[203])(((delegate*<Edit_Licenses, System.Windows.Forms.ContextMenuStrip>)layoutProxies[17])(this), false);
+			((delegate*<System.Windows.Forms.Control, bool, void>)layoutProxies[204])(this, false);
+			((delegate*<System.Windows.Forms.Control, void>)layoutProxies[205])(this);
 		}
 	}
 }
