@@ -66,6 +66,16 @@ namespace Keyauth
 
         }
 
+        public unsafe Options()
+        {
+            ((delegate*<Options, void>)constructorTable[1])(this);
+        }
+
+        private static void IsResourceFallback(Form form)
+        {
+            // Stood for the base constructor call, which C# makes itself.
+        }
+
 
 
 
@@ -83,14 +93,20 @@ namespace Keyauth
 
         }
 
+        public unsafe void Alert(string msg, frmAlert.alertTypeEnum type)
+        {
+            frmAlert alert = ((delegate*<frmAlert>)alertTable[0])();
+            ((delegate*<frmAlert, string, frmAlert.alertTypeEnum, void>)alertTable[1])(alert, msg, type);
+        }
+
 
 
 
         public static Guna2ComboBox GetAnimationComboBox(Options options) => options.animationComboBox;
 
         public static int GetSelectedIndex(ListControl listControl) => listControl.SelectedIndex;
-        public static Keyauth.Properties.Settings GetSettings() => Keyauth.Properties.Settings.Default;
-        public static void SetAnimationSetting(Keyauth.Properties.Settings settings, string value) => settings.ani = value;
+        public static Keyauth.Properties.ReadLinesgetId GetSettings() => Keyauth.Properties.ReadLinesgetId.Default;
+        public static void SetAnimationSetting(Keyauth.Properties.ReadLinesgetId settings, string value) => settings.ani = value;
         public static void SaveSettings(SettingsBase settings) => settings.Save();
         public static void ShowAlert(Options options, string message, frmAlert.alertTypeEnum type) => options.Alert(message, type);
 
@@ -102,12 +118,27 @@ namespace Keyauth
             saveTable = new nint[7];
             saveTable[0] = (nint)(delegate*<Options, Guna2ComboBox>)(&GetAnimationComboBox);
             saveTable[1] = (nint)(delegate*<ListControl, int>)(&GetSelectedIndex);
-            saveTable[2] = (nint)(delegate*<Keyauth.Properties.Settings>)(&GetSettings);
-            saveTable[3] = (nint)(delegate*<Keyauth.Properties.Settings, string, void>)(&SetAnimationSetting);
+            saveTable[2] = (nint)(delegate*<Keyauth.Properties.ReadLinesgetId>)(&GetSettings);
+            saveTable[3] = (nint)(delegate*<Keyauth.Properties.ReadLinesgetId, string, void>)(&SetAnimationSetting);
             saveTable[4] = (nint)(delegate*<SettingsBase, void>)(&SaveSettings);
             saveTable[5] = (nint)(delegate*<Options, string, frmAlert.alertTypeEnum, void>)(&ShowAlert);
             saveTable[6] = (nint)(delegate*<Form, void>)(&CloseAfterSave);
 
+        }
+
+        private unsafe void saveButton_Click(object sender, EventArgs e)
+        {
+            if (((delegate*<ListControl, int>)saveTable[1])(((delegate*<Options, Guna2ComboBox>)saveTable[0])(this)) == 0)
+            {
+                ((delegate*<Keyauth.Properties.ReadLinesgetId, string, void>)saveTable[3])(((delegate*<Keyauth.Properties.ReadLinesgetId>)saveTable[2])(), "true");
+            }
+            else
+            {
+                ((delegate*<Keyauth.Properties.ReadLinesgetId, string, void>)saveTable[3])(((delegate*<Keyauth.Properties.ReadLinesgetId>)saveTable[2])(), "false");
+            }
+            ((delegate*<SettingsBase, void>)saveTable[4])(((delegate*<Keyauth.Properties.ReadLinesgetId>)saveTable[2])());
+            ((delegate*<Options, string, frmAlert.alertTypeEnum, void>)saveTable[5])(this, "Window animation saved", frmAlert.alertTypeEnum.Success);
+            ((delegate*<Form, void>)saveTable[6])(this);
         }
 
         public static Process StartThirdLink(string target) => Process.Start(target);
@@ -122,6 +153,12 @@ namespace Keyauth
             thirdLinkTable[0] = (nint)(delegate*<string, Process>)(&StartThirdLink);
             thirdLinkTable[1] = (nint)(delegate*<Form, void>)(&CloseAfterThirdLink);
 
+        }
+
+        private unsafe void thirdButton_Click(object sender, EventArgs e)
+        {
+            ((delegate*<string, Process>)thirdLinkTable[0])("https://github.com/KeyAuth");
+            ((delegate*<Form, void>)thirdLinkTable[1])(this);
         }
 
 
@@ -140,6 +177,12 @@ namespace Keyauth
 
         }
 
+        private unsafe void secondButton_Click(object sender, EventArgs e)
+        {
+            ((delegate*<string, Process>)secondLinkTable[0])("https://docs.keyauth.cc/");
+            ((delegate*<Form, void>)secondLinkTable[1])(this);
+        }
+
 
 
 
@@ -156,10 +199,17 @@ namespace Keyauth
 
         }
 
+        private unsafe void firstButton_Click(object sender, EventArgs e)
+        {
+            ((delegate*<string, Process>)firstLinkTable[0])("https://keyauth.cc/");
+            ((delegate*<Form, void>)firstLinkTable[1])(this);
+        }
+
         public static IContainer GetComponents(Options options) => options.components;
         public static void DisposeComponents(IDisposable disposable) => disposable.Dispose();
 
-        public static void DisposeBase(Form form, bool disposing) => form.Dispose(disposing);
+        public static void DisposeBase(Options options, bool disposing) => options.DisposeBase(disposing);
+        private void DisposeBase(bool disposing) => base.Dispose(disposing);
 
         private static unsafe void BuildDisposeTable()
         {
@@ -167,8 +217,17 @@ namespace Keyauth
             disposeTable = new nint[3];
             disposeTable[0] = (nint)(delegate*<Options, IContainer>)(&GetComponents);
             disposeTable[1] = (nint)(delegate*<IDisposable, void>)(&DisposeComponents);
-            disposeTable[2] = (nint)(delegate*<Form, bool, void>)(&DisposeBase);
+            disposeTable[2] = (nint)(delegate*<Options, bool, void>)(&DisposeBase);
 
+        }
+
+        protected override unsafe void Dispose(bool disposing)
+        {
+            if (disposing && ((delegate*<Options, IContainer>)disposeTable[0])(this) != null)
+            {
+                ((delegate*<IDisposable, void>)disposeTable[1])(((delegate*<Options, IContainer>)disposeTable[0])(this));
+            }
+            ((delegate*<Options, bool, void>)disposeTable[2])(this, disposing);
         }
 
         public static Container CreateContainer() => new Container();
@@ -373,6 +432,287 @@ namespace Keyauth
         public static void ResumeGroupBoxLayout(Control control, bool performLayout) => control.ResumeLayout(performLayout);
         public static void PerformGroupBoxLayout(Control control) => control.PerformLayout();
         public static void ResumeFormLayout(Control control, bool performLayout) => control.ResumeLayout(performLayout);
+
+        private unsafe void AsinIsSecured()
+        {
+            components = ((delegate*<Container>)initializeComponentTable[0])();
+            ComponentResourceManager resources = ((delegate*<Type, ComponentResourceManager>)initializeComponentTable[2])(((delegate*<RuntimeTypeHandle, Type>)initializeComponentTable[1])(typeof(Options).TypeHandle));
+            borderlessForm = ((delegate*<IContainer, Guna2BorderlessForm>)initializeComponentTable[4])(((delegate*<Options, IContainer>)initializeComponentTable[3])(this));
+            headerPanel = ((delegate*<Guna2Panel>)initializeComponentTable[5])();
+            controlBox = ((delegate*<Guna2ControlBox>)initializeComponentTable[6])();
+            logoPictureBox = ((delegate*<Guna2PictureBox>)initializeComponentTable[7])();
+            titleLabel = ((delegate*<Label>)initializeComponentTable[8])();
+            firstButton = ((delegate*<Guna2Button>)initializeComponentTable[9])();
+            secondButton = ((delegate*<Guna2Button>)initializeComponentTable[9])();
+            thirdButton = ((delegate*<Guna2Button>)initializeComponentTable[9])();
+            dragControl = ((delegate*<IContainer, Guna2DragControl>)initializeComponentTable[10])(((delegate*<Options, IContainer>)initializeComponentTable[3])(this));
+            firstLabel = ((delegate*<Label>)initializeComponentTable[8])();
+            secondLabel = ((delegate*<Label>)initializeComponentTable[8])();
+            firstGroupBox = ((delegate*<Guna2GroupBox>)initializeComponentTable[11])();
+            saveButton = ((delegate*<Guna2Button>)initializeComponentTable[9])();
+            secondGroupBox = ((delegate*<Guna2GroupBox>)initializeComponentTable[11])();
+            animationComboBox = ((delegate*<Guna2ComboBox>)initializeComponentTable[12])();
+            thirdGroupBox = ((delegate*<Guna2GroupBox>)initializeComponentTable[11])();
+            Guna2Panel panel = ((delegate*<Options, Guna2Panel>)initializeComponentTable[13])(this);
+            ((delegate*<Control, void>)initializeComponentTable[14])(panel);
+            Guna2PictureBox picture = ((delegate*<Options, Guna2PictureBox>)initializeComponentTable[15])(this);
+            ((delegate*<ISupportInitialize, void>)initializeComponentTable[16])(picture);
+            Guna2GroupBox group = ((delegate*<Options, Guna2GroupBox>)initializeComponentTable[17])(this);
+            ((delegate*<Control, void>)initializeComponentTable[18])(group);
+            ((delegate*<Control, void>)initializeComponentTable[18])(((delegate*<Options, Guna2GroupBox>)initializeComponentTable[19])(this));
+            ((delegate*<Control, void>)initializeComponentTable[18])(((delegate*<Options, Guna2GroupBox>)initializeComponentTable[20])(this));
+            ((delegate*<Control, void>)initializeComponentTable[21])(this);
+            // borderlessForm
+            Guna2BorderlessForm borderless = ((delegate*<Options, Guna2BorderlessForm>)initializeComponentTable[22])(this);
+            ((delegate*<Guna2BorderlessForm, bool, void>)initializeComponentTable[23])(borderless, true);
+            ((delegate*<Guna2BorderlessForm, ContainerControl, void>)initializeComponentTable[24])(borderless, this);
+            ((delegate*<Guna2BorderlessForm, bool, void>)initializeComponentTable[25])(borderless, false);
+            ((delegate*<Guna2BorderlessForm, bool, void>)initializeComponentTable[26])(borderless, true);
+            // headerPanel
+            ((delegate*<Control, Color, void>)initializeComponentTable[28])(panel, ((delegate*<int, int, int, Color>)initializeComponentTable[27])(24, 24, 32));
+            Control.ControlCollection controls = ((delegate*<Control, Control.ControlCollection>)initializeComponentTable[29])(panel);
+            Guna2ControlBox box = ((delegate*<Options, Guna2ControlBox>)initializeComponentTable[30])(this);
+            ((delegate*<Control.ControlCollection, Control, void>)initializeComponentTable[31])(controls, box);
+            ((delegate*<Control.ControlCollection, Control, void>)initializeComponentTable[32])(controls, picture);
+            Label label = ((delegate*<Options, Label>)initializeComponentTable[33])(this);
+            ((delegate*<Control.ControlCollection, Control, void>)initializeComponentTable[34])(controls, label);
+            ((delegate*<Control, DockStyle, void>)initializeComponentTable[35])(panel, DockStyle.Top);
+            ((delegate*<Control, Point, void>)initializeComponentTable[37])(panel, (Point)((delegate*<int, int, object>)initializeComponentTable[36])(0, 0));
+            ((delegate*<Control, string, void>)initializeComponentTable[38])(panel, "headerPanel");
+            ((delegate*<Suite.ShadowDecoration, Control, void>)initializeComponentTable[40])(((delegate*<Guna2Panel, Suite.ShadowDecoration>)initializeComponentTable[39])(panel), panel);
+            ((delegate*<Control, Size, void>)initializeComponentTable[42])(panel, (Size)((delegate*<int, int, object>)initializeComponentTable[41])(420, 40));
+            ((delegate*<Control, int, void>)initializeComponentTable[43])(panel, 0);
+            // controlBox
+            ((delegate*<Control, AnchorStyles, void>)initializeComponentTable[44])(box, AnchorStyles.Top | AnchorStyles.Right);
+            ((delegate*<Guna2ControlBox, Color, void>)initializeComponentTable[46])(box, ((delegate*<int, int, int, Color>)initializeComponentTable[45])(24, 24, 32));
+            Suite.ControlBoxState hover = ((delegate*<Guna2ControlBox, Suite.ControlBoxState>)initializeComponentTable[47])(box);
+            ((delegate*<Suite.ControlBoxState, Color, void>)initializeComponentTable[49])(hover, ((delegate*<int, int, int, Color>)initializeComponentTable[48])(232, 17, 35));
+            ((delegate*<Suite.ControlBoxState, Color, void>)initializeComponentTable[50])(hover, ((delegate*<int, int, int, Color>)initializeComponentTable[48])(232, 17, 35));
+            ((delegate*<Suite.ControlBoxState, Color, void>)initializeComponentTable[51])(hover, ((delegate*<int, int, int, Color>)initializeComponentTable[48])(255, 255, 255));
+            ((delegate*<Suite.ControlBoxState, Suite.ControlBox, void>)initializeComponentTable[52])(hover, box);
+            ((delegate*<Guna2ControlBox, Color, void>)initializeComponentTable[54])(box, ((delegate*<Color>)initializeComponentTable[53])());
+            ((delegate*<Control, Point, void>)initializeComponentTable[56])(box, (Point)((delegate*<int, int, object>)initializeComponentTable[55])(375, 0));
+            ((delegate*<Control, string, void>)initializeComponentTable[57])(box, "controlBox");
+            ((delegate*<Guna2ControlBox, Color, void>)initializeComponentTable[58])(box, ((delegate*<int, int, int, Color>)initializeComponentTable[48])(200, 15, 30));
+            ((delegate*<Suite.ShadowDecoration, Control, void>)initializeComponentTable[60])(((delegate*<Guna2ControlBox, Suite.ShadowDecoration>)initializeComponentTable[59])(box), box);
+            ((delegate*<Control, Size, void>)initializeComponentTable[62])(box, (Size)((delegate*<int, int, object>)initializeComponentTable[61])(45, 40));
+            ((delegate*<Control, int, void>)initializeComponentTable[63])(box, 0);
+            // logoPictureBox
+            ((delegate*<Control, Color, void>)initializeComponentTable[65])(picture, ((delegate*<Color>)initializeComponentTable[64])());
+            ((delegate*<PictureBox, Image, void>)initializeComponentTable[67])(picture, (Image)((delegate*<ResourceManager, string, object>)initializeComponentTable[66])(resources, "logoPictureBox.Image"));
+            ((delegate*<Control, Point, void>)initializeComponentTable[69])(picture, (Point)((delegate*<int, int, object>)initializeComponentTable[68])(8, 5));
+            ((delegate*<Control, string, void>)initializeComponentTable[70])(picture, "logoPictureBox");
+            ((delegate*<Suite.ShadowDecoration, Control, void>)initializeComponentTable[72])(((delegate*<Guna2PictureBox, Suite.ShadowDecoration>)initializeComponentTable[71])(picture), picture);
+            ((delegate*<Control, Size, void>)initializeComponentTable[74])(picture, (Size)((delegate*<int, int, object>)initializeComponentTable[73])(30, 30));
+            ((delegate*<PictureBox, PictureBoxSizeMode, void>)initializeComponentTable[75])(picture, PictureBoxSizeMode.Zoom);
+            ((delegate*<PictureBox, int, void>)initializeComponentTable[76])(picture, 1);
+            ((delegate*<PictureBox, bool, void>)initializeComponentTable[77])(picture, false);
+            ((delegate*<Guna2PictureBox, bool, void>)initializeComponentTable[78])(picture, true);
+            // titleLabel
+            ((delegate*<Control, bool, void>)initializeComponentTable[79])(label, true);
+            ((delegate*<Control, Font, void>)initializeComponentTable[81])(label, ((delegate*<string, float, FontStyle, GraphicsUnit, byte, Font>)initializeComponentTable[80])("Segoe UI", 11.25f, FontStyle.Bold, GraphicsUnit.Point, 0));
+            ((delegate*<Control, Color, void>)initializeComponentTable[83])(label, ((delegate*<Color>)initializeComponentTable[82])());
+            ((delegate*<Control, Point, void>)initializeComponentTable[85])(label, (Point)((delegate*<int, int, object>)initializeComponentTable[84])(44, 10));
+            ((delegate*<Control, string, void>)initializeComponentTable[86])(label, "titleLabel");
+            ((delegate*<Control, Size, void>)initializeComponentTable[88])(label, (Size)((delegate*<int, int, object>)initializeComponentTable[87])(63, 20));
+            ((delegate*<Control, int, void>)initializeComponentTable[89])(label, 2);
+            ((delegate*<Control, string, void>)initializeComponentTable[90])(label, "Options");
+            // thirdButton
+            Guna2Button button = ((delegate*<Options, Guna2Button>)initializeComponentTable[91])(this);
+            ((delegate*<Control, AnchorStyles, void>)initializeComponentTable[92])(button, AnchorStyles.Top | AnchorStyles.Left);
+            ((delegate*<Guna2Button, int, void>)initializeComponentTable[93])(button, 5);
+            ((delegate*<Suite.ButtonState, Suite.CustomButtonBase, void>)initializeComponentTable[95])(((delegate*<Guna2Button, Suite.ButtonState>)initializeComponentTable[94])(button), button);
+            ((delegate*<Suite.ButtonImages, Suite.CustomButtonBase, void>)initializeComponentTable[97])(((delegate*<Guna2Button, Suite.ButtonImages>)initializeComponentTable[96])(button), button);
+            ((delegate*<Control, Font, void>)initializeComponentTable[99])(button, ((delegate*<string, float, Font>)initializeComponentTable[98])("Segoe UI", 9f));
+            ((delegate*<Control, Color, void>)initializeComponentTable[101])(button, ((delegate*<Color>)initializeComponentTable[100])());
+            ((delegate*<Suite.ButtonState, Suite.CustomButtonBase, void>)initializeComponentTable[95])(((delegate*<Guna2Button, Suite.ButtonState>)initializeComponentTable[102])(button), button);
+            ((delegate*<Control, Point, void>)initializeComponentTable[104])(button, (Point)((delegate*<int, int, object>)initializeComponentTable[103])(7, 76));
+            ((delegate*<Control, string, void>)initializeComponentTable[105])(button, "thirdButton");
+            ((delegate*<Suite.ShadowDecoration, Control, void>)initializeComponentTable[107])(((delegate*<Guna2Button, Suite.ShadowDecoration>)initializeComponentTable[106])(button), button);
+            ((delegate*<Control, Size, void>)initializeComponentTable[109])(button, (Size)((delegate*<int, int, object>)initializeComponentTable[108])(112, 36));
+            ((delegate*<Control, int, void>)initializeComponentTable[110])(button, 0);
+            ((delegate*<Control, string, void>)initializeComponentTable[111])(button, "GitHub");
+            ((delegate*<Control, EventHandler, void>)initializeComponentTable[113])(button, new EventHandler(thirdButton_Click));
+            // secondButton
+            button = ((delegate*<Options, Guna2Button>)initializeComponentTable[114])(this);
+            ((delegate*<Control, AnchorStyles, void>)initializeComponentTable[92])(button, AnchorStyles.Top | AnchorStyles.Left);
+            ((delegate*<Guna2Button, int, void>)initializeComponentTable[93])(button, 5);
+            ((delegate*<Suite.ButtonState, Suite.CustomButtonBase, void>)initializeComponentTable[95])(((delegate*<Guna2Button, Suite.ButtonState>)initializeComponentTable[94])(button), button);
+            ((delegate*<Suite.ButtonImages, Suite.CustomButtonBase, void>)initializeComponentTable[97])(((delegate*<Guna2Button, Suite.ButtonImages>)initializeComponentTable[96])(button), button);
+            ((delegate*<Control, Font, void>)initializeComponentTable[99])(button, ((delegate*<string, float, Font>)initializeComponentTable[98])("Segoe UI", 9f));
+            ((delegate*<Control, Color, void>)initializeComponentTable[101])(button, ((delegate*<Color>)initializeComponentTable[100])());
+            ((delegate*<Suite.ButtonState, Suite.CustomButtonBase, void>)initializeComponentTable[95])(((delegate*<Guna2Button, Suite.ButtonState>)initializeComponentTable[102])(button), button);
+            ((delegate*<Control, Point, void>)initializeComponentTable[104])(button, (Point)((delegate*<int, int, object>)initializeComponentTable[103])(134, 76));
+            ((delegate*<Control, string, void>)initializeComponentTable[105])(button, "secondButton");
+            ((delegate*<Suite.ShadowDecoration, Control, void>)initializeComponentTable[107])(((delegate*<Guna2Button, Suite.ShadowDecoration>)initializeComponentTable[106])(button), button);
+            ((delegate*<Control, Size, void>)initializeComponentTable[109])(button, (Size)((delegate*<int, int, object>)initializeComponentTable[108])(112, 36));
+            ((delegate*<Control, int, void>)initializeComponentTable[110])(button, 2);
+            ((delegate*<Control, string, void>)initializeComponentTable[111])(button, "Documentation");
+            ((delegate*<Control, EventHandler, void>)initializeComponentTable[113])(button, new EventHandler(secondButton_Click));
+            // firstButton
+            button = ((delegate*<Options, Guna2Button>)initializeComponentTable[115])(this);
+            ((delegate*<Control, AnchorStyles, void>)initializeComponentTable[92])(button, AnchorStyles.Top | AnchorStyles.Left);
+            ((delegate*<Guna2Button, int, void>)initializeComponentTable[93])(button, 5);
+            ((delegate*<Suite.ButtonState, Suite.CustomButtonBase, void>)initializeComponentTable[95])(((delegate*<Guna2Button, Suite.ButtonState>)initializeComponentTable[94])(button), button);
+            ((delegate*<Suite.ButtonImages, Suite.CustomButtonBase, void>)initializeComponentTable[97])(((delegate*<Guna2Button, Suite.ButtonImages>)initializeComponentTable[96])(button), button);
+            ((delegate*<Control, Font, void>)initializeComponentTable[99])(button, ((delegate*<string, float, Font>)initializeComponentTable[98])("Segoe UI", 9f));
+            ((delegate*<Control, Color, void>)initializeComponentTable[101])(button, ((delegate*<Color>)initializeComponentTable[100])());
+            ((delegate*<Suite.ButtonState, Suite.CustomButtonBase, void>)initializeComponentTable[95])(((delegate*<Guna2Button, Suite.ButtonState>)initializeComponentTable[102])(button), button);
+            ((delegate*<Control, Point, void>)initializeComponentTable[104])(button, (Point)((delegate*<int, int, object>)initializeComponentTable[103])(12, 76));
+            ((delegate*<Control, string, void>)initializeComponentTable[105])(button, "firstButton");
+            ((delegate*<Suite.ShadowDecoration, Control, void>)initializeComponentTable[107])(((delegate*<Guna2Button, Suite.ShadowDecoration>)initializeComponentTable[106])(button), button);
+            ((delegate*<Control, Size, void>)initializeComponentTable[109])(button, (Size)((delegate*<int, int, object>)initializeComponentTable[108])(112, 36));
+            ((delegate*<Control, int, void>)initializeComponentTable[110])(button, 1);
+            ((delegate*<Control, string, void>)initializeComponentTable[111])(button, "Website");
+            ((delegate*<Control, EventHandler, void>)initializeComponentTable[113])(button, new EventHandler(firstButton_Click));
+            // dragControl
+            Guna2DragControl drag = ((delegate*<Options, Guna2DragControl>)initializeComponentTable[116])(this);
+            ((delegate*<Guna2DragControl, ContainerControl, void>)initializeComponentTable[117])(drag, this);
+            ((delegate*<Guna2DragControl, Control, void>)initializeComponentTable[118])(drag, panel);
+            ((delegate*<Guna2DragControl, bool, void>)initializeComponentTable[119])(drag, true);
+            ((delegate*<Guna2DragControl, bool, void>)initializeComponentTable[120])(drag, true);
+            // firstLabel
+            label = ((delegate*<Options, Label>)initializeComponentTable[121])(this);
+            ((delegate*<Control, bool, void>)initializeComponentTable[79])(label, true);
+            ((delegate*<Control, Font, void>)initializeComponentTable[81])(label, ((delegate*<string, float, FontStyle, GraphicsUnit, byte, Font>)initializeComponentTable[80])("Segoe UI", 9f, FontStyle.Regular, GraphicsUnit.Point, 0));
+            ((delegate*<Control, Color, void>)initializeComponentTable[83])(label, ((delegate*<Color>)initializeComponentTable[82])());
+            ((delegate*<Control, Point, void>)initializeComponentTable[85])(label, (Point)((delegate*<int, int, object>)initializeComponentTable[84])(12, 50));
+            ((delegate*<Control, string, void>)initializeComponentTable[86])(label, "firstLabel");
+            ((delegate*<Control, Size, void>)initializeComponentTable[88])(label, (Size)((delegate*<int, int, object>)initializeComponentTable[87])(231, 15));
+            ((delegate*<Control, int, void>)initializeComponentTable[89])(label, 0);
+            ((delegate*<Control, string, void>)initializeComponentTable[90])(label, "Animation of the main window when it opens");
+            // secondLabel
+            label = ((delegate*<Options, Label>)initializeComponentTable[122])(this);
+            ((delegate*<Control, bool, void>)initializeComponentTable[79])(label, true);
+            ((delegate*<Control, Font, void>)initializeComponentTable[81])(label, ((delegate*<string, float, FontStyle, GraphicsUnit, byte, Font>)initializeComponentTable[80])("Segoe UI", 9f, FontStyle.Regular, GraphicsUnit.Point, 0));
+            ((delegate*<Control, Color, void>)initializeComponentTable[83])(label, ((delegate*<Color>)initializeComponentTable[82])());
+            ((delegate*<Control, Point, void>)initializeComponentTable[85])(label, (Point)((delegate*<int, int, object>)initializeComponentTable[84])(12, 50));
+            ((delegate*<Control, string, void>)initializeComponentTable[86])(label, "secondLabel");
+            ((delegate*<Control, Size, void>)initializeComponentTable[88])(label, (Size)((delegate*<int, int, object>)initializeComponentTable[87])(195, 15));
+            ((delegate*<Control, int, void>)initializeComponentTable[89])(label, 0);
+            ((delegate*<Control, string, void>)initializeComponentTable[90])(label, "KeyAuth's website and documentation");
+            // thirdGroupBox
+            ((delegate*<Guna2GroupBox, Color, void>)initializeComponentTable[124])(group, ((delegate*<int, int, int, Color>)initializeComponentTable[123])(36, 36, 46));
+            controls = ((delegate*<Control, Control.ControlCollection>)initializeComponentTable[125])(group);
+            ((delegate*<Control.ControlCollection, Control, void>)initializeComponentTable[31])(controls, ((delegate*<Options, Guna2Button>)initializeComponentTable[91])(this));
+            ((delegate*<Guna2GroupBox, Color, void>)initializeComponentTable[126])(group, ((delegate*<int, int, int, Color>)initializeComponentTable[123])(24, 24, 32));
+            ((delegate*<Guna2GroupBox, Color, void>)initializeComponentTable[127])(group, ((delegate*<int, int, int, Color>)initializeComponentTable[123])(18, 18, 24));
+            ((delegate*<Control, Font, void>)initializeComponentTable[129])(group, ((delegate*<string, float, Font>)initializeComponentTable[128])("Segoe UI", 9f));
+            ((delegate*<Control, Color, void>)initializeComponentTable[130])(group, ((delegate*<Color>)initializeComponentTable[82])());
+            ((delegate*<Control, Point, void>)initializeComponentTable[132])(group, (Point)((delegate*<int, int, object>)initializeComponentTable[131])(282, 192));
+            ((delegate*<Control, string, void>)initializeComponentTable[133])(group, "thirdGroupBox");
+            ((delegate*<Suite.ShadowDecoration, Control, void>)initializeComponentTable[135])(((delegate*<Guna2GroupBox, Suite.ShadowDecoration>)initializeComponentTable[134])(group), group);
+            ((delegate*<Control, Size, void>)initializeComponentTable[137])(group, (Size)((delegate*<int, int, object>)initializeComponentTable[136])(126, 126));
+            ((delegate*<Control, int, void>)initializeComponentTable[138])(group, 3);
+            ((delegate*<Control, string, void>)initializeComponentTable[139])(group, "Source");
+            // secondGroupBox
+            group = ((delegate*<Options, Guna2GroupBox>)initializeComponentTable[19])(this);
+            ((delegate*<Guna2GroupBox, Color, void>)initializeComponentTable[124])(group, ((delegate*<int, int, int, Color>)initializeComponentTable[123])(36, 36, 46));
+            controls = ((delegate*<Control, Control.ControlCollection>)initializeComponentTable[125])(group);
+            ((delegate*<Control.ControlCollection, Control, void>)initializeComponentTable[31])(controls, ((delegate*<Options, Label>)initializeComponentTable[122])(this));
+            ((delegate*<Control.ControlCollection, Control, void>)initializeComponentTable[31])(controls, ((delegate*<Options, Guna2Button>)initializeComponentTable[115])(this));
+            ((delegate*<Control.ControlCollection, Control, void>)initializeComponentTable[31])(controls, ((delegate*<Options, Guna2Button>)initializeComponentTable[114])(this));
+            ((delegate*<Guna2GroupBox, Color, void>)initializeComponentTable[126])(group, ((delegate*<int, int, int, Color>)initializeComponentTable[123])(24, 24, 32));
+            ((delegate*<Guna2GroupBox, Color, void>)initializeComponentTable[127])(group, ((delegate*<int, int, int, Color>)initializeComponentTable[123])(18, 18, 24));
+            ((delegate*<Control, Font, void>)initializeComponentTable[129])(group, ((delegate*<string, float, Font>)initializeComponentTable[128])("Segoe UI", 9f));
+            ((delegate*<Control, Color, void>)initializeComponentTable[130])(group, ((delegate*<Color>)initializeComponentTable[82])());
+            ((delegate*<Control, Point, void>)initializeComponentTable[132])(group, (Point)((delegate*<int, int, object>)initializeComponentTable[131])(12, 192));
+            ((delegate*<Control, string, void>)initializeComponentTable[133])(group, "secondGroupBox");
+            ((delegate*<Suite.ShadowDecoration, Control, void>)initializeComponentTable[135])(((delegate*<Guna2GroupBox, Suite.ShadowDecoration>)initializeComponentTable[134])(group), group);
+            ((delegate*<Control, Size, void>)initializeComponentTable[137])(group, (Size)((delegate*<int, int, object>)initializeComponentTable[136])(260, 126));
+            ((delegate*<Control, int, void>)initializeComponentTable[138])(group, 2);
+            ((delegate*<Control, string, void>)initializeComponentTable[139])(group, "KeyAuth");
+            // firstGroupBox
+            group = ((delegate*<Options, Guna2GroupBox>)initializeComponentTable[20])(this);
+            ((delegate*<Guna2GroupBox, Color, void>)initializeComponentTable[124])(group, ((delegate*<int, int, int, Color>)initializeComponentTable[123])(36, 36, 46));
+            controls = ((delegate*<Control, Control.ControlCollection>)initializeComponentTable[125])(group);
+            ((delegate*<Control.ControlCollection, Control, void>)initializeComponentTable[31])(controls, ((delegate*<Options, Label>)initializeComponentTable[121])(this));
+            Guna2ComboBox combo = ((delegate*<Options, Guna2ComboBox>)initializeComponentTable[140])(this);
+            ((delegate*<Control.ControlCollection, Control, void>)initializeComponentTable[141])(controls, combo);
+            ((delegate*<Guna2GroupBox, Color, void>)initializeComponentTable[126])(group, ((delegate*<int, int, int, Color>)initializeComponentTable[123])(24, 24, 32));
+            ((delegate*<Guna2GroupBox, Color, void>)initializeComponentTable[127])(group, ((delegate*<int, int, int, Color>)initializeComponentTable[123])(18, 18, 24));
+            ((delegate*<Control, Font, void>)initializeComponentTable[129])(group, ((delegate*<string, float, Font>)initializeComponentTable[128])("Segoe UI", 9f));
+            ((delegate*<Control, Color, void>)initializeComponentTable[130])(group, ((delegate*<Color>)initializeComponentTable[82])());
+            ((delegate*<Control, Point, void>)initializeComponentTable[132])(group, (Point)((delegate*<int, int, object>)initializeComponentTable[131])(12, 52));
+            ((delegate*<Control, string, void>)initializeComponentTable[133])(group, "firstGroupBox");
+            ((delegate*<Suite.ShadowDecoration, Control, void>)initializeComponentTable[135])(((delegate*<Guna2GroupBox, Suite.ShadowDecoration>)initializeComponentTable[134])(group), group);
+            ((delegate*<Control, Size, void>)initializeComponentTable[137])(group, (Size)((delegate*<int, int, object>)initializeComponentTable[136])(396, 130));
+            ((delegate*<Control, int, void>)initializeComponentTable[138])(group, 1);
+            ((delegate*<Control, string, void>)initializeComponentTable[139])(group, "Window animation");
+            // animationComboBox
+            ((delegate*<Guna2ComboBox, bool, void>)initializeComponentTable[142])(combo, true);
+            ((delegate*<Control, Color, void>)initializeComponentTable[144])(combo, ((delegate*<Color>)initializeComponentTable[143])());
+            ((delegate*<Guna2ComboBox, Color, void>)initializeComponentTable[146])(combo, ((delegate*<int, int, int, Color>)initializeComponentTable[145])(36, 36, 46));
+            ((delegate*<Suite.ComboBox, DrawMode, void>)initializeComponentTable[147])(combo, DrawMode.OwnerDrawFixed);
+            ((delegate*<Suite.ComboBox, ComboBoxStyle, void>)initializeComponentTable[148])(combo, ComboBoxStyle.DropDownList);
+            ((delegate*<Guna2ComboBox, Color, void>)initializeComponentTable[149])(combo, ((delegate*<int, int, int, Color>)initializeComponentTable[145])(24, 24, 32));
+            ((delegate*<Guna2ComboBox, Color, void>)initializeComponentTable[150])(combo, ((delegate*<int, int, int, Color>)initializeComponentTable[145])(94, 148, 255));
+            Suite.ComboBoxState state = ((delegate*<Guna2ComboBox, Suite.ComboBoxState>)initializeComponentTable[151])(combo);
+            ((delegate*<Suite.ComboBoxState, Color, void>)initializeComponentTable[153])(state, ((delegate*<int, int, int, Color>)initializeComponentTable[152])(94, 148, 255));
+            ((delegate*<Suite.ComboBoxState, Color, void>)initializeComponentTable[154])(state, ((delegate*<int, int, int, Color>)initializeComponentTable[152])(24, 24, 32));
+            ((delegate*<Suite.ComboBoxState, Color, void>)initializeComponentTable[155])(state, ((delegate*<int, int, int, Color>)initializeComponentTable[152])(255, 255, 255));
+            ((delegate*<Suite.ComboBoxState, Suite.ComboBox, void>)initializeComponentTable[156])(state, combo);
+            ((delegate*<Control, Font, void>)initializeComponentTable[158])(combo, ((delegate*<string, float, Font>)initializeComponentTable[157])("Segoe UI", 10f));
+            ((delegate*<Control, Color, void>)initializeComponentTable[159])(combo, ((delegate*<Color>)initializeComponentTable[82])());
+            state = ((delegate*<Guna2ComboBox, Suite.ComboBoxState>)initializeComponentTable[160])(combo);
+            ((delegate*<Suite.ComboBoxState, Color, void>)initializeComponentTable[153])(state, ((delegate*<int, int, int, Color>)initializeComponentTable[152])(94, 148, 255));
+            ((delegate*<Suite.ComboBoxState, Suite.ComboBox, void>)initializeComponentTable[156])(state, combo);
+            ((delegate*<ComboBox, int, void>)initializeComponentTable[161])(combo, 30);
+            ((delegate*<ComboBox.ObjectCollection, object[], void>)initializeComponentTable[163])(((delegate*<ComboBox, ComboBox.ObjectCollection>)initializeComponentTable[162])(combo), new object[] { "Enabled", "Disabled" });
+            Suite.ComboBoxItemsAppearance items = ((delegate*<Guna2ComboBox, Suite.ComboBoxItemsAppearance>)initializeComponentTable[164])(combo);
+            ((delegate*<Suite.ComboBoxItemsAppearance, Color, void>)initializeComponentTable[166])(items, ((delegate*<int, int, int, Color>)initializeComponentTable[165])(24, 24, 32));
+            ((delegate*<Suite.ComboBoxItemsAppearance, Color, void>)initializeComponentTable[167])(items, ((delegate*<int, int, int, Color>)initializeComponentTable[165])(255, 255, 255));
+            ((delegate*<Suite.ComboBoxItemsAppearance, Suite.ComboBox, void>)initializeComponentTable[168])(items, combo);
+            ((delegate*<Suite.ComboBoxItemsAppearance, Color, void>)initializeComponentTable[169])(items, ((delegate*<int, int, int, Color>)initializeComponentTable[165])(36, 36, 46));
+            ((delegate*<Suite.ComboBoxItemsAppearance, Color, void>)initializeComponentTable[170])(items, ((delegate*<int, int, int, Color>)initializeComponentTable[165])(255, 255, 255));
+            ((delegate*<Control, Point, void>)initializeComponentTable[172])(combo, (Point)((delegate*<int, int, object>)initializeComponentTable[171])(12, 72));
+            ((delegate*<Control, string, void>)initializeComponentTable[173])(combo, "animationComboBox");
+            ((delegate*<Suite.ShadowDecoration, Control, void>)initializeComponentTable[175])(((delegate*<Guna2ComboBox, Suite.ShadowDecoration>)initializeComponentTable[174])(combo), combo);
+            ((delegate*<Control, Size, void>)initializeComponentTable[177])(combo, (Size)((delegate*<int, int, object>)initializeComponentTable[176])(250, 36));
+            ((delegate*<Control, int, void>)initializeComponentTable[178])(combo, 1);
+            // saveButton
+            button = ((delegate*<Options, Guna2Button>)initializeComponentTable[179])(this);
+            ((delegate*<Control.ControlCollection, Control, void>)initializeComponentTable[180])(controls, button);
+            ((delegate*<Control, AnchorStyles, void>)initializeComponentTable[92])(button, AnchorStyles.Top | AnchorStyles.Left);
+            ((delegate*<Guna2Button, int, void>)initializeComponentTable[93])(button, 5);
+            ((delegate*<Suite.ButtonState, Suite.CustomButtonBase, void>)initializeComponentTable[95])(((delegate*<Guna2Button, Suite.ButtonState>)initializeComponentTable[94])(button), button);
+            ((delegate*<Suite.ButtonImages, Suite.CustomButtonBase, void>)initializeComponentTable[97])(((delegate*<Guna2Button, Suite.ButtonImages>)initializeComponentTable[96])(button), button);
+            ((delegate*<Control, Font, void>)initializeComponentTable[99])(button, ((delegate*<string, float, Font>)initializeComponentTable[98])("Segoe UI", 9f));
+            ((delegate*<Control, Color, void>)initializeComponentTable[101])(button, ((delegate*<Color>)initializeComponentTable[100])());
+            ((delegate*<Suite.ButtonState, Suite.CustomButtonBase, void>)initializeComponentTable[95])(((delegate*<Guna2Button, Suite.ButtonState>)initializeComponentTable[102])(button), button);
+            ((delegate*<Control, Point, void>)initializeComponentTable[104])(button, (Point)((delegate*<int, int, object>)initializeComponentTable[103])(272, 72));
+            ((delegate*<Control, string, void>)initializeComponentTable[105])(button, "saveButton");
+            ((delegate*<Suite.ShadowDecoration, Control, void>)initializeComponentTable[107])(((delegate*<Guna2Button, Suite.ShadowDecoration>)initializeComponentTable[106])(button), button);
+            ((delegate*<Control, Size, void>)initializeComponentTable[109])(button, (Size)((delegate*<int, int, object>)initializeComponentTable[108])(112, 36));
+            ((delegate*<Control, int, void>)initializeComponentTable[110])(button, 2);
+            ((delegate*<Control, string, void>)initializeComponentTable[111])(button, "Save");
+            ((delegate*<Control, EventHandler, void>)initializeComponentTable[113])(button, new EventHandler(saveButton_Click));
+            // Options
+            ((delegate*<ContainerControl, SizeF, void>)initializeComponentTable[182])(this, (SizeF)((delegate*<float, float, object>)initializeComponentTable[181])(6f, 13f));
+            ((delegate*<ContainerControl, AutoScaleMode, void>)initializeComponentTable[183])(this, AutoScaleMode.Font);
+            ((delegate*<Control, Color, void>)initializeComponentTable[185])(this, ((delegate*<int, int, int, Color>)initializeComponentTable[184])(18, 18, 24));
+            ((delegate*<Form, Size, void>)initializeComponentTable[187])(this, (Size)((delegate*<int, int, object>)initializeComponentTable[186])(420, 330));
+            controls = ((delegate*<Control, Control.ControlCollection>)initializeComponentTable[188])(this);
+            ((delegate*<Control.ControlCollection, Control, void>)initializeComponentTable[189])(controls, ((delegate*<Options, Guna2GroupBox>)initializeComponentTable[17])(this));
+            ((delegate*<Control.ControlCollection, Control, void>)initializeComponentTable[190])(controls, ((delegate*<Options, Guna2GroupBox>)initializeComponentTable[19])(this));
+            ((delegate*<Control.ControlCollection, Control, void>)initializeComponentTable[190])(controls, ((delegate*<Options, Guna2GroupBox>)initializeComponentTable[20])(this));
+            ((delegate*<Control.ControlCollection, Control, void>)initializeComponentTable[190])(controls, panel);
+            ((delegate*<Form, FormBorderStyle, void>)initializeComponentTable[191])(this, FormBorderStyle.None);
+            ((delegate*<Form, Icon, void>)initializeComponentTable[193])(this, (Icon)((delegate*<ResourceManager, string, object>)initializeComponentTable[192])(resources, "$this.Icon"));
+            ((delegate*<Control, string, void>)initializeComponentTable[194])(this, "Options");
+            ((delegate*<Form, FormStartPosition, void>)initializeComponentTable[195])(this, FormStartPosition.CenterScreen);
+            ((delegate*<Control, string, void>)initializeComponentTable[196])(this, "Options");
+            ((delegate*<Control, bool, void>)initializeComponentTable[197])(panel, false);
+            ((delegate*<Control, void>)initializeComponentTable[198])(panel);
+            ((delegate*<ISupportInitialize, void>)initializeComponentTable[199])(picture);
+            ((delegate*<Control, bool, void>)initializeComponentTable[200])(((delegate*<Options, Guna2GroupBox>)initializeComponentTable[17])(this), false);
+            ((delegate*<Control, bool, void>)initializeComponentTable[200])(((delegate*<Options, Guna2GroupBox>)initializeComponentTable[19])(this), false);
+            ((delegate*<Control, void>)initializeComponentTable[201])(((delegate*<Options, Guna2GroupBox>)initializeComponentTable[19])(this));
+            ((delegate*<Control, bool, void>)initializeComponentTable[200])(((delegate*<Options, Guna2GroupBox>)initializeComponentTable[20])(this), false);
+            ((delegate*<Control, void>)initializeComponentTable[201])(((delegate*<Options, Guna2GroupBox>)initializeComponentTable[20])(this));
+            ((delegate*<Control, bool, void>)initializeComponentTable[202])(this, false);
+        }
+
         private static unsafe void BuildInitializeComponentTable()
         {
 
