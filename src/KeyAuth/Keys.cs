@@ -85,6 +85,16 @@ namespace Keyauth
 			constructorCalls[1] = (nint)(delegate*<Keys, void>)(&CallInitializeComponent);
 		}
 
+		public unsafe Keys()
+		{
+			((delegate*<Keys, void>)constructorCalls[1])(this);
+		}
+
+		public static void SponsorshipTimeoutNoAccess(UserControl b)
+		{
+			// Stood for the base constructor call, which C# makes itself.
+		}
+
 		public static frmAlert CreateAlertForm() => new frmAlert();
 
 		public static void SetAlertMessage(frmAlert b, string c, frmAlert.alertTypeEnum d) => b.setAlert(c, d);
@@ -96,6 +106,11 @@ namespace Keyauth
 			alertCalls[1] = (nint)(delegate*<frmAlert, string, frmAlert.alertTypeEnum, void>)(&SetAlertMessage);
 		}
 
+		public unsafe void Alert(string msg, frmAlert.alertTypeEnum type)
+		{
+			((delegate*<frmAlert, string, frmAlert.alertTypeEnum, void>)alertCalls[1])(((delegate*<frmAlert>)alertCalls[0])(), msg, type);
+		}
+
 		public static Form2 CreateMainForm() => new Form2();
 
 		public static void ShowControl(Control b) => b.Show();
@@ -105,6 +120,11 @@ namespace Keyauth
 			formCalls = new nint[2];
 			formCalls[0] = (nint)(delegate*<Form2>)(&CreateMainForm);
 			formCalls[1] = (nint)(delegate*<Control, void>)(&ShowControl);
+		}
+
+		private unsafe void linkLabel1_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
+		{
+			((delegate*<Control, void>)formCalls[1])(((delegate*<Form2>)formCalls[0])());
 		}
 
 		public static WebBrowser GetWebBrowser(Keys b) => b.webBrowser1;
@@ -139,6 +159,48 @@ namespace Keyauth
 
 		public static void SetTextAfterGenerate(Guna.UI2.WinForms.Suite.TextBox b, string c) => b.Text = c;
 
+		private static unsafe void IsAsyncOptionalPermissions()
+		{
+			generateCalls = new nint[16];
+			generateCalls[0] = (nint)(delegate*<Keys, WebBrowser>)(&GetWebBrowser);
+			generateCalls[1] = (nint)(delegate*<Properties.ReadLinesgetId>)(&GetDefaultSettings);
+			generateCalls[2] = (nint)(delegate*<Properties.ReadLinesgetId, string>)(&GetSettingsKey);
+			generateCalls[3] = (nint)(delegate*<Keys, Guna2NumericUpDown>)(&GetFirstUpDown);
+			generateCalls[4] = (nint)(delegate*<Guna.UI2.WinForms.Suite.NumericUpDown, decimal>)(&GetUpDownValue);
+			generateCalls[5] = (nint)(delegate*<ref decimal, string>)(&DecimalToString);
+			generateCalls[6] = (nint)(delegate*<Keys, Guna2TextBox>)(&GetTextBox);
+			generateCalls[7] = (nint)(delegate*<Guna.UI2.WinForms.Suite.TextBox, string>)(&GetTextBoxText);
+			generateCalls[8] = (nint)(delegate*<Keys, Guna2NumericUpDown>)(&GetSecondUpDown);
+			generateCalls[9] = (nint)(delegate*<Keys, Guna2NumericUpDown>)(&GetThirdUpDown);
+			generateCalls[10] = (nint)(delegate*<string[], string>)(&ConcatStrings);
+			generateCalls[11] = (nint)(delegate*<WebBrowser, string, void>)(&NavigateBrowser);
+			generateCalls[12] = (nint)(delegate*<Keys, string, frmAlert.alertTypeEnum, void>)(&ShowAlert);
+			generateCalls[13] = (nint)(delegate*<decimal>)(&GetOneAfterGenerate);
+			generateCalls[14] = (nint)(delegate*<Guna.UI2.WinForms.Suite.NumericUpDown, decimal, void>)(&SetValueAfterGenerate);
+			generateCalls[15] = (nint)(delegate*<Guna.UI2.WinForms.Suite.TextBox, string, void>)(&SetTextAfterGenerate);
+		}
+
+		// Generate: the button in the group box with the up-downs.
+		private unsafe void guna2Button2_Click(object sender, EventArgs e)
+		{
+			WebBrowser browser = ((delegate*<Keys, WebBrowser>)generateCalls[0])(this);
+			string key = ((delegate*<Properties.ReadLinesgetId, string>)generateCalls[2])(((delegate*<Properties.ReadLinesgetId>)generateCalls[1])());
+			storedValue = ((delegate*<Guna.UI2.WinForms.Suite.NumericUpDown, decimal>)generateCalls[4])(((delegate*<Keys, Guna2NumericUpDown>)generateCalls[3])(this));
+			string expiry = ((delegate*<ref decimal, string>)generateCalls[5])(ref storedValue);
+			string mask = ((delegate*<Guna.UI2.WinForms.Suite.TextBox, string>)generateCalls[7])(((delegate*<Keys, Guna2TextBox>)generateCalls[6])(this));
+			storedValue = ((delegate*<Guna.UI2.WinForms.Suite.NumericUpDown, decimal>)generateCalls[4])(((delegate*<Keys, Guna2NumericUpDown>)generateCalls[8])(this));
+			string level = ((delegate*<ref decimal, string>)generateCalls[5])(ref storedValue);
+			storedValue = ((delegate*<Guna.UI2.WinForms.Suite.NumericUpDown, decimal>)generateCalls[4])(((delegate*<Keys, Guna2NumericUpDown>)generateCalls[9])(this));
+			string amount = ((delegate*<ref decimal, string>)generateCalls[5])(ref storedValue);
+			string url = ((delegate*<string[], string>)generateCalls[10])(new string[] { Properties.ReadLinesgetId.Default.sellerapi + "?sellerkey=", key, "&type=add&expiry=", expiry, "&mask=", mask, "&level=", level, "&amount=", amount, "&format=text" });
+			((delegate*<WebBrowser, string, void>)generateCalls[11])(browser, url);
+			((delegate*<Keys, string, frmAlert.alertTypeEnum, void>)generateCalls[12])(this, "Keys generated", frmAlert.alertTypeEnum.Success);
+			((delegate*<Guna.UI2.WinForms.Suite.NumericUpDown, decimal, void>)generateCalls[14])(((delegate*<Keys, Guna2NumericUpDown>)generateCalls[3])(this), ((delegate*<decimal>)generateCalls[13])());
+			((delegate*<Guna.UI2.WinForms.Suite.NumericUpDown, decimal, void>)generateCalls[14])(((delegate*<Keys, Guna2NumericUpDown>)generateCalls[8])(this), ((delegate*<decimal>)generateCalls[13])());
+			((delegate*<Guna.UI2.WinForms.Suite.NumericUpDown, decimal, void>)generateCalls[14])(((delegate*<Keys, Guna2NumericUpDown>)generateCalls[9])(this), ((delegate*<decimal>)generateCalls[13])());
+			((delegate*<Guna.UI2.WinForms.Suite.TextBox, string, void>)generateCalls[15])(((delegate*<Keys, Guna2TextBox>)generateCalls[6])(this), "");
+		}
+
 		public static Guna2NumericUpDown GetThirdUpDownToClear(Keys b) => b.guna2NumericUpDown3;
 
 		public static decimal GetClearValue() => decimal.One;
@@ -168,11 +230,22 @@ namespace Keyauth
 			clearCalls[7] = (nint)(delegate*<Keys, string, frmAlert.alertTypeEnum, void>)(&ShowClearAlert);
 		}
 
+		private unsafe void guna2Button1_Click(object sender, EventArgs e)
+		{
+			((delegate*<Guna.UI2.WinForms.Suite.NumericUpDown, decimal, void>)clearCalls[2])(((delegate*<Keys, Guna2NumericUpDown>)clearCalls[0])(this), ((delegate*<decimal>)clearCalls[1])());
+			((delegate*<Guna.UI2.WinForms.Suite.TextBox, string, void>)clearCalls[4])(((delegate*<Keys, Guna2TextBox>)clearCalls[3])(this), "");
+			((delegate*<Guna.UI2.WinForms.Suite.NumericUpDown, decimal, void>)clearCalls[2])(((delegate*<Keys, Guna2NumericUpDown>)clearCalls[5])(this), ((delegate*<decimal>)clearCalls[1])());
+			((delegate*<Guna.UI2.WinForms.Suite.NumericUpDown, decimal, void>)clearCalls[2])(((delegate*<Keys, Guna2NumericUpDown>)clearCalls[6])(this), ((delegate*<decimal>)clearCalls[1])());
+			((delegate*<Keys, string, frmAlert.alertTypeEnum, void>)clearCalls[7])(this, "Fields cleared", frmAlert.alertTypeEnum.Success);
+		}
+
 		public static IContainer GetComponents(Keys b) => b.components;
 
 		public static void DisposeComponents(IDisposable b) => b.Dispose();
 
-		public static void DisposeBase(Keys b, bool c) => b.Dispose(c);
+		public static void DisposeBase(Keys b, bool c) => b.DisposeBase(c);
+
+		private void DisposeBase(bool disposing) => base.Dispose(disposing);
 
 		private static unsafe void InitDisposeCalls()
 		{
@@ -180,6 +253,15 @@ namespace Keyauth
 			disposeCalls[0] = (nint)(delegate*<Keys, IContainer>)(&GetComponents);
 			disposeCalls[1] = (nint)(delegate*<IDisposable, void>)(&DisposeComponents);
 			disposeCalls[2] = (nint)(delegate*<Keys, bool, void>)(&DisposeBase);
+		}
+
+		protected override unsafe void Dispose(bool disposing)
+		{
+			if (disposing && ((delegate*<Keys, IContainer>)disposeCalls[0])(this) != null)
+			{
+				((delegate*<IDisposable, void>)disposeCalls[1])(((delegate*<Keys, IContainer>)disposeCalls[0])(this));
+			}
+			((delegate*<Keys, bool, void>)disposeCalls[2])(this, disposing);
 		}
 
 		public static Guna2Button NewButton() => new Guna2Button();
@@ -827,6 +909,397 @@ namespace Keyauth
 			designerCalls[214] = (nint)(delegate*<ISupportInitialize, void>)(&EndInitUpDown);
 			designerCalls[215] = (nint)(delegate*<Control, bool, void>)(&ResumeOwnLayout);
 			designerCalls[216] = (nint)(delegate*<Control, void>)(&PerformOwnLayout);
+		}
+
+		private unsafe void SafeIsolatedStorageFileHandleNoFreeBuffers()
+		{
+			guna2Button1 = ((delegate*<Guna2Button>)designerCalls[0])();
+			label1 = ((delegate*<Label>)designerCalls[1])();
+			linkLabel1 = ((delegate*<LinkLabel>)designerCalls[2])();
+			label2 = ((delegate*<Label>)designerCalls[1])();
+			label3 = ((delegate*<Label>)designerCalls[1])();
+			guna2Panel1 = ((delegate*<Guna2Panel>)designerCalls[3])();
+			webBrowser1 = ((delegate*<WebBrowser>)designerCalls[4])();
+			guna2GroupBox1 = ((delegate*<Guna2GroupBox>)designerCalls[5])();
+			guna2Button2 = ((delegate*<Guna2Button>)designerCalls[0])();
+			guna2NumericUpDown1 = ((delegate*<Guna2NumericUpDown>)designerCalls[6])();
+			label4 = ((delegate*<Label>)designerCalls[1])();
+			guna2NumericUpDown2 = ((delegate*<Guna2NumericUpDown>)designerCalls[6])();
+			label5 = ((delegate*<Label>)designerCalls[1])();
+			guna2TextBox1 = ((delegate*<Guna2TextBox>)designerCalls[7])();
+			label6 = ((delegate*<Label>)designerCalls[1])();
+			guna2NumericUpDown3 = ((delegate*<Guna2NumericUpDown>)designerCalls[6])();
+			label7 = ((delegate*<Label>)designerCalls[1])();
+			guna2Separator1 = ((delegate*<Guna2Separator>)designerCalls[8])();
+			label8 = ((delegate*<Label>)designerCalls[1])();
+			((delegate*<Control, void>)designerCalls[10])(((delegate*<Keys, Guna2Panel>)designerCalls[9])(this));
+			((delegate*<ISupportInitialize, void>)designerCalls[12])(((delegate*<Keys, Guna2NumericUpDown>)designerCalls[11])(this));
+			((delegate*<ISupportInitialize, void>)designerCalls[12])(((delegate*<Keys, Guna2NumericUpDown>)designerCalls[13])(this));
+			((delegate*<ISupportInitialize, void>)designerCalls[12])(((delegate*<Keys, Guna2NumericUpDown>)designerCalls[14])(this));
+			((delegate*<Control, void>)designerCalls[15])(this);
+			//
+			// guna2Button1
+			//
+			Guna2Button clear = ((delegate*<Keys, Guna2Button>)designerCalls[16])(this);
+			((delegate*<Control, AnchorStyles, void>)designerCalls[17])(clear, AnchorStyles.Top | AnchorStyles.Left);
+			((delegate*<Guna2Button, int, void>)designerCalls[18])(clear, 5);
+			((delegate*<Guna.UI2.WinForms.Suite.ButtonState, Guna.UI2.WinForms.Suite.CustomButtonBase, void>)designerCalls[20])(((delegate*<Guna2Button, Guna.UI2.WinForms.Suite.ButtonState>)designerCalls[19])(clear), clear);
+			((delegate*<Guna.UI2.WinForms.Suite.ButtonImages, Guna.UI2.WinForms.Suite.CustomButtonBase, void>)designerCalls[22])(((delegate*<Guna2Button, Guna.UI2.WinForms.Suite.ButtonImages>)designerCalls[21])(clear), clear);
+			((delegate*<Control, Font, void>)designerCalls[24])(clear, ((delegate*<string, float, Font>)designerCalls[23])("Segoe UI", 9f));
+			((delegate*<Control, Color, void>)designerCalls[26])(clear, ((delegate*<Color>)designerCalls[25])());
+			((delegate*<Guna.UI2.WinForms.Suite.ButtonState, Guna.UI2.WinForms.Suite.CustomButtonBase, void>)designerCalls[20])(((delegate*<Guna2Button, Guna.UI2.WinForms.Suite.ButtonState>)designerCalls[27])(clear), clear);
+			((delegate*<Control, Point, void>)designerCalls[29])(clear, (Point)((delegate*<int, int, object>)designerCalls[28])(15, 430));
+			((delegate*<Control, string, void>)designerCalls[30])(clear, "guna2Button1");
+			((delegate*<Guna.UI2.WinForms.Suite.ShadowDecoration, Control, void>)designerCalls[32])(((delegate*<Guna2Button, Guna.UI2.WinForms.Suite.ShadowDecoration>)designerCalls[31])(clear), clear);
+			((delegate*<Control, Size, void>)designerCalls[34])(clear, (Size)((delegate*<int, int, object>)designerCalls[33])(330, 35));
+			((delegate*<Control, int, void>)designerCalls[35])(clear, 3);
+			((delegate*<Control, string, void>)designerCalls[36])(clear, "Clear fields");
+			((delegate*<Control, EventHandler, void>)designerCalls[38])(clear, new EventHandler(guna2Button1_Click));
+			//
+			// label1
+			//
+			Label title = ((delegate*<Keys, Label>)designerCalls[39])(this);
+			((delegate*<Control, AnchorStyles, void>)designerCalls[40])(title, AnchorStyles.Top | AnchorStyles.Left);
+			((delegate*<Control, bool, void>)designerCalls[41])(title, true);
+			((delegate*<Control, Font, void>)designerCalls[43])(title, ((delegate*<string, float, FontStyle, GraphicsUnit, byte, Font>)designerCalls[42])("Segoe UI", 15.75f, FontStyle.Bold, GraphicsUnit.Point, 0));
+			((delegate*<Control, Color, void>)designerCalls[45])(title, ((delegate*<Color>)designerCalls[44])());
+			((delegate*<Control, Point, void>)designerCalls[47])(title, (Point)((delegate*<int, int, object>)designerCalls[46])(15, 10));
+			((delegate*<Control, string, void>)designerCalls[48])(title, "label1");
+			((delegate*<Control, Size, void>)designerCalls[50])(title, (Size)((delegate*<int, int, object>)designerCalls[49])(151, 30));
+			((delegate*<Control, int, void>)designerCalls[51])(title, 0);
+			((delegate*<Control, string, void>)designerCalls[52])(title, "Generate Keys");
+			//
+			// linkLabel1
+			//
+			LinkLabel link = ((delegate*<Keys, LinkLabel>)designerCalls[53])(this);
+			((delegate*<LinkLabel, Color, void>)designerCalls[55])(link, ((delegate*<int, int, int, Color>)designerCalls[54])(94, 148, 255));
+			((delegate*<Control, AnchorStyles, void>)designerCalls[56])(link, AnchorStyles.Top | AnchorStyles.Right);
+			((delegate*<Control, bool, void>)designerCalls[57])(link, true);
+			((delegate*<Control, Font, void>)designerCalls[59])(link, ((delegate*<string, float, FontStyle, Font>)designerCalls[58])("Segoe UI", 9f, FontStyle.Underline));
+			((delegate*<Control, Color, void>)designerCalls[61])(link, ((delegate*<Color>)designerCalls[60])());
+			((delegate*<LinkLabel, Color, void>)designerCalls[62])(link, ((delegate*<int, int, int, Color>)designerCalls[54])(94, 148, 255));
+			((delegate*<Control, Point, void>)designerCalls[64])(link, (Point)((delegate*<int, int, object>)designerCalls[63])(690, 15));
+			((delegate*<Control, string, void>)designerCalls[65])(link, "linkLabel1");
+			((delegate*<Control, Size, void>)designerCalls[67])(link, (Size)((delegate*<int, int, object>)designerCalls[66])(105, 15));
+			((delegate*<Control, int, void>)designerCalls[68])(link, 1);
+			((delegate*<LinkLabel, bool, void>)designerCalls[69])(link, true);
+			((delegate*<Control, string, void>)designerCalls[70])(link, "Open main window");
+			((delegate*<LinkLabel, LinkLabelLinkClickedEventHandler, void>)designerCalls[72])(link, new LinkLabelLinkClickedEventHandler(linkLabel1_LinkClicked));
+			//
+			// label2
+			//
+			Label subtitle = ((delegate*<Keys, Label>)designerCalls[73])(this);
+			((delegate*<Control, AnchorStyles, void>)designerCalls[40])(subtitle, AnchorStyles.Top | AnchorStyles.Left);
+			((delegate*<Control, bool, void>)designerCalls[41])(subtitle, true);
+			((delegate*<Control, Font, void>)designerCalls[43])(subtitle, ((delegate*<string, float, FontStyle, GraphicsUnit, byte, Font>)designerCalls[42])("Segoe UI", 9f, FontStyle.Regular, GraphicsUnit.Point, 0));
+			((delegate*<Control, Color, void>)designerCalls[45])(subtitle, ((delegate*<int, int, int, Color>)designerCalls[54])(150, 150, 160));
+			((delegate*<Control, Point, void>)designerCalls[47])(subtitle, (Point)((delegate*<int, int, object>)designerCalls[46])(17, 45));
+			((delegate*<Control, string, void>)designerCalls[48])(subtitle, "label2");
+			((delegate*<Control, Size, void>)designerCalls[50])(subtitle, (Size)((delegate*<int, int, object>)designerCalls[49])(320, 15));
+			((delegate*<Control, int, void>)designerCalls[51])(subtitle, 2);
+			((delegate*<Control, string, void>)designerCalls[52])(subtitle, "Keys are made with the seller key saved in the main window");
+			//
+			// label3
+			//
+			Label response = ((delegate*<Keys, Label>)designerCalls[74])(this);
+			((delegate*<Control, AnchorStyles, void>)designerCalls[40])(response, AnchorStyles.Top | AnchorStyles.Left);
+			((delegate*<Control, bool, void>)designerCalls[41])(response, true);
+			((delegate*<Control, Font, void>)designerCalls[43])(response, ((delegate*<string, float, FontStyle, GraphicsUnit, byte, Font>)designerCalls[42])("Segoe UI", 9.75f, FontStyle.Bold, GraphicsUnit.Point, 0));
+			((delegate*<Control, Color, void>)designerCalls[45])(response, ((delegate*<Color>)designerCalls[44])());
+			((delegate*<Control, Point, void>)designerCalls[47])(response, (Point)((delegate*<int, int, object>)designerCalls[46])(360, 80));
+			((delegate*<Control, string, void>)designerCalls[48])(response, "label3");
+			((delegate*<Control, Size, void>)designerCalls[50])(response, (Size)((delegate*<int, int, object>)designerCalls[49])(136, 17));
+			((delegate*<Control, int, void>)designerCalls[51])(response, 5);
+			((delegate*<Control, string, void>)designerCalls[52])(response, "Seller API response");
+			//
+			// guna2Panel1
+			//
+			Guna2Panel panel = ((delegate*<Keys, Guna2Panel>)designerCalls[9])(this);
+			((delegate*<Control, AnchorStyles, void>)designerCalls[75])(panel, AnchorStyles.Top | AnchorStyles.Bottom | AnchorStyles.Left | AnchorStyles.Right);
+			((delegate*<Control.ControlCollection, Control, void>)designerCalls[78])(((delegate*<Control, Control.ControlCollection>)designerCalls[76])(panel), ((delegate*<Keys, WebBrowser>)designerCalls[77])(this));
+			((delegate*<Control, Point, void>)designerCalls[80])(panel, (Point)((delegate*<int, int, object>)designerCalls[79])(360, 105));
+			((delegate*<Control, string, void>)designerCalls[81])(panel, "guna2Panel1");
+			((delegate*<Guna.UI2.WinForms.Suite.ShadowDecoration, Control, void>)designerCalls[83])(((delegate*<Guna2Panel, Guna.UI2.WinForms.Suite.ShadowDecoration>)designerCalls[82])(panel), panel);
+			((delegate*<Control, Size, void>)designerCalls[85])(panel, (Size)((delegate*<int, int, object>)designerCalls[84])(445, 430));
+			((delegate*<Control, int, void>)designerCalls[86])(panel, 6);
+			//
+			// webBrowser1
+			//
+			WebBrowser browser = ((delegate*<Keys, WebBrowser>)designerCalls[77])(this);
+			((delegate*<Control, DockStyle, void>)designerCalls[87])(browser, DockStyle.Fill);
+			((delegate*<Control, Point, void>)designerCalls[89])(browser, (Point)((delegate*<int, int, object>)designerCalls[88])(0, 0));
+			((delegate*<Control, Size, void>)designerCalls[91])(browser, (Size)((delegate*<int, int, object>)designerCalls[90])(20, 20));
+			((delegate*<Control, string, void>)designerCalls[92])(browser, "webBrowser1");
+			((delegate*<Control, Size, void>)designerCalls[93])(browser, (Size)((delegate*<int, int, object>)designerCalls[84])(445, 430));
+			((delegate*<Control, int, void>)designerCalls[94])(browser, 0);
+			//
+			// guna2GroupBox1
+			//
+			Guna2GroupBox group = ((delegate*<Keys, Guna2GroupBox>)designerCalls[95])(this);
+			((delegate*<Control, AnchorStyles, void>)designerCalls[96])(group, AnchorStyles.Top | AnchorStyles.Left);
+			((delegate*<Guna2GroupBox, Color, void>)designerCalls[98])(group, ((delegate*<int, int, int, Color>)designerCalls[97])(45, 45, 58));
+			((delegate*<Guna2GroupBox, Color, void>)designerCalls[99])(group, ((delegate*<int, int, int, Color>)designerCalls[97])(36, 36, 46));
+			((delegate*<Guna2GroupBox, Color, void>)designerCalls[100])(group, ((delegate*<int, int, int, Color>)designerCalls[97])(24, 24, 32));
+			((delegate*<Control, Font, void>)designerCalls[102])(group, ((delegate*<string, float, Font>)designerCalls[101])("Segoe UI", 9f));
+			((delegate*<Control, Color, void>)designerCalls[103])(group, ((delegate*<Color>)designerCalls[44])());
+			((delegate*<Control, Point, void>)designerCalls[105])(group, (Point)((delegate*<int, int, object>)designerCalls[104])(15, 80));
+			((delegate*<Control, string, void>)designerCalls[106])(group, "guna2GroupBox1");
+			((delegate*<Guna.UI2.WinForms.Suite.ShadowDecoration, Control, void>)designerCalls[108])(((delegate*<Guna2GroupBox, Guna.UI2.WinForms.Suite.ShadowDecoration>)designerCalls[107])(group), group);
+			((delegate*<Control, Size, void>)designerCalls[110])(group, (Size)((delegate*<int, int, object>)designerCalls[109])(330, 335));
+			((delegate*<Control, int, void>)designerCalls[111])(group, 4);
+			((delegate*<Control, string, void>)designerCalls[112])(group, "New keys");
+			//
+			// guna2Button2
+			//
+			Guna2Button generate = ((delegate*<Keys, Guna2Button>)designerCalls[113])(this);
+			((delegate*<Control, AnchorStyles, void>)designerCalls[114])(generate, AnchorStyles.Top | AnchorStyles.Left);
+			((delegate*<Control, Color, void>)designerCalls[116])(generate, ((delegate*<Color>)designerCalls[115])());
+			((delegate*<Guna2Button, int, void>)designerCalls[18])(generate, 5);
+			((delegate*<Guna.UI2.WinForms.Suite.ButtonState, Guna.UI2.WinForms.Suite.CustomButtonBase, void>)designerCalls[20])(((delegate*<Guna2Button, Guna.UI2.WinForms.Suite.ButtonState>)designerCalls[19])(generate), generate);
+			((delegate*<Guna.UI2.WinForms.Suite.ButtonImages, Guna.UI2.WinForms.Suite.CustomButtonBase, void>)designerCalls[22])(((delegate*<Guna2Button, Guna.UI2.WinForms.Suite.ButtonImages>)designerCalls[21])(generate), generate);
+			((delegate*<Control, Font, void>)designerCalls[24])(generate, ((delegate*<string, float, Font>)designerCalls[23])("Segoe UI", 9f));
+			((delegate*<Control, Color, void>)designerCalls[26])(generate, ((delegate*<Color>)designerCalls[25])());
+			((delegate*<Guna.UI2.WinForms.Suite.ButtonState, Guna.UI2.WinForms.Suite.CustomButtonBase, void>)designerCalls[20])(((delegate*<Guna2Button, Guna.UI2.WinForms.Suite.ButtonState>)designerCalls[27])(generate), generate);
+			((delegate*<Control, Point, void>)designerCalls[29])(generate, (Point)((delegate*<int, int, object>)designerCalls[28])(15, 280));
+			((delegate*<Control, string, void>)designerCalls[30])(generate, "guna2Button2");
+			((delegate*<Guna.UI2.WinForms.Suite.ShadowDecoration, Control, void>)designerCalls[32])(((delegate*<Guna2Button, Guna.UI2.WinForms.Suite.ShadowDecoration>)designerCalls[31])(generate), generate);
+			((delegate*<Control, Size, void>)designerCalls[34])(generate, (Size)((delegate*<int, int, object>)designerCalls[33])(300, 35));
+			((delegate*<Control, int, void>)designerCalls[35])(generate, 9);
+			((delegate*<Control, string, void>)designerCalls[36])(generate, "Generate");
+			((delegate*<Control, EventHandler, void>)designerCalls[38])(generate, new EventHandler(guna2Button2_Click));
+			//
+			// guna2NumericUpDown1
+			//
+			Guna2NumericUpDown expiry = ((delegate*<Keys, Guna2NumericUpDown>)designerCalls[11])(this);
+			((delegate*<Guna2NumericUpDown, Color, void>)designerCalls[118])(expiry, ((delegate*<int, int, int, Color>)designerCalls[117])(60, 60, 75));
+			((delegate*<Control, Cursor, void>)designerCalls[120])(expiry, ((delegate*<Cursor>)designerCalls[119])());
+			Guna.UI2.WinForms.Suite.NumericUpDownState expiryDisabled = ((delegate*<Guna2NumericUpDown, Guna.UI2.WinForms.Suite.NumericUpDownState>)designerCalls[121])(expiry);
+			((delegate*<Guna.UI2.WinForms.Suite.NumericUpDownState, Color, void>)designerCalls[123])(expiryDisabled, ((delegate*<int, int, int, Color>)designerCalls[122])(208, 208, 208));
+			((delegate*<Guna.UI2.WinForms.Suite.NumericUpDownState, Color, void>)designerCalls[124])(expiryDisabled, ((delegate*<int, int, int, Color>)designerCalls[122])(226, 226, 226));
+			((delegate*<Guna.UI2.WinForms.Suite.NumericUpDownState, Color, void>)designerCalls[125])(expiryDisabled, ((delegate*<int, int, int, Color>)designerCalls[122])(138, 138, 138));
+			((delegate*<Guna.UI2.WinForms.Suite.NumericUpDownState, Guna.UI2.WinForms.Suite.NumericUpDown, void>)designerCalls[126])(expiryDisabled, expiry);
+			((delegate*<Guna.UI2.WinForms.Suite.NumericUpDownState, Color, void>)designerCalls[127])(expiryDisabled, ((delegate*<int, int, int, Color>)designerCalls[122])(177, 177, 177));
+			((delegate*<Guna.UI2.WinForms.Suite.NumericUpDownState, Color, void>)designerCalls[128])(expiryDisabled, ((delegate*<int, int, int, Color>)designerCalls[122])(203, 203, 203));
+			((delegate*<Guna2NumericUpDown, Color, void>)designerCalls[129])(expiry, ((delegate*<int, int, int, Color>)designerCalls[117])(36, 36, 46));
+			Guna.UI2.WinForms.Suite.NumericUpDownState expiryFocused = ((delegate*<Guna2NumericUpDown, Guna.UI2.WinForms.Suite.NumericUpDownState>)designerCalls[130])(expiry);
+			((delegate*<Guna.UI2.WinForms.Suite.NumericUpDownState, Color, void>)designerCalls[123])(expiryFocused, ((delegate*<int, int, int, Color>)designerCalls[117])(94, 148, 255));
+			((delegate*<Guna.UI2.WinForms.Suite.NumericUpDownState, Guna.UI2.WinForms.Suite.NumericUpDown, void>)designerCalls[126])(expiryFocused, expiry);
+			((delegate*<Guna.UI2.WinForms.Suite.NumericUpDown, Font, void>)designerCalls[132])(expiry, ((delegate*<string, float, Font>)designerCalls[131])("Segoe UI", 9f));
+			((delegate*<Guna.UI2.WinForms.Suite.NumericUpDown, Color, void>)designerCalls[133])(expiry, ((delegate*<Color>)designerCalls[44])());
+			((delegate*<Control, Point, void>)designerCalls[135])(expiry, (Point)((delegate*<int, int, object>)designerCalls[134])(145, 50));
+			((delegate*<Guna.UI2.WinForms.Suite.NumericUpDown, decimal, void>)designerCalls[137])(expiry, (decimal)((delegate*<int[], object>)designerCalls[136])(new int[] { 3650, 0, 0, 0 }));
+			((delegate*<Guna.UI2.WinForms.Suite.NumericUpDown, decimal, void>)designerCalls[138])(expiry, (decimal)((delegate*<int[], object>)designerCalls[136])(new int[] { 1, 0, 0, 0 }));
+			((delegate*<Control, string, void>)designerCalls[139])(expiry, "guna2NumericUpDown1");
+			((delegate*<Guna.UI2.WinForms.Suite.ShadowDecoration, Control, void>)designerCalls[141])(((delegate*<Guna2NumericUpDown, Guna.UI2.WinForms.Suite.ShadowDecoration>)designerCalls[140])(expiry), expiry);
+			((delegate*<Control, Size, void>)designerCalls[143])(expiry, (Size)((delegate*<int, int, object>)designerCalls[142])(170, 30));
+			((delegate*<Control, int, void>)designerCalls[144])(expiry, 1);
+			((delegate*<Guna2NumericUpDown, Color, void>)designerCalls[145])(expiry, ((delegate*<int, int, int, Color>)designerCalls[117])(60, 60, 75));
+			((delegate*<Guna.UI2.WinForms.Suite.NumericUpDown, decimal, void>)designerCalls[146])(expiry, (decimal)((delegate*<int[], object>)designerCalls[136])(new int[] { 1, 0, 0, 0 }));
+			//
+			// label4
+			//
+			Label expiryLabel = ((delegate*<Keys, Label>)designerCalls[147])(this);
+			((delegate*<Control, AnchorStyles, void>)designerCalls[40])(expiryLabel, AnchorStyles.Top | AnchorStyles.Left);
+			((delegate*<Control, bool, void>)designerCalls[41])(expiryLabel, true);
+			((delegate*<Control, Font, void>)designerCalls[43])(expiryLabel, ((delegate*<string, float, FontStyle, GraphicsUnit, byte, Font>)designerCalls[42])("Segoe UI", 9f, FontStyle.Regular, GraphicsUnit.Point, 0));
+			((delegate*<Control, Color, void>)designerCalls[45])(expiryLabel, ((delegate*<Color>)designerCalls[44])());
+			((delegate*<Control, Point, void>)designerCalls[47])(expiryLabel, (Point)((delegate*<int, int, object>)designerCalls[46])(15, 57));
+			((delegate*<Control, string, void>)designerCalls[48])(expiryLabel, "label4");
+			((delegate*<Control, Size, void>)designerCalls[50])(expiryLabel, (Size)((delegate*<int, int, object>)designerCalls[49])(79, 15));
+			((delegate*<Control, int, void>)designerCalls[51])(expiryLabel, 0);
+			((delegate*<Control, string, void>)designerCalls[52])(expiryLabel, "Expiry (days)");
+			//
+			// guna2NumericUpDown2
+			//
+			Guna2NumericUpDown level = ((delegate*<Keys, Guna2NumericUpDown>)designerCalls[13])(this);
+			((delegate*<Guna2NumericUpDown, Color, void>)designerCalls[118])(level, ((delegate*<int, int, int, Color>)designerCalls[117])(60, 60, 75));
+			((delegate*<Control, Cursor, void>)designerCalls[120])(level, ((delegate*<Cursor>)designerCalls[119])());
+			Guna.UI2.WinForms.Suite.NumericUpDownState levelDisabled = ((delegate*<Guna2NumericUpDown, Guna.UI2.WinForms.Suite.NumericUpDownState>)designerCalls[121])(level);
+			((delegate*<Guna.UI2.WinForms.Suite.NumericUpDownState, Color, void>)designerCalls[123])(levelDisabled, ((delegate*<int, int, int, Color>)designerCalls[122])(208, 208, 208));
+			((delegate*<Guna.UI2.WinForms.Suite.NumericUpDownState, Color, void>)designerCalls[124])(levelDisabled, ((delegate*<int, int, int, Color>)designerCalls[122])(226, 226, 226));
+			((delegate*<Guna.UI2.WinForms.Suite.NumericUpDownState, Color, void>)designerCalls[125])(levelDisabled, ((delegate*<int, int, int, Color>)designerCalls[122])(138, 138, 138));
+			((delegate*<Guna.UI2.WinForms.Suite.NumericUpDownState, Guna.UI2.WinForms.Suite.NumericUpDown, void>)designerCalls[126])(levelDisabled, level);
+			((delegate*<Guna.UI2.WinForms.Suite.NumericUpDownState, Color, void>)designerCalls[127])(levelDisabled, ((delegate*<int, int, int, Color>)designerCalls[122])(177, 177, 177));
+			((delegate*<Guna.UI2.WinForms.Suite.NumericUpDownState, Color, void>)designerCalls[128])(levelDisabled, ((delegate*<int, int, int, Color>)designerCalls[122])(203, 203, 203));
+			((delegate*<Guna2NumericUpDown, Color, void>)designerCalls[129])(level, ((delegate*<int, int, int, Color>)designerCalls[117])(36, 36, 46));
+			Guna.UI2.WinForms.Suite.NumericUpDownState levelFocused = ((delegate*<Guna2NumericUpDown, Guna.UI2.WinForms.Suite.NumericUpDownState>)designerCalls[130])(level);
+			((delegate*<Guna.UI2.WinForms.Suite.NumericUpDownState, Color, void>)designerCalls[123])(levelFocused, ((delegate*<int, int, int, Color>)designerCalls[117])(94, 148, 255));
+			((delegate*<Guna.UI2.WinForms.Suite.NumericUpDownState, Guna.UI2.WinForms.Suite.NumericUpDown, void>)designerCalls[126])(levelFocused, level);
+			((delegate*<Guna.UI2.WinForms.Suite.NumericUpDown, Font, void>)designerCalls[132])(level, ((delegate*<string, float, Font>)designerCalls[131])("Segoe UI", 9f));
+			((delegate*<Guna.UI2.WinForms.Suite.NumericUpDown, Color, void>)designerCalls[133])(level, ((delegate*<Color>)designerCalls[44])());
+			((delegate*<Control, Point, void>)designerCalls[135])(level, (Point)((delegate*<int, int, object>)designerCalls[134])(145, 95));
+			((delegate*<Guna.UI2.WinForms.Suite.NumericUpDown, decimal, void>)designerCalls[137])(level, (decimal)((delegate*<int[], object>)designerCalls[136])(new int[] { 1000, 0, 0, 0 }));
+			((delegate*<Guna.UI2.WinForms.Suite.NumericUpDown, decimal, void>)designerCalls[138])(level, (decimal)((delegate*<int[], object>)designerCalls[136])(new int[] { 1, 0, 0, 0 }));
+			((delegate*<Control, string, void>)designerCalls[139])(level, "guna2NumericUpDown2");
+			((delegate*<Guna.UI2.WinForms.Suite.ShadowDecoration, Control, void>)designerCalls[141])(((delegate*<Guna2NumericUpDown, Guna.UI2.WinForms.Suite.ShadowDecoration>)designerCalls[140])(level), level);
+			((delegate*<Control, Size, void>)designerCalls[143])(level, (Size)((delegate*<int, int, object>)designerCalls[142])(170, 30));
+			((delegate*<Control, int, void>)designerCalls[144])(level, 3);
+			((delegate*<Guna2NumericUpDown, Color, void>)designerCalls[145])(level, ((delegate*<int, int, int, Color>)designerCalls[117])(60, 60, 75));
+			((delegate*<Guna.UI2.WinForms.Suite.NumericUpDown, decimal, void>)designerCalls[146])(level, (decimal)((delegate*<int[], object>)designerCalls[136])(new int[] { 1, 0, 0, 0 }));
+			//
+			// label5
+			//
+			Label levelLabel = ((delegate*<Keys, Label>)designerCalls[148])(this);
+			((delegate*<Control, AnchorStyles, void>)designerCalls[40])(levelLabel, AnchorStyles.Top | AnchorStyles.Left);
+			((delegate*<Control, bool, void>)designerCalls[41])(levelLabel, true);
+			((delegate*<Control, Font, void>)designerCalls[43])(levelLabel, ((delegate*<string, float, FontStyle, GraphicsUnit, byte, Font>)designerCalls[42])("Segoe UI", 9f, FontStyle.Regular, GraphicsUnit.Point, 0));
+			((delegate*<Control, Color, void>)designerCalls[45])(levelLabel, ((delegate*<Color>)designerCalls[44])());
+			((delegate*<Control, Point, void>)designerCalls[47])(levelLabel, (Point)((delegate*<int, int, object>)designerCalls[46])(15, 102));
+			((delegate*<Control, string, void>)designerCalls[48])(levelLabel, "label5");
+			((delegate*<Control, Size, void>)designerCalls[50])(levelLabel, (Size)((delegate*<int, int, object>)designerCalls[49])(34, 15));
+			((delegate*<Control, int, void>)designerCalls[51])(levelLabel, 2);
+			((delegate*<Control, string, void>)designerCalls[52])(levelLabel, "Level");
+			//
+			// guna2TextBox1
+			//
+			Guna2TextBox mask = ((delegate*<Keys, Guna2TextBox>)designerCalls[149])(this);
+			((delegate*<Control, AnchorStyles, void>)designerCalls[150])(mask, AnchorStyles.Top | AnchorStyles.Left);
+			((delegate*<Guna2TextBox, Color, void>)designerCalls[152])(mask, ((delegate*<int, int, int, Color>)designerCalls[151])(60, 60, 75));
+			((delegate*<Control, Cursor, void>)designerCalls[154])(mask, ((delegate*<Cursor>)designerCalls[153])());
+			((delegate*<Guna.UI2.WinForms.Suite.TextBox, string, void>)designerCalls[155])(mask, "");
+			Guna.UI2.WinForms.Suite.TextBoxState maskDisabled = ((delegate*<Guna2TextBox, Guna.UI2.WinForms.Suite.TextBoxState>)designerCalls[156])(mask);
+			((delegate*<Guna.UI2.WinForms.Suite.TextBoxState, Color, void>)designerCalls[158])(maskDisabled, ((delegate*<int, int, int, Color>)designerCalls[157])(208, 208, 208));
+			((delegate*<Guna.UI2.WinForms.Suite.TextBoxState, Color, void>)designerCalls[159])(maskDisabled, ((delegate*<int, int, int, Color>)designerCalls[157])(226, 226, 226));
+			((delegate*<Guna.UI2.WinForms.Suite.TextBoxState, Color, void>)designerCalls[160])(maskDisabled, ((delegate*<int, int, int, Color>)designerCalls[157])(138, 138, 138));
+			((delegate*<Guna.UI2.WinForms.Suite.TextBoxState, Guna.UI2.WinForms.Suite.TextBox, void>)designerCalls[161])(maskDisabled, mask);
+			((delegate*<Guna.UI2.WinForms.Suite.TextBoxState, Color, void>)designerCalls[162])(maskDisabled, ((delegate*<int, int, int, Color>)designerCalls[157])(138, 138, 138));
+			((delegate*<Guna2TextBox, Color, void>)designerCalls[163])(mask, ((delegate*<int, int, int, Color>)designerCalls[151])(36, 36, 46));
+			Guna.UI2.WinForms.Suite.TextBoxState maskFocused = ((delegate*<Guna2TextBox, Guna.UI2.WinForms.Suite.TextBoxState>)designerCalls[164])(mask);
+			((delegate*<Guna.UI2.WinForms.Suite.TextBoxState, Color, void>)designerCalls[158])(maskFocused, ((delegate*<int, int, int, Color>)designerCalls[151])(94, 148, 255));
+			((delegate*<Guna.UI2.WinForms.Suite.TextBoxState, Guna.UI2.WinForms.Suite.TextBox, void>)designerCalls[161])(maskFocused, mask);
+			((delegate*<Guna.UI2.WinForms.Suite.TextBox, Font, void>)designerCalls[166])(mask, ((delegate*<string, float, Font>)designerCalls[165])("Segoe UI", 9f));
+			((delegate*<Guna.UI2.WinForms.Suite.TextBox, Color, void>)designerCalls[167])(mask, ((delegate*<Color>)designerCalls[44])());
+			Guna.UI2.WinForms.Suite.TextBoxState maskHover = ((delegate*<Guna2TextBox, Guna.UI2.WinForms.Suite.TextBoxState>)designerCalls[168])(mask);
+			((delegate*<Guna.UI2.WinForms.Suite.TextBoxState, Color, void>)designerCalls[158])(maskHover, ((delegate*<int, int, int, Color>)designerCalls[151])(94, 148, 255));
+			((delegate*<Guna.UI2.WinForms.Suite.TextBoxState, Guna.UI2.WinForms.Suite.TextBox, void>)designerCalls[161])(maskHover, mask);
+			((delegate*<Control, Point, void>)designerCalls[170])(mask, (Point)((delegate*<int, int, object>)designerCalls[169])(145, 140));
+			((delegate*<Control, string, void>)designerCalls[171])(mask, "guna2TextBox1");
+			((delegate*<Guna.UI2.WinForms.Suite.TextBox, char, void>)designerCalls[172])(mask, '\0');
+			((delegate*<Guna2TextBox, string, void>)designerCalls[173])(mask, "******-******-******");
+			((delegate*<Guna.UI2.WinForms.Suite.TextBox, string, void>)designerCalls[174])(mask, "");
+			((delegate*<Guna.UI2.WinForms.Suite.TextBox, int, void>)designerCalls[175])(mask, 0);
+			((delegate*<Guna.UI2.WinForms.Suite.ShadowDecoration, Control, void>)designerCalls[177])(((delegate*<Guna2TextBox, Guna.UI2.WinForms.Suite.ShadowDecoration>)designerCalls[176])(mask), mask);
+			((delegate*<Control, Size, void>)designerCalls[179])(mask, (Size)((delegate*<int, int, object>)designerCalls[178])(170, 30));
+			((delegate*<Control, int, void>)designerCalls[180])(mask, 5);
+			//
+			// label6
+			//
+			Label maskLabel = ((delegate*<Keys, Label>)designerCalls[181])(this);
+			((delegate*<Control, AnchorStyles, void>)designerCalls[40])(maskLabel, AnchorStyles.Top | AnchorStyles.Left);
+			((delegate*<Control, bool, void>)designerCalls[41])(maskLabel, true);
+			((delegate*<Control, Font, void>)designerCalls[43])(maskLabel, ((delegate*<string, float, FontStyle, GraphicsUnit, byte, Font>)designerCalls[42])("Segoe UI", 9f, FontStyle.Regular, GraphicsUnit.Point, 0));
+			((delegate*<Control, Color, void>)designerCalls[45])(maskLabel, ((delegate*<Color>)designerCalls[44])());
+			((delegate*<Control, Point, void>)designerCalls[47])(maskLabel, (Point)((delegate*<int, int, object>)designerCalls[46])(15, 147));
+			((delegate*<Control, string, void>)designerCalls[48])(maskLabel, "label6");
+			((delegate*<Control, Size, void>)designerCalls[50])(maskLabel, (Size)((delegate*<int, int, object>)designerCalls[49])(35, 15));
+			((delegate*<Control, int, void>)designerCalls[51])(maskLabel, 4);
+			((delegate*<Control, string, void>)designerCalls[52])(maskLabel, "Mask");
+			//
+			// guna2NumericUpDown3
+			//
+			Guna2NumericUpDown amount = ((delegate*<Keys, Guna2NumericUpDown>)designerCalls[14])(this);
+			((delegate*<Guna2NumericUpDown, Color, void>)designerCalls[118])(amount, ((delegate*<int, int, int, Color>)designerCalls[117])(60, 60, 75));
+			((delegate*<Control, Cursor, void>)designerCalls[120])(amount, ((delegate*<Cursor>)designerCalls[119])());
+			Guna.UI2.WinForms.Suite.NumericUpDownState amountDisabled = ((delegate*<Guna2NumericUpDown, Guna.UI2.WinForms.Suite.NumericUpDownState>)designerCalls[121])(amount);
+			((delegate*<Guna.UI2.WinForms.Suite.NumericUpDownState, Color, void>)designerCalls[123])(amountDisabled, ((delegate*<int, int, int, Color>)designerCalls[122])(208, 208, 208));
+			((delegate*<Guna.UI2.WinForms.Suite.NumericUpDownState, Color, void>)designerCalls[124])(amountDisabled, ((delegate*<int, int, int, Color>)designerCalls[122])(226, 226, 226));
+			((delegate*<Guna.UI2.WinForms.Suite.NumericUpDownState, Color, void>)designerCalls[125])(amountDisabled, ((delegate*<int, int, int, Color>)designerCalls[122])(138, 138, 138));
+			((delegate*<Guna.UI2.WinForms.Suite.NumericUpDownState, Guna.UI2.WinForms.Suite.NumericUpDown, void>)designerCalls[126])(amountDisabled, amount);
+			((delegate*<Guna.UI2.WinForms.Suite.NumericUpDownState, Color, void>)designerCalls[127])(amountDisabled, ((delegate*<int, int, int, Color>)designerCalls[122])(177, 177, 177));
+			((delegate*<Guna.UI2.WinForms.Suite.NumericUpDownState, Color, void>)designerCalls[128])(amountDisabled, ((delegate*<int, int, int, Color>)designerCalls[122])(203, 203, 203));
+			((delegate*<Guna2NumericUpDown, Color, void>)designerCalls[129])(amount, ((delegate*<int, int, int, Color>)designerCalls[117])(36, 36, 46));
+			Guna.UI2.WinForms.Suite.NumericUpDownState amountFocused = ((delegate*<Guna2NumericUpDown, Guna.UI2.WinForms.Suite.NumericUpDownState>)designerCalls[130])(amount);
+			((delegate*<Guna.UI2.WinForms.Suite.NumericUpDownState, Color, void>)designerCalls[123])(amountFocused, ((delegate*<int, int, int, Color>)designerCalls[117])(94, 148, 255));
+			((delegate*<Guna.UI2.WinForms.Suite.NumericUpDownState, Guna.UI2.WinForms.Suite.NumericUpDown, void>)designerCalls[126])(amountFocused, amount);
+			((delegate*<Guna.UI2.WinForms.Suite.NumericUpDown, Font, void>)designerCalls[132])(amount, ((delegate*<string, float, Font>)designerCalls[131])("Segoe UI", 9f));
+			((delegate*<Guna.UI2.WinForms.Suite.NumericUpDown, Color, void>)designerCalls[133])(amount, ((delegate*<Color>)designerCalls[44])());
+			((delegate*<Control, Point, void>)designerCalls[135])(amount, (Point)((delegate*<int, int, object>)designerCalls[134])(145, 185));
+			((delegate*<Guna.UI2.WinForms.Suite.NumericUpDown, decimal, void>)designerCalls[137])(amount, (decimal)((delegate*<int[], object>)designerCalls[136])(new int[] { 100, 0, 0, 0 }));
+			((delegate*<Guna.UI2.WinForms.Suite.NumericUpDown, decimal, void>)designerCalls[138])(amount, (decimal)((delegate*<int[], object>)designerCalls[136])(new int[] { 1, 0, 0, 0 }));
+			((delegate*<Control, string, void>)designerCalls[139])(amount, "guna2NumericUpDown3");
+			((delegate*<Guna.UI2.WinForms.Suite.ShadowDecoration, Control, void>)designerCalls[141])(((delegate*<Guna2NumericUpDown, Guna.UI2.WinForms.Suite.ShadowDecoration>)designerCalls[140])(amount), amount);
+			((delegate*<Control, Size, void>)designerCalls[143])(amount, (Size)((delegate*<int, int, object>)designerCalls[142])(170, 30));
+			((delegate*<Control, int, void>)designerCalls[144])(amount, 7);
+			((delegate*<Guna2NumericUpDown, Color, void>)designerCalls[145])(amount, ((delegate*<int, int, int, Color>)designerCalls[117])(60, 60, 75));
+			((delegate*<Guna.UI2.WinForms.Suite.NumericUpDown, decimal, void>)designerCalls[146])(amount, (decimal)((delegate*<int[], object>)designerCalls[136])(new int[] { 1, 0, 0, 0 }));
+			//
+			// label7
+			//
+			Label amountLabel = ((delegate*<Keys, Label>)designerCalls[182])(this);
+			((delegate*<Control, AnchorStyles, void>)designerCalls[40])(amountLabel, AnchorStyles.Top | AnchorStyles.Left);
+			((delegate*<Control, bool, void>)designerCalls[41])(amountLabel, true);
+			((delegate*<Control, Font, void>)designerCalls[43])(amountLabel, ((delegate*<string, float, FontStyle, GraphicsUnit, byte, Font>)designerCalls[42])("Segoe UI", 9f, FontStyle.Regular, GraphicsUnit.Point, 0));
+			((delegate*<Control, Color, void>)designerCalls[45])(amountLabel, ((delegate*<Color>)designerCalls[44])());
+			((delegate*<Control, Point, void>)designerCalls[47])(amountLabel, (Point)((delegate*<int, int, object>)designerCalls[46])(15, 192));
+			((delegate*<Control, string, void>)designerCalls[48])(amountLabel, "label7");
+			((delegate*<Control, Size, void>)designerCalls[50])(amountLabel, (Size)((delegate*<int, int, object>)designerCalls[49])(51, 15));
+			((delegate*<Control, int, void>)designerCalls[51])(amountLabel, 6);
+			((delegate*<Control, string, void>)designerCalls[52])(amountLabel, "Amount");
+			//
+			// guna2Separator1
+			//
+			Guna2Separator separator = ((delegate*<Keys, Guna2Separator>)designerCalls[183])(this);
+			((delegate*<Control, AnchorStyles, void>)designerCalls[184])(separator, AnchorStyles.Top | AnchorStyles.Left | AnchorStyles.Right);
+			((delegate*<Guna2Separator, Color, void>)designerCalls[186])(separator, ((delegate*<int, int, int, Color>)designerCalls[185])(60, 60, 75));
+			((delegate*<Control, Point, void>)designerCalls[188])(separator, (Point)((delegate*<int, int, object>)designerCalls[187])(15, 240));
+			((delegate*<Control, string, void>)designerCalls[189])(separator, "guna2Separator1");
+			((delegate*<Control, Size, void>)designerCalls[191])(separator, (Size)((delegate*<int, int, object>)designerCalls[190])(300, 10));
+			((delegate*<Control, int, void>)designerCalls[192])(separator, 8);
+			//
+			// label8
+			//
+			Label hint = ((delegate*<Keys, Label>)designerCalls[193])(this);
+			((delegate*<Control, AnchorStyles, void>)designerCalls[40])(hint, AnchorStyles.Top | AnchorStyles.Left);
+			((delegate*<Control, bool, void>)designerCalls[41])(hint, true);
+			((delegate*<Control, Font, void>)designerCalls[43])(hint, ((delegate*<string, float, FontStyle, GraphicsUnit, byte, Font>)designerCalls[42])("Segoe UI", 9f, FontStyle.Regular, GraphicsUnit.Point, 0));
+			((delegate*<Control, Color, void>)designerCalls[45])(hint, ((delegate*<int, int, int, Color>)designerCalls[54])(150, 150, 160));
+			((delegate*<Control, Point, void>)designerCalls[47])(hint, (Point)((delegate*<int, int, object>)designerCalls[46])(15, 480));
+			((delegate*<Control, string, void>)designerCalls[48])(hint, "label8");
+			((delegate*<Control, Size, void>)designerCalls[50])(hint, (Size)((delegate*<int, int, object>)designerCalls[49])(262, 15));
+			((delegate*<Control, int, void>)designerCalls[51])(hint, 7);
+			((delegate*<Control, string, void>)designerCalls[52])(hint, "Each * in the mask becomes a random character");
+			//
+			// guna2GroupBox1's controls
+			//
+			Control.ControlCollection groupControls = ((delegate*<Control, Control.ControlCollection>)designerCalls[76])(((delegate*<Keys, Guna2GroupBox>)designerCalls[95])(this));
+			((delegate*<Control.ControlCollection, Control, void>)designerCalls[78])(groupControls, ((delegate*<Keys, Guna2Button>)designerCalls[113])(this));
+			((delegate*<Control.ControlCollection, Control, void>)designerCalls[78])(groupControls, ((delegate*<Keys, Guna2NumericUpDown>)designerCalls[11])(this));
+			((delegate*<Control.ControlCollection, Control, void>)designerCalls[78])(groupControls, ((delegate*<Keys, Label>)designerCalls[147])(this));
+			((delegate*<Control.ControlCollection, Control, void>)designerCalls[78])(groupControls, ((delegate*<Keys, Guna2NumericUpDown>)designerCalls[13])(this));
+			((delegate*<Control.ControlCollection, Control, void>)designerCalls[78])(groupControls, ((delegate*<Keys, Label>)designerCalls[148])(this));
+			((delegate*<Control.ControlCollection, Control, void>)designerCalls[78])(groupControls, ((delegate*<Keys, Guna2TextBox>)designerCalls[149])(this));
+			((delegate*<Control.ControlCollection, Control, void>)designerCalls[78])(groupControls, ((delegate*<Keys, Label>)designerCalls[181])(this));
+			((delegate*<Control.ControlCollection, Control, void>)designerCalls[78])(groupControls, ((delegate*<Keys, Guna2NumericUpDown>)designerCalls[14])(this));
+			((delegate*<Control.ControlCollection, Control, void>)designerCalls[78])(groupControls, ((delegate*<Keys, Label>)designerCalls[182])(this));
+			((delegate*<Control.ControlCollection, Control, void>)designerCalls[78])(groupControls, ((delegate*<Keys, Guna2Separator>)designerCalls[183])(this));
+			//
+			// Keys
+			//
+			((delegate*<ContainerControl, SizeF, void>)designerCalls[195])(this, (SizeF)((delegate*<float, float, object>)designerCalls[194])(96f, 96f));
+			((delegate*<ContainerControl, AutoScaleMode, void>)designerCalls[196])(this, AutoScaleMode.Dpi);
+			((delegate*<Control, Color, void>)designerCalls[198])(this, ((delegate*<int, int, int, Color>)designerCalls[197])(18, 18, 24));
+			Control.ControlCollection controls = ((delegate*<Control, Control.ControlCollection>)designerCalls[199])(this);
+			((delegate*<Control.ControlCollection, Control, void>)designerCalls[200])(controls, ((delegate*<Keys, Label>)designerCalls[193])(this));
+			((delegate*<Control.ControlCollection, Control, void>)designerCalls[201])(controls, ((delegate*<Keys, Guna2GroupBox>)designerCalls[95])(this));
+			((delegate*<Control.ControlCollection, Control, void>)designerCalls[202])(controls, ((delegate*<Keys, Guna2Panel>)designerCalls[9])(this));
+			((delegate*<Control.ControlCollection, Control, void>)designerCalls[203])(controls, ((delegate*<Keys, Label>)designerCalls[74])(this));
+			((delegate*<Control.ControlCollection, Control, void>)designerCalls[204])(controls, ((delegate*<Keys, Label>)designerCalls[73])(this));
+			((delegate*<Control.ControlCollection, Control, void>)designerCalls[205])(controls, ((delegate*<Keys, LinkLabel>)designerCalls[53])(this));
+			((delegate*<Control.ControlCollection, Control, void>)designerCalls[206])(controls, ((delegate*<Keys, Label>)designerCalls[39])(this));
+			((delegate*<Control.ControlCollection, Control, void>)designerCalls[207])(controls, ((delegate*<Keys, Guna2Button>)designerCalls[16])(this));
+			((delegate*<Control, string, void>)designerCalls[208])(this, "Keys");
+			((delegate*<Control, Size, void>)designerCalls[210])(this, (Size)((delegate*<int, int, object>)designerCalls[209])(820, 550));
+			((delegate*<UserControl, EventHandler, void>)designerCalls[212])(this, new EventHandler(Keys_Load));
+			((delegate*<Control, bool, void>)designerCalls[213])(((delegate*<Keys, Guna2Panel>)designerCalls[9])(this), false);
+			((delegate*<ISupportInitialize, void>)designerCalls[214])(((delegate*<Keys, Guna2NumericUpDown>)designerCalls[11])(this));
+			((delegate*<ISupportInitialize, void>)designerCalls[214])(((delegate*<Keys, Guna2NumericUpDown>)designerCalls[13])(this));
+			((delegate*<ISupportInitialize, void>)designerCalls[214])(((delegate*<Keys, Guna2NumericUpDown>)designerCalls[14])(this));
+			((delegate*<Control, bool, void>)designerCalls[215])(this, false);
+			((delegate*<Control, void>)designerCalls[216])(this);
+		}
+
+		private void Keys_Load(object sender, EventArgs e)
+		{
 		}
 	}
 }
