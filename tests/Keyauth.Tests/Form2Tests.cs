@@ -1,0 +1,74 @@
+using System;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using Guna.UI2.WinForms;
+using Keyauth.Properties;
+using Xunit;
+
+namespace Keyauth.Tests
+{
+	public unsafe class Form2Tests : IDisposable
+	{
+		private const BindingFlags Private = BindingFlags.NonPublic | BindingFlags.Instance;
+		private readonly string savedKey = ReadLinesgetId.Default.key;
+		private readonly Form2 form = new Form2();
+		private static string url;
+
+		public void Dispose()
+		{
+			ReadLinesgetId.Default.key = savedKey;
+			ReadLinesgetId.Default.Save();
+			form.Dispose();
+			foreach (var open in Application.OpenForms.OfType<Form>().Where(f => f is frmAlert || f is Options).ToList())
+				open.Close();
+		}
+
+		private static void Navigate(WebBrowser browser, string address) => url = address;
+
+		private T Field<T>(string name) => (T)typeof(Form2).GetField(name, Private).GetValue(form);
+
+		private static void Click(Control control) => typeof(Control).GetMethod("OnClick", Private).Invoke(control, new object[] { EventArgs.Empty });
+
+		private Control Page => Field<Guna2Panel>("guna2Panel2").Controls.Cast<Control>().Single();
+
+		[Fact]
+		public void EachSideBarButtonShowsItsPageAloneAndOptionsOpens()
+		{
+			Assert.IsType<Keys>(Page);
+			Click(Field<Guna2Button>("guna2Button2"));
+			Assert.IsType<Edit_Licenses>(Page);
+			Click(Field<Guna2Button>("guna2Button3"));
+			Assert.IsType<Variables>(Page);
+			Click(Field<Guna2Button>("guna2Button4"));
+			var settings = Page;
+			Assert.IsType<Settings>(settings);
+			Click(Field<Guna2Button>("guna2Button1"));
+			Assert.IsType<Keys>(Page);
+			Assert.True(settings.IsDisposed);
+			Click(Field<Guna2Button>("guna2Button5"));
+			Assert.Single(Application.OpenForms.OfType<Options>());
+		}
+
+		[Fact]
+		public void SavedSellerKeyReachesTheNextRequest()
+		{
+			Field<Guna2TextBox>("guna2TextBox1").Text = "my-seller-key";
+			Click(Field<Guna2Button>("guna2Button6"));
+			ReadLinesgetId.Default.Reload();
+			Assert.Equal("my-seller-key", ReadLinesgetId.Default.key);
+			var calls = (nint[])typeof(Keys).GetField("generateCalls", BindingFlags.NonPublic | BindingFlags.Static).GetValue(null);
+			nint saved = calls[11];
+			calls[11] = (nint)(delegate*<WebBrowser, string, void>)&Navigate;
+			try
+			{
+				Click((Control)typeof(Keys).GetField("guna2Button2", Private).GetValue(Page));
+			}
+			finally
+			{
+				calls[11] = saved;
+			}
+			Assert.StartsWith(ReadLinesgetId.Default.sellerapi + "?sellerkey=my-seller-key&", url);
+		}
+	}
+}
