@@ -67,6 +67,16 @@ namespace Keyauth
             constructorCallTable[1] = (nint)(delegate*<Variables, void>)(&CtorInitialize);
         }
 
+        public unsafe Variables()
+        {
+            ((delegate*<Variables, void>)constructorCallTable[1])(this);
+        }
+
+        public static void ConfigurationBytesValueAllowTrailingWhite(UserControl control)
+        {
+            // stood for the base constructor call, which C# makes itself
+        }
+
         public static frmAlert AlertCreateForm()
         {
             return new frmAlert();
@@ -82,6 +92,11 @@ namespace Keyauth
             alertCallTable = new nint[2];
             alertCallTable[0] = (nint)(delegate*<frmAlert>)(&AlertCreateForm);
             alertCallTable[1] = (nint)(delegate*<frmAlert, string, frmAlert.alertTypeEnum, void>)(&AlertShow);
+        }
+
+        public unsafe void Alert(string msg, frmAlert.alertTypeEnum type)
+        {
+            ((delegate*<frmAlert, string, frmAlert.alertTypeEnum, void>)alertCallTable[1])(((delegate*<frmAlert>)alertCallTable[0])(), msg, type);
         }
 
         public static Guna2TextBox FirstResetGetNameTextBox(Variables instance)
@@ -111,6 +126,13 @@ namespace Keyauth
             firstResetCallTable[1] = (nint)(delegate*<Guna.UI2.WinForms.Suite.TextBox, string, void>)(&FirstResetSetText);
             firstResetCallTable[2] = (nint)(delegate*<Variables, Guna2TextBox>)(&FirstResetGetDataTextBox);
             firstResetCallTable[3] = (nint)(delegate*<Variables, string, frmAlert.alertTypeEnum, void>)(&FirstResetAlert);
+        }
+
+        private unsafe void firstGroupButton2_Click(object sender, EventArgs e)
+        {
+            ((delegate*<Guna.UI2.WinForms.Suite.TextBox, string, void>)firstResetCallTable[1])(((delegate*<Variables, Guna2TextBox>)firstResetCallTable[0])(this), "");
+            ((delegate*<Guna.UI2.WinForms.Suite.TextBox, string, void>)firstResetCallTable[1])(((delegate*<Variables, Guna2TextBox>)firstResetCallTable[2])(this), "");
+            ((delegate*<Variables, string, frmAlert.alertTypeEnum, void>)firstResetCallTable[3])(this, "Fields cleared", frmAlert.alertTypeEnum.Success);
         }
 
         public static WebBrowser FirstSubmitCreateBrowser()
@@ -172,6 +194,14 @@ namespace Keyauth
             firstSubmitCallTable[8] = (nint)(delegate*<Variables, string, frmAlert.alertTypeEnum, void>)(&FirstSubmitAlert);
         }
 
+        private unsafe void firstGroupButton1_Click(object sender, EventArgs e)
+        {
+            WebBrowser browser = ((delegate*<WebBrowser>)firstSubmitCallTable[0])();
+            string url = ((delegate*<string[], string>)firstSubmitCallTable[6])(new string[] { Keyauth.Properties.ReadLinesgetId.Default.sellerapi + "?sellerkey=", ((delegate*<Keyauth.Properties.ReadLinesgetId, string>)firstSubmitCallTable[2])(((delegate*<Keyauth.Properties.ReadLinesgetId>)firstSubmitCallTable[1])()), "&type=addvar&name=", ((delegate*<Guna.UI2.WinForms.Suite.TextBox, string>)firstSubmitCallTable[4])(((delegate*<Variables, Guna2TextBox>)firstSubmitCallTable[3])(this)), "&data=", ((delegate*<Guna.UI2.WinForms.Suite.TextBox, string>)firstSubmitCallTable[4])(((delegate*<Variables, Guna2TextBox>)firstSubmitCallTable[5])(this)) });
+            ((delegate*<WebBrowser, string, void>)firstSubmitCallTable[7])(browser, url);
+            ((delegate*<Variables, string, frmAlert.alertTypeEnum, void>)firstSubmitCallTable[8])(this, "Variable created", frmAlert.alertTypeEnum.Success);
+        }
+
         public static WebBrowser SecondSubmitCreateBrowser()
         {
             return new WebBrowser();
@@ -231,6 +261,14 @@ namespace Keyauth
             secondSubmitCallTable[8] = (nint)(delegate*<Variables, string, frmAlert.alertTypeEnum, void>)(&SecondSubmitAlert);
         }
 
+        private unsafe void secondGroupButton1_Click(object sender, EventArgs e)
+        {
+            WebBrowser browser = ((delegate*<WebBrowser>)secondSubmitCallTable[0])();
+            string url = ((delegate*<string[], string>)secondSubmitCallTable[6])(new string[] { Keyauth.Properties.ReadLinesgetId.Default.sellerapi + "?sellerkey=", ((delegate*<Keyauth.Properties.ReadLinesgetId, string>)secondSubmitCallTable[2])(((delegate*<Keyauth.Properties.ReadLinesgetId>)secondSubmitCallTable[1])()), "&type=setvar&data=", ((delegate*<Guna.UI2.WinForms.Suite.TextBox, string>)secondSubmitCallTable[4])(((delegate*<Variables, Guna2TextBox>)secondSubmitCallTable[3])(this)), "&var=", ((delegate*<Guna.UI2.WinForms.Suite.TextBox, string>)secondSubmitCallTable[4])(((delegate*<Variables, Guna2TextBox>)secondSubmitCallTable[5])(this)) });
+            ((delegate*<WebBrowser, string, void>)secondSubmitCallTable[7])(browser, url);
+            ((delegate*<Variables, string, frmAlert.alertTypeEnum, void>)secondSubmitCallTable[8])(this, "Variable updated", frmAlert.alertTypeEnum.Success);
+        }
+
         public static Guna2TextBox SecondResetGetDataTextBox(Variables instance)
         {
             return instance.secondDataTextBox;
@@ -260,6 +298,13 @@ namespace Keyauth
             secondResetCallTable[3] = (nint)(delegate*<Variables, string, frmAlert.alertTypeEnum, void>)(&SecondResetAlert);
         }
 
+        private unsafe void secondGroupButton2_Click(object sender, EventArgs e)
+        {
+            ((delegate*<Guna.UI2.WinForms.Suite.TextBox, string, void>)secondResetCallTable[1])(((delegate*<Variables, Guna2TextBox>)secondResetCallTable[0])(this), "");
+            ((delegate*<Guna.UI2.WinForms.Suite.TextBox, string, void>)secondResetCallTable[1])(((delegate*<Variables, Guna2TextBox>)secondResetCallTable[2])(this), "");
+            ((delegate*<Variables, string, frmAlert.alertTypeEnum, void>)secondResetCallTable[3])(this, "Fields cleared", frmAlert.alertTypeEnum.Success);
+        }
+
         public static Process StartProcess(string str)
         {
             return System.Diagnostics.Process.Start(str);
@@ -269,6 +314,11 @@ namespace Keyauth
         {
             processCallTable = new nint[1];
             processCallTable[0] = (nint)(delegate*<string, Process>)(&StartProcess);
+        }
+
+        private unsafe void secondGroupButton3_Click(object sender, EventArgs e)
+        {
+            ((delegate*<string, Process>)processCallTable[0])("https://docs.keyauth.cc/seller/variables");
         }
 
         public static WebBrowser ThirdActionCreateBrowser()
@@ -312,6 +362,14 @@ namespace Keyauth
             thirdActionCallTable[5] = (nint)(delegate*<Variables, string, frmAlert.alertTypeEnum, void>)(&ThirdActionAlert);
         }
 
+        private unsafe void secondGroupButton4_Click(object sender, EventArgs e)
+        {
+            WebBrowser browser = ((delegate*<WebBrowser>)thirdActionCallTable[0])();
+            string url = ((delegate*<string, string, string, string>)thirdActionCallTable[3])(Keyauth.Properties.ReadLinesgetId.Default.sellerapi + "?sellerkey=", ((delegate*<Keyauth.Properties.ReadLinesgetId, string>)thirdActionCallTable[2])(((delegate*<Keyauth.Properties.ReadLinesgetId>)thirdActionCallTable[1])()), "&type=massdelvars");
+            ((delegate*<WebBrowser, string, void>)thirdActionCallTable[4])(browser, url);
+            ((delegate*<Variables, string, frmAlert.alertTypeEnum, void>)thirdActionCallTable[5])(this, "All variables deleted", frmAlert.alertTypeEnum.Success);
+        }
+
         public static IContainer DisposeGetComponents(Variables instance)
         {
             return instance.components;
@@ -327,6 +385,15 @@ namespace Keyauth
             disposeCallTable = new nint[3];
             disposeCallTable[0] = (nint)(delegate*<Variables, IContainer>)(&DisposeGetComponents);
             disposeCallTable[1] = (nint)(delegate*<IDisposable, void>)(&DisposeComponents);
+        }
+
+        protected override unsafe void Dispose(bool disposing)
+        {
+            if (disposing && ((delegate*<Variables, IContainer>)disposeCallTable[0])(this) != null)
+            {
+                ((delegate*<IDisposable, void>)disposeCallTable[1])(((delegate*<Variables, IContainer>)disposeCallTable[0])(this));
+            }
+            base.Dispose(disposing);
         }
 
         public static Label LayoutCreateLabel()
@@ -1142,6 +1209,412 @@ namespace Keyauth
             layoutCallTable[133] = (nint)(delegate*<Control, void>)(&LayoutPerformLayout);
             layoutCallTable[134] = (nint)(delegate*<Control, bool, void>)(&LayoutResumeLayout2);
             layoutCallTable[135] = (nint)(delegate*<Control, void>)(&LayoutPerformLayout2);
+        }
+
+        private unsafe void TypeAnalysisgetReadTimeout()
+        {
+            titleLabel = ((delegate*<Label>)layoutCallTable[0])();
+            titleSeparator = ((delegate*<Guna2Separator>)layoutCallTable[1])();
+            firstGroupBox = ((delegate*<Guna2GroupBox>)layoutCallTable[2])();
+            firstGroupButton1 = ((delegate*<Guna2Button>)layoutCallTable[3])();
+            firstGroupButton2 = ((delegate*<Guna2Button>)layoutCallTable[3])();
+            firstDataTextBox = ((delegate*<Guna2TextBox>)layoutCallTable[4])();
+            firstNameLabel = ((delegate*<Label>)layoutCallTable[0])();
+            firstDataLabel = ((delegate*<Label>)layoutCallTable[0])();
+            firstNameTextBox = ((delegate*<Guna2TextBox>)layoutCallTable[4])();
+            secondGroupBox = ((delegate*<Guna2GroupBox>)layoutCallTable[2])();
+            secondGroupButton1 = ((delegate*<Guna2Button>)layoutCallTable[3])();
+            secondGroupButton2 = ((delegate*<Guna2Button>)layoutCallTable[3])();
+            secondNameTextBox = ((delegate*<Guna2TextBox>)layoutCallTable[4])();
+            secondNameLabel = ((delegate*<Label>)layoutCallTable[0])();
+            secondDataLabel = ((delegate*<Label>)layoutCallTable[0])();
+            secondDataTextBox = ((delegate*<Guna2TextBox>)layoutCallTable[4])();
+            secondGroupButton3 = ((delegate*<Guna2Button>)layoutCallTable[3])();
+            secondGroupButton4 = ((delegate*<Guna2Button>)layoutCallTable[3])();
+            infoLabel = ((delegate*<Label>)layoutCallTable[0])();
+            ((delegate*<Control, void>)layoutCallTable[6])(((delegate*<Variables, Guna2GroupBox>)layoutCallTable[5])(this));
+            ((delegate*<Control, void>)layoutCallTable[8])(((delegate*<Variables, Guna2GroupBox>)layoutCallTable[7])(this));
+            ((delegate*<Control, void>)layoutCallTable[8])(this);
+            //
+            // titleLabel
+            //
+            Label title = ((delegate*<Variables, Label>)layoutCallTable[9])(this);
+            ((delegate*<Control, bool, void>)layoutCallTable[10])(title, true);
+            ((delegate*<Control, Font, void>)layoutCallTable[12])(title, ((delegate*<string, float, FontStyle, GraphicsUnit, byte, Font>)layoutCallTable[11])("Segoe UI", 15.75f, FontStyle.Bold, GraphicsUnit.Point, 0));
+            ((delegate*<Control, Color, void>)layoutCallTable[14])(title, ((delegate*<Color>)layoutCallTable[13])());
+            ((delegate*<Control, Point, void>)layoutCallTable[16])(title, (Point)((delegate*<int, int, object>)layoutCallTable[15])(15, 10));
+            ((delegate*<Control, string, void>)layoutCallTable[17])(title, "titleLabel");
+            ((delegate*<Control, Size, void>)layoutCallTable[19])(title, (Size)((delegate*<int, int, object>)layoutCallTable[18])(104, 30));
+            ((delegate*<Control, int, void>)layoutCallTable[20])(title, 0);
+            ((delegate*<Control, string, void>)layoutCallTable[21])(title, "Variables");
+            //
+            // titleSeparator
+            //
+            Guna2Separator separator = ((delegate*<Variables, Guna2Separator>)layoutCallTable[22])(this);
+            ((delegate*<Control, AnchorStyles, void>)layoutCallTable[23])(separator, AnchorStyles.Top | AnchorStyles.Left | AnchorStyles.Right);
+            ((delegate*<Guna2Separator, Color, void>)layoutCallTable[25])(separator, ((delegate*<int, int, int, Color>)layoutCallTable[24])(60, 60, 75));
+            ((delegate*<Control, Point, void>)layoutCallTable[27])(separator, (Point)((delegate*<int, int, object>)layoutCallTable[26])(15, 45));
+            ((delegate*<Control, string, void>)layoutCallTable[28])(separator, "titleSeparator");
+            ((delegate*<Control, Size, void>)layoutCallTable[30])(separator, (Size)((delegate*<int, int, object>)layoutCallTable[29])(790, 10));
+            ((delegate*<Control, int, void>)layoutCallTable[31])(separator, 1);
+            //
+            // firstGroupBox
+            //
+            Guna2GroupBox first = ((delegate*<Variables, Guna2GroupBox>)layoutCallTable[5])(this);
+            ((delegate*<Control, AnchorStyles, void>)layoutCallTable[32])(first, AnchorStyles.Top | AnchorStyles.Left);
+            ((delegate*<Guna2GroupBox, Color, void>)layoutCallTable[34])(first, ((delegate*<int, int, int, Color>)layoutCallTable[33])(45, 45, 58));
+            ((delegate*<Control.ControlCollection, Control, void>)layoutCallTable[37])(((delegate*<Control, Control.ControlCollection>)layoutCallTable[35])(first), ((delegate*<Variables, Guna2Button>)layoutCallTable[36])(this));
+            ((delegate*<Control.ControlCollection, Control, void>)layoutCallTable[37])(((delegate*<Control, Control.ControlCollection>)layoutCallTable[35])(first), ((delegate*<Variables, Guna2Button>)layoutCallTable[38])(this));
+            ((delegate*<Control.ControlCollection, Control, void>)layoutCallTable[40])(((delegate*<Control, Control.ControlCollection>)layoutCallTable[35])(first), ((delegate*<Variables, Guna2TextBox>)layoutCallTable[39])(this));
+            ((delegate*<Control.ControlCollection, Control, void>)layoutCallTable[42])(((delegate*<Control, Control.ControlCollection>)layoutCallTable[35])(first), ((delegate*<Variables, Label>)layoutCallTable[41])(this));
+            ((delegate*<Control.ControlCollection, Control, void>)layoutCallTable[42])(((delegate*<Control, Control.ControlCollection>)layoutCallTable[35])(first), ((delegate*<Variables, Label>)layoutCallTable[43])(this));
+            ((delegate*<Control.ControlCollection, Control, void>)layoutCallTable[42])(((delegate*<Control, Control.ControlCollection>)layoutCallTable[35])(first), ((delegate*<Variables, Guna2TextBox>)layoutCallTable[44])(this));
+            ((delegate*<Guna2GroupBox, Color, void>)layoutCallTable[45])(first, ((delegate*<int, int, int, Color>)layoutCallTable[33])(36, 36, 46));
+            ((delegate*<Guna2GroupBox, Color, void>)layoutCallTable[46])(first, ((delegate*<int, int, int, Color>)layoutCallTable[33])(24, 24, 32));
+            ((delegate*<Control, Font, void>)layoutCallTable[48])(first, ((delegate*<string, float, Font>)layoutCallTable[47])("Segoe UI", 9f));
+            ((delegate*<Control, Color, void>)layoutCallTable[49])(first, ((delegate*<Color>)layoutCallTable[13])());
+            ((delegate*<Control, Point, void>)layoutCallTable[51])(first, (Point)((delegate*<int, int, object>)layoutCallTable[50])(15, 65));
+            ((delegate*<Control, string, void>)layoutCallTable[52])(first, "firstGroupBox");
+            ((delegate*<Guna.UI2.WinForms.Suite.ShadowDecoration, Control, void>)layoutCallTable[54])(((delegate*<Guna2GroupBox, Guna.UI2.WinForms.Suite.ShadowDecoration>)layoutCallTable[53])(first), first);
+            ((delegate*<Control, Size, void>)layoutCallTable[56])(first, (Size)((delegate*<int, int, object>)layoutCallTable[55])(380, 230));
+            ((delegate*<Control, int, void>)layoutCallTable[57])(first, 2);
+            ((delegate*<Control, string, void>)layoutCallTable[58])(first, "Create a variable");
+            //
+            // firstGroupButton1
+            //
+            Guna2Button create = ((delegate*<Variables, Guna2Button>)layoutCallTable[36])(this);
+            ((delegate*<Control, AnchorStyles, void>)layoutCallTable[59])(create, AnchorStyles.Top | AnchorStyles.Left);
+            ((delegate*<Guna2Button, int, void>)layoutCallTable[60])(create, 5);
+            ((delegate*<Guna.UI2.WinForms.Suite.ButtonState, Guna.UI2.WinForms.Suite.CustomButtonBase, void>)layoutCallTable[62])(((delegate*<Guna2Button, Guna.UI2.WinForms.Suite.ButtonState>)layoutCallTable[61])(create), create);
+            ((delegate*<Guna.UI2.WinForms.Suite.ButtonImages, Guna.UI2.WinForms.Suite.CustomButtonBase, void>)layoutCallTable[64])(((delegate*<Guna2Button, Guna.UI2.WinForms.Suite.ButtonImages>)layoutCallTable[63])(create), create);
+            ((delegate*<Control, Font, void>)layoutCallTable[66])(create, ((delegate*<string, float, Font>)layoutCallTable[65])("Segoe UI", 9f));
+            ((delegate*<Control, Color, void>)layoutCallTable[68])(create, ((delegate*<Color>)layoutCallTable[67])());
+            ((delegate*<Guna.UI2.WinForms.Suite.ButtonState, Guna.UI2.WinForms.Suite.CustomButtonBase, void>)layoutCallTable[62])(((delegate*<Guna2Button, Guna.UI2.WinForms.Suite.ButtonState>)layoutCallTable[69])(create), create);
+            ((delegate*<Control, Point, void>)layoutCallTable[71])(create, (Point)((delegate*<int, int, object>)layoutCallTable[70])(15, 180));
+            ((delegate*<Control, string, void>)layoutCallTable[72])(create, "firstGroupButton1");
+            ((delegate*<Guna.UI2.WinForms.Suite.ShadowDecoration, Control, void>)layoutCallTable[74])(((delegate*<Guna2Button, Guna.UI2.WinForms.Suite.ShadowDecoration>)layoutCallTable[73])(create), create);
+            ((delegate*<Control, Size, void>)layoutCallTable[76])(create, (Size)((delegate*<int, int, object>)layoutCallTable[75])(170, 30));
+            ((delegate*<Control, int, void>)layoutCallTable[77])(create, 4);
+            ((delegate*<Control, string, void>)layoutCallTable[78])(create, "Create variable");
+            ((delegate*<Control, EventHandler, void>)layoutCallTable[80])(create, new EventHandler(firstGroupButton1_Click));
+            //
+            // firstGroupButton2
+            //
+            Guna2Button firstClear = ((delegate*<Variables, Guna2Button>)layoutCallTable[38])(this);
+            ((delegate*<Control, AnchorStyles, void>)layoutCallTable[59])(firstClear, AnchorStyles.Top | AnchorStyles.Left);
+            ((delegate*<Guna2Button, int, void>)layoutCallTable[60])(firstClear, 5);
+            ((delegate*<Guna.UI2.WinForms.Suite.ButtonState, Guna.UI2.WinForms.Suite.CustomButtonBase, void>)layoutCallTable[62])(((delegate*<Guna2Button, Guna.UI2.WinForms.Suite.ButtonState>)layoutCallTable[61])(firstClear), firstClear);
+            ((delegate*<Guna.UI2.WinForms.Suite.ButtonImages, Guna.UI2.WinForms.Suite.CustomButtonBase, void>)layoutCallTable[64])(((delegate*<Guna2Button, Guna.UI2.WinForms.Suite.ButtonImages>)layoutCallTable[63])(firstClear), firstClear);
+            ((delegate*<Control, Font, void>)layoutCallTable[66])(firstClear, ((delegate*<string, float, Font>)layoutCallTable[65])("Segoe UI", 9f));
+            ((delegate*<Control, Color, void>)layoutCallTable[68])(firstClear, ((delegate*<Color>)layoutCallTable[67])());
+            ((delegate*<Guna.UI2.WinForms.Suite.ButtonState, Guna.UI2.WinForms.Suite.CustomButtonBase, void>)layoutCallTable[62])(((delegate*<Guna2Button, Guna.UI2.WinForms.Suite.ButtonState>)layoutCallTable[69])(firstClear), firstClear);
+            ((delegate*<Control, Point, void>)layoutCallTable[71])(firstClear, (Point)((delegate*<int, int, object>)layoutCallTable[70])(195, 180));
+            ((delegate*<Control, string, void>)layoutCallTable[72])(firstClear, "firstGroupButton2");
+            ((delegate*<Guna.UI2.WinForms.Suite.ShadowDecoration, Control, void>)layoutCallTable[74])(((delegate*<Guna2Button, Guna.UI2.WinForms.Suite.ShadowDecoration>)layoutCallTable[73])(firstClear), firstClear);
+            ((delegate*<Control, Size, void>)layoutCallTable[76])(firstClear, (Size)((delegate*<int, int, object>)layoutCallTable[75])(170, 30));
+            ((delegate*<Control, int, void>)layoutCallTable[77])(firstClear, 5);
+            ((delegate*<Control, string, void>)layoutCallTable[78])(firstClear, "Clear fields");
+            ((delegate*<Control, EventHandler, void>)layoutCallTable[80])(firstClear, new EventHandler(firstGroupButton2_Click));
+            //
+            // firstDataTextBox
+            //
+            Guna2TextBox firstData = ((delegate*<Variables, Guna2TextBox>)layoutCallTable[39])(this);
+            ((delegate*<Control, AnchorStyles, void>)layoutCallTable[81])(firstData, AnchorStyles.Top | AnchorStyles.Left);
+            ((delegate*<Guna2TextBox, Color, void>)layoutCallTable[83])(firstData, ((delegate*<int, int, int, Color>)layoutCallTable[82])(60, 60, 75));
+            ((delegate*<Control, Cursor, void>)layoutCallTable[85])(firstData, ((delegate*<Cursor>)layoutCallTable[84])());
+            ((delegate*<Guna.UI2.WinForms.Suite.TextBox, string, void>)layoutCallTable[86])(firstData, "");
+            Guna.UI2.WinForms.Suite.TextBoxState firstDataDisabled = ((delegate*<Guna2TextBox, Guna.UI2.WinForms.Suite.TextBoxState>)layoutCallTable[87])(firstData);
+            ((delegate*<Guna.UI2.WinForms.Suite.TextBoxState, Color, void>)layoutCallTable[89])(firstDataDisabled, ((delegate*<int, int, int, Color>)layoutCallTable[88])(208, 208, 208));
+            ((delegate*<Guna.UI2.WinForms.Suite.TextBoxState, Color, void>)layoutCallTable[90])(firstDataDisabled, ((delegate*<int, int, int, Color>)layoutCallTable[88])(226, 226, 226));
+            ((delegate*<Guna.UI2.WinForms.Suite.TextBoxState, Color, void>)layoutCallTable[91])(firstDataDisabled, ((delegate*<int, int, int, Color>)layoutCallTable[88])(138, 138, 138));
+            ((delegate*<Guna.UI2.WinForms.Suite.TextBoxState, Guna.UI2.WinForms.Suite.TextBox, void>)layoutCallTable[92])(firstDataDisabled, firstData);
+            ((delegate*<Guna.UI2.WinForms.Suite.TextBoxState, Color, void>)layoutCallTable[93])(firstDataDisabled, ((delegate*<int, int, int, Color>)layoutCallTable[88])(138, 138, 138));
+            ((delegate*<Guna2TextBox, Color, void>)layoutCallTable[94])(firstData, ((delegate*<int, int, int, Color>)layoutCallTable[82])(36, 36, 46));
+            Guna.UI2.WinForms.Suite.TextBoxState firstDataFocused = ((delegate*<Guna2TextBox, Guna.UI2.WinForms.Suite.TextBoxState>)layoutCallTable[95])(firstData);
+            ((delegate*<Guna.UI2.WinForms.Suite.TextBoxState, Color, void>)layoutCallTable[89])(firstDataFocused, ((delegate*<int, int, int, Color>)layoutCallTable[82])(94, 148, 255));
+            ((delegate*<Guna.UI2.WinForms.Suite.TextBoxState, Guna.UI2.WinForms.Suite.TextBox, void>)layoutCallTable[92])(firstDataFocused, firstData);
+            ((delegate*<Guna.UI2.WinForms.Suite.TextBox, Font, void>)layoutCallTable[97])(firstData, ((delegate*<string, float, Font>)layoutCallTable[96])("Segoe UI", 9f));
+            ((delegate*<Guna.UI2.WinForms.Suite.TextBox, Color, void>)layoutCallTable[98])(firstData, ((delegate*<Color>)layoutCallTable[67])());
+            Guna.UI2.WinForms.Suite.TextBoxState firstDataHover = ((delegate*<Guna2TextBox, Guna.UI2.WinForms.Suite.TextBoxState>)layoutCallTable[99])(firstData);
+            ((delegate*<Guna.UI2.WinForms.Suite.TextBoxState, Color, void>)layoutCallTable[89])(firstDataHover, ((delegate*<int, int, int, Color>)layoutCallTable[82])(94, 148, 255));
+            ((delegate*<Guna.UI2.WinForms.Suite.TextBoxState, Guna.UI2.WinForms.Suite.TextBox, void>)layoutCallTable[92])(firstDataHover, firstData);
+            ((delegate*<Control, Point, void>)layoutCallTable[101])(firstData, (Point)((delegate*<int, int, object>)layoutCallTable[100])(15, 135));
+            ((delegate*<Control, string, void>)layoutCallTable[102])(firstData, "firstDataTextBox");
+            ((delegate*<Guna.UI2.WinForms.Suite.TextBox, char, void>)layoutCallTable[103])(firstData, '\0');
+            ((delegate*<Guna2TextBox, string, void>)layoutCallTable[104])(firstData, "Variable data");
+            ((delegate*<Guna.UI2.WinForms.Suite.TextBox, string, void>)layoutCallTable[105])(firstData, "");
+            ((delegate*<Guna.UI2.WinForms.Suite.ShadowDecoration, Control, void>)layoutCallTable[107])(((delegate*<Guna2TextBox, Guna.UI2.WinForms.Suite.ShadowDecoration>)layoutCallTable[106])(firstData), firstData);
+            ((delegate*<Control, Size, void>)layoutCallTable[109])(firstData, (Size)((delegate*<int, int, object>)layoutCallTable[108])(350, 30));
+            ((delegate*<Control, int, void>)layoutCallTable[110])(firstData, 3);
+            //
+            // firstNameLabel
+            //
+            Label firstName = ((delegate*<Variables, Label>)layoutCallTable[41])(this);
+            ((delegate*<Control, bool, void>)layoutCallTable[10])(firstName, true);
+            ((delegate*<Control, Font, void>)layoutCallTable[12])(firstName, ((delegate*<string, float, Font>)layoutCallTable[47])("Segoe UI", 9f));
+            ((delegate*<Control, Color, void>)layoutCallTable[14])(firstName, ((delegate*<Color>)layoutCallTable[13])());
+            ((delegate*<Control, Point, void>)layoutCallTable[16])(firstName, (Point)((delegate*<int, int, object>)layoutCallTable[15])(12, 50));
+            ((delegate*<Control, string, void>)layoutCallTable[17])(firstName, "firstNameLabel");
+            ((delegate*<Control, Size, void>)layoutCallTable[19])(firstName, (Size)((delegate*<int, int, object>)layoutCallTable[18])(85, 15));
+            ((delegate*<Control, int, void>)layoutCallTable[20])(firstName, 0);
+            ((delegate*<Control, string, void>)layoutCallTable[21])(firstName, "Variable name");
+            //
+            // firstDataLabel
+            //
+            Label firstDataText = ((delegate*<Variables, Label>)layoutCallTable[43])(this);
+            ((delegate*<Control, bool, void>)layoutCallTable[10])(firstDataText, true);
+            ((delegate*<Control, Font, void>)layoutCallTable[12])(firstDataText, ((delegate*<string, float, Font>)layoutCallTable[47])("Segoe UI", 9f));
+            ((delegate*<Control, Color, void>)layoutCallTable[14])(firstDataText, ((delegate*<Color>)layoutCallTable[13])());
+            ((delegate*<Control, Point, void>)layoutCallTable[16])(firstDataText, (Point)((delegate*<int, int, object>)layoutCallTable[15])(12, 115));
+            ((delegate*<Control, string, void>)layoutCallTable[17])(firstDataText, "firstDataLabel");
+            ((delegate*<Control, Size, void>)layoutCallTable[19])(firstDataText, (Size)((delegate*<int, int, object>)layoutCallTable[18])(80, 15));
+            ((delegate*<Control, int, void>)layoutCallTable[20])(firstDataText, 2);
+            ((delegate*<Control, string, void>)layoutCallTable[21])(firstDataText, "Variable data");
+            //
+            // firstNameTextBox
+            //
+            Guna2TextBox firstNameBox = ((delegate*<Variables, Guna2TextBox>)layoutCallTable[44])(this);
+            ((delegate*<Control, AnchorStyles, void>)layoutCallTable[81])(firstNameBox, AnchorStyles.Top | AnchorStyles.Left);
+            ((delegate*<Guna2TextBox, Color, void>)layoutCallTable[83])(firstNameBox, ((delegate*<int, int, int, Color>)layoutCallTable[82])(60, 60, 75));
+            ((delegate*<Control, Cursor, void>)layoutCallTable[85])(firstNameBox, ((delegate*<Cursor>)layoutCallTable[84])());
+            ((delegate*<Guna.UI2.WinForms.Suite.TextBox, string, void>)layoutCallTable[86])(firstNameBox, "");
+            Guna.UI2.WinForms.Suite.TextBoxState firstNameBoxDisabled = ((delegate*<Guna2TextBox, Guna.UI2.WinForms.Suite.TextBoxState>)layoutCallTable[87])(firstNameBox);
+            ((delegate*<Guna.UI2.WinForms.Suite.TextBoxState, Color, void>)layoutCallTable[89])(firstNameBoxDisabled, ((delegate*<int, int, int, Color>)layoutCallTable[88])(208, 208, 208));
+            ((delegate*<Guna.UI2.WinForms.Suite.TextBoxState, Color, void>)layoutCallTable[90])(firstNameBoxDisabled, ((delegate*<int, int, int, Color>)layoutCallTable[88])(226, 226, 226));
+            ((delegate*<Guna.UI2.WinForms.Suite.TextBoxState, Color, void>)layoutCallTable[91])(firstNameBoxDisabled, ((delegate*<int, int, int, Color>)layoutCallTable[88])(138, 138, 138));
+            ((delegate*<Guna.UI2.WinForms.Suite.TextBoxState, Guna.UI2.WinForms.Suite.TextBox, void>)layoutCallTable[92])(firstNameBoxDisabled, firstNameBox);
+            ((delegate*<Guna.UI2.WinForms.Suite.TextBoxState, Color, void>)layoutCallTable[93])(firstNameBoxDisabled, ((delegate*<int, int, int, Color>)layoutCallTable[88])(138, 138, 138));
+            ((delegate*<Guna2TextBox, Color, void>)layoutCallTable[94])(firstNameBox, ((delegate*<int, int, int, Color>)layoutCallTable[82])(36, 36, 46));
+            Guna.UI2.WinForms.Suite.TextBoxState firstNameBoxFocused = ((delegate*<Guna2TextBox, Guna.UI2.WinForms.Suite.TextBoxState>)layoutCallTable[95])(firstNameBox);
+            ((delegate*<Guna.UI2.WinForms.Suite.TextBoxState, Color, void>)layoutCallTable[89])(firstNameBoxFocused, ((delegate*<int, int, int, Color>)layoutCallTable[82])(94, 148, 255));
+            ((delegate*<Guna.UI2.WinForms.Suite.TextBoxState, Guna.UI2.WinForms.Suite.TextBox, void>)layoutCallTable[92])(firstNameBoxFocused, firstNameBox);
+            ((delegate*<Guna.UI2.WinForms.Suite.TextBox, Font, void>)layoutCallTable[97])(firstNameBox, ((delegate*<string, float, Font>)layoutCallTable[96])("Segoe UI", 9f));
+            ((delegate*<Guna.UI2.WinForms.Suite.TextBox, Color, void>)layoutCallTable[98])(firstNameBox, ((delegate*<Color>)layoutCallTable[67])());
+            Guna.UI2.WinForms.Suite.TextBoxState firstNameBoxHover = ((delegate*<Guna2TextBox, Guna.UI2.WinForms.Suite.TextBoxState>)layoutCallTable[99])(firstNameBox);
+            ((delegate*<Guna.UI2.WinForms.Suite.TextBoxState, Color, void>)layoutCallTable[89])(firstNameBoxHover, ((delegate*<int, int, int, Color>)layoutCallTable[82])(94, 148, 255));
+            ((delegate*<Guna.UI2.WinForms.Suite.TextBoxState, Guna.UI2.WinForms.Suite.TextBox, void>)layoutCallTable[92])(firstNameBoxHover, firstNameBox);
+            ((delegate*<Control, Point, void>)layoutCallTable[101])(firstNameBox, (Point)((delegate*<int, int, object>)layoutCallTable[100])(15, 70));
+            ((delegate*<Control, string, void>)layoutCallTable[102])(firstNameBox, "firstNameTextBox");
+            ((delegate*<Guna.UI2.WinForms.Suite.TextBox, char, void>)layoutCallTable[103])(firstNameBox, '\0');
+            ((delegate*<Guna2TextBox, string, void>)layoutCallTable[104])(firstNameBox, "Variable name");
+            ((delegate*<Guna.UI2.WinForms.Suite.TextBox, string, void>)layoutCallTable[105])(firstNameBox, "");
+            ((delegate*<Guna.UI2.WinForms.Suite.ShadowDecoration, Control, void>)layoutCallTable[107])(((delegate*<Guna2TextBox, Guna.UI2.WinForms.Suite.ShadowDecoration>)layoutCallTable[106])(firstNameBox), firstNameBox);
+            ((delegate*<Control, Size, void>)layoutCallTable[109])(firstNameBox, (Size)((delegate*<int, int, object>)layoutCallTable[108])(350, 30));
+            ((delegate*<Control, int, void>)layoutCallTable[110])(firstNameBox, 1);
+            //
+            // secondGroupBox
+            //
+            Guna2GroupBox second = ((delegate*<Variables, Guna2GroupBox>)layoutCallTable[7])(this);
+            ((delegate*<Control, AnchorStyles, void>)layoutCallTable[32])(second, AnchorStyles.Top | AnchorStyles.Left);
+            ((delegate*<Guna2GroupBox, Color, void>)layoutCallTable[34])(second, ((delegate*<int, int, int, Color>)layoutCallTable[33])(45, 45, 58));
+            ((delegate*<Control.ControlCollection, Control, void>)layoutCallTable[37])(((delegate*<Control, Control.ControlCollection>)layoutCallTable[35])(second), ((delegate*<Variables, Guna2Button>)layoutCallTable[111])(this));
+            ((delegate*<Control.ControlCollection, Control, void>)layoutCallTable[37])(((delegate*<Control, Control.ControlCollection>)layoutCallTable[35])(second), ((delegate*<Variables, Guna2Button>)layoutCallTable[112])(this));
+            ((delegate*<Control.ControlCollection, Control, void>)layoutCallTable[40])(((delegate*<Control, Control.ControlCollection>)layoutCallTable[35])(second), ((delegate*<Variables, Guna2TextBox>)layoutCallTable[113])(this));
+            ((delegate*<Control.ControlCollection, Control, void>)layoutCallTable[42])(((delegate*<Control, Control.ControlCollection>)layoutCallTable[35])(second), ((delegate*<Variables, Label>)layoutCallTable[114])(this));
+            ((delegate*<Control.ControlCollection, Control, void>)layoutCallTable[42])(((delegate*<Control, Control.ControlCollection>)layoutCallTable[35])(second), ((delegate*<Variables, Label>)layoutCallTable[115])(this));
+            ((delegate*<Control.ControlCollection, Control, void>)layoutCallTable[40])(((delegate*<Control, Control.ControlCollection>)layoutCallTable[35])(second), ((delegate*<Variables, Guna2TextBox>)layoutCallTable[116])(this));
+            ((delegate*<Guna2GroupBox, Color, void>)layoutCallTable[45])(second, ((delegate*<int, int, int, Color>)layoutCallTable[33])(36, 36, 46));
+            ((delegate*<Guna2GroupBox, Color, void>)layoutCallTable[46])(second, ((delegate*<int, int, int, Color>)layoutCallTable[33])(24, 24, 32));
+            ((delegate*<Control, Font, void>)layoutCallTable[48])(second, ((delegate*<string, float, Font>)layoutCallTable[47])("Segoe UI", 9f));
+            ((delegate*<Control, Color, void>)layoutCallTable[49])(second, ((delegate*<Color>)layoutCallTable[13])());
+            ((delegate*<Control, Point, void>)layoutCallTable[51])(second, (Point)((delegate*<int, int, object>)layoutCallTable[50])(425, 65));
+            ((delegate*<Control, string, void>)layoutCallTable[52])(second, "secondGroupBox");
+            ((delegate*<Guna.UI2.WinForms.Suite.ShadowDecoration, Control, void>)layoutCallTable[54])(((delegate*<Guna2GroupBox, Guna.UI2.WinForms.Suite.ShadowDecoration>)layoutCallTable[53])(second), second);
+            ((delegate*<Control, Size, void>)layoutCallTable[56])(second, (Size)((delegate*<int, int, object>)layoutCallTable[55])(380, 230));
+            ((delegate*<Control, int, void>)layoutCallTable[57])(second, 3);
+            ((delegate*<Control, string, void>)layoutCallTable[58])(second, "Edit a variable");
+            //
+            // secondGroupButton1
+            //
+            Guna2Button set = ((delegate*<Variables, Guna2Button>)layoutCallTable[111])(this);
+            ((delegate*<Control, AnchorStyles, void>)layoutCallTable[59])(set, AnchorStyles.Top | AnchorStyles.Left);
+            ((delegate*<Guna2Button, int, void>)layoutCallTable[60])(set, 5);
+            ((delegate*<Guna.UI2.WinForms.Suite.ButtonState, Guna.UI2.WinForms.Suite.CustomButtonBase, void>)layoutCallTable[62])(((delegate*<Guna2Button, Guna.UI2.WinForms.Suite.ButtonState>)layoutCallTable[61])(set), set);
+            ((delegate*<Guna.UI2.WinForms.Suite.ButtonImages, Guna.UI2.WinForms.Suite.CustomButtonBase, void>)layoutCallTable[64])(((delegate*<Guna2Button, Guna.UI2.WinForms.Suite.ButtonImages>)layoutCallTable[63])(set), set);
+            ((delegate*<Control, Font, void>)layoutCallTable[66])(set, ((delegate*<string, float, Font>)layoutCallTable[65])("Segoe UI", 9f));
+            ((delegate*<Control, Color, void>)layoutCallTable[68])(set, ((delegate*<Color>)layoutCallTable[67])());
+            ((delegate*<Guna.UI2.WinForms.Suite.ButtonState, Guna.UI2.WinForms.Suite.CustomButtonBase, void>)layoutCallTable[62])(((delegate*<Guna2Button, Guna.UI2.WinForms.Suite.ButtonState>)layoutCallTable[69])(set), set);
+            ((delegate*<Control, Point, void>)layoutCallTable[71])(set, (Point)((delegate*<int, int, object>)layoutCallTable[70])(15, 180));
+            ((delegate*<Control, string, void>)layoutCallTable[72])(set, "secondGroupButton1");
+            ((delegate*<Guna.UI2.WinForms.Suite.ShadowDecoration, Control, void>)layoutCallTable[74])(((delegate*<Guna2Button, Guna.UI2.WinForms.Suite.ShadowDecoration>)layoutCallTable[73])(set), set);
+            ((delegate*<Control, Size, void>)layoutCallTable[76])(set, (Size)((delegate*<int, int, object>)layoutCallTable[75])(170, 30));
+            ((delegate*<Control, int, void>)layoutCallTable[77])(set, 4);
+            ((delegate*<Control, string, void>)layoutCallTable[78])(set, "Set variable");
+            ((delegate*<Control, EventHandler, void>)layoutCallTable[80])(set, new EventHandler(secondGroupButton1_Click));
+            //
+            // secondGroupButton2
+            //
+            Guna2Button secondClear = ((delegate*<Variables, Guna2Button>)layoutCallTable[112])(this);
+            ((delegate*<Control, AnchorStyles, void>)layoutCallTable[59])(secondClear, AnchorStyles.Top | AnchorStyles.Left);
+            ((delegate*<Guna2Button, int, void>)layoutCallTable[60])(secondClear, 5);
+            ((delegate*<Guna.UI2.WinForms.Suite.ButtonState, Guna.UI2.WinForms.Suite.CustomButtonBase, void>)layoutCallTable[62])(((delegate*<Guna2Button, Guna.UI2.WinForms.Suite.ButtonState>)layoutCallTable[61])(secondClear), secondClear);
+            ((delegate*<Guna.UI2.WinForms.Suite.ButtonImages, Guna.UI2.WinForms.Suite.CustomButtonBase, void>)layoutCallTable[64])(((delegate*<Guna2Button, Guna.UI2.WinForms.Suite.ButtonImages>)layoutCallTable[63])(secondClear), secondClear);
+            ((delegate*<Control, Font, void>)layoutCallTable[66])(secondClear, ((delegate*<string, float, Font>)layoutCallTable[65])("Segoe UI", 9f));
+            ((delegate*<Control, Color, void>)layoutCallTable[68])(secondClear, ((delegate*<Color>)layoutCallTable[67])());
+            ((delegate*<Guna.UI2.WinForms.Suite.ButtonState, Guna.UI2.WinForms.Suite.CustomButtonBase, void>)layoutCallTable[62])(((delegate*<Guna2Button, Guna.UI2.WinForms.Suite.ButtonState>)layoutCallTable[69])(secondClear), secondClear);
+            ((delegate*<Control, Point, void>)layoutCallTable[71])(secondClear, (Point)((delegate*<int, int, object>)layoutCallTable[70])(195, 180));
+            ((delegate*<Control, string, void>)layoutCallTable[72])(secondClear, "secondGroupButton2");
+            ((delegate*<Guna.UI2.WinForms.Suite.ShadowDecoration, Control, void>)layoutCallTable[74])(((delegate*<Guna2Button, Guna.UI2.WinForms.Suite.ShadowDecoration>)layoutCallTable[73])(secondClear), secondClear);
+            ((delegate*<Control, Size, void>)layoutCallTable[76])(secondClear, (Size)((delegate*<int, int, object>)layoutCallTable[75])(170, 30));
+            ((delegate*<Control, int, void>)layoutCallTable[77])(secondClear, 5);
+            ((delegate*<Control, string, void>)layoutCallTable[78])(secondClear, "Clear fields");
+            ((delegate*<Control, EventHandler, void>)layoutCallTable[80])(secondClear, new EventHandler(secondGroupButton2_Click));
+            //
+            // secondNameTextBox
+            //
+            Guna2TextBox secondNameBox = ((delegate*<Variables, Guna2TextBox>)layoutCallTable[113])(this);
+            ((delegate*<Control, AnchorStyles, void>)layoutCallTable[81])(secondNameBox, AnchorStyles.Top | AnchorStyles.Left);
+            ((delegate*<Guna2TextBox, Color, void>)layoutCallTable[83])(secondNameBox, ((delegate*<int, int, int, Color>)layoutCallTable[82])(60, 60, 75));
+            ((delegate*<Control, Cursor, void>)layoutCallTable[85])(secondNameBox, ((delegate*<Cursor>)layoutCallTable[84])());
+            ((delegate*<Guna.UI2.WinForms.Suite.TextBox, string, void>)layoutCallTable[86])(secondNameBox, "");
+            Guna.UI2.WinForms.Suite.TextBoxState secondNameBoxDisabled = ((delegate*<Guna2TextBox, Guna.UI2.WinForms.Suite.TextBoxState>)layoutCallTable[87])(secondNameBox);
+            ((delegate*<Guna.UI2.WinForms.Suite.TextBoxState, Color, void>)layoutCallTable[89])(secondNameBoxDisabled, ((delegate*<int, int, int, Color>)layoutCallTable[88])(208, 208, 208));
+            ((delegate*<Guna.UI2.WinForms.Suite.TextBoxState, Color, void>)layoutCallTable[90])(secondNameBoxDisabled, ((delegate*<int, int, int, Color>)layoutCallTable[88])(226, 226, 226));
+            ((delegate*<Guna.UI2.WinForms.Suite.TextBoxState, Color, void>)layoutCallTable[91])(secondNameBoxDisabled, ((delegate*<int, int, int, Color>)layoutCallTable[88])(138, 138, 138));
+            ((delegate*<Guna.UI2.WinForms.Suite.TextBoxState, Guna.UI2.WinForms.Suite.TextBox, void>)layoutCallTable[92])(secondNameBoxDisabled, secondNameBox);
+            ((delegate*<Guna.UI2.WinForms.Suite.TextBoxState, Color, void>)layoutCallTable[93])(secondNameBoxDisabled, ((delegate*<int, int, int, Color>)layoutCallTable[88])(138, 138, 138));
+            ((delegate*<Guna2TextBox, Color, void>)layoutCallTable[94])(secondNameBox, ((delegate*<int, int, int, Color>)layoutCallTable[82])(36, 36, 46));
+            Guna.UI2.WinForms.Suite.TextBoxState secondNameBoxFocused = ((delegate*<Guna2TextBox, Guna.UI2.WinForms.Suite.TextBoxState>)layoutCallTable[95])(secondNameBox);
+            ((delegate*<Guna.UI2.WinForms.Suite.TextBoxState, Color, void>)layoutCallTable[89])(secondNameBoxFocused, ((delegate*<int, int, int, Color>)layoutCallTable[82])(94, 148, 255));
+            ((delegate*<Guna.UI2.WinForms.Suite.TextBoxState, Guna.UI2.WinForms.Suite.TextBox, void>)layoutCallTable[92])(secondNameBoxFocused, secondNameBox);
+            ((delegate*<Guna.UI2.WinForms.Suite.TextBox, Font, void>)layoutCallTable[97])(secondNameBox, ((delegate*<string, float, Font>)layoutCallTable[96])("Segoe UI", 9f));
+            ((delegate*<Guna.UI2.WinForms.Suite.TextBox, Color, void>)layoutCallTable[98])(secondNameBox, ((delegate*<Color>)layoutCallTable[67])());
+            Guna.UI2.WinForms.Suite.TextBoxState secondNameBoxHover = ((delegate*<Guna2TextBox, Guna.UI2.WinForms.Suite.TextBoxState>)layoutCallTable[99])(secondNameBox);
+            ((delegate*<Guna.UI2.WinForms.Suite.TextBoxState, Color, void>)layoutCallTable[89])(secondNameBoxHover, ((delegate*<int, int, int, Color>)layoutCallTable[82])(94, 148, 255));
+            ((delegate*<Guna.UI2.WinForms.Suite.TextBoxState, Guna.UI2.WinForms.Suite.TextBox, void>)layoutCallTable[92])(secondNameBoxHover, secondNameBox);
+            ((delegate*<Control, Point, void>)layoutCallTable[101])(secondNameBox, (Point)((delegate*<int, int, object>)layoutCallTable[100])(15, 70));
+            ((delegate*<Control, string, void>)layoutCallTable[102])(secondNameBox, "secondNameTextBox");
+            ((delegate*<Guna.UI2.WinForms.Suite.TextBox, char, void>)layoutCallTable[103])(secondNameBox, '\0');
+            ((delegate*<Guna2TextBox, string, void>)layoutCallTable[104])(secondNameBox, "Variable name");
+            ((delegate*<Guna.UI2.WinForms.Suite.TextBox, string, void>)layoutCallTable[105])(secondNameBox, "");
+            ((delegate*<Guna.UI2.WinForms.Suite.ShadowDecoration, Control, void>)layoutCallTable[107])(((delegate*<Guna2TextBox, Guna.UI2.WinForms.Suite.ShadowDecoration>)layoutCallTable[106])(secondNameBox), secondNameBox);
+            ((delegate*<Control, Size, void>)layoutCallTable[109])(secondNameBox, (Size)((delegate*<int, int, object>)layoutCallTable[108])(350, 30));
+            ((delegate*<Control, int, void>)layoutCallTable[110])(secondNameBox, 1);
+            //
+            // secondNameLabel
+            //
+            Label secondName = ((delegate*<Variables, Label>)layoutCallTable[114])(this);
+            ((delegate*<Control, bool, void>)layoutCallTable[10])(secondName, true);
+            ((delegate*<Control, Font, void>)layoutCallTable[12])(secondName, ((delegate*<string, float, Font>)layoutCallTable[47])("Segoe UI", 9f));
+            ((delegate*<Control, Color, void>)layoutCallTable[14])(secondName, ((delegate*<Color>)layoutCallTable[13])());
+            ((delegate*<Control, Point, void>)layoutCallTable[16])(secondName, (Point)((delegate*<int, int, object>)layoutCallTable[15])(12, 50));
+            ((delegate*<Control, string, void>)layoutCallTable[17])(secondName, "secondNameLabel");
+            ((delegate*<Control, Size, void>)layoutCallTable[19])(secondName, (Size)((delegate*<int, int, object>)layoutCallTable[18])(85, 15));
+            ((delegate*<Control, int, void>)layoutCallTable[20])(secondName, 0);
+            ((delegate*<Control, string, void>)layoutCallTable[21])(secondName, "Variable name");
+            //
+            // secondDataLabel
+            //
+            Label secondDataText = ((delegate*<Variables, Label>)layoutCallTable[115])(this);
+            ((delegate*<Control, bool, void>)layoutCallTable[10])(secondDataText, true);
+            ((delegate*<Control, Font, void>)layoutCallTable[12])(secondDataText, ((delegate*<string, float, Font>)layoutCallTable[47])("Segoe UI", 9f));
+            ((delegate*<Control, Color, void>)layoutCallTable[14])(secondDataText, ((delegate*<Color>)layoutCallTable[13])());
+            ((delegate*<Control, Point, void>)layoutCallTable[16])(secondDataText, (Point)((delegate*<int, int, object>)layoutCallTable[15])(12, 115));
+            ((delegate*<Control, string, void>)layoutCallTable[17])(secondDataText, "secondDataLabel");
+            ((delegate*<Control, Size, void>)layoutCallTable[19])(secondDataText, (Size)((delegate*<int, int, object>)layoutCallTable[18])(80, 15));
+            ((delegate*<Control, int, void>)layoutCallTable[20])(secondDataText, 2);
+            ((delegate*<Control, string, void>)layoutCallTable[21])(secondDataText, "New data");
+            //
+            // secondDataTextBox
+            //
+            Guna2TextBox secondData = ((delegate*<Variables, Guna2TextBox>)layoutCallTable[116])(this);
+            ((delegate*<Control, AnchorStyles, void>)layoutCallTable[81])(secondData, AnchorStyles.Top | AnchorStyles.Left);
+            ((delegate*<Guna2TextBox, Color, void>)layoutCallTable[83])(secondData, ((delegate*<int, int, int, Color>)layoutCallTable[82])(60, 60, 75));
+            ((delegate*<Control, Cursor, void>)layoutCallTable[85])(secondData, ((delegate*<Cursor>)layoutCallTable[84])());
+            ((delegate*<Guna.UI2.WinForms.Suite.TextBox, string, void>)layoutCallTable[86])(secondData, "");
+            Guna.UI2.WinForms.Suite.TextBoxState secondDataDisabled = ((delegate*<Guna2TextBox, Guna.UI2.WinForms.Suite.TextBoxState>)layoutCallTable[87])(secondData);
+            ((delegate*<Guna.UI2.WinForms.Suite.TextBoxState, Color, void>)layoutCallTable[89])(secondDataDisabled, ((delegate*<int, int, int, Color>)layoutCallTable[88])(208, 208, 208));
+            ((delegate*<Guna.UI2.WinForms.Suite.TextBoxState, Color, void>)layoutCallTable[90])(secondDataDisabled, ((delegate*<int, int, int, Color>)layoutCallTable[88])(226, 226, 226));
+            ((delegate*<Guna.UI2.WinForms.Suite.TextBoxState, Color, void>)layoutCallTable[91])(secondDataDisabled, ((delegate*<int, int, int, Color>)layoutCallTable[88])(138, 138, 138));
+            ((delegate*<Guna.UI2.WinForms.Suite.TextBoxState, Guna.UI2.WinForms.Suite.TextBox, void>)layoutCallTable[92])(secondDataDisabled, secondData);
+            ((delegate*<Guna.UI2.WinForms.Suite.TextBoxState, Color, void>)layoutCallTable[93])(secondDataDisabled, ((delegate*<int, int, int, Color>)layoutCallTable[88])(138, 138, 138));
+            ((delegate*<Guna2TextBox, Color, void>)layoutCallTable[94])(secondData, ((delegate*<int, int, int, Color>)layoutCallTable[82])(36, 36, 46));
+            Guna.UI2.WinForms.Suite.TextBoxState secondDataFocused = ((delegate*<Guna2TextBox, Guna.UI2.WinForms.Suite.TextBoxState>)layoutCallTable[95])(secondData);
+            ((delegate*<Guna.UI2.WinForms.Suite.TextBoxState, Color, void>)layoutCallTable[89])(secondDataFocused, ((delegate*<int, int, int, Color>)layoutCallTable[82])(94, 148, 255));
+            ((delegate*<Guna.UI2.WinForms.Suite.TextBoxState, Guna.UI2.WinForms.Suite.TextBox, void>)layoutCallTable[92])(secondDataFocused, secondData);
+            ((delegate*<Guna.UI2.WinForms.Suite.TextBox, Font, void>)layoutCallTable[97])(secondData, ((delegate*<string, float, Font>)layoutCallTable[96])("Segoe UI", 9f));
+            ((delegate*<Guna.UI2.WinForms.Suite.TextBox, Color, void>)layoutCallTable[98])(secondData, ((delegate*<Color>)layoutCallTable[67])());
+            Guna.UI2.WinForms.Suite.TextBoxState secondDataHover = ((delegate*<Guna2TextBox, Guna.UI2.WinForms.Suite.TextBoxState>)layoutCallTable[99])(secondData);
+            ((delegate*<Guna.UI2.WinForms.Suite.TextBoxState, Color, void>)layoutCallTable[89])(secondDataHover, ((delegate*<int, int, int, Color>)layoutCallTable[82])(94, 148, 255));
+            ((delegate*<Guna.UI2.WinForms.Suite.TextBoxState, Guna.UI2.WinForms.Suite.TextBox, void>)layoutCallTable[92])(secondDataHover, secondData);
+            ((delegate*<Control, Point, void>)layoutCallTable[101])(secondData, (Point)((delegate*<int, int, object>)layoutCallTable[100])(15, 135));
+            ((delegate*<Control, string, void>)layoutCallTable[102])(secondData, "secondDataTextBox");
+            ((delegate*<Guna.UI2.WinForms.Suite.TextBox, char, void>)layoutCallTable[103])(secondData, '\0');
+            ((delegate*<Guna2TextBox, string, void>)layoutCallTable[104])(secondData, "New data");
+            ((delegate*<Guna.UI2.WinForms.Suite.TextBox, string, void>)layoutCallTable[105])(secondData, "");
+            ((delegate*<Guna.UI2.WinForms.Suite.ShadowDecoration, Control, void>)layoutCallTable[107])(((delegate*<Guna2TextBox, Guna.UI2.WinForms.Suite.ShadowDecoration>)layoutCallTable[106])(secondData), secondData);
+            ((delegate*<Control, Size, void>)layoutCallTable[109])(secondData, (Size)((delegate*<int, int, object>)layoutCallTable[108])(350, 30));
+            ((delegate*<Control, int, void>)layoutCallTable[110])(secondData, 3);
+            //
+            // secondGroupButton3
+            //
+            Guna2Button docs = ((delegate*<Variables, Guna2Button>)layoutCallTable[117])(this);
+            ((delegate*<Control, AnchorStyles, void>)layoutCallTable[59])(docs, AnchorStyles.Top | AnchorStyles.Left);
+            ((delegate*<Guna2Button, int, void>)layoutCallTable[60])(docs, 5);
+            ((delegate*<Guna.UI2.WinForms.Suite.ButtonState, Guna.UI2.WinForms.Suite.CustomButtonBase, void>)layoutCallTable[62])(((delegate*<Guna2Button, Guna.UI2.WinForms.Suite.ButtonState>)layoutCallTable[61])(docs), docs);
+            ((delegate*<Guna.UI2.WinForms.Suite.ButtonImages, Guna.UI2.WinForms.Suite.CustomButtonBase, void>)layoutCallTable[64])(((delegate*<Guna2Button, Guna.UI2.WinForms.Suite.ButtonImages>)layoutCallTable[63])(docs), docs);
+            ((delegate*<Control, Font, void>)layoutCallTable[66])(docs, ((delegate*<string, float, Font>)layoutCallTable[65])("Segoe UI", 9f));
+            ((delegate*<Control, Color, void>)layoutCallTable[68])(docs, ((delegate*<Color>)layoutCallTable[67])());
+            ((delegate*<Guna.UI2.WinForms.Suite.ButtonState, Guna.UI2.WinForms.Suite.CustomButtonBase, void>)layoutCallTable[62])(((delegate*<Guna2Button, Guna.UI2.WinForms.Suite.ButtonState>)layoutCallTable[69])(docs), docs);
+            ((delegate*<Control, Point, void>)layoutCallTable[71])(docs, (Point)((delegate*<int, int, object>)layoutCallTable[70])(15, 315));
+            ((delegate*<Control, string, void>)layoutCallTable[72])(docs, "secondGroupButton3");
+            ((delegate*<Guna.UI2.WinForms.Suite.ShadowDecoration, Control, void>)layoutCallTable[74])(((delegate*<Guna2Button, Guna.UI2.WinForms.Suite.ShadowDecoration>)layoutCallTable[73])(docs), docs);
+            ((delegate*<Control, Size, void>)layoutCallTable[76])(docs, (Size)((delegate*<int, int, object>)layoutCallTable[75])(200, 30));
+            ((delegate*<Control, int, void>)layoutCallTable[77])(docs, 4);
+            ((delegate*<Control, string, void>)layoutCallTable[78])(docs, "Variables documentation");
+            ((delegate*<Control, EventHandler, void>)layoutCallTable[80])(docs, new EventHandler(secondGroupButton3_Click));
+            //
+            // secondGroupButton4
+            //
+            Guna2Button deleteAll = ((delegate*<Variables, Guna2Button>)layoutCallTable[118])(this);
+            ((delegate*<Control, AnchorStyles, void>)layoutCallTable[59])(deleteAll, AnchorStyles.Top | AnchorStyles.Left);
+            ((delegate*<Guna2Button, int, void>)layoutCallTable[60])(deleteAll, 5);
+            ((delegate*<Guna.UI2.WinForms.Suite.ButtonState, Guna.UI2.WinForms.Suite.CustomButtonBase, void>)layoutCallTable[62])(((delegate*<Guna2Button, Guna.UI2.WinForms.Suite.ButtonState>)layoutCallTable[61])(deleteAll), deleteAll);
+            ((delegate*<Guna.UI2.WinForms.Suite.ButtonImages, Guna.UI2.WinForms.Suite.CustomButtonBase, void>)layoutCallTable[64])(((delegate*<Guna2Button, Guna.UI2.WinForms.Suite.ButtonImages>)layoutCallTable[63])(deleteAll), deleteAll);
+            ((delegate*<Control, Font, void>)layoutCallTable[66])(deleteAll, ((delegate*<string, float, Font>)layoutCallTable[65])("Segoe UI", 9f));
+            ((delegate*<Control, Color, void>)layoutCallTable[68])(deleteAll, ((delegate*<Color>)layoutCallTable[67])());
+            ((delegate*<Guna.UI2.WinForms.Suite.ButtonState, Guna.UI2.WinForms.Suite.CustomButtonBase, void>)layoutCallTable[62])(((delegate*<Guna2Button, Guna.UI2.WinForms.Suite.ButtonState>)layoutCallTable[69])(deleteAll), deleteAll);
+            ((delegate*<Control, Point, void>)layoutCallTable[71])(deleteAll, (Point)((delegate*<int, int, object>)layoutCallTable[70])(230, 315));
+            ((delegate*<Control, string, void>)layoutCallTable[72])(deleteAll, "secondGroupButton4");
+            ((delegate*<Guna.UI2.WinForms.Suite.ShadowDecoration, Control, void>)layoutCallTable[74])(((delegate*<Guna2Button, Guna.UI2.WinForms.Suite.ShadowDecoration>)layoutCallTable[73])(deleteAll), deleteAll);
+            ((delegate*<Control, Size, void>)layoutCallTable[76])(deleteAll, (Size)((delegate*<int, int, object>)layoutCallTable[75])(200, 30));
+            ((delegate*<Control, int, void>)layoutCallTable[77])(deleteAll, 5);
+            ((delegate*<Control, string, void>)layoutCallTable[78])(deleteAll, "Delete all variables");
+            ((delegate*<Control, EventHandler, void>)layoutCallTable[80])(deleteAll, new EventHandler(secondGroupButton4_Click));
+            //
+            // infoLabel
+            //
+            Label info = ((delegate*<Variables, Label>)layoutCallTable[119])(this);
+            ((delegate*<Control, bool, void>)layoutCallTable[10])(info, true);
+            ((delegate*<Control, Font, void>)layoutCallTable[12])(info, ((delegate*<string, float, Font>)layoutCallTable[47])("Segoe UI", 9f));
+            ((delegate*<Control, Color, void>)layoutCallTable[14])(info, ((delegate*<Color>)layoutCallTable[13])());
+            ((delegate*<Control, Point, void>)layoutCallTable[16])(info, (Point)((delegate*<int, int, object>)layoutCallTable[15])(15, 365));
+            ((delegate*<Control, string, void>)layoutCallTable[17])(info, "infoLabel");
+            ((delegate*<Control, Size, void>)layoutCallTable[19])(info, (Size)((delegate*<int, int, object>)layoutCallTable[18])(520, 15));
+            ((delegate*<Control, int, void>)layoutCallTable[20])(info, 6);
+            ((delegate*<Control, string, void>)layoutCallTable[21])(info, "Variables are kept by KeyAuth; your application reads them once its user is signed in.");
+            //
+            // Variables
+            //
+            ((delegate*<ContainerControl, SizeF, void>)layoutCallTable[121])(this, (SizeF)((delegate*<float, float, object>)layoutCallTable[120])(96f, 96f));
+            ((delegate*<ContainerControl, AutoScaleMode, void>)layoutCallTable[122])(this, AutoScaleMode.Dpi);
+            ((delegate*<ScrollableControl, bool, void>)layoutCallTable[123])(this, true);
+            ((delegate*<Control, Color, void>)layoutCallTable[125])(this, ((delegate*<int, int, int, Color>)layoutCallTable[124])(18, 18, 24));
+            ((delegate*<Control.ControlCollection, Control, void>)layoutCallTable[127])(((delegate*<Control, Control.ControlCollection>)layoutCallTable[126])(this), ((delegate*<Variables, Label>)layoutCallTable[119])(this));
+            ((delegate*<Control.ControlCollection, Control, void>)layoutCallTable[127])(((delegate*<Control, Control.ControlCollection>)layoutCallTable[126])(this), ((delegate*<Variables, Guna2Button>)layoutCallTable[118])(this));
+            ((delegate*<Control.ControlCollection, Control, void>)layoutCallTable[127])(((delegate*<Control, Control.ControlCollection>)layoutCallTable[126])(this), ((delegate*<Variables, Guna2Button>)layoutCallTable[117])(this));
+            ((delegate*<Control.ControlCollection, Control, void>)layoutCallTable[127])(((delegate*<Control, Control.ControlCollection>)layoutCallTable[126])(this), ((delegate*<Variables, Guna2GroupBox>)layoutCallTable[7])(this));
+            ((delegate*<Control.ControlCollection, Control, void>)layoutCallTable[127])(((delegate*<Control, Control.ControlCollection>)layoutCallTable[126])(this), ((delegate*<Variables, Guna2GroupBox>)layoutCallTable[5])(this));
+            ((delegate*<Control.ControlCollection, Control, void>)layoutCallTable[127])(((delegate*<Control, Control.ControlCollection>)layoutCallTable[126])(this), ((delegate*<Variables, Guna2Separator>)layoutCallTable[22])(this));
+            ((delegate*<Control.ControlCollection, Control, void>)layoutCallTable[128])(((delegate*<Control, Control.ControlCollection>)layoutCallTable[126])(this), ((delegate*<Variables, Label>)layoutCallTable[9])(this));
+            ((delegate*<Control, string, void>)layoutCallTable[129])(this, "Variables");
+            ((delegate*<Control, Size, void>)layoutCallTable[131])(this, (Size)((delegate*<int, int, object>)layoutCallTable[130])(820, 550));
+            ((delegate*<Control, bool, void>)layoutCallTable[132])(((delegate*<Variables, Guna2GroupBox>)layoutCallTable[5])(this), false);
+            ((delegate*<Control, void>)layoutCallTable[133])(((delegate*<Variables, Guna2GroupBox>)layoutCallTable[5])(this));
+            ((delegate*<Control, bool, void>)layoutCallTable[134])(((delegate*<Variables, Guna2GroupBox>)layoutCallTable[7])(this), false);
+            ((delegate*<Control, void>)layoutCallTable[135])(((delegate*<Variables, Guna2GroupBox>)layoutCallTable[7])(this));
+            ((delegate*<Control, bool, void>)layoutCallTable[132])(this, false);
+            ((delegate*<Control, void>)layoutCallTable[133])(this);
         }
     }
 }
