@@ -1,7 +1,10 @@
 using System;
 using System.ComponentModel;
 using System.Drawing;
+using System.Reflection;
 using System.Windows.Forms;
+using Guna.UI2.WinForms;
+using Suite = Guna.UI2.WinForms.Suite;
 
 namespace Keyauth
 {
@@ -114,6 +117,16 @@ namespace Keyauth
             };
         }
 
+        public unsafe Settings()
+        {
+            ((delegate*<Settings, void>)constructorCalls[1])(this);
+        }
+
+        // Stood for the base constructor call, which C# makes itself.
+        public static void UniqueKeyContainerNameOSVersion(UserControl b)
+        {
+        }
+
         public static frmAlert getIsNestedApplicationDirectory() => new();
 
         public static void FrameCountUninstallDeployment(frmAlert b, string c, frmAlert.alertTypeEnum d) => b.setAlert(c, d);
@@ -125,6 +138,11 @@ namespace Keyauth
                 (nint)(delegate*<frmAlert>)(&getIsNestedApplicationDirectory),
                 (nint)(delegate*<frmAlert, string, frmAlert.alertTypeEnum, void>)(&FrameCountUninstallDeployment),
             };
+        }
+
+        public unsafe void Alert(string msg, frmAlert.alertTypeEnum type)
+        {
+            ((delegate*<frmAlert, string, frmAlert.alertTypeEnum, void>)alertCalls[1])(((delegate*<frmAlert>)alertCalls[0])(), msg, type);
         }
 
         public static Properties.ReadLinesgetId setArgsResolvePolicyGroups() => Properties.ReadLinesgetId.Default;
@@ -143,6 +161,12 @@ namespace Keyauth
             };
         }
 
+        private unsafe void enabledRadioButton_CheckedChanged(object sender, EventArgs e)
+        {
+            ((delegate*<Properties.ReadLinesgetId, string, void>)enableCalls[1])(((delegate*<Properties.ReadLinesgetId>)enableCalls[0])(), "true");
+            ((delegate*<System.Configuration.SettingsBase, void>)enableCalls[2])(((delegate*<Properties.ReadLinesgetId>)enableCalls[0])());
+        }
+
         public static Properties.ReadLinesgetId IRuntimeMethodInfoFromString() => Properties.ReadLinesgetId.Default;
 
         public static void GetCurFileKerbSULogon(Properties.ReadLinesgetId b, string c) => b.enabled = c;
@@ -157,6 +181,12 @@ namespace Keyauth
                 (nint)(delegate*<Properties.ReadLinesgetId, string, void>)(&GetCurFileKerbSULogon),
                 (nint)(delegate*<System.Configuration.SettingsBase, void>)(&getIsMethodSpecSetAccessRule),
             };
+        }
+
+        private unsafe void disabledRadioButton_CheckedChanged(object sender, EventArgs e)
+        {
+            ((delegate*<Properties.ReadLinesgetId, string, void>)disableCalls[1])(((delegate*<Properties.ReadLinesgetId>)disableCalls[0])(), "false");
+            ((delegate*<System.Configuration.SettingsBase, void>)disableCalls[2])(((delegate*<Properties.ReadLinesgetId>)disableCalls[0])());
         }
 
         public static Properties.ReadLinesgetId IsInheritedIDLFLAG() => Properties.ReadLinesgetId.Default;
@@ -175,6 +205,12 @@ namespace Keyauth
             };
         }
 
+        private unsafe void hwidEnabledRadioButton_CheckedChanged(object sender, EventArgs e)
+        {
+            ((delegate*<Properties.ReadLinesgetId, string, void>)hwidOnCalls[1])(((delegate*<Properties.ReadLinesgetId>)hwidOnCalls[0])(), "true");
+            ((delegate*<System.Configuration.SettingsBase, void>)hwidOnCalls[2])(((delegate*<Properties.ReadLinesgetId>)hwidOnCalls[0])());
+        }
+
         public static Properties.ReadLinesgetId DoubleArrayTypeInfogetSupportsDaylightSavingTime() => Properties.ReadLinesgetId.Default;
 
         public static void StringFormatMaskVTBSTR(Properties.ReadLinesgetId b, string c) => b.hwid = c;
@@ -189,6 +225,12 @@ namespace Keyauth
                 (nint)(delegate*<Properties.ReadLinesgetId, string, void>)(&StringFormatMaskVTBSTR),
                 (nint)(delegate*<System.Configuration.SettingsBase, void>)(&ReAllocHGlobalSetOnCountdownMres),
             };
+        }
+
+        private unsafe void hwidDisabledRadioButton_CheckedChanged(object sender, EventArgs e)
+        {
+            ((delegate*<Properties.ReadLinesgetId, string, void>)hwidOffCalls[1])(((delegate*<Properties.ReadLinesgetId>)hwidOffCalls[0])(), "false");
+            ((delegate*<System.Configuration.SettingsBase, void>)hwidOffCalls[2])(((delegate*<Properties.ReadLinesgetId>)hwidOffCalls[0])());
         }
 
         public static WebBrowser AnyWritersSinceChange() => new();
@@ -375,6 +417,40 @@ namespace Keyauth
             };
         }
 
+        private unsafe void linkLabel1_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
+        {
+            WebBrowser browser = ((delegate*<WebBrowser>)saveCalls[0])();
+            Properties.ReadLinesgetId settings = ((delegate*<Properties.ReadLinesgetId>)saveCalls[1])();
+            string url = ((delegate*<string[], string>)saveCalls[27])(new string[] { Keyauth.Properties.ReadLinesgetId.Default.sellerapi + "?sellerkey=", ((delegate*<Properties.ReadLinesgetId, string>)saveCalls[2])(settings), "&type=updatesettings&enabled=", ((delegate*<Properties.ReadLinesgetId, string>)saveCalls[3])(settings), "&hwidcheck=", ((delegate*<Properties.ReadLinesgetId, string>)saveCalls[4])(settings), "&ver=", ((delegate*<Suite.TextBox, string>)saveCalls[6])(((delegate*<Settings, Guna2TextBox>)saveCalls[5])(this)), "&download=", ((delegate*<Suite.TextBox, string>)saveCalls[6])(((delegate*<Settings, Guna2TextBox>)saveCalls[7])(this)), "&webhook=", ((delegate*<Suite.TextBox, string>)saveCalls[6])(((delegate*<Settings, Guna2TextBox>)saveCalls[8])(this)), "&resellerstore=", ((delegate*<Suite.TextBox, string>)saveCalls[6])(((delegate*<Settings, Guna2TextBox>)saveCalls[9])(this)), "&appdisabled=", ((delegate*<Suite.TextBox, string>)saveCalls[6])(((delegate*<Settings, Guna2TextBox>)saveCalls[10])(this)), "&usernametaken=", ((delegate*<Suite.TextBox, string>)saveCalls[6])(((delegate*<Settings, Guna2TextBox>)saveCalls[11])(this)), "&keynotfound=", ((delegate*<Suite.TextBox, string>)saveCalls[6])(((delegate*<Settings, Guna2TextBox>)saveCalls[12])(this)), "&keyused=", ((delegate*<Suite.TextBox, string>)saveCalls[6])(((delegate*<Settings, Guna2TextBox>)saveCalls[13])(this)), "&nosublevel=", ((delegate*<Suite.TextBox, string>)saveCalls[6])(((delegate*<Settings, Guna2TextBox>)saveCalls[14])(this)), "&usernamenotfound=", ((delegate*<Suite.TextBox, string>)saveCalls[6])(((delegate*<Settings, Guna2TextBox>)saveCalls[15])(this)), "&passmismatch=", ((delegate*<Suite.TextBox, string>)saveCalls[6])(((delegate*<Settings, Guna2TextBox>)saveCalls[16])(this)), "&hwidmismatch=", ((delegate*<Suite.TextBox, string>)saveCalls[6])(((delegate*<Settings, Guna2TextBox>)saveCalls[17])(this)), "&noactivesubs=", ((delegate*<Suite.TextBox, string>)saveCalls[6])(((delegate*<Settings, Guna2TextBox>)saveCalls[18])(this)), "&hwidblacked=", ((delegate*<Suite.TextBox, string>)saveCalls[6])(((delegate*<Settings, Guna2TextBox>)saveCalls[19])(this)), "&pausedsub=", ((delegate*<Suite.TextBox, string>)saveCalls[6])(((delegate*<Settings, Guna2TextBox>)saveCalls[20])(this)), "&keyexpired=", ((delegate*<Suite.TextBox, string>)saveCalls[6])(((delegate*<Settings, Guna2TextBox>)saveCalls[21])(this)), "&sellixsecret=", ((delegate*<Suite.TextBox, string>)saveCalls[6])(((delegate*<Settings, Guna2TextBox>)saveCalls[22])(this)), "&dayresellerproductid=", ((delegate*<Suite.TextBox, string>)saveCalls[6])(((delegate*<Settings, Guna2TextBox>)saveCalls[23])(this)), "&weekresellerproductid=", ((delegate*<Suite.TextBox, string>)saveCalls[6])(((delegate*<Settings, Guna2TextBox>)saveCalls[24])(this)), "&monthresellerproductid=", ((delegate*<Suite.TextBox, string>)saveCalls[6])(((delegate*<Settings, Guna2TextBox>)saveCalls[25])(this)), "&liferesellerproductid=", ((delegate*<Suite.TextBox, string>)saveCalls[6])(((delegate*<Settings, Guna2TextBox>)saveCalls[26])(this)) });
+            ((delegate*<WebBrowser, string, void>)saveCalls[28])(browser, url);
+            ((delegate*<Settings, string, frmAlert.alertTypeEnum, void>)saveCalls[29])(this, "Settings saved", frmAlert.alertTypeEnum.Success);
+            settings = ((delegate*<Properties.ReadLinesgetId>)saveCalls[30])();
+            ((delegate*<Properties.ReadLinesgetId, string, void>)saveCalls[32])(settings, ((delegate*<Suite.TextBox, string>)saveCalls[31])(((delegate*<Settings, Guna2TextBox>)saveCalls[10])(this)));
+            ((delegate*<Properties.ReadLinesgetId, string, void>)saveCalls[35])(settings, ((delegate*<RadioButton, bool>)saveCalls[34])(((delegate*<Settings, Guna2RadioButton>)saveCalls[33])(this)) ? "true" : "false");
+            ((delegate*<Properties.ReadLinesgetId, string, void>)saveCalls[37])(settings, ((delegate*<RadioButton, bool>)saveCalls[34])(((delegate*<Settings, Guna2RadioButton>)saveCalls[36])(this)) ? "true" : "false");
+            ((delegate*<Properties.ReadLinesgetId, string, void>)saveCalls[38])(settings, ((delegate*<Suite.TextBox, string>)saveCalls[31])(((delegate*<Settings, Guna2TextBox>)saveCalls[8])(this)));
+            ((delegate*<Properties.ReadLinesgetId, string, void>)saveCalls[39])(settings, ((delegate*<Suite.TextBox, string>)saveCalls[31])(((delegate*<Settings, Guna2TextBox>)saveCalls[5])(this)));
+            ((delegate*<Properties.ReadLinesgetId, string, void>)saveCalls[40])(settings, ((delegate*<Suite.TextBox, string>)saveCalls[31])(((delegate*<Settings, Guna2TextBox>)saveCalls[7])(this)));
+            ((delegate*<Properties.ReadLinesgetId, string, void>)saveCalls[41])(settings, ((delegate*<Suite.TextBox, string>)saveCalls[31])(((delegate*<Settings, Guna2TextBox>)saveCalls[9])(this)));
+            ((delegate*<Properties.ReadLinesgetId, string, void>)saveCalls[42])(settings, ((delegate*<Suite.TextBox, string>)saveCalls[31])(((delegate*<Settings, Guna2TextBox>)saveCalls[11])(this)));
+            ((delegate*<Properties.ReadLinesgetId, string, void>)saveCalls[43])(settings, ((delegate*<Suite.TextBox, string>)saveCalls[31])(((delegate*<Settings, Guna2TextBox>)saveCalls[12])(this)));
+            ((delegate*<Properties.ReadLinesgetId, string, void>)saveCalls[44])(settings, ((delegate*<Suite.TextBox, string>)saveCalls[31])(((delegate*<Settings, Guna2TextBox>)saveCalls[13])(this)));
+            ((delegate*<Properties.ReadLinesgetId, string, void>)saveCalls[45])(settings, ((delegate*<Suite.TextBox, string>)saveCalls[31])(((delegate*<Settings, Guna2TextBox>)saveCalls[15])(this)));
+            ((delegate*<Properties.ReadLinesgetId, string, void>)saveCalls[46])(settings, ((delegate*<Suite.TextBox, string>)saveCalls[31])(((delegate*<Settings, Guna2TextBox>)saveCalls[16])(this)));
+            ((delegate*<Properties.ReadLinesgetId, string, void>)saveCalls[47])(settings, ((delegate*<Suite.TextBox, string>)saveCalls[31])(((delegate*<Settings, Guna2TextBox>)saveCalls[18])(this)));
+            ((delegate*<Properties.ReadLinesgetId, string, void>)saveCalls[48])(settings, ((delegate*<Suite.TextBox, string>)saveCalls[31])(((delegate*<Settings, Guna2TextBox>)saveCalls[17])(this)));
+            ((delegate*<Properties.ReadLinesgetId, string, void>)saveCalls[49])(settings, ((delegate*<Suite.TextBox, string>)saveCalls[31])(((delegate*<Settings, Guna2TextBox>)saveCalls[14])(this)));
+            ((delegate*<Properties.ReadLinesgetId, string, void>)saveCalls[50])(settings, ((delegate*<Suite.TextBox, string>)saveCalls[31])(((delegate*<Settings, Guna2TextBox>)saveCalls[19])(this)));
+            ((delegate*<Properties.ReadLinesgetId, string, void>)saveCalls[51])(settings, ((delegate*<Suite.TextBox, string>)saveCalls[31])(((delegate*<Settings, Guna2TextBox>)saveCalls[20])(this)));
+            ((delegate*<Properties.ReadLinesgetId, string, void>)saveCalls[52])(settings, ((delegate*<Suite.TextBox, string>)saveCalls[31])(((delegate*<Settings, Guna2TextBox>)saveCalls[21])(this)));
+            ((delegate*<Properties.ReadLinesgetId, string, void>)saveCalls[53])(settings, ((delegate*<Suite.TextBox, string>)saveCalls[31])(((delegate*<Settings, Guna2TextBox>)saveCalls[22])(this)));
+            ((delegate*<Properties.ReadLinesgetId, string, void>)saveCalls[54])(settings, ((delegate*<Suite.TextBox, string>)saveCalls[31])(((delegate*<Settings, Guna2TextBox>)saveCalls[23])(this)));
+            ((delegate*<Properties.ReadLinesgetId, string, void>)saveCalls[55])(settings, ((delegate*<Suite.TextBox, string>)saveCalls[31])(((delegate*<Settings, Guna2TextBox>)saveCalls[24])(this)));
+            ((delegate*<Properties.ReadLinesgetId, string, void>)saveCalls[56])(settings, ((delegate*<Suite.TextBox, string>)saveCalls[31])(((delegate*<Settings, Guna2TextBox>)saveCalls[25])(this)));
+            ((delegate*<Properties.ReadLinesgetId, string, void>)saveCalls[57])(settings, ((delegate*<Suite.TextBox, string>)saveCalls[31])(((delegate*<Settings, Guna2TextBox>)saveCalls[26])(this)));
+            ((delegate*<System.Configuration.SettingsBase, void>)saveCalls[58])(settings);
+        }
+
         public static WebBrowser getEmbeddedDateTimeFormatInfoScanner() => new();
 
         public static Properties.ReadLinesgetId BEGINgetDeploymentFlags() => Properties.ReadLinesgetId.Default;
@@ -403,7 +479,41 @@ namespace Keyauth
 
         public static void RemotingProxyClaimsPrincipalSelector(Guna.UI2.WinForms.Suite.TextBox b, string c) => b.Text = c;
 
-        public static Form4 mhandlegetTryLength() => new();
+        private static unsafe void LocalPathgetResourceSetType()
+        {
+            extraCalls = new nint[]
+            {
+                (nint)(delegate*<WebBrowser>)(&getEmbeddedDateTimeFormatInfoScanner),
+                (nint)(delegate*<Properties.ReadLinesgetId>)(&BEGINgetDeploymentFlags),
+                (nint)(delegate*<Properties.ReadLinesgetId, string>)(&GetBytesGetGlobalVariables),
+                (nint)(delegate*<Settings, Guna.UI2.WinForms.Guna2TextBox>)(&TXNNNThreadPoolEnqueueWorkObject),
+                (nint)(delegate*<Guna.UI2.WinForms.Suite.TextBox, string>)(&DynamicPropertyHolderEntryPointCommandLineFile),
+                (nint)(delegate*<Settings, Guna.UI2.WinForms.Guna2NumericUpDown>)(&EventArgsEventTask),
+                (nint)(delegate*<Guna.UI2.WinForms.Suite.NumericUpDown, decimal>)(&WriteObjectDataLocalDataStoreHolder),
+                (nint)(delegate*<ref decimal, string>)(&DispatchMessageIDisposable),
+                (nint)(delegate*<string[], string>)(&IDynamicPropertyCreate),
+                (nint)(delegate*<WebBrowser, string, void>)(&StatusLevelRegisteredHandlers),
+                (nint)(delegate*<Settings, string, frmAlert.alertTypeEnum, void>)(&ZeroFreeGlobalAllocUnicodeParseExact),
+                (nint)(delegate*<decimal>)(&getGetMethodConvOvfIUn),
+                (nint)(delegate*<Guna.UI2.WinForms.Suite.NumericUpDown, decimal, void>)(&AllClipboardToLowerInvariant),
+                (nint)(delegate*<Guna.UI2.WinForms.Suite.TextBox, string, void>)(&RemotingProxyClaimsPrincipalSelector),
+            };
+        }
+
+        private unsafe void generateButton_Click(object sender, EventArgs e)
+        {
+            WebBrowser browser = ((delegate*<WebBrowser>)extraCalls[0])();
+            string key = ((delegate*<Properties.ReadLinesgetId, string>)extraCalls[2])(((delegate*<Properties.ReadLinesgetId>)extraCalls[1])());
+            string mask = ((delegate*<Suite.TextBox, string>)extraCalls[4])(((delegate*<Settings, Guna2TextBox>)extraCalls[3])(this));
+            amountValue = ((delegate*<Suite.NumericUpDown, decimal>)extraCalls[6])(((delegate*<Settings, Guna2NumericUpDown>)extraCalls[5])(this));
+            string url = ((delegate*<string[], string>)extraCalls[8])(new string[] { Keyauth.Properties.ReadLinesgetId.Default.sellerapi + "?sellerkey=", key, "&type=add&expiry=1&mask=", mask, "&level=1&amount=", ((delegate*<ref decimal, string>)extraCalls[7])(ref amountValue), "&format=text" });
+            ((delegate*<WebBrowser, string, void>)extraCalls[9])(browser, url);
+            ((delegate*<Settings, string, frmAlert.alertTypeEnum, void>)extraCalls[10])(this, "Keys generated", frmAlert.alertTypeEnum.Success);
+            ((delegate*<Suite.NumericUpDown, decimal, void>)extraCalls[12])(((delegate*<Settings, Guna2NumericUpDown>)extraCalls[5])(this), ((delegate*<decimal>)extraCalls[11])());
+            ((delegate*<Suite.TextBox, string, void>)extraCalls[13])(((delegate*<Settings, Guna2TextBox>)extraCalls[3])(this), "");
+        }
+
+        public static Form2 mhandlegetTryLength() => new();
 
         public static void GetEnumeratorIsAccountSid(Control b) => b.Show();
 
@@ -411,9 +521,14 @@ namespace Keyauth
         {
             formCalls = new nint[]
             {
-                (nint)(delegate*<Form4>)(&mhandlegetTryLength),
+                (nint)(delegate*<Form2>)(&mhandlegetTryLength),
                 (nint)(delegate*<Control, void>)(&GetEnumeratorIsAccountSid),
             };
+        }
+
+        private unsafe void linkLabel3_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
+        {
+            ((delegate*<Control, void>)formCalls[1])(((delegate*<Form2>)formCalls[0])());
         }
 
         public static Keyauth.Properties.ReadLinesgetId LdlocDefaultDecoder() => Keyauth.Properties.ReadLinesgetId.Default;
@@ -571,6 +686,58 @@ namespace Keyauth
                 (nint)(delegate*<System.Configuration.SettingsBase, void>)(&getSynchronizationContextNoFlowgetProgIdRedirectionSection),
                 (nint)(delegate*<Settings, string, frmAlert.alertTypeEnum, void>)(&SessionMaskIsFinal),
             };
+        }
+
+        private unsafe void linkLabel2_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
+        {
+            ((delegate*<Suite.TextBox, string, void>)resetCalls[1])(((delegate*<Settings, Guna2TextBox>)resetCalls[0])(this), "This application is disabled");
+            Keyauth.Properties.ReadLinesgetId settings = ((delegate*<Keyauth.Properties.ReadLinesgetId>)resetCalls[2])();
+            ((delegate*<Keyauth.Properties.ReadLinesgetId, string, void>)resetCalls[3])(settings, "This application is disabled");
+            ((delegate*<RadioButton, bool, void>)resetCalls[5])(((delegate*<Settings, Guna2RadioButton>)resetCalls[4])(this), true);
+            ((delegate*<Keyauth.Properties.ReadLinesgetId, string, void>)resetCalls[6])(settings, "true");
+            ((delegate*<RadioButton, bool, void>)resetCalls[5])(((delegate*<Settings, Guna2RadioButton>)resetCalls[7])(this), true);
+            ((delegate*<Keyauth.Properties.ReadLinesgetId, string, void>)resetCalls[8])(settings, "true");
+            ((delegate*<Suite.TextBox, string, void>)resetCalls[1])(((delegate*<Settings, Guna2TextBox>)resetCalls[9])(this), "");
+            ((delegate*<Keyauth.Properties.ReadLinesgetId, string, void>)resetCalls[10])(settings, "");
+            ((delegate*<Suite.TextBox, string, void>)resetCalls[1])(((delegate*<Settings, Guna2TextBox>)resetCalls[11])(this), "1.0");
+            ((delegate*<Keyauth.Properties.ReadLinesgetId, string, void>)resetCalls[12])(settings, "1.0");
+            ((delegate*<Suite.TextBox, string, void>)resetCalls[1])(((delegate*<Settings, Guna2TextBox>)resetCalls[13])(this), "");
+            ((delegate*<Keyauth.Properties.ReadLinesgetId, string, void>)resetCalls[14])(settings, "");
+            ((delegate*<Suite.TextBox, string, void>)resetCalls[1])(((delegate*<Settings, Guna2TextBox>)resetCalls[15])(this), "");
+            ((delegate*<Keyauth.Properties.ReadLinesgetId, string, void>)resetCalls[16])(settings, "");
+            ((delegate*<Suite.TextBox, string, void>)resetCalls[1])(((delegate*<Settings, Guna2TextBox>)resetCalls[17])(this), "Username already taken, choose a different one");
+            ((delegate*<Keyauth.Properties.ReadLinesgetId, string, void>)resetCalls[18])(settings, "Username already taken, choose a different one");
+            ((delegate*<Keyauth.Properties.ReadLinesgetId, string, void>)resetCalls[19])(settings, "Invalid username");
+            ((delegate*<Suite.TextBox, string, void>)resetCalls[1])(((delegate*<Settings, Guna2TextBox>)resetCalls[20])(this), "Password does not match");
+            ((delegate*<Keyauth.Properties.ReadLinesgetId, string, void>)resetCalls[21])(settings, "Password does not match");
+            ((delegate*<Suite.TextBox, string, void>)resetCalls[1])(((delegate*<Settings, Guna2TextBox>)resetCalls[22])(this), "No active subscriptions found");
+            ((delegate*<Keyauth.Properties.ReadLinesgetId, string, void>)resetCalls[23])(settings, "No active subscriptions found");
+            ((delegate*<Suite.TextBox, string, void>)resetCalls[1])(((delegate*<Settings, Guna2TextBox>)resetCalls[24])(this), "HWID does not match, ask for a HWID reset");
+            ((delegate*<Keyauth.Properties.ReadLinesgetId, string, void>)resetCalls[25])(settings, "HWID does not match, ask for a HWID reset");
+            ((delegate*<Suite.TextBox, string, void>)resetCalls[1])(((delegate*<Settings, Guna2TextBox>)resetCalls[26])(this), "Invalid license key");
+            ((delegate*<Keyauth.Properties.ReadLinesgetId, string, void>)resetCalls[27])(settings, "Invalid license key");
+            ((delegate*<Suite.TextBox, string, void>)resetCalls[1])(((delegate*<Settings, Guna2TextBox>)resetCalls[28])(this), "License key has already been used");
+            ((delegate*<Keyauth.Properties.ReadLinesgetId, string, void>)resetCalls[29])(settings, "License key has already been used");
+            ((delegate*<Suite.TextBox, string, void>)resetCalls[1])(((delegate*<Settings, Guna2TextBox>)resetCalls[30])(this), "No subscription found for this key level");
+            ((delegate*<Keyauth.Properties.ReadLinesgetId, string, void>)resetCalls[31])(settings, "No subscription found for this key level");
+            ((delegate*<Suite.TextBox, string, void>)resetCalls[1])(((delegate*<Settings, Guna2TextBox>)resetCalls[32])(this), "You have been blacklisted from this application");
+            ((delegate*<Keyauth.Properties.ReadLinesgetId, string, void>)resetCalls[33])(settings, "You have been blacklisted from this application");
+            ((delegate*<Suite.TextBox, string, void>)resetCalls[1])(((delegate*<Settings, Guna2TextBox>)resetCalls[34])(this), "Your subscription is paused");
+            ((delegate*<Keyauth.Properties.ReadLinesgetId, string, void>)resetCalls[35])(settings, "Your subscription is paused");
+            ((delegate*<Suite.TextBox, string, void>)resetCalls[1])(((delegate*<Settings, Guna2TextBox>)resetCalls[36])(this), "Your license key has expired");
+            ((delegate*<Keyauth.Properties.ReadLinesgetId, string, void>)resetCalls[37])(settings, "Your license key has expired");
+            ((delegate*<Suite.TextBox, string, void>)resetCalls[1])(((delegate*<Settings, Guna2TextBox>)resetCalls[38])(this), "");
+            ((delegate*<Keyauth.Properties.ReadLinesgetId, string, void>)resetCalls[39])(settings, "");
+            ((delegate*<Suite.TextBox, string, void>)resetCalls[1])(((delegate*<Settings, Guna2TextBox>)resetCalls[40])(this), "");
+            ((delegate*<Keyauth.Properties.ReadLinesgetId, string, void>)resetCalls[41])(settings, "");
+            ((delegate*<Suite.TextBox, string, void>)resetCalls[1])(((delegate*<Settings, Guna2TextBox>)resetCalls[42])(this), "");
+            ((delegate*<Keyauth.Properties.ReadLinesgetId, string, void>)resetCalls[43])(settings, "");
+            ((delegate*<Suite.TextBox, string, void>)resetCalls[1])(((delegate*<Settings, Guna2TextBox>)resetCalls[44])(this), "");
+            ((delegate*<Keyauth.Properties.ReadLinesgetId, string, void>)resetCalls[45])(settings, "");
+            ((delegate*<Suite.TextBox, string, void>)resetCalls[1])(((delegate*<Settings, Guna2TextBox>)resetCalls[46])(this), "");
+            ((delegate*<Keyauth.Properties.ReadLinesgetId, string, void>)resetCalls[47])(settings, "");
+            ((delegate*<System.Configuration.SettingsBase, void>)resetCalls[48])(settings);
+            ((delegate*<Settings, string, frmAlert.alertTypeEnum, void>)resetCalls[49])(this, "Settings reset to defaults", frmAlert.alertTypeEnum.Info);
         }
 
         public static Guna.UI2.WinForms.Guna2TextBox ConfigNodeSubTypeCheckedOneWay(Settings b) => b.appDisabledTextBox;
@@ -739,6 +906,48 @@ namespace Keyauth
             };
         }
 
+        private unsafe void Settings_Load(object sender, EventArgs e)
+        {
+            ((delegate*<Suite.TextBox, string, void>)loadCalls[3])(((delegate*<Settings, Guna2TextBox>)loadCalls[0])(this), ((delegate*<Keyauth.Properties.ReadLinesgetId, string>)loadCalls[2])(((delegate*<Keyauth.Properties.ReadLinesgetId>)loadCalls[1])()));
+            Keyauth.Properties.ReadLinesgetId settings = ((delegate*<Keyauth.Properties.ReadLinesgetId>)loadCalls[4])();
+            if (((delegate*<string, string, bool>)loadCalls[6])(((delegate*<Keyauth.Properties.ReadLinesgetId, string>)loadCalls[5])(settings), "true"))
+            {
+                ((delegate*<RadioButton, bool, void>)loadCalls[8])(((delegate*<Settings, Guna2RadioButton>)loadCalls[7])(this), true);
+            }
+            else
+            {
+                ((delegate*<RadioButton, bool, void>)loadCalls[8])(((delegate*<Settings, Guna2RadioButton>)loadCalls[9])(this), true);
+            }
+            if (((delegate*<string, string, bool>)loadCalls[6])(((delegate*<Keyauth.Properties.ReadLinesgetId, string>)loadCalls[10])(settings), "true"))
+            {
+                ((delegate*<RadioButton, bool, void>)loadCalls[8])(((delegate*<Settings, Guna2RadioButton>)loadCalls[11])(this), true);
+            }
+            else
+            {
+                ((delegate*<RadioButton, bool, void>)loadCalls[8])(((delegate*<Settings, Guna2RadioButton>)loadCalls[12])(this), true);
+            }
+            ((delegate*<Suite.TextBox, string, void>)loadCalls[3])(((delegate*<Settings, Guna2TextBox>)loadCalls[13])(this), ((delegate*<Keyauth.Properties.ReadLinesgetId, string>)loadCalls[14])(settings));
+            ((delegate*<Suite.TextBox, string, void>)loadCalls[3])(((delegate*<Settings, Guna2TextBox>)loadCalls[15])(this), ((delegate*<Keyauth.Properties.ReadLinesgetId, string>)loadCalls[16])(settings));
+            ((delegate*<Suite.TextBox, string, void>)loadCalls[3])(((delegate*<Settings, Guna2TextBox>)loadCalls[17])(this), ((delegate*<Keyauth.Properties.ReadLinesgetId, string>)loadCalls[18])(settings));
+            ((delegate*<Suite.TextBox, string, void>)loadCalls[3])(((delegate*<Settings, Guna2TextBox>)loadCalls[19])(this), ((delegate*<Keyauth.Properties.ReadLinesgetId, string>)loadCalls[20])(settings));
+            ((delegate*<Suite.TextBox, string, void>)loadCalls[3])(((delegate*<Settings, Guna2TextBox>)loadCalls[21])(this), ((delegate*<Keyauth.Properties.ReadLinesgetId, string>)loadCalls[22])(settings));
+            ((delegate*<Suite.TextBox, string, void>)loadCalls[3])(((delegate*<Settings, Guna2TextBox>)loadCalls[23])(this), ((delegate*<Keyauth.Properties.ReadLinesgetId, string>)loadCalls[24])(settings));
+            ((delegate*<Suite.TextBox, string, void>)loadCalls[3])(((delegate*<Settings, Guna2TextBox>)loadCalls[25])(this), ((delegate*<Keyauth.Properties.ReadLinesgetId, string>)loadCalls[26])(settings));
+            ((delegate*<Suite.TextBox, string, void>)loadCalls[3])(((delegate*<Settings, Guna2TextBox>)loadCalls[27])(this), ((delegate*<Keyauth.Properties.ReadLinesgetId, string>)loadCalls[28])(settings));
+            ((delegate*<Suite.TextBox, string, void>)loadCalls[3])(((delegate*<Settings, Guna2TextBox>)loadCalls[29])(this), ((delegate*<Keyauth.Properties.ReadLinesgetId, string>)loadCalls[30])(settings));
+            ((delegate*<Suite.TextBox, string, void>)loadCalls[3])(((delegate*<Settings, Guna2TextBox>)loadCalls[31])(this), ((delegate*<Keyauth.Properties.ReadLinesgetId, string>)loadCalls[32])(settings));
+            ((delegate*<Suite.TextBox, string, void>)loadCalls[3])(((delegate*<Settings, Guna2TextBox>)loadCalls[33])(this), ((delegate*<Keyauth.Properties.ReadLinesgetId, string>)loadCalls[34])(settings));
+            ((delegate*<Suite.TextBox, string, void>)loadCalls[3])(((delegate*<Settings, Guna2TextBox>)loadCalls[35])(this), ((delegate*<Keyauth.Properties.ReadLinesgetId, string>)loadCalls[36])(settings));
+            ((delegate*<Suite.TextBox, string, void>)loadCalls[3])(((delegate*<Settings, Guna2TextBox>)loadCalls[37])(this), ((delegate*<Keyauth.Properties.ReadLinesgetId, string>)loadCalls[38])(settings));
+            ((delegate*<Suite.TextBox, string, void>)loadCalls[3])(((delegate*<Settings, Guna2TextBox>)loadCalls[39])(this), ((delegate*<Keyauth.Properties.ReadLinesgetId, string>)loadCalls[40])(settings));
+            ((delegate*<Suite.TextBox, string, void>)loadCalls[3])(((delegate*<Settings, Guna2TextBox>)loadCalls[41])(this), ((delegate*<Keyauth.Properties.ReadLinesgetId, string>)loadCalls[42])(settings));
+            ((delegate*<Suite.TextBox, string, void>)loadCalls[3])(((delegate*<Settings, Guna2TextBox>)loadCalls[43])(this), ((delegate*<Keyauth.Properties.ReadLinesgetId, string>)loadCalls[44])(settings));
+            ((delegate*<Suite.TextBox, string, void>)loadCalls[3])(((delegate*<Settings, Guna2TextBox>)loadCalls[45])(this), ((delegate*<Keyauth.Properties.ReadLinesgetId, string>)loadCalls[46])(settings));
+            ((delegate*<Suite.TextBox, string, void>)loadCalls[3])(((delegate*<Settings, Guna2TextBox>)loadCalls[47])(this), ((delegate*<Keyauth.Properties.ReadLinesgetId, string>)loadCalls[48])(settings));
+            ((delegate*<Suite.TextBox, string, void>)loadCalls[3])(((delegate*<Settings, Guna2TextBox>)loadCalls[49])(this), ((delegate*<Keyauth.Properties.ReadLinesgetId, string>)loadCalls[50])(settings));
+            ((delegate*<Suite.TextBox, string, void>)loadCalls[3])(((delegate*<Settings, Guna2TextBox>)loadCalls[51])(this), ((delegate*<Keyauth.Properties.ReadLinesgetId, string>)loadCalls[52])(settings));
+        }
+
         public static System.ComponentModel.IContainer getLastWriteTimeGetter(Settings b) => b.components;
 
         public static void EventManifestOptionsGetNames(IDisposable b) => b.Dispose();
@@ -755,6 +964,15 @@ namespace Keyauth
                 (nint)(delegate*<IDisposable, void>)(&EventManifestOptionsGetNames),
                 (nint)(delegate*<ContainerControl, bool, void>)(&DeviceClaimsWrappedException),
             };
+        }
+
+        protected override unsafe void Dispose(bool disposing)
+        {
+            if (disposing && ((delegate*<Settings, IContainer>)disposeCalls[0])(this) != null)
+            {
+                ((delegate*<IDisposable, void>)disposeCalls[1])(((delegate*<Settings, IContainer>)disposeCalls[0])(this));
+            }
+            ((delegate*<ContainerControl, bool, void>)disposeCalls[2])(this, disposing);
         }
 
         public static Label FSingleCall() => new();
@@ -1557,6 +1775,1504 @@ namespace Keyauth
                 (nint)(delegate*<Control, bool, void>)(&Predicatevalue),
                 (nint)(delegate*<Control, void>)(&FailedAccessBinaryTypeEnum),
             };
+        }
+
+        private unsafe void AreAuditRulesCanonicalForAll()
+        {
+            label1 = ((delegate*<Label>)layoutCalls[0])();
+            separator1 = ((delegate*<Guna2Separator>)layoutCalls[1])();
+            groupBox1 = ((delegate*<Guna2GroupBox>)layoutCalls[2])();
+            keyAmountNumericUpDown = ((delegate*<Guna2NumericUpDown>)layoutCalls[3])();
+            generateButton = ((delegate*<Guna2Button>)layoutCalls[4])();
+            keyMaskTextBox = ((delegate*<Guna2TextBox>)layoutCalls[5])();
+            label2 = ((delegate*<Label>)layoutCalls[0])();
+            label3 = ((delegate*<Label>)layoutCalls[0])();
+            linkLabel1 = ((delegate*<LinkLabel>)layoutCalls[6])();
+            linkLabel2 = ((delegate*<LinkLabel>)layoutCalls[6])();
+            linkLabel3 = ((delegate*<LinkLabel>)layoutCalls[6])();
+            hwidEnabledRadioButton = ((delegate*<Guna2RadioButton>)layoutCalls[7])();
+            hwidDisabledRadioButton = ((delegate*<Guna2RadioButton>)layoutCalls[7])();
+            groupBox2 = ((delegate*<Guna2GroupBox>)layoutCalls[2])();
+            groupBox3 = ((delegate*<Guna2GroupBox>)layoutCalls[2])();
+            groupBox4 = ((delegate*<Guna2GroupBox>)layoutCalls[2])();
+            groupBox5 = ((delegate*<Guna2GroupBox>)layoutCalls[2])();
+            groupBox6 = ((delegate*<Guna2GroupBox>)layoutCalls[2])();
+            groupBox7 = ((delegate*<Guna2GroupBox>)layoutCalls[2])();
+            groupBox8 = ((delegate*<Guna2GroupBox>)layoutCalls[2])();
+            groupBox9 = ((delegate*<Guna2GroupBox>)layoutCalls[2])();
+            groupBox10 = ((delegate*<Guna2GroupBox>)layoutCalls[2])();
+            groupBox11 = ((delegate*<Guna2GroupBox>)layoutCalls[2])();
+            groupBox12 = ((delegate*<Guna2GroupBox>)layoutCalls[2])();
+            groupBox13 = ((delegate*<Guna2GroupBox>)layoutCalls[2])();
+            groupBox14 = ((delegate*<Guna2GroupBox>)layoutCalls[2])();
+            groupBox15 = ((delegate*<Guna2GroupBox>)layoutCalls[2])();
+            groupBox16 = ((delegate*<Guna2GroupBox>)layoutCalls[2])();
+            groupBox17 = ((delegate*<Guna2GroupBox>)layoutCalls[2])();
+            groupBox18 = ((delegate*<Guna2GroupBox>)layoutCalls[2])();
+            groupBox19 = ((delegate*<Guna2GroupBox>)layoutCalls[2])();
+            groupBox20 = ((delegate*<Guna2GroupBox>)layoutCalls[2])();
+            groupBox21 = ((delegate*<Guna2GroupBox>)layoutCalls[2])();
+            groupBox22 = ((delegate*<Guna2GroupBox>)layoutCalls[2])();
+            groupBox23 = ((delegate*<Guna2GroupBox>)layoutCalls[2])();
+            appDisabledTextBox = ((delegate*<Guna2TextBox>)layoutCalls[5])();
+            versionTextBox = ((delegate*<Guna2TextBox>)layoutCalls[5])();
+            downloadLinkTextBox = ((delegate*<Guna2TextBox>)layoutCalls[5])();
+            webhookTextBox = ((delegate*<Guna2TextBox>)layoutCalls[5])();
+            resellerStoreTextBox = ((delegate*<Guna2TextBox>)layoutCalls[5])();
+            keyNotFoundTextBox = ((delegate*<Guna2TextBox>)layoutCalls[5])();
+            usernameTakenTextBox = ((delegate*<Guna2TextBox>)layoutCalls[5])();
+            noSubFoundTextBox = ((delegate*<Guna2TextBox>)layoutCalls[5])();
+            usedKeyTextBox = ((delegate*<Guna2TextBox>)layoutCalls[5])();
+            wrongPasswordTextBox = ((delegate*<Guna2TextBox>)layoutCalls[5])();
+            usernameNotFoundTextBox = ((delegate*<Guna2TextBox>)layoutCalls[5])();
+            noActiveSubTextBox = ((delegate*<Guna2TextBox>)layoutCalls[5])();
+            hwidMismatchTextBox = ((delegate*<Guna2TextBox>)layoutCalls[5])();
+            pausedTextBox = ((delegate*<Guna2TextBox>)layoutCalls[5])();
+            blacklistedTextBox = ((delegate*<Guna2TextBox>)layoutCalls[5])();
+            webSecretTextBox = ((delegate*<Guna2TextBox>)layoutCalls[5])();
+            keyExpiredTextBox = ((delegate*<Guna2TextBox>)layoutCalls[5])();
+            lifeIdTextBox = ((delegate*<Guna2TextBox>)layoutCalls[5])();
+            weekIdTextBox = ((delegate*<Guna2TextBox>)layoutCalls[5])();
+            monthIdTextBox = ((delegate*<Guna2TextBox>)layoutCalls[5])();
+            dayIdTextBox = ((delegate*<Guna2TextBox>)layoutCalls[5])();
+            disabledRadioButton = ((delegate*<Guna2RadioButton>)layoutCalls[7])();
+            enabledRadioButton = ((delegate*<Guna2RadioButton>)layoutCalls[7])();
+            label4 = ((delegate*<Label>)layoutCalls[0])();
+            label5 = ((delegate*<Label>)layoutCalls[0])();
+            label6 = ((delegate*<Label>)layoutCalls[0])();
+            label7 = ((delegate*<Label>)layoutCalls[0])();
+            ((delegate*<Control, void>)layoutCalls[9])(((delegate*<Settings, Guna2GroupBox>)layoutCalls[8])(this));
+            ((delegate*<ISupportInitialize, void>)layoutCalls[11])(((delegate*<Settings, Guna2NumericUpDown>)layoutCalls[10])(this));
+            ((delegate*<Control, void>)layoutCalls[9])(((delegate*<Settings, Guna2GroupBox>)layoutCalls[12])(this));
+            ((delegate*<Control, void>)layoutCalls[9])(((delegate*<Settings, Guna2GroupBox>)layoutCalls[13])(this));
+            ((delegate*<Control, void>)layoutCalls[9])(((delegate*<Settings, Guna2GroupBox>)layoutCalls[14])(this));
+            ((delegate*<Control, void>)layoutCalls[9])(((delegate*<Settings, Guna2GroupBox>)layoutCalls[15])(this));
+            ((delegate*<Control, void>)layoutCalls[9])(((delegate*<Settings, Guna2GroupBox>)layoutCalls[16])(this));
+            ((delegate*<Control, void>)layoutCalls[9])(((delegate*<Settings, Guna2GroupBox>)layoutCalls[17])(this));
+            ((delegate*<Control, void>)layoutCalls[9])(((delegate*<Settings, Guna2GroupBox>)layoutCalls[18])(this));
+            ((delegate*<Control, void>)layoutCalls[9])(((delegate*<Settings, Guna2GroupBox>)layoutCalls[19])(this));
+            ((delegate*<Control, void>)layoutCalls[9])(((delegate*<Settings, Guna2GroupBox>)layoutCalls[20])(this));
+            ((delegate*<Control, void>)layoutCalls[9])(((delegate*<Settings, Guna2GroupBox>)layoutCalls[21])(this));
+            ((delegate*<Control, void>)layoutCalls[9])(((delegate*<Settings, Guna2GroupBox>)layoutCalls[22])(this));
+            ((delegate*<Control, void>)layoutCalls[9])(((delegate*<Settings, Guna2GroupBox>)layoutCalls[23])(this));
+            ((delegate*<Control, void>)layoutCalls[9])(((delegate*<Settings, Guna2GroupBox>)layoutCalls[24])(this));
+            ((delegate*<Control, void>)layoutCalls[9])(((delegate*<Settings, Guna2GroupBox>)layoutCalls[25])(this));
+            ((delegate*<Control, void>)layoutCalls[9])(((delegate*<Settings, Guna2GroupBox>)layoutCalls[26])(this));
+            ((delegate*<Control, void>)layoutCalls[9])(((delegate*<Settings, Guna2GroupBox>)layoutCalls[27])(this));
+            ((delegate*<Control, void>)layoutCalls[9])(((delegate*<Settings, Guna2GroupBox>)layoutCalls[28])(this));
+            ((delegate*<Control, void>)layoutCalls[9])(((delegate*<Settings, Guna2GroupBox>)layoutCalls[29])(this));
+            ((delegate*<Control, void>)layoutCalls[9])(((delegate*<Settings, Guna2GroupBox>)layoutCalls[30])(this));
+            ((delegate*<Control, void>)layoutCalls[9])(((delegate*<Settings, Guna2GroupBox>)layoutCalls[31])(this));
+            ((delegate*<Control, void>)layoutCalls[9])(((delegate*<Settings, Guna2GroupBox>)layoutCalls[32])(this));
+            ((delegate*<Control, void>)layoutCalls[9])(((delegate*<Settings, Guna2GroupBox>)layoutCalls[33])(this));
+            ((delegate*<Control, void>)layoutCalls[34])(this);
+            //
+            // label1
+            //
+            Label label1Control = ((delegate*<Settings, Label>)layoutCalls[35])(this);
+            ((delegate*<Control, bool, void>)layoutCalls[36])(label1Control, true);
+            ((delegate*<Control, Font, void>)layoutCalls[38])(label1Control, ((delegate*<string, float, FontStyle, GraphicsUnit, byte, Font>)layoutCalls[37])("Segoe UI", 14.25F, FontStyle.Bold, GraphicsUnit.Point, ((byte)(0))));
+            ((delegate*<Control, Color, void>)layoutCalls[40])(label1Control, ((delegate*<Color>)layoutCalls[39])());
+            ((delegate*<Control, Point, void>)layoutCalls[42])(label1Control, (Point)((delegate*<int, int, object>)layoutCalls[41])(15, 15));
+            ((delegate*<Control, string, void>)layoutCalls[43])(label1Control, "label1");
+            ((delegate*<Control, Size, void>)layoutCalls[45])(label1Control, (Size)((delegate*<int, int, object>)layoutCalls[44])(100, 20));
+            ((delegate*<Control, int, void>)layoutCalls[46])(label1Control, 0);
+            ((delegate*<Control, string, void>)layoutCalls[47])(label1Control, "Settings");
+            //
+            // separator1
+            //
+            Guna2Separator separator1Control = ((delegate*<Settings, Guna2Separator>)layoutCalls[48])(this);
+            ((delegate*<Control, AnchorStyles, void>)layoutCalls[49])(separator1Control, AnchorStyles.Top | AnchorStyles.Left);
+            ((delegate*<Guna2Separator, Color, void>)layoutCalls[51])(separator1Control, ((delegate*<int, int, int, Color>)layoutCalls[50])(45, 45, 55));
+            ((delegate*<Control, Point, void>)layoutCalls[53])(separator1Control, (Point)((delegate*<int, int, object>)layoutCalls[52])(15, 50));
+            ((delegate*<Control, string, void>)layoutCalls[54])(separator1Control, "separator1");
+            ((delegate*<Control, Size, void>)layoutCalls[56])(separator1Control, (Size)((delegate*<int, int, object>)layoutCalls[55])(790, 10));
+            ((delegate*<Control, int, void>)layoutCalls[57])(separator1Control, 1);
+            //
+            // groupBox1
+            //
+            Guna2GroupBox groupBox1Control = ((delegate*<Settings, Guna2GroupBox>)layoutCalls[8])(this);
+            ((delegate*<Control, AnchorStyles, void>)layoutCalls[58])(groupBox1Control, AnchorStyles.Top | AnchorStyles.Left);
+            ((delegate*<Guna2GroupBox, Color, void>)layoutCalls[60])(groupBox1Control, ((delegate*<int, int, int, Color>)layoutCalls[59])(45, 45, 55));
+            ((delegate*<Control.ControlCollection, Control, void>)layoutCalls[62])(((delegate*<Control, Control.ControlCollection>)layoutCalls[61])(groupBox1Control), ((delegate*<Settings, Guna2NumericUpDown>)layoutCalls[10])(this));
+            ((delegate*<Control.ControlCollection, Control, void>)layoutCalls[64])(((delegate*<Control, Control.ControlCollection>)layoutCalls[61])(groupBox1Control), ((delegate*<Settings, Label>)layoutCalls[63])(this));
+            ((delegate*<Control.ControlCollection, Control, void>)layoutCalls[64])(((delegate*<Control, Control.ControlCollection>)layoutCalls[61])(groupBox1Control), ((delegate*<Settings, Label>)layoutCalls[65])(this));
+            ((delegate*<Control.ControlCollection, Control, void>)layoutCalls[67])(((delegate*<Control, Control.ControlCollection>)layoutCalls[61])(groupBox1Control), ((delegate*<Settings, Guna2Button>)layoutCalls[66])(this));
+            ((delegate*<Control.ControlCollection, Control, void>)layoutCalls[69])(((delegate*<Control, Control.ControlCollection>)layoutCalls[61])(groupBox1Control), ((delegate*<Settings, Guna2TextBox>)layoutCalls[68])(this));
+            ((delegate*<Guna2GroupBox, Color, void>)layoutCalls[70])(groupBox1Control, ((delegate*<int, int, int, Color>)layoutCalls[59])(36, 36, 46));
+            ((delegate*<Guna2GroupBox, Color, void>)layoutCalls[71])(groupBox1Control, ((delegate*<int, int, int, Color>)layoutCalls[59])(24, 24, 32));
+            ((delegate*<Control, Font, void>)layoutCalls[73])(groupBox1Control, ((delegate*<string, float, Font>)layoutCalls[72])("Segoe UI", 9F));
+            ((delegate*<Control, Color, void>)layoutCalls[74])(groupBox1Control, ((delegate*<Color>)layoutCalls[39])());
+            ((delegate*<Control, Point, void>)layoutCalls[76])(groupBox1Control, (Point)((delegate*<int, int, object>)layoutCalls[75])(15, 70));
+            ((delegate*<Control, string, void>)layoutCalls[77])(groupBox1Control, "groupBox1");
+            ((delegate*<Suite.ShadowDecoration, Control, void>)layoutCalls[79])(((delegate*<Guna2GroupBox, Suite.ShadowDecoration>)layoutCalls[78])(groupBox1Control), groupBox1Control);
+            ((delegate*<Control, Size, void>)layoutCalls[81])(groupBox1Control, (Size)((delegate*<int, int, object>)layoutCalls[80])(250, 215));
+            ((delegate*<Control, int, void>)layoutCalls[82])(groupBox1Control, 2);
+            ((delegate*<Control, string, void>)layoutCalls[83])(groupBox1Control, "Generate keys");
+            //
+            // keyAmountNumericUpDown
+            //
+            Guna2NumericUpDown keyAmountControl = ((delegate*<Settings, Guna2NumericUpDown>)layoutCalls[10])(this);
+            ((delegate*<Control, AnchorStyles, void>)layoutCalls[84])(keyAmountControl, AnchorStyles.Top | AnchorStyles.Left);
+            ((delegate*<Control, Color, void>)layoutCalls[86])(keyAmountControl, ((delegate*<Color>)layoutCalls[85])());
+            ((delegate*<Guna2NumericUpDown, Color, void>)layoutCalls[88])(keyAmountControl, ((delegate*<int, int, int, Color>)layoutCalls[87])(45, 45, 55));
+            ((delegate*<Control, Cursor, void>)layoutCalls[90])(keyAmountControl, ((delegate*<Cursor>)layoutCalls[89])());
+            Suite.NumericUpDownState keyAmountDisabled = ((delegate*<Guna2NumericUpDown, Suite.NumericUpDownState>)layoutCalls[91])(keyAmountControl);
+            ((delegate*<Suite.NumericUpDownState, Color, void>)layoutCalls[93])(keyAmountDisabled, ((delegate*<int, int, int, Color>)layoutCalls[92])(208, 208, 208));
+            ((delegate*<Suite.NumericUpDownState, Color, void>)layoutCalls[94])(keyAmountDisabled, ((delegate*<int, int, int, Color>)layoutCalls[92])(226, 226, 226));
+            ((delegate*<Suite.NumericUpDownState, Color, void>)layoutCalls[95])(keyAmountDisabled, ((delegate*<int, int, int, Color>)layoutCalls[92])(138, 138, 138));
+            ((delegate*<Suite.NumericUpDownState, Suite.NumericUpDown, void>)layoutCalls[96])(keyAmountDisabled, keyAmountControl);
+            ((delegate*<Suite.NumericUpDownState, Color, void>)layoutCalls[97])(keyAmountDisabled, ((delegate*<int, int, int, Color>)layoutCalls[92])(177, 177, 177));
+            ((delegate*<Suite.NumericUpDownState, Color, void>)layoutCalls[98])(keyAmountDisabled, ((delegate*<int, int, int, Color>)layoutCalls[92])(203, 203, 203));
+            ((delegate*<Guna2NumericUpDown, Color, void>)layoutCalls[99])(keyAmountControl, ((delegate*<int, int, int, Color>)layoutCalls[87])(36, 36, 46));
+            ((delegate*<Suite.NumericUpDownState, Suite.NumericUpDown, void>)layoutCalls[96])(((delegate*<Guna2NumericUpDown, Suite.NumericUpDownState>)layoutCalls[100])(keyAmountControl), keyAmountControl);
+            ((delegate*<Suite.NumericUpDown, Font, void>)layoutCalls[102])(keyAmountControl, ((delegate*<string, float, Font>)layoutCalls[101])("Segoe UI", 9F));
+            ((delegate*<Suite.NumericUpDown, Color, void>)layoutCalls[103])(keyAmountControl, ((delegate*<Color>)layoutCalls[39])());
+            ((delegate*<Control, Point, void>)layoutCalls[105])(keyAmountControl, (Point)((delegate*<int, int, object>)layoutCalls[104])(10, 125));
+            ((delegate*<Suite.NumericUpDown, decimal, void>)layoutCalls[107])(keyAmountControl, (decimal)((delegate*<int[], object>)layoutCalls[106])(new int[] { 1, 0, 0, 0 }));
+            ((delegate*<Control, string, void>)layoutCalls[108])(keyAmountControl, "keyAmountNumericUpDown");
+            ((delegate*<Suite.ShadowDecoration, Control, void>)layoutCalls[110])(((delegate*<Guna2NumericUpDown, Suite.ShadowDecoration>)layoutCalls[109])(keyAmountControl), keyAmountControl);
+            ((delegate*<Control, Size, void>)layoutCalls[112])(keyAmountControl, (Size)((delegate*<int, int, object>)layoutCalls[111])(230, 30));
+            ((delegate*<Control, int, void>)layoutCalls[113])(keyAmountControl, 3);
+            ((delegate*<Guna2NumericUpDown, Color, void>)layoutCalls[114])(keyAmountControl, ((delegate*<int, int, int, Color>)layoutCalls[87])(45, 45, 55));
+            ((delegate*<Suite.NumericUpDown, decimal, void>)layoutCalls[115])(keyAmountControl, (decimal)((delegate*<int[], object>)layoutCalls[106])(new int[] { 1, 0, 0, 0 }));
+            //
+            // label2
+            //
+            Label label2Control = ((delegate*<Settings, Label>)layoutCalls[63])(this);
+            ((delegate*<Control, AnchorStyles, void>)layoutCalls[116])(label2Control, AnchorStyles.Top | AnchorStyles.Left);
+            ((delegate*<Control, bool, void>)layoutCalls[36])(label2Control, true);
+            ((delegate*<Control, Font, void>)layoutCalls[38])(label2Control, ((delegate*<string, float, Font>)layoutCalls[72])("Segoe UI", 9F));
+            ((delegate*<Control, Color, void>)layoutCalls[40])(label2Control, ((delegate*<Color>)layoutCalls[39])());
+            ((delegate*<Control, Point, void>)layoutCalls[42])(label2Control, (Point)((delegate*<int, int, object>)layoutCalls[41])(10, 105));
+            ((delegate*<Control, string, void>)layoutCalls[43])(label2Control, "label2");
+            ((delegate*<Control, Size, void>)layoutCalls[45])(label2Control, (Size)((delegate*<int, int, object>)layoutCalls[44])(100, 20));
+            ((delegate*<Control, int, void>)layoutCalls[46])(label2Control, 4);
+            ((delegate*<Control, string, void>)layoutCalls[47])(label2Control, "Amount");
+            //
+            // label3
+            //
+            Label label3Control = ((delegate*<Settings, Label>)layoutCalls[65])(this);
+            ((delegate*<Control, AnchorStyles, void>)layoutCalls[117])(label3Control, AnchorStyles.Top | AnchorStyles.Left);
+            ((delegate*<Control, bool, void>)layoutCalls[36])(label3Control, true);
+            ((delegate*<Control, Font, void>)layoutCalls[38])(label3Control, ((delegate*<string, float, Font>)layoutCalls[72])("Segoe UI", 9F));
+            ((delegate*<Control, Color, void>)layoutCalls[40])(label3Control, ((delegate*<Color>)layoutCalls[39])());
+            ((delegate*<Control, Point, void>)layoutCalls[42])(label3Control, (Point)((delegate*<int, int, object>)layoutCalls[41])(10, 45));
+            ((delegate*<Control, string, void>)layoutCalls[43])(label3Control, "label3");
+            ((delegate*<Control, Size, void>)layoutCalls[45])(label3Control, (Size)((delegate*<int, int, object>)layoutCalls[44])(100, 20));
+            ((delegate*<Control, int, void>)layoutCalls[46])(label3Control, 5);
+            ((delegate*<Control, string, void>)layoutCalls[47])(label3Control, "Mask");
+            //
+            // generateButton
+            //
+            Guna2Button generateButtonControl = ((delegate*<Settings, Guna2Button>)layoutCalls[66])(this);
+            ((delegate*<Control, AnchorStyles, void>)layoutCalls[117])(generateButtonControl, AnchorStyles.Top | AnchorStyles.Left);
+            ((delegate*<Guna2Button, int, void>)layoutCalls[118])(generateButtonControl, 5);
+            ((delegate*<Suite.ButtonState, Suite.CustomButtonBase, void>)layoutCalls[120])(((delegate*<Guna2Button, Suite.ButtonState>)layoutCalls[119])(generateButtonControl), generateButtonControl);
+            ((delegate*<Suite.ButtonImages, Suite.CustomButtonBase, void>)layoutCalls[122])(((delegate*<Guna2Button, Suite.ButtonImages>)layoutCalls[121])(generateButtonControl), generateButtonControl);
+            ((delegate*<Control, Font, void>)layoutCalls[124])(generateButtonControl, ((delegate*<string, float, Font>)layoutCalls[123])("Segoe UI", 9F));
+            ((delegate*<Control, Color, void>)layoutCalls[126])(generateButtonControl, ((delegate*<Color>)layoutCalls[125])());
+            ((delegate*<Suite.ButtonState, Suite.CustomButtonBase, void>)layoutCalls[120])(((delegate*<Guna2Button, Suite.ButtonState>)layoutCalls[127])(generateButtonControl), generateButtonControl);
+            ((delegate*<Control, Point, void>)layoutCalls[129])(generateButtonControl, (Point)((delegate*<int, int, object>)layoutCalls[128])(10, 165));
+            ((delegate*<Control, string, void>)layoutCalls[130])(generateButtonControl, "generateButton");
+            ((delegate*<Suite.ShadowDecoration, Control, void>)layoutCalls[132])(((delegate*<Guna2Button, Suite.ShadowDecoration>)layoutCalls[131])(generateButtonControl), generateButtonControl);
+            ((delegate*<Control, Size, void>)layoutCalls[134])(generateButtonControl, (Size)((delegate*<int, int, object>)layoutCalls[133])(230, 35));
+            ((delegate*<Control, int, void>)layoutCalls[135])(generateButtonControl, 6);
+            ((delegate*<Control, string, void>)layoutCalls[136])(generateButtonControl, "Generate");
+            ((delegate*<Control, EventHandler, void>)layoutCalls[138])(generateButtonControl, ((delegate*<object, nint, EventHandler>)layoutCalls[137])(this, typeof(Settings).GetMethod(nameof(generateButton_Click), BindingFlags.NonPublic | BindingFlags.Instance).MethodHandle.GetFunctionPointer()));
+            //
+            // keyMaskTextBox
+            //
+            Guna2TextBox keyMaskTextBoxControl = ((delegate*<Settings, Guna2TextBox>)layoutCalls[68])(this);
+            ((delegate*<Control, AnchorStyles, void>)layoutCalls[139])(keyMaskTextBoxControl, AnchorStyles.Top | AnchorStyles.Left);
+            ((delegate*<Guna2TextBox, Color, void>)layoutCalls[141])(keyMaskTextBoxControl, ((delegate*<int, int, int, Color>)layoutCalls[140])(45, 45, 55));
+            ((delegate*<Control, Cursor, void>)layoutCalls[143])(keyMaskTextBoxControl, ((delegate*<Cursor>)layoutCalls[142])());
+            ((delegate*<Suite.TextBox, string, void>)layoutCalls[144])(keyMaskTextBoxControl, "");
+            Suite.TextBoxState keyMaskTextBoxDisabled = ((delegate*<Guna2TextBox, Suite.TextBoxState>)layoutCalls[145])(keyMaskTextBoxControl);
+            ((delegate*<Suite.TextBoxState, Color, void>)layoutCalls[147])(keyMaskTextBoxDisabled, ((delegate*<int, int, int, Color>)layoutCalls[146])(208, 208, 208));
+            ((delegate*<Suite.TextBoxState, Color, void>)layoutCalls[148])(keyMaskTextBoxDisabled, ((delegate*<int, int, int, Color>)layoutCalls[146])(226, 226, 226));
+            ((delegate*<Suite.TextBoxState, Color, void>)layoutCalls[149])(keyMaskTextBoxDisabled, ((delegate*<int, int, int, Color>)layoutCalls[146])(138, 138, 138));
+            ((delegate*<Suite.TextBoxState, Suite.TextBox, void>)layoutCalls[150])(keyMaskTextBoxDisabled, keyMaskTextBoxControl);
+            ((delegate*<Suite.TextBoxState, Color, void>)layoutCalls[151])(keyMaskTextBoxDisabled, ((delegate*<int, int, int, Color>)layoutCalls[146])(138, 138, 138));
+            ((delegate*<Guna2TextBox, Color, void>)layoutCalls[152])(keyMaskTextBoxControl, ((delegate*<int, int, int, Color>)layoutCalls[140])(36, 36, 46));
+            ((delegate*<Suite.TextBoxState, Suite.TextBox, void>)layoutCalls[150])(((delegate*<Guna2TextBox, Suite.TextBoxState>)layoutCalls[153])(keyMaskTextBoxControl), keyMaskTextBoxControl);
+            ((delegate*<Suite.TextBox, Font, void>)layoutCalls[155])(keyMaskTextBoxControl, ((delegate*<string, float, Font>)layoutCalls[154])("Segoe UI", 9F));
+            ((delegate*<Suite.TextBox, Color, void>)layoutCalls[156])(keyMaskTextBoxControl, ((delegate*<Color>)layoutCalls[39])());
+            ((delegate*<Suite.TextBoxState, Suite.TextBox, void>)layoutCalls[150])(((delegate*<Guna2TextBox, Suite.TextBoxState>)layoutCalls[157])(keyMaskTextBoxControl), keyMaskTextBoxControl);
+            ((delegate*<Control, Point, void>)layoutCalls[159])(keyMaskTextBoxControl, (Point)((delegate*<int, int, object>)layoutCalls[158])(10, 65));
+            ((delegate*<Control, string, void>)layoutCalls[160])(keyMaskTextBoxControl, "keyMaskTextBox");
+            ((delegate*<Suite.TextBox, char, void>)layoutCalls[161])(keyMaskTextBoxControl, '\0');
+            ((delegate*<Guna2TextBox, string, void>)layoutCalls[162])(keyMaskTextBoxControl, "******-******-******");
+            ((delegate*<Suite.TextBox, string, void>)layoutCalls[163])(keyMaskTextBoxControl, "");
+            ((delegate*<Suite.ShadowDecoration, Control, void>)layoutCalls[165])(((delegate*<Guna2TextBox, Suite.ShadowDecoration>)layoutCalls[164])(keyMaskTextBoxControl), keyMaskTextBoxControl);
+            ((delegate*<Control, Size, void>)layoutCalls[167])(keyMaskTextBoxControl, (Size)((delegate*<int, int, object>)layoutCalls[166])(230, 30));
+            ((delegate*<Control, int, void>)layoutCalls[168])(keyMaskTextBoxControl, 7);
+            //
+            // groupBox2
+            //
+            Guna2GroupBox groupBox2Control = ((delegate*<Settings, Guna2GroupBox>)layoutCalls[12])(this);
+            ((delegate*<Control, AnchorStyles, void>)layoutCalls[58])(groupBox2Control, AnchorStyles.Top | AnchorStyles.Left);
+            ((delegate*<Guna2GroupBox, Color, void>)layoutCalls[60])(groupBox2Control, ((delegate*<int, int, int, Color>)layoutCalls[59])(45, 45, 55));
+            ((delegate*<Control.ControlCollection, Control, void>)layoutCalls[170])(((delegate*<Control, Control.ControlCollection>)layoutCalls[61])(groupBox2Control), ((delegate*<Settings, LinkLabel>)layoutCalls[169])(this));
+            ((delegate*<Control.ControlCollection, Control, void>)layoutCalls[173])(((delegate*<Control, Control.ControlCollection>)layoutCalls[61])(groupBox2Control), ((delegate*<Settings, LinkLabel>)layoutCalls[171])(this));
+            ((delegate*<Control.ControlCollection, Control, void>)layoutCalls[173])(((delegate*<Control, Control.ControlCollection>)layoutCalls[61])(groupBox2Control), ((delegate*<Settings, LinkLabel>)layoutCalls[172])(this));
+            ((delegate*<Guna2GroupBox, Color, void>)layoutCalls[70])(groupBox2Control, ((delegate*<int, int, int, Color>)layoutCalls[59])(36, 36, 46));
+            ((delegate*<Guna2GroupBox, Color, void>)layoutCalls[71])(groupBox2Control, ((delegate*<int, int, int, Color>)layoutCalls[59])(24, 24, 32));
+            ((delegate*<Control, Font, void>)layoutCalls[73])(groupBox2Control, ((delegate*<string, float, Font>)layoutCalls[72])("Segoe UI", 9F));
+            ((delegate*<Control, Color, void>)layoutCalls[74])(groupBox2Control, ((delegate*<Color>)layoutCalls[39])());
+            ((delegate*<Control, Point, void>)layoutCalls[76])(groupBox2Control, (Point)((delegate*<int, int, object>)layoutCalls[75])(280, 70));
+            ((delegate*<Control, string, void>)layoutCalls[77])(groupBox2Control, "groupBox2");
+            ((delegate*<Suite.ShadowDecoration, Control, void>)layoutCalls[79])(((delegate*<Guna2GroupBox, Suite.ShadowDecoration>)layoutCalls[78])(groupBox2Control), groupBox2Control);
+            ((delegate*<Control, Size, void>)layoutCalls[81])(groupBox2Control, (Size)((delegate*<int, int, object>)layoutCalls[80])(250, 100));
+            ((delegate*<Control, int, void>)layoutCalls[82])(groupBox2Control, 8);
+            ((delegate*<Control, string, void>)layoutCalls[83])(groupBox2Control, "Save");
+            //
+            // linkLabel1
+            //
+            LinkLabel linkLabel1Control = ((delegate*<Settings, LinkLabel>)layoutCalls[169])(this);
+            ((delegate*<LinkLabel, Color, void>)layoutCalls[175])(linkLabel1Control, ((delegate*<int, int, int, Color>)layoutCalls[174])(94, 148, 255));
+            ((delegate*<Control, AnchorStyles, void>)layoutCalls[176])(linkLabel1Control, AnchorStyles.Top | AnchorStyles.Left);
+            ((delegate*<Control, bool, void>)layoutCalls[177])(linkLabel1Control, true);
+            ((delegate*<Control, Color, void>)layoutCalls[178])(linkLabel1Control, ((delegate*<Color>)layoutCalls[85])());
+            ((delegate*<Control, Font, void>)layoutCalls[180])(linkLabel1Control, ((delegate*<string, float, FontStyle, Font>)layoutCalls[179])("Segoe UI", 9F, FontStyle.Underline));
+            ((delegate*<Control, Color, void>)layoutCalls[182])(linkLabel1Control, ((delegate*<Color>)layoutCalls[181])());
+            ((delegate*<LinkLabel, Color, void>)layoutCalls[183])(linkLabel1Control, ((delegate*<int, int, int, Color>)layoutCalls[174])(94, 148, 255));
+            ((delegate*<Control, Point, void>)layoutCalls[185])(linkLabel1Control, (Point)((delegate*<int, int, object>)layoutCalls[184])(10, 45));
+            ((delegate*<Control, string, void>)layoutCalls[186])(linkLabel1Control, "linkLabel1");
+            ((delegate*<Control, Size, void>)layoutCalls[188])(linkLabel1Control, (Size)((delegate*<int, int, object>)layoutCalls[187])(120, 20));
+            ((delegate*<Control, int, void>)layoutCalls[189])(linkLabel1Control, 9);
+            ((delegate*<LinkLabel, bool, void>)layoutCalls[190])(linkLabel1Control, true);
+            ((delegate*<Control, string, void>)layoutCalls[191])(linkLabel1Control, "Save all settings");
+            ((delegate*<LinkLabel, LinkLabelLinkClickedEventHandler, void>)layoutCalls[193])(linkLabel1Control, ((delegate*<object, nint, LinkLabelLinkClickedEventHandler>)layoutCalls[192])(this, typeof(Settings).GetMethod(nameof(linkLabel1_LinkClicked), BindingFlags.NonPublic | BindingFlags.Instance).MethodHandle.GetFunctionPointer()));
+            //
+            // linkLabel2
+            //
+            LinkLabel linkLabel2Control = ((delegate*<Settings, LinkLabel>)layoutCalls[171])(this);
+            ((delegate*<LinkLabel, Color, void>)layoutCalls[175])(linkLabel2Control, ((delegate*<int, int, int, Color>)layoutCalls[174])(94, 148, 255));
+            ((delegate*<Control, AnchorStyles, void>)layoutCalls[176])(linkLabel2Control, AnchorStyles.Top | AnchorStyles.Left);
+            ((delegate*<Control, bool, void>)layoutCalls[177])(linkLabel2Control, true);
+            ((delegate*<Control, Color, void>)layoutCalls[178])(linkLabel2Control, ((delegate*<Color>)layoutCalls[85])());
+            ((delegate*<Control, Font, void>)layoutCalls[180])(linkLabel2Control, ((delegate*<string, float, FontStyle, Font>)layoutCalls[179])("Segoe UI", 9F, FontStyle.Underline));
+            ((delegate*<Control, Color, void>)layoutCalls[182])(linkLabel2Control, ((delegate*<Color>)layoutCalls[181])());
+            ((delegate*<LinkLabel, Color, void>)layoutCalls[183])(linkLabel2Control, ((delegate*<int, int, int, Color>)layoutCalls[174])(94, 148, 255));
+            ((delegate*<Control, Point, void>)layoutCalls[185])(linkLabel2Control, (Point)((delegate*<int, int, object>)layoutCalls[184])(10, 70));
+            ((delegate*<Control, string, void>)layoutCalls[186])(linkLabel2Control, "linkLabel2");
+            ((delegate*<Control, Size, void>)layoutCalls[188])(linkLabel2Control, (Size)((delegate*<int, int, object>)layoutCalls[187])(120, 20));
+            ((delegate*<Control, int, void>)layoutCalls[189])(linkLabel2Control, 10);
+            ((delegate*<LinkLabel, bool, void>)layoutCalls[190])(linkLabel2Control, true);
+            ((delegate*<Control, string, void>)layoutCalls[191])(linkLabel2Control, "Reset to defaults");
+            ((delegate*<LinkLabel, LinkLabelLinkClickedEventHandler, void>)layoutCalls[193])(linkLabel2Control, ((delegate*<object, nint, LinkLabelLinkClickedEventHandler>)layoutCalls[192])(this, typeof(Settings).GetMethod(nameof(linkLabel2_LinkClicked), BindingFlags.NonPublic | BindingFlags.Instance).MethodHandle.GetFunctionPointer()));
+            //
+            // linkLabel3
+            //
+            LinkLabel linkLabel3Control = ((delegate*<Settings, LinkLabel>)layoutCalls[172])(this);
+            ((delegate*<LinkLabel, Color, void>)layoutCalls[175])(linkLabel3Control, ((delegate*<int, int, int, Color>)layoutCalls[174])(94, 148, 255));
+            ((delegate*<Control, AnchorStyles, void>)layoutCalls[176])(linkLabel3Control, AnchorStyles.Top | AnchorStyles.Left);
+            ((delegate*<Control, bool, void>)layoutCalls[177])(linkLabel3Control, true);
+            ((delegate*<Control, Color, void>)layoutCalls[178])(linkLabel3Control, ((delegate*<Color>)layoutCalls[85])());
+            ((delegate*<Control, Font, void>)layoutCalls[180])(linkLabel3Control, ((delegate*<string, float, FontStyle, Font>)layoutCalls[179])("Segoe UI", 9F, FontStyle.Underline));
+            ((delegate*<Control, Color, void>)layoutCalls[182])(linkLabel3Control, ((delegate*<Color>)layoutCalls[181])());
+            ((delegate*<LinkLabel, Color, void>)layoutCalls[183])(linkLabel3Control, ((delegate*<int, int, int, Color>)layoutCalls[174])(94, 148, 255));
+            ((delegate*<Control, Point, void>)layoutCalls[185])(linkLabel3Control, (Point)((delegate*<int, int, object>)layoutCalls[184])(130, 45));
+            ((delegate*<Control, string, void>)layoutCalls[186])(linkLabel3Control, "linkLabel3");
+            ((delegate*<Control, Size, void>)layoutCalls[188])(linkLabel3Control, (Size)((delegate*<int, int, object>)layoutCalls[187])(120, 20));
+            ((delegate*<Control, int, void>)layoutCalls[189])(linkLabel3Control, 11);
+            ((delegate*<LinkLabel, bool, void>)layoutCalls[190])(linkLabel3Control, true);
+            ((delegate*<Control, string, void>)layoutCalls[191])(linkLabel3Control, "Open main window");
+            ((delegate*<LinkLabel, LinkLabelLinkClickedEventHandler, void>)layoutCalls[193])(linkLabel3Control, ((delegate*<object, nint, LinkLabelLinkClickedEventHandler>)layoutCalls[192])(this, typeof(Settings).GetMethod(nameof(linkLabel3_LinkClicked), BindingFlags.NonPublic | BindingFlags.Instance).MethodHandle.GetFunctionPointer()));
+            //
+            // groupBox20
+            //
+            Guna2GroupBox groupBox20Control = ((delegate*<Settings, Guna2GroupBox>)layoutCalls[13])(this);
+            ((delegate*<Control, AnchorStyles, void>)layoutCalls[58])(groupBox20Control, AnchorStyles.Top | AnchorStyles.Left);
+            ((delegate*<Guna2GroupBox, Color, void>)layoutCalls[60])(groupBox20Control, ((delegate*<int, int, int, Color>)layoutCalls[59])(45, 45, 55));
+            ((delegate*<Control.ControlCollection, Control, void>)layoutCalls[62])(((delegate*<Control, Control.ControlCollection>)layoutCalls[61])(groupBox20Control), ((delegate*<Settings, Guna2TextBox>)layoutCalls[194])(this));
+            ((delegate*<Guna2GroupBox, Color, void>)layoutCalls[70])(groupBox20Control, ((delegate*<int, int, int, Color>)layoutCalls[59])(36, 36, 46));
+            ((delegate*<Guna2GroupBox, Color, void>)layoutCalls[71])(groupBox20Control, ((delegate*<int, int, int, Color>)layoutCalls[59])(24, 24, 32));
+            ((delegate*<Control, Font, void>)layoutCalls[73])(groupBox20Control, ((delegate*<string, float, Font>)layoutCalls[72])("Segoe UI", 9F));
+            ((delegate*<Control, Color, void>)layoutCalls[74])(groupBox20Control, ((delegate*<Color>)layoutCalls[39])());
+            ((delegate*<Control, Point, void>)layoutCalls[76])(groupBox20Control, (Point)((delegate*<int, int, object>)layoutCalls[75])(545, 780));
+            ((delegate*<Control, string, void>)layoutCalls[77])(groupBox20Control, "groupBox20");
+            ((delegate*<Suite.ShadowDecoration, Control, void>)layoutCalls[79])(((delegate*<Guna2GroupBox, Suite.ShadowDecoration>)layoutCalls[78])(groupBox20Control), groupBox20Control);
+            ((delegate*<Control, Size, void>)layoutCalls[81])(groupBox20Control, (Size)((delegate*<int, int, object>)layoutCalls[80])(250, 85));
+            ((delegate*<Control, int, void>)layoutCalls[82])(groupBox20Control, 12);
+            ((delegate*<Control, string, void>)layoutCalls[83])(groupBox20Control, "Lifetime product ID");
+            //
+            // lifeIdTextBox
+            //
+            Guna2TextBox lifeIdTextBoxControl = ((delegate*<Settings, Guna2TextBox>)layoutCalls[194])(this);
+            ((delegate*<Control, AnchorStyles, void>)layoutCalls[139])(lifeIdTextBoxControl, AnchorStyles.Top | AnchorStyles.Left);
+            ((delegate*<Guna2TextBox, Color, void>)layoutCalls[141])(lifeIdTextBoxControl, ((delegate*<int, int, int, Color>)layoutCalls[140])(45, 45, 55));
+            ((delegate*<Control, Cursor, void>)layoutCalls[143])(lifeIdTextBoxControl, ((delegate*<Cursor>)layoutCalls[142])());
+            ((delegate*<Suite.TextBox, string, void>)layoutCalls[144])(lifeIdTextBoxControl, "");
+            Suite.TextBoxState lifeIdTextBoxDisabled = ((delegate*<Guna2TextBox, Suite.TextBoxState>)layoutCalls[145])(lifeIdTextBoxControl);
+            ((delegate*<Suite.TextBoxState, Color, void>)layoutCalls[147])(lifeIdTextBoxDisabled, ((delegate*<int, int, int, Color>)layoutCalls[146])(208, 208, 208));
+            ((delegate*<Suite.TextBoxState, Color, void>)layoutCalls[148])(lifeIdTextBoxDisabled, ((delegate*<int, int, int, Color>)layoutCalls[146])(226, 226, 226));
+            ((delegate*<Suite.TextBoxState, Color, void>)layoutCalls[149])(lifeIdTextBoxDisabled, ((delegate*<int, int, int, Color>)layoutCalls[146])(138, 138, 138));
+            ((delegate*<Suite.TextBoxState, Suite.TextBox, void>)layoutCalls[150])(lifeIdTextBoxDisabled, lifeIdTextBoxControl);
+            ((delegate*<Suite.TextBoxState, Color, void>)layoutCalls[151])(lifeIdTextBoxDisabled, ((delegate*<int, int, int, Color>)layoutCalls[146])(138, 138, 138));
+            ((delegate*<Guna2TextBox, Color, void>)layoutCalls[152])(lifeIdTextBoxControl, ((delegate*<int, int, int, Color>)layoutCalls[140])(36, 36, 46));
+            ((delegate*<Suite.TextBoxState, Suite.TextBox, void>)layoutCalls[150])(((delegate*<Guna2TextBox, Suite.TextBoxState>)layoutCalls[153])(lifeIdTextBoxControl), lifeIdTextBoxControl);
+            ((delegate*<Suite.TextBox, Font, void>)layoutCalls[155])(lifeIdTextBoxControl, ((delegate*<string, float, Font>)layoutCalls[154])("Segoe UI", 9F));
+            ((delegate*<Suite.TextBox, Color, void>)layoutCalls[156])(lifeIdTextBoxControl, ((delegate*<Color>)layoutCalls[39])());
+            ((delegate*<Suite.TextBoxState, Suite.TextBox, void>)layoutCalls[150])(((delegate*<Guna2TextBox, Suite.TextBoxState>)layoutCalls[157])(lifeIdTextBoxControl), lifeIdTextBoxControl);
+            ((delegate*<Control, Point, void>)layoutCalls[159])(lifeIdTextBoxControl, (Point)((delegate*<int, int, object>)layoutCalls[158])(10, 45));
+            ((delegate*<Control, string, void>)layoutCalls[160])(lifeIdTextBoxControl, "lifeIdTextBox");
+            ((delegate*<Suite.TextBox, char, void>)layoutCalls[161])(lifeIdTextBoxControl, '\0');
+            ((delegate*<Guna2TextBox, string, void>)layoutCalls[162])(lifeIdTextBoxControl, "Lifetime product ID");
+            ((delegate*<Suite.TextBox, string, void>)layoutCalls[163])(lifeIdTextBoxControl, "");
+            ((delegate*<Suite.TextBox, int, void>)layoutCalls[195])(lifeIdTextBoxControl, 0);
+            ((delegate*<Suite.ShadowDecoration, Control, void>)layoutCalls[165])(((delegate*<Guna2TextBox, Suite.ShadowDecoration>)layoutCalls[164])(lifeIdTextBoxControl), lifeIdTextBoxControl);
+            ((delegate*<Control, Size, void>)layoutCalls[167])(lifeIdTextBoxControl, (Size)((delegate*<int, int, object>)layoutCalls[166])(230, 30));
+            ((delegate*<Control, int, void>)layoutCalls[168])(lifeIdTextBoxControl, 13);
+            //
+            // groupBox21
+            //
+            Guna2GroupBox groupBox21Control = ((delegate*<Settings, Guna2GroupBox>)layoutCalls[14])(this);
+            ((delegate*<Control, AnchorStyles, void>)layoutCalls[58])(groupBox21Control, AnchorStyles.Top | AnchorStyles.Left);
+            ((delegate*<Guna2GroupBox, Color, void>)layoutCalls[60])(groupBox21Control, ((delegate*<int, int, int, Color>)layoutCalls[59])(45, 45, 55));
+            ((delegate*<Control.ControlCollection, Control, void>)layoutCalls[62])(((delegate*<Control, Control.ControlCollection>)layoutCalls[61])(groupBox21Control), ((delegate*<Settings, Guna2TextBox>)layoutCalls[196])(this));
+            ((delegate*<Guna2GroupBox, Color, void>)layoutCalls[70])(groupBox21Control, ((delegate*<int, int, int, Color>)layoutCalls[59])(36, 36, 46));
+            ((delegate*<Guna2GroupBox, Color, void>)layoutCalls[71])(groupBox21Control, ((delegate*<int, int, int, Color>)layoutCalls[59])(24, 24, 32));
+            ((delegate*<Control, Font, void>)layoutCalls[73])(groupBox21Control, ((delegate*<string, float, Font>)layoutCalls[72])("Segoe UI", 9F));
+            ((delegate*<Control, Color, void>)layoutCalls[74])(groupBox21Control, ((delegate*<Color>)layoutCalls[39])());
+            ((delegate*<Control, Point, void>)layoutCalls[76])(groupBox21Control, (Point)((delegate*<int, int, object>)layoutCalls[75])(15, 875));
+            ((delegate*<Control, string, void>)layoutCalls[77])(groupBox21Control, "groupBox21");
+            ((delegate*<Suite.ShadowDecoration, Control, void>)layoutCalls[79])(((delegate*<Guna2GroupBox, Suite.ShadowDecoration>)layoutCalls[78])(groupBox21Control), groupBox21Control);
+            ((delegate*<Control, Size, void>)layoutCalls[81])(groupBox21Control, (Size)((delegate*<int, int, object>)layoutCalls[80])(250, 85));
+            ((delegate*<Control, int, void>)layoutCalls[82])(groupBox21Control, 14);
+            ((delegate*<Control, string, void>)layoutCalls[83])(groupBox21Control, "Week product ID");
+            //
+            // weekIdTextBox
+            //
+            Guna2TextBox weekIdTextBoxControl = ((delegate*<Settings, Guna2TextBox>)layoutCalls[196])(this);
+            ((delegate*<Control, AnchorStyles, void>)layoutCalls[139])(weekIdTextBoxControl, AnchorStyles.Top | AnchorStyles.Left);
+            ((delegate*<Guna2TextBox, Color, void>)layoutCalls[141])(weekIdTextBoxControl, ((delegate*<int, int, int, Color>)layoutCalls[140])(45, 45, 55));
+            ((delegate*<Control, Cursor, void>)layoutCalls[143])(weekIdTextBoxControl, ((delegate*<Cursor>)layoutCalls[142])());
+            ((delegate*<Suite.TextBox, string, void>)layoutCalls[144])(weekIdTextBoxControl, "");
+            Suite.TextBoxState weekIdTextBoxDisabled = ((delegate*<Guna2TextBox, Suite.TextBoxState>)layoutCalls[145])(weekIdTextBoxControl);
+            ((delegate*<Suite.TextBoxState, Color, void>)layoutCalls[147])(weekIdTextBoxDisabled, ((delegate*<int, int, int, Color>)layoutCalls[146])(208, 208, 208));
+            ((delegate*<Suite.TextBoxState, Color, void>)layoutCalls[148])(weekIdTextBoxDisabled, ((delegate*<int, int, int, Color>)layoutCalls[146])(226, 226, 226));
+            ((delegate*<Suite.TextBoxState, Color, void>)layoutCalls[149])(weekIdTextBoxDisabled, ((delegate*<int, int, int, Color>)layoutCalls[146])(138, 138, 138));
+            ((delegate*<Suite.TextBoxState, Suite.TextBox, void>)layoutCalls[150])(weekIdTextBoxDisabled, weekIdTextBoxControl);
+            ((delegate*<Suite.TextBoxState, Color, void>)layoutCalls[151])(weekIdTextBoxDisabled, ((delegate*<int, int, int, Color>)layoutCalls[146])(138, 138, 138));
+            ((delegate*<Guna2TextBox, Color, void>)layoutCalls[152])(weekIdTextBoxControl, ((delegate*<int, int, int, Color>)layoutCalls[140])(36, 36, 46));
+            ((delegate*<Suite.TextBoxState, Suite.TextBox, void>)layoutCalls[150])(((delegate*<Guna2TextBox, Suite.TextBoxState>)layoutCalls[153])(weekIdTextBoxControl), weekIdTextBoxControl);
+            ((delegate*<Suite.TextBox, Font, void>)layoutCalls[155])(weekIdTextBoxControl, ((delegate*<string, float, Font>)layoutCalls[154])("Segoe UI", 9F));
+            ((delegate*<Suite.TextBox, Color, void>)layoutCalls[156])(weekIdTextBoxControl, ((delegate*<Color>)layoutCalls[39])());
+            ((delegate*<Suite.TextBoxState, Suite.TextBox, void>)layoutCalls[150])(((delegate*<Guna2TextBox, Suite.TextBoxState>)layoutCalls[157])(weekIdTextBoxControl), weekIdTextBoxControl);
+            ((delegate*<Control, Point, void>)layoutCalls[159])(weekIdTextBoxControl, (Point)((delegate*<int, int, object>)layoutCalls[158])(10, 45));
+            ((delegate*<Control, string, void>)layoutCalls[160])(weekIdTextBoxControl, "weekIdTextBox");
+            ((delegate*<Suite.TextBox, char, void>)layoutCalls[161])(weekIdTextBoxControl, '\0');
+            ((delegate*<Guna2TextBox, string, void>)layoutCalls[162])(weekIdTextBoxControl, "Week product ID");
+            ((delegate*<Suite.TextBox, string, void>)layoutCalls[163])(weekIdTextBoxControl, "");
+            ((delegate*<Suite.TextBox, int, void>)layoutCalls[195])(weekIdTextBoxControl, 0);
+            ((delegate*<Suite.ShadowDecoration, Control, void>)layoutCalls[165])(((delegate*<Guna2TextBox, Suite.ShadowDecoration>)layoutCalls[164])(weekIdTextBoxControl), weekIdTextBoxControl);
+            ((delegate*<Control, Size, void>)layoutCalls[167])(weekIdTextBoxControl, (Size)((delegate*<int, int, object>)layoutCalls[166])(230, 30));
+            ((delegate*<Control, int, void>)layoutCalls[168])(weekIdTextBoxControl, 15);
+            //
+            // groupBox22
+            //
+            Guna2GroupBox groupBox22Control = ((delegate*<Settings, Guna2GroupBox>)layoutCalls[15])(this);
+            ((delegate*<Control, AnchorStyles, void>)layoutCalls[58])(groupBox22Control, AnchorStyles.Top | AnchorStyles.Left);
+            ((delegate*<Guna2GroupBox, Color, void>)layoutCalls[60])(groupBox22Control, ((delegate*<int, int, int, Color>)layoutCalls[59])(45, 45, 55));
+            ((delegate*<Control.ControlCollection, Control, void>)layoutCalls[62])(((delegate*<Control, Control.ControlCollection>)layoutCalls[61])(groupBox22Control), ((delegate*<Settings, Guna2TextBox>)layoutCalls[197])(this));
+            ((delegate*<Guna2GroupBox, Color, void>)layoutCalls[70])(groupBox22Control, ((delegate*<int, int, int, Color>)layoutCalls[59])(36, 36, 46));
+            ((delegate*<Guna2GroupBox, Color, void>)layoutCalls[71])(groupBox22Control, ((delegate*<int, int, int, Color>)layoutCalls[59])(24, 24, 32));
+            ((delegate*<Control, Font, void>)layoutCalls[73])(groupBox22Control, ((delegate*<string, float, Font>)layoutCalls[72])("Segoe UI", 9F));
+            ((delegate*<Control, Color, void>)layoutCalls[74])(groupBox22Control, ((delegate*<Color>)layoutCalls[39])());
+            ((delegate*<Control, Point, void>)layoutCalls[76])(groupBox22Control, (Point)((delegate*<int, int, object>)layoutCalls[75])(280, 875));
+            ((delegate*<Control, string, void>)layoutCalls[77])(groupBox22Control, "groupBox22");
+            ((delegate*<Suite.ShadowDecoration, Control, void>)layoutCalls[79])(((delegate*<Guna2GroupBox, Suite.ShadowDecoration>)layoutCalls[78])(groupBox22Control), groupBox22Control);
+            ((delegate*<Control, Size, void>)layoutCalls[81])(groupBox22Control, (Size)((delegate*<int, int, object>)layoutCalls[80])(250, 85));
+            ((delegate*<Control, int, void>)layoutCalls[82])(groupBox22Control, 16);
+            ((delegate*<Control, string, void>)layoutCalls[83])(groupBox22Control, "Month product ID");
+            //
+            // monthIdTextBox
+            //
+            Guna2TextBox monthIdTextBoxControl = ((delegate*<Settings, Guna2TextBox>)layoutCalls[197])(this);
+            ((delegate*<Control, AnchorStyles, void>)layoutCalls[139])(monthIdTextBoxControl, AnchorStyles.Top | AnchorStyles.Left);
+            ((delegate*<Guna2TextBox, Color, void>)layoutCalls[141])(monthIdTextBoxControl, ((delegate*<int, int, int, Color>)layoutCalls[140])(45, 45, 55));
+            ((delegate*<Control, Cursor, void>)layoutCalls[143])(monthIdTextBoxControl, ((delegate*<Cursor>)layoutCalls[142])());
+            ((delegate*<Suite.TextBox, string, void>)layoutCalls[144])(monthIdTextBoxControl, "");
+            Suite.TextBoxState monthIdTextBoxDisabled = ((delegate*<Guna2TextBox, Suite.TextBoxState>)layoutCalls[145])(monthIdTextBoxControl);
+            ((delegate*<Suite.TextBoxState, Color, void>)layoutCalls[147])(monthIdTextBoxDisabled, ((delegate*<int, int, int, Color>)layoutCalls[146])(208, 208, 208));
+            ((delegate*<Suite.TextBoxState, Color, void>)layoutCalls[148])(monthIdTextBoxDisabled, ((delegate*<int, int, int, Color>)layoutCalls[146])(226, 226, 226));
+            ((delegate*<Suite.TextBoxState, Color, void>)layoutCalls[149])(monthIdTextBoxDisabled, ((delegate*<int, int, int, Color>)layoutCalls[146])(138, 138, 138));
+            ((delegate*<Suite.TextBoxState, Suite.TextBox, void>)layoutCalls[150])(monthIdTextBoxDisabled, monthIdTextBoxControl);
+            ((delegate*<Suite.TextBoxState, Color, void>)layoutCalls[151])(monthIdTextBoxDisabled, ((delegate*<int, int, int, Color>)layoutCalls[146])(138, 138, 138));
+            ((delegate*<Guna2TextBox, Color, void>)layoutCalls[152])(monthIdTextBoxControl, ((delegate*<int, int, int, Color>)layoutCalls[140])(36, 36, 46));
+            ((delegate*<Suite.TextBoxState, Suite.TextBox, void>)layoutCalls[150])(((delegate*<Guna2TextBox, Suite.TextBoxState>)layoutCalls[153])(monthIdTextBoxControl), monthIdTextBoxControl);
+            ((delegate*<Suite.TextBox, Font, void>)layoutCalls[155])(monthIdTextBoxControl, ((delegate*<string, float, Font>)layoutCalls[154])("Segoe UI", 9F));
+            ((delegate*<Suite.TextBox, Color, void>)layoutCalls[156])(monthIdTextBoxControl, ((delegate*<Color>)layoutCalls[39])());
+            ((delegate*<Suite.TextBoxState, Suite.TextBox, void>)layoutCalls[150])(((delegate*<Guna2TextBox, Suite.TextBoxState>)layoutCalls[157])(monthIdTextBoxControl), monthIdTextBoxControl);
+            ((delegate*<Control, Point, void>)layoutCalls[159])(monthIdTextBoxControl, (Point)((delegate*<int, int, object>)layoutCalls[158])(10, 45));
+            ((delegate*<Control, string, void>)layoutCalls[160])(monthIdTextBoxControl, "monthIdTextBox");
+            ((delegate*<Suite.TextBox, char, void>)layoutCalls[161])(monthIdTextBoxControl, '\0');
+            ((delegate*<Guna2TextBox, string, void>)layoutCalls[162])(monthIdTextBoxControl, "Month product ID");
+            ((delegate*<Suite.TextBox, string, void>)layoutCalls[163])(monthIdTextBoxControl, "");
+            ((delegate*<Suite.TextBox, int, void>)layoutCalls[195])(monthIdTextBoxControl, 0);
+            ((delegate*<Suite.ShadowDecoration, Control, void>)layoutCalls[165])(((delegate*<Guna2TextBox, Suite.ShadowDecoration>)layoutCalls[164])(monthIdTextBoxControl), monthIdTextBoxControl);
+            ((delegate*<Control, Size, void>)layoutCalls[167])(monthIdTextBoxControl, (Size)((delegate*<int, int, object>)layoutCalls[166])(230, 30));
+            ((delegate*<Control, int, void>)layoutCalls[168])(monthIdTextBoxControl, 17);
+            //
+            // groupBox18
+            //
+            Guna2GroupBox groupBox18Control = ((delegate*<Settings, Guna2GroupBox>)layoutCalls[16])(this);
+            ((delegate*<Control, AnchorStyles, void>)layoutCalls[58])(groupBox18Control, AnchorStyles.Top | AnchorStyles.Left);
+            ((delegate*<Guna2GroupBox, Color, void>)layoutCalls[60])(groupBox18Control, ((delegate*<int, int, int, Color>)layoutCalls[59])(45, 45, 55));
+            ((delegate*<Control.ControlCollection, Control, void>)layoutCalls[62])(((delegate*<Control, Control.ControlCollection>)layoutCalls[61])(groupBox18Control), ((delegate*<Settings, Guna2TextBox>)layoutCalls[198])(this));
+            ((delegate*<Guna2GroupBox, Color, void>)layoutCalls[70])(groupBox18Control, ((delegate*<int, int, int, Color>)layoutCalls[59])(36, 36, 46));
+            ((delegate*<Guna2GroupBox, Color, void>)layoutCalls[71])(groupBox18Control, ((delegate*<int, int, int, Color>)layoutCalls[59])(24, 24, 32));
+            ((delegate*<Control, Font, void>)layoutCalls[73])(groupBox18Control, ((delegate*<string, float, Font>)layoutCalls[72])("Segoe UI", 9F));
+            ((delegate*<Control, Color, void>)layoutCalls[74])(groupBox18Control, ((delegate*<Color>)layoutCalls[39])());
+            ((delegate*<Control, Point, void>)layoutCalls[76])(groupBox18Control, (Point)((delegate*<int, int, object>)layoutCalls[75])(15, 780));
+            ((delegate*<Control, string, void>)layoutCalls[77])(groupBox18Control, "groupBox18");
+            ((delegate*<Suite.ShadowDecoration, Control, void>)layoutCalls[79])(((delegate*<Guna2GroupBox, Suite.ShadowDecoration>)layoutCalls[78])(groupBox18Control), groupBox18Control);
+            ((delegate*<Control, Size, void>)layoutCalls[81])(groupBox18Control, (Size)((delegate*<int, int, object>)layoutCalls[80])(250, 85));
+            ((delegate*<Control, int, void>)layoutCalls[82])(groupBox18Control, 18);
+            ((delegate*<Control, string, void>)layoutCalls[83])(groupBox18Control, "Webhook secret");
+            //
+            // webSecretTextBox
+            //
+            Guna2TextBox webSecretTextBoxControl = ((delegate*<Settings, Guna2TextBox>)layoutCalls[198])(this);
+            ((delegate*<Control, AnchorStyles, void>)layoutCalls[139])(webSecretTextBoxControl, AnchorStyles.Top | AnchorStyles.Left);
+            ((delegate*<Guna2TextBox, Color, void>)layoutCalls[141])(webSecretTextBoxControl, ((delegate*<int, int, int, Color>)layoutCalls[140])(45, 45, 55));
+            ((delegate*<Control, Cursor, void>)layoutCalls[143])(webSecretTextBoxControl, ((delegate*<Cursor>)layoutCalls[142])());
+            ((delegate*<Suite.TextBox, string, void>)layoutCalls[144])(webSecretTextBoxControl, "");
+            Suite.TextBoxState webSecretTextBoxDisabled = ((delegate*<Guna2TextBox, Suite.TextBoxState>)layoutCalls[145])(webSecretTextBoxControl);
+            ((delegate*<Suite.TextBoxState, Color, void>)layoutCalls[147])(webSecretTextBoxDisabled, ((delegate*<int, int, int, Color>)layoutCalls[146])(208, 208, 208));
+            ((delegate*<Suite.TextBoxState, Color, void>)layoutCalls[148])(webSecretTextBoxDisabled, ((delegate*<int, int, int, Color>)layoutCalls[146])(226, 226, 226));
+            ((delegate*<Suite.TextBoxState, Color, void>)layoutCalls[149])(webSecretTextBoxDisabled, ((delegate*<int, int, int, Color>)layoutCalls[146])(138, 138, 138));
+            ((delegate*<Suite.TextBoxState, Suite.TextBox, void>)layoutCalls[150])(webSecretTextBoxDisabled, webSecretTextBoxControl);
+            ((delegate*<Suite.TextBoxState, Color, void>)layoutCalls[151])(webSecretTextBoxDisabled, ((delegate*<int, int, int, Color>)layoutCalls[146])(138, 138, 138));
+            ((delegate*<Guna2TextBox, Color, void>)layoutCalls[152])(webSecretTextBoxControl, ((delegate*<int, int, int, Color>)layoutCalls[140])(36, 36, 46));
+            ((delegate*<Suite.TextBoxState, Suite.TextBox, void>)layoutCalls[150])(((delegate*<Guna2TextBox, Suite.TextBoxState>)layoutCalls[153])(webSecretTextBoxControl), webSecretTextBoxControl);
+            ((delegate*<Suite.TextBox, Font, void>)layoutCalls[155])(webSecretTextBoxControl, ((delegate*<string, float, Font>)layoutCalls[154])("Segoe UI", 9F));
+            ((delegate*<Suite.TextBox, Color, void>)layoutCalls[156])(webSecretTextBoxControl, ((delegate*<Color>)layoutCalls[39])());
+            ((delegate*<Suite.TextBoxState, Suite.TextBox, void>)layoutCalls[150])(((delegate*<Guna2TextBox, Suite.TextBoxState>)layoutCalls[157])(webSecretTextBoxControl), webSecretTextBoxControl);
+            ((delegate*<Control, Point, void>)layoutCalls[159])(webSecretTextBoxControl, (Point)((delegate*<int, int, object>)layoutCalls[158])(10, 45));
+            ((delegate*<Control, string, void>)layoutCalls[160])(webSecretTextBoxControl, "webSecretTextBox");
+            ((delegate*<Suite.TextBox, char, void>)layoutCalls[161])(webSecretTextBoxControl, '\0');
+            ((delegate*<Guna2TextBox, string, void>)layoutCalls[162])(webSecretTextBoxControl, "Webhook secret");
+            ((delegate*<Suite.TextBox, string, void>)layoutCalls[163])(webSecretTextBoxControl, "");
+            ((delegate*<Suite.TextBox, int, void>)layoutCalls[195])(webSecretTextBoxControl, 0);
+            ((delegate*<Suite.ShadowDecoration, Control, void>)layoutCalls[165])(((delegate*<Guna2TextBox, Suite.ShadowDecoration>)layoutCalls[164])(webSecretTextBoxControl), webSecretTextBoxControl);
+            ((delegate*<Control, Size, void>)layoutCalls[167])(webSecretTextBoxControl, (Size)((delegate*<int, int, object>)layoutCalls[166])(230, 30));
+            ((delegate*<Control, int, void>)layoutCalls[168])(webSecretTextBoxControl, 19);
+            //
+            // groupBox23
+            //
+            Guna2GroupBox groupBox23Control = ((delegate*<Settings, Guna2GroupBox>)layoutCalls[17])(this);
+            ((delegate*<Control, AnchorStyles, void>)layoutCalls[58])(groupBox23Control, AnchorStyles.Top | AnchorStyles.Left);
+            ((delegate*<Guna2GroupBox, Color, void>)layoutCalls[60])(groupBox23Control, ((delegate*<int, int, int, Color>)layoutCalls[59])(45, 45, 55));
+            ((delegate*<Control.ControlCollection, Control, void>)layoutCalls[62])(((delegate*<Control, Control.ControlCollection>)layoutCalls[61])(groupBox23Control), ((delegate*<Settings, Guna2TextBox>)layoutCalls[199])(this));
+            ((delegate*<Guna2GroupBox, Color, void>)layoutCalls[70])(groupBox23Control, ((delegate*<int, int, int, Color>)layoutCalls[59])(36, 36, 46));
+            ((delegate*<Guna2GroupBox, Color, void>)layoutCalls[71])(groupBox23Control, ((delegate*<int, int, int, Color>)layoutCalls[59])(24, 24, 32));
+            ((delegate*<Control, Font, void>)layoutCalls[73])(groupBox23Control, ((delegate*<string, float, Font>)layoutCalls[72])("Segoe UI", 9F));
+            ((delegate*<Control, Color, void>)layoutCalls[74])(groupBox23Control, ((delegate*<Color>)layoutCalls[39])());
+            ((delegate*<Control, Point, void>)layoutCalls[76])(groupBox23Control, (Point)((delegate*<int, int, object>)layoutCalls[75])(545, 875));
+            ((delegate*<Control, string, void>)layoutCalls[77])(groupBox23Control, "groupBox23");
+            ((delegate*<Suite.ShadowDecoration, Control, void>)layoutCalls[79])(((delegate*<Guna2GroupBox, Suite.ShadowDecoration>)layoutCalls[78])(groupBox23Control), groupBox23Control);
+            ((delegate*<Control, Size, void>)layoutCalls[81])(groupBox23Control, (Size)((delegate*<int, int, object>)layoutCalls[80])(250, 85));
+            ((delegate*<Control, int, void>)layoutCalls[82])(groupBox23Control, 20);
+            ((delegate*<Control, string, void>)layoutCalls[83])(groupBox23Control, "Day product ID");
+            //
+            // dayIdTextBox
+            //
+            Guna2TextBox dayIdTextBoxControl = ((delegate*<Settings, Guna2TextBox>)layoutCalls[199])(this);
+            ((delegate*<Control, AnchorStyles, void>)layoutCalls[139])(dayIdTextBoxControl, AnchorStyles.Top | AnchorStyles.Left);
+            ((delegate*<Guna2TextBox, Color, void>)layoutCalls[141])(dayIdTextBoxControl, ((delegate*<int, int, int, Color>)layoutCalls[140])(45, 45, 55));
+            ((delegate*<Control, Cursor, void>)layoutCalls[143])(dayIdTextBoxControl, ((delegate*<Cursor>)layoutCalls[142])());
+            ((delegate*<Suite.TextBox, string, void>)layoutCalls[144])(dayIdTextBoxControl, "");
+            Suite.TextBoxState dayIdTextBoxDisabled = ((delegate*<Guna2TextBox, Suite.TextBoxState>)layoutCalls[145])(dayIdTextBoxControl);
+            ((delegate*<Suite.TextBoxState, Color, void>)layoutCalls[147])(dayIdTextBoxDisabled, ((delegate*<int, int, int, Color>)layoutCalls[146])(208, 208, 208));
+            ((delegate*<Suite.TextBoxState, Color, void>)layoutCalls[148])(dayIdTextBoxDisabled, ((delegate*<int, int, int, Color>)layoutCalls[146])(226, 226, 226));
+            ((delegate*<Suite.TextBoxState, Color, void>)layoutCalls[149])(dayIdTextBoxDisabled, ((delegate*<int, int, int, Color>)layoutCalls[146])(138, 138, 138));
+            ((delegate*<Suite.TextBoxState, Suite.TextBox, void>)layoutCalls[150])(dayIdTextBoxDisabled, dayIdTextBoxControl);
+            ((delegate*<Suite.TextBoxState, Color, void>)layoutCalls[151])(dayIdTextBoxDisabled, ((delegate*<int, int, int, Color>)layoutCalls[146])(138, 138, 138));
+            ((delegate*<Guna2TextBox, Color, void>)layoutCalls[152])(dayIdTextBoxControl, ((delegate*<int, int, int, Color>)layoutCalls[140])(36, 36, 46));
+            ((delegate*<Suite.TextBoxState, Suite.TextBox, void>)layoutCalls[150])(((delegate*<Guna2TextBox, Suite.TextBoxState>)layoutCalls[153])(dayIdTextBoxControl), dayIdTextBoxControl);
+            ((delegate*<Suite.TextBox, Font, void>)layoutCalls[155])(dayIdTextBoxControl, ((delegate*<string, float, Font>)layoutCalls[154])("Segoe UI", 9F));
+            ((delegate*<Suite.TextBox, Color, void>)layoutCalls[156])(dayIdTextBoxControl, ((delegate*<Color>)layoutCalls[39])());
+            ((delegate*<Suite.TextBoxState, Suite.TextBox, void>)layoutCalls[150])(((delegate*<Guna2TextBox, Suite.TextBoxState>)layoutCalls[157])(dayIdTextBoxControl), dayIdTextBoxControl);
+            ((delegate*<Control, Point, void>)layoutCalls[159])(dayIdTextBoxControl, (Point)((delegate*<int, int, object>)layoutCalls[158])(10, 45));
+            ((delegate*<Control, string, void>)layoutCalls[160])(dayIdTextBoxControl, "dayIdTextBox");
+            ((delegate*<Suite.TextBox, char, void>)layoutCalls[161])(dayIdTextBoxControl, '\0');
+            ((delegate*<Guna2TextBox, string, void>)layoutCalls[162])(dayIdTextBoxControl, "Day product ID");
+            ((delegate*<Suite.TextBox, string, void>)layoutCalls[163])(dayIdTextBoxControl, "");
+            ((delegate*<Suite.TextBox, int, void>)layoutCalls[195])(dayIdTextBoxControl, 0);
+            ((delegate*<Suite.ShadowDecoration, Control, void>)layoutCalls[165])(((delegate*<Guna2TextBox, Suite.ShadowDecoration>)layoutCalls[164])(dayIdTextBoxControl), dayIdTextBoxControl);
+            ((delegate*<Control, Size, void>)layoutCalls[167])(dayIdTextBoxControl, (Size)((delegate*<int, int, object>)layoutCalls[166])(230, 30));
+            ((delegate*<Control, int, void>)layoutCalls[168])(dayIdTextBoxControl, 21);
+            //
+            // groupBox16
+            //
+            Guna2GroupBox groupBox16Control = ((delegate*<Settings, Guna2GroupBox>)layoutCalls[18])(this);
+            ((delegate*<Control, AnchorStyles, void>)layoutCalls[58])(groupBox16Control, AnchorStyles.Top | AnchorStyles.Left);
+            ((delegate*<Guna2GroupBox, Color, void>)layoutCalls[60])(groupBox16Control, ((delegate*<int, int, int, Color>)layoutCalls[59])(45, 45, 55));
+            ((delegate*<Control.ControlCollection, Control, void>)layoutCalls[62])(((delegate*<Control, Control.ControlCollection>)layoutCalls[61])(groupBox16Control), ((delegate*<Settings, Guna2TextBox>)layoutCalls[200])(this));
+            ((delegate*<Guna2GroupBox, Color, void>)layoutCalls[70])(groupBox16Control, ((delegate*<int, int, int, Color>)layoutCalls[59])(36, 36, 46));
+            ((delegate*<Guna2GroupBox, Color, void>)layoutCalls[71])(groupBox16Control, ((delegate*<int, int, int, Color>)layoutCalls[59])(24, 24, 32));
+            ((delegate*<Control, Font, void>)layoutCalls[73])(groupBox16Control, ((delegate*<string, float, Font>)layoutCalls[72])("Segoe UI", 9F));
+            ((delegate*<Control, Color, void>)layoutCalls[74])(groupBox16Control, ((delegate*<Color>)layoutCalls[39])());
+            ((delegate*<Control, Point, void>)layoutCalls[76])(groupBox16Control, (Point)((delegate*<int, int, object>)layoutCalls[75])(280, 685));
+            ((delegate*<Control, string, void>)layoutCalls[77])(groupBox16Control, "groupBox16");
+            ((delegate*<Suite.ShadowDecoration, Control, void>)layoutCalls[79])(((delegate*<Guna2GroupBox, Suite.ShadowDecoration>)layoutCalls[78])(groupBox16Control), groupBox16Control);
+            ((delegate*<Control, Size, void>)layoutCalls[81])(groupBox16Control, (Size)((delegate*<int, int, object>)layoutCalls[80])(250, 85));
+            ((delegate*<Control, int, void>)layoutCalls[82])(groupBox16Control, 22);
+            ((delegate*<Control, string, void>)layoutCalls[83])(groupBox16Control, "Subscription paused");
+            //
+            // pausedTextBox
+            //
+            Guna2TextBox pausedTextBoxControl = ((delegate*<Settings, Guna2TextBox>)layoutCalls[200])(this);
+            ((delegate*<Control, AnchorStyles, void>)layoutCalls[139])(pausedTextBoxControl, AnchorStyles.Top | AnchorStyles.Left);
+            ((delegate*<Guna2TextBox, Color, void>)layoutCalls[141])(pausedTextBoxControl, ((delegate*<int, int, int, Color>)layoutCalls[140])(45, 45, 55));
+            ((delegate*<Control, Cursor, void>)layoutCalls[143])(pausedTextBoxControl, ((delegate*<Cursor>)layoutCalls[142])());
+            ((delegate*<Suite.TextBox, string, void>)layoutCalls[144])(pausedTextBoxControl, "");
+            Suite.TextBoxState pausedTextBoxDisabled = ((delegate*<Guna2TextBox, Suite.TextBoxState>)layoutCalls[145])(pausedTextBoxControl);
+            ((delegate*<Suite.TextBoxState, Color, void>)layoutCalls[147])(pausedTextBoxDisabled, ((delegate*<int, int, int, Color>)layoutCalls[146])(208, 208, 208));
+            ((delegate*<Suite.TextBoxState, Color, void>)layoutCalls[148])(pausedTextBoxDisabled, ((delegate*<int, int, int, Color>)layoutCalls[146])(226, 226, 226));
+            ((delegate*<Suite.TextBoxState, Color, void>)layoutCalls[149])(pausedTextBoxDisabled, ((delegate*<int, int, int, Color>)layoutCalls[146])(138, 138, 138));
+            ((delegate*<Suite.TextBoxState, Suite.TextBox, void>)layoutCalls[150])(pausedTextBoxDisabled, pausedTextBoxControl);
+            ((delegate*<Suite.TextBoxState, Color, void>)layoutCalls[151])(pausedTextBoxDisabled, ((delegate*<int, int, int, Color>)layoutCalls[146])(138, 138, 138));
+            ((delegate*<Guna2TextBox, Color, void>)layoutCalls[152])(pausedTextBoxControl, ((delegate*<int, int, int, Color>)layoutCalls[140])(36, 36, 46));
+            ((delegate*<Suite.TextBoxState, Suite.TextBox, void>)layoutCalls[150])(((delegate*<Guna2TextBox, Suite.TextBoxState>)layoutCalls[153])(pausedTextBoxControl), pausedTextBoxControl);
+            ((delegate*<Suite.TextBox, Font, void>)layoutCalls[155])(pausedTextBoxControl, ((delegate*<string, float, Font>)layoutCalls[154])("Segoe UI", 9F));
+            ((delegate*<Suite.TextBox, Color, void>)layoutCalls[156])(pausedTextBoxControl, ((delegate*<Color>)layoutCalls[39])());
+            ((delegate*<Suite.TextBoxState, Suite.TextBox, void>)layoutCalls[150])(((delegate*<Guna2TextBox, Suite.TextBoxState>)layoutCalls[157])(pausedTextBoxControl), pausedTextBoxControl);
+            ((delegate*<Control, Point, void>)layoutCalls[159])(pausedTextBoxControl, (Point)((delegate*<int, int, object>)layoutCalls[158])(10, 45));
+            ((delegate*<Control, string, void>)layoutCalls[160])(pausedTextBoxControl, "pausedTextBox");
+            ((delegate*<Suite.TextBox, char, void>)layoutCalls[161])(pausedTextBoxControl, '\0');
+            ((delegate*<Guna2TextBox, string, void>)layoutCalls[162])(pausedTextBoxControl, "Subscription paused");
+            ((delegate*<Suite.TextBox, string, void>)layoutCalls[163])(pausedTextBoxControl, "");
+            ((delegate*<Suite.TextBox, int, void>)layoutCalls[195])(pausedTextBoxControl, 0);
+            ((delegate*<Suite.ShadowDecoration, Control, void>)layoutCalls[165])(((delegate*<Guna2TextBox, Suite.ShadowDecoration>)layoutCalls[164])(pausedTextBoxControl), pausedTextBoxControl);
+            ((delegate*<Control, Size, void>)layoutCalls[167])(pausedTextBoxControl, (Size)((delegate*<int, int, object>)layoutCalls[166])(230, 30));
+            ((delegate*<Control, int, void>)layoutCalls[168])(pausedTextBoxControl, 23);
+            //
+            // groupBox19
+            //
+            Guna2GroupBox groupBox19Control = ((delegate*<Settings, Guna2GroupBox>)layoutCalls[19])(this);
+            ((delegate*<Control, AnchorStyles, void>)layoutCalls[58])(groupBox19Control, AnchorStyles.Top | AnchorStyles.Left);
+            ((delegate*<Guna2GroupBox, Color, void>)layoutCalls[60])(groupBox19Control, ((delegate*<int, int, int, Color>)layoutCalls[59])(45, 45, 55));
+            ((delegate*<Control.ControlCollection, Control, void>)layoutCalls[62])(((delegate*<Control, Control.ControlCollection>)layoutCalls[61])(groupBox19Control), ((delegate*<Settings, Guna2TextBox>)layoutCalls[201])(this));
+            ((delegate*<Guna2GroupBox, Color, void>)layoutCalls[70])(groupBox19Control, ((delegate*<int, int, int, Color>)layoutCalls[59])(36, 36, 46));
+            ((delegate*<Guna2GroupBox, Color, void>)layoutCalls[71])(groupBox19Control, ((delegate*<int, int, int, Color>)layoutCalls[59])(24, 24, 32));
+            ((delegate*<Control, Font, void>)layoutCalls[73])(groupBox19Control, ((delegate*<string, float, Font>)layoutCalls[72])("Segoe UI", 9F));
+            ((delegate*<Control, Color, void>)layoutCalls[74])(groupBox19Control, ((delegate*<Color>)layoutCalls[39])());
+            ((delegate*<Control, Point, void>)layoutCalls[76])(groupBox19Control, (Point)((delegate*<int, int, object>)layoutCalls[75])(280, 780));
+            ((delegate*<Control, string, void>)layoutCalls[77])(groupBox19Control, "groupBox19");
+            ((delegate*<Suite.ShadowDecoration, Control, void>)layoutCalls[79])(((delegate*<Guna2GroupBox, Suite.ShadowDecoration>)layoutCalls[78])(groupBox19Control), groupBox19Control);
+            ((delegate*<Control, Size, void>)layoutCalls[81])(groupBox19Control, (Size)((delegate*<int, int, object>)layoutCalls[80])(250, 85));
+            ((delegate*<Control, int, void>)layoutCalls[82])(groupBox19Control, 24);
+            ((delegate*<Control, string, void>)layoutCalls[83])(groupBox19Control, "Key expired");
+            //
+            // keyExpiredTextBox
+            //
+            Guna2TextBox keyExpiredTextBoxControl = ((delegate*<Settings, Guna2TextBox>)layoutCalls[201])(this);
+            ((delegate*<Control, AnchorStyles, void>)layoutCalls[139])(keyExpiredTextBoxControl, AnchorStyles.Top | AnchorStyles.Left);
+            ((delegate*<Guna2TextBox, Color, void>)layoutCalls[141])(keyExpiredTextBoxControl, ((delegate*<int, int, int, Color>)layoutCalls[140])(45, 45, 55));
+            ((delegate*<Control, Cursor, void>)layoutCalls[143])(keyExpiredTextBoxControl, ((delegate*<Cursor>)layoutCalls[142])());
+            ((delegate*<Suite.TextBox, string, void>)layoutCalls[144])(keyExpiredTextBoxControl, "");
+            Suite.TextBoxState keyExpiredTextBoxDisabled = ((delegate*<Guna2TextBox, Suite.TextBoxState>)layoutCalls[145])(keyExpiredTextBoxControl);
+            ((delegate*<Suite.TextBoxState, Color, void>)layoutCalls[147])(keyExpiredTextBoxDisabled, ((delegate*<int, int, int, Color>)layoutCalls[146])(208, 208, 208));
+            ((delegate*<Suite.TextBoxState, Color, void>)layoutCalls[148])(keyExpiredTextBoxDisabled, ((delegate*<int, int, int, Color>)layoutCalls[146])(226, 226, 226));
+            ((delegate*<Suite.TextBoxState, Color, void>)layoutCalls[149])(keyExpiredTextBoxDisabled, ((delegate*<int, int, int, Color>)layoutCalls[146])(138, 138, 138));
+            ((delegate*<Suite.TextBoxState, Suite.TextBox, void>)layoutCalls[150])(keyExpiredTextBoxDisabled, keyExpiredTextBoxControl);
+            ((delegate*<Suite.TextBoxState, Color, void>)layoutCalls[151])(keyExpiredTextBoxDisabled, ((delegate*<int, int, int, Color>)layoutCalls[146])(138, 138, 138));
+            ((delegate*<Guna2TextBox, Color, void>)layoutCalls[152])(keyExpiredTextBoxControl, ((delegate*<int, int, int, Color>)layoutCalls[140])(36, 36, 46));
+            ((delegate*<Suite.TextBoxState, Suite.TextBox, void>)layoutCalls[150])(((delegate*<Guna2TextBox, Suite.TextBoxState>)layoutCalls[153])(keyExpiredTextBoxControl), keyExpiredTextBoxControl);
+            ((delegate*<Suite.TextBox, Font, void>)layoutCalls[155])(keyExpiredTextBoxControl, ((delegate*<string, float, Font>)layoutCalls[154])("Segoe UI", 9F));
+            ((delegate*<Suite.TextBox, Color, void>)layoutCalls[156])(keyExpiredTextBoxControl, ((delegate*<Color>)layoutCalls[39])());
+            ((delegate*<Suite.TextBoxState, Suite.TextBox, void>)layoutCalls[150])(((delegate*<Guna2TextBox, Suite.TextBoxState>)layoutCalls[157])(keyExpiredTextBoxControl), keyExpiredTextBoxControl);
+            ((delegate*<Control, Point, void>)layoutCalls[159])(keyExpiredTextBoxControl, (Point)((delegate*<int, int, object>)layoutCalls[158])(10, 45));
+            ((delegate*<Control, string, void>)layoutCalls[160])(keyExpiredTextBoxControl, "keyExpiredTextBox");
+            ((delegate*<Suite.TextBox, char, void>)layoutCalls[161])(keyExpiredTextBoxControl, '\0');
+            ((delegate*<Guna2TextBox, string, void>)layoutCalls[162])(keyExpiredTextBoxControl, "Key expired");
+            ((delegate*<Suite.TextBox, string, void>)layoutCalls[163])(keyExpiredTextBoxControl, "");
+            ((delegate*<Suite.TextBox, int, void>)layoutCalls[195])(keyExpiredTextBoxControl, 0);
+            ((delegate*<Suite.ShadowDecoration, Control, void>)layoutCalls[165])(((delegate*<Guna2TextBox, Suite.ShadowDecoration>)layoutCalls[164])(keyExpiredTextBoxControl), keyExpiredTextBoxControl);
+            ((delegate*<Control, Size, void>)layoutCalls[167])(keyExpiredTextBoxControl, (Size)((delegate*<int, int, object>)layoutCalls[166])(230, 30));
+            ((delegate*<Control, int, void>)layoutCalls[168])(keyExpiredTextBoxControl, 25);
+            //
+            // groupBox14
+            //
+            Guna2GroupBox groupBox14Control = ((delegate*<Settings, Guna2GroupBox>)layoutCalls[20])(this);
+            ((delegate*<Control, AnchorStyles, void>)layoutCalls[58])(groupBox14Control, AnchorStyles.Top | AnchorStyles.Left);
+            ((delegate*<Guna2GroupBox, Color, void>)layoutCalls[60])(groupBox14Control, ((delegate*<int, int, int, Color>)layoutCalls[59])(45, 45, 55));
+            ((delegate*<Control.ControlCollection, Control, void>)layoutCalls[62])(((delegate*<Control, Control.ControlCollection>)layoutCalls[61])(groupBox14Control), ((delegate*<Settings, Guna2TextBox>)layoutCalls[202])(this));
+            ((delegate*<Guna2GroupBox, Color, void>)layoutCalls[70])(groupBox14Control, ((delegate*<int, int, int, Color>)layoutCalls[59])(36, 36, 46));
+            ((delegate*<Guna2GroupBox, Color, void>)layoutCalls[71])(groupBox14Control, ((delegate*<int, int, int, Color>)layoutCalls[59])(24, 24, 32));
+            ((delegate*<Control, Font, void>)layoutCalls[73])(groupBox14Control, ((delegate*<string, float, Font>)layoutCalls[72])("Segoe UI", 9F));
+            ((delegate*<Control, Color, void>)layoutCalls[74])(groupBox14Control, ((delegate*<Color>)layoutCalls[39])());
+            ((delegate*<Control, Point, void>)layoutCalls[76])(groupBox14Control, (Point)((delegate*<int, int, object>)layoutCalls[75])(545, 590));
+            ((delegate*<Control, string, void>)layoutCalls[77])(groupBox14Control, "groupBox14");
+            ((delegate*<Suite.ShadowDecoration, Control, void>)layoutCalls[79])(((delegate*<Guna2GroupBox, Suite.ShadowDecoration>)layoutCalls[78])(groupBox14Control), groupBox14Control);
+            ((delegate*<Control, Size, void>)layoutCalls[81])(groupBox14Control, (Size)((delegate*<int, int, object>)layoutCalls[80])(250, 85));
+            ((delegate*<Control, int, void>)layoutCalls[82])(groupBox14Control, 26);
+            ((delegate*<Control, string, void>)layoutCalls[83])(groupBox14Control, "No active subscription");
+            //
+            // noActiveSubTextBox
+            //
+            Guna2TextBox noActiveSubTextBoxControl = ((delegate*<Settings, Guna2TextBox>)layoutCalls[202])(this);
+            ((delegate*<Control, AnchorStyles, void>)layoutCalls[139])(noActiveSubTextBoxControl, AnchorStyles.Top | AnchorStyles.Left);
+            ((delegate*<Guna2TextBox, Color, void>)layoutCalls[141])(noActiveSubTextBoxControl, ((delegate*<int, int, int, Color>)layoutCalls[140])(45, 45, 55));
+            ((delegate*<Control, Cursor, void>)layoutCalls[143])(noActiveSubTextBoxControl, ((delegate*<Cursor>)layoutCalls[142])());
+            ((delegate*<Suite.TextBox, string, void>)layoutCalls[144])(noActiveSubTextBoxControl, "");
+            Suite.TextBoxState noActiveSubTextBoxDisabled = ((delegate*<Guna2TextBox, Suite.TextBoxState>)layoutCalls[145])(noActiveSubTextBoxControl);
+            ((delegate*<Suite.TextBoxState, Color, void>)layoutCalls[147])(noActiveSubTextBoxDisabled, ((delegate*<int, int, int, Color>)layoutCalls[146])(208, 208, 208));
+            ((delegate*<Suite.TextBoxState, Color, void>)layoutCalls[148])(noActiveSubTextBoxDisabled, ((delegate*<int, int, int, Color>)layoutCalls[146])(226, 226, 226));
+            ((delegate*<Suite.TextBoxState, Color, void>)layoutCalls[149])(noActiveSubTextBoxDisabled, ((delegate*<int, int, int, Color>)layoutCalls[146])(138, 138, 138));
+            ((delegate*<Suite.TextBoxState, Suite.TextBox, void>)layoutCalls[150])(noActiveSubTextBoxDisabled, noActiveSubTextBoxControl);
+            ((delegate*<Suite.TextBoxState, Color, void>)layoutCalls[151])(noActiveSubTextBoxDisabled, ((delegate*<int, int, int, Color>)layoutCalls[146])(138, 138, 138));
+            ((delegate*<Guna2TextBox, Color, void>)layoutCalls[152])(noActiveSubTextBoxControl, ((delegate*<int, int, int, Color>)layoutCalls[140])(36, 36, 46));
+            ((delegate*<Suite.TextBoxState, Suite.TextBox, void>)layoutCalls[150])(((delegate*<Guna2TextBox, Suite.TextBoxState>)layoutCalls[153])(noActiveSubTextBoxControl), noActiveSubTextBoxControl);
+            ((delegate*<Suite.TextBox, Font, void>)layoutCalls[155])(noActiveSubTextBoxControl, ((delegate*<string, float, Font>)layoutCalls[154])("Segoe UI", 9F));
+            ((delegate*<Suite.TextBox, Color, void>)layoutCalls[156])(noActiveSubTextBoxControl, ((delegate*<Color>)layoutCalls[39])());
+            ((delegate*<Suite.TextBoxState, Suite.TextBox, void>)layoutCalls[150])(((delegate*<Guna2TextBox, Suite.TextBoxState>)layoutCalls[157])(noActiveSubTextBoxControl), noActiveSubTextBoxControl);
+            ((delegate*<Control, Point, void>)layoutCalls[159])(noActiveSubTextBoxControl, (Point)((delegate*<int, int, object>)layoutCalls[158])(10, 45));
+            ((delegate*<Control, string, void>)layoutCalls[160])(noActiveSubTextBoxControl, "noActiveSubTextBox");
+            ((delegate*<Suite.TextBox, char, void>)layoutCalls[161])(noActiveSubTextBoxControl, '\0');
+            ((delegate*<Guna2TextBox, string, void>)layoutCalls[162])(noActiveSubTextBoxControl, "No active subscription");
+            ((delegate*<Suite.TextBox, string, void>)layoutCalls[163])(noActiveSubTextBoxControl, "");
+            ((delegate*<Suite.TextBox, int, void>)layoutCalls[195])(noActiveSubTextBoxControl, 0);
+            ((delegate*<Suite.ShadowDecoration, Control, void>)layoutCalls[165])(((delegate*<Guna2TextBox, Suite.ShadowDecoration>)layoutCalls[164])(noActiveSubTextBoxControl), noActiveSubTextBoxControl);
+            ((delegate*<Control, Size, void>)layoutCalls[167])(noActiveSubTextBoxControl, (Size)((delegate*<int, int, object>)layoutCalls[166])(230, 30));
+            ((delegate*<Control, int, void>)layoutCalls[168])(noActiveSubTextBoxControl, 27);
+            //
+            // groupBox17
+            //
+            Guna2GroupBox groupBox17Control = ((delegate*<Settings, Guna2GroupBox>)layoutCalls[21])(this);
+            ((delegate*<Control, AnchorStyles, void>)layoutCalls[58])(groupBox17Control, AnchorStyles.Top | AnchorStyles.Left);
+            ((delegate*<Guna2GroupBox, Color, void>)layoutCalls[60])(groupBox17Control, ((delegate*<int, int, int, Color>)layoutCalls[59])(45, 45, 55));
+            ((delegate*<Control.ControlCollection, Control, void>)layoutCalls[62])(((delegate*<Control, Control.ControlCollection>)layoutCalls[61])(groupBox17Control), ((delegate*<Settings, Guna2TextBox>)layoutCalls[203])(this));
+            ((delegate*<Guna2GroupBox, Color, void>)layoutCalls[70])(groupBox17Control, ((delegate*<int, int, int, Color>)layoutCalls[59])(36, 36, 46));
+            ((delegate*<Guna2GroupBox, Color, void>)layoutCalls[71])(groupBox17Control, ((delegate*<int, int, int, Color>)layoutCalls[59])(24, 24, 32));
+            ((delegate*<Control, Font, void>)layoutCalls[73])(groupBox17Control, ((delegate*<string, float, Font>)layoutCalls[72])("Segoe UI", 9F));
+            ((delegate*<Control, Color, void>)layoutCalls[74])(groupBox17Control, ((delegate*<Color>)layoutCalls[39])());
+            ((delegate*<Control, Point, void>)layoutCalls[76])(groupBox17Control, (Point)((delegate*<int, int, object>)layoutCalls[75])(545, 685));
+            ((delegate*<Control, string, void>)layoutCalls[77])(groupBox17Control, "groupBox17");
+            ((delegate*<Suite.ShadowDecoration, Control, void>)layoutCalls[79])(((delegate*<Guna2GroupBox, Suite.ShadowDecoration>)layoutCalls[78])(groupBox17Control), groupBox17Control);
+            ((delegate*<Control, Size, void>)layoutCalls[81])(groupBox17Control, (Size)((delegate*<int, int, object>)layoutCalls[80])(250, 85));
+            ((delegate*<Control, int, void>)layoutCalls[82])(groupBox17Control, 28);
+            ((delegate*<Control, string, void>)layoutCalls[83])(groupBox17Control, "Blacklisted");
+            //
+            // blacklistedTextBox
+            //
+            Guna2TextBox blacklistedTextBoxControl = ((delegate*<Settings, Guna2TextBox>)layoutCalls[203])(this);
+            ((delegate*<Control, AnchorStyles, void>)layoutCalls[139])(blacklistedTextBoxControl, AnchorStyles.Top | AnchorStyles.Left);
+            ((delegate*<Guna2TextBox, Color, void>)layoutCalls[141])(blacklistedTextBoxControl, ((delegate*<int, int, int, Color>)layoutCalls[140])(45, 45, 55));
+            ((delegate*<Control, Cursor, void>)layoutCalls[143])(blacklistedTextBoxControl, ((delegate*<Cursor>)layoutCalls[142])());
+            ((delegate*<Suite.TextBox, string, void>)layoutCalls[144])(blacklistedTextBoxControl, "");
+            Suite.TextBoxState blacklistedTextBoxDisabled = ((delegate*<Guna2TextBox, Suite.TextBoxState>)layoutCalls[145])(blacklistedTextBoxControl);
+            ((delegate*<Suite.TextBoxState, Color, void>)layoutCalls[147])(blacklistedTextBoxDisabled, ((delegate*<int, int, int, Color>)layoutCalls[146])(208, 208, 208));
+            ((delegate*<Suite.TextBoxState, Color, void>)layoutCalls[148])(blacklistedTextBoxDisabled, ((delegate*<int, int, int, Color>)layoutCalls[146])(226, 226, 226));
+            ((delegate*<Suite.TextBoxState, Color, void>)layoutCalls[149])(blacklistedTextBoxDisabled, ((delegate*<int, int, int, Color>)layoutCalls[146])(138, 138, 138));
+            ((delegate*<Suite.TextBoxState, Suite.TextBox, void>)layoutCalls[150])(blacklistedTextBoxDisabled, blacklistedTextBoxControl);
+            ((delegate*<Suite.TextBoxState, Color, void>)layoutCalls[151])(blacklistedTextBoxDisabled, ((delegate*<int, int, int, Color>)layoutCalls[146])(138, 138, 138));
+            ((delegate*<Guna2TextBox, Color, void>)layoutCalls[152])(blacklistedTextBoxControl, ((delegate*<int, int, int, Color>)layoutCalls[140])(36, 36, 46));
+            ((delegate*<Suite.TextBoxState, Suite.TextBox, void>)layoutCalls[150])(((delegate*<Guna2TextBox, Suite.TextBoxState>)layoutCalls[153])(blacklistedTextBoxControl), blacklistedTextBoxControl);
+            ((delegate*<Suite.TextBox, Font, void>)layoutCalls[155])(blacklistedTextBoxControl, ((delegate*<string, float, Font>)layoutCalls[154])("Segoe UI", 9F));
+            ((delegate*<Suite.TextBox, Color, void>)layoutCalls[156])(blacklistedTextBoxControl, ((delegate*<Color>)layoutCalls[39])());
+            ((delegate*<Suite.TextBoxState, Suite.TextBox, void>)layoutCalls[150])(((delegate*<Guna2TextBox, Suite.TextBoxState>)layoutCalls[157])(blacklistedTextBoxControl), blacklistedTextBoxControl);
+            ((delegate*<Control, Point, void>)layoutCalls[159])(blacklistedTextBoxControl, (Point)((delegate*<int, int, object>)layoutCalls[158])(10, 45));
+            ((delegate*<Control, string, void>)layoutCalls[160])(blacklistedTextBoxControl, "blacklistedTextBox");
+            ((delegate*<Suite.TextBox, char, void>)layoutCalls[161])(blacklistedTextBoxControl, '\0');
+            ((delegate*<Guna2TextBox, string, void>)layoutCalls[162])(blacklistedTextBoxControl, "Blacklisted");
+            ((delegate*<Suite.TextBox, string, void>)layoutCalls[163])(blacklistedTextBoxControl, "");
+            ((delegate*<Suite.TextBox, int, void>)layoutCalls[195])(blacklistedTextBoxControl, 0);
+            ((delegate*<Suite.ShadowDecoration, Control, void>)layoutCalls[165])(((delegate*<Guna2TextBox, Suite.ShadowDecoration>)layoutCalls[164])(blacklistedTextBoxControl), blacklistedTextBoxControl);
+            ((delegate*<Control, Size, void>)layoutCalls[167])(blacklistedTextBoxControl, (Size)((delegate*<int, int, object>)layoutCalls[166])(230, 30));
+            ((delegate*<Control, int, void>)layoutCalls[168])(blacklistedTextBoxControl, 29);
+            //
+            // groupBox12
+            //
+            Guna2GroupBox groupBox12Control = ((delegate*<Settings, Guna2GroupBox>)layoutCalls[22])(this);
+            ((delegate*<Control, AnchorStyles, void>)layoutCalls[58])(groupBox12Control, AnchorStyles.Top | AnchorStyles.Left);
+            ((delegate*<Guna2GroupBox, Color, void>)layoutCalls[60])(groupBox12Control, ((delegate*<int, int, int, Color>)layoutCalls[59])(45, 45, 55));
+            ((delegate*<Control.ControlCollection, Control, void>)layoutCalls[62])(((delegate*<Control, Control.ControlCollection>)layoutCalls[61])(groupBox12Control), ((delegate*<Settings, Guna2TextBox>)layoutCalls[204])(this));
+            ((delegate*<Guna2GroupBox, Color, void>)layoutCalls[70])(groupBox12Control, ((delegate*<int, int, int, Color>)layoutCalls[59])(36, 36, 46));
+            ((delegate*<Guna2GroupBox, Color, void>)layoutCalls[71])(groupBox12Control, ((delegate*<int, int, int, Color>)layoutCalls[59])(24, 24, 32));
+            ((delegate*<Control, Font, void>)layoutCalls[73])(groupBox12Control, ((delegate*<string, float, Font>)layoutCalls[72])("Segoe UI", 9F));
+            ((delegate*<Control, Color, void>)layoutCalls[74])(groupBox12Control, ((delegate*<Color>)layoutCalls[39])());
+            ((delegate*<Control, Point, void>)layoutCalls[76])(groupBox12Control, (Point)((delegate*<int, int, object>)layoutCalls[75])(15, 590));
+            ((delegate*<Control, string, void>)layoutCalls[77])(groupBox12Control, "groupBox12");
+            ((delegate*<Suite.ShadowDecoration, Control, void>)layoutCalls[79])(((delegate*<Guna2GroupBox, Suite.ShadowDecoration>)layoutCalls[78])(groupBox12Control), groupBox12Control);
+            ((delegate*<Control, Size, void>)layoutCalls[81])(groupBox12Control, (Size)((delegate*<int, int, object>)layoutCalls[80])(250, 85));
+            ((delegate*<Control, int, void>)layoutCalls[82])(groupBox12Control, 30);
+            ((delegate*<Control, string, void>)layoutCalls[83])(groupBox12Control, "Wrong password");
+            //
+            // wrongPasswordTextBox
+            //
+            Guna2TextBox wrongPasswordTextBoxControl = ((delegate*<Settings, Guna2TextBox>)layoutCalls[204])(this);
+            ((delegate*<Control, AnchorStyles, void>)layoutCalls[139])(wrongPasswordTextBoxControl, AnchorStyles.Top | AnchorStyles.Left);
+            ((delegate*<Guna2TextBox, Color, void>)layoutCalls[141])(wrongPasswordTextBoxControl, ((delegate*<int, int, int, Color>)layoutCalls[140])(45, 45, 55));
+            ((delegate*<Control, Cursor, void>)layoutCalls[143])(wrongPasswordTextBoxControl, ((delegate*<Cursor>)layoutCalls[142])());
+            ((delegate*<Suite.TextBox, string, void>)layoutCalls[144])(wrongPasswordTextBoxControl, "");
+            Suite.TextBoxState wrongPasswordTextBoxDisabled = ((delegate*<Guna2TextBox, Suite.TextBoxState>)layoutCalls[145])(wrongPasswordTextBoxControl);
+            ((delegate*<Suite.TextBoxState, Color, void>)layoutCalls[147])(wrongPasswordTextBoxDisabled, ((delegate*<int, int, int, Color>)layoutCalls[146])(208, 208, 208));
+            ((delegate*<Suite.TextBoxState, Color, void>)layoutCalls[148])(wrongPasswordTextBoxDisabled, ((delegate*<int, int, int, Color>)layoutCalls[146])(226, 226, 226));
+            ((delegate*<Suite.TextBoxState, Color, void>)layoutCalls[149])(wrongPasswordTextBoxDisabled, ((delegate*<int, int, int, Color>)layoutCalls[146])(138, 138, 138));
+            ((delegate*<Suite.TextBoxState, Suite.TextBox, void>)layoutCalls[150])(wrongPasswordTextBoxDisabled, wrongPasswordTextBoxControl);
+            ((delegate*<Suite.TextBoxState, Color, void>)layoutCalls[151])(wrongPasswordTextBoxDisabled, ((delegate*<int, int, int, Color>)layoutCalls[146])(138, 138, 138));
+            ((delegate*<Guna2TextBox, Color, void>)layoutCalls[152])(wrongPasswordTextBoxControl, ((delegate*<int, int, int, Color>)layoutCalls[140])(36, 36, 46));
+            ((delegate*<Suite.TextBoxState, Suite.TextBox, void>)layoutCalls[150])(((delegate*<Guna2TextBox, Suite.TextBoxState>)layoutCalls[153])(wrongPasswordTextBoxControl), wrongPasswordTextBoxControl);
+            ((delegate*<Suite.TextBox, Font, void>)layoutCalls[155])(wrongPasswordTextBoxControl, ((delegate*<string, float, Font>)layoutCalls[154])("Segoe UI", 9F));
+            ((delegate*<Suite.TextBox, Color, void>)layoutCalls[156])(wrongPasswordTextBoxControl, ((delegate*<Color>)layoutCalls[39])());
+            ((delegate*<Suite.TextBoxState, Suite.TextBox, void>)layoutCalls[150])(((delegate*<Guna2TextBox, Suite.TextBoxState>)layoutCalls[157])(wrongPasswordTextBoxControl), wrongPasswordTextBoxControl);
+            ((delegate*<Control, Point, void>)layoutCalls[159])(wrongPasswordTextBoxControl, (Point)((delegate*<int, int, object>)layoutCalls[158])(10, 45));
+            ((delegate*<Control, string, void>)layoutCalls[160])(wrongPasswordTextBoxControl, "wrongPasswordTextBox");
+            ((delegate*<Suite.TextBox, char, void>)layoutCalls[161])(wrongPasswordTextBoxControl, '\0');
+            ((delegate*<Guna2TextBox, string, void>)layoutCalls[162])(wrongPasswordTextBoxControl, "Wrong password");
+            ((delegate*<Suite.TextBox, string, void>)layoutCalls[163])(wrongPasswordTextBoxControl, "");
+            ((delegate*<Suite.TextBox, int, void>)layoutCalls[195])(wrongPasswordTextBoxControl, 0);
+            ((delegate*<Suite.ShadowDecoration, Control, void>)layoutCalls[165])(((delegate*<Guna2TextBox, Suite.ShadowDecoration>)layoutCalls[164])(wrongPasswordTextBoxControl), wrongPasswordTextBoxControl);
+            ((delegate*<Control, Size, void>)layoutCalls[167])(wrongPasswordTextBoxControl, (Size)((delegate*<int, int, object>)layoutCalls[166])(230, 30));
+            ((delegate*<Control, int, void>)layoutCalls[168])(wrongPasswordTextBoxControl, 31);
+            //
+            // groupBox15
+            //
+            Guna2GroupBox groupBox15Control = ((delegate*<Settings, Guna2GroupBox>)layoutCalls[23])(this);
+            ((delegate*<Control, AnchorStyles, void>)layoutCalls[58])(groupBox15Control, AnchorStyles.Top | AnchorStyles.Left);
+            ((delegate*<Guna2GroupBox, Color, void>)layoutCalls[60])(groupBox15Control, ((delegate*<int, int, int, Color>)layoutCalls[59])(45, 45, 55));
+            ((delegate*<Control.ControlCollection, Control, void>)layoutCalls[62])(((delegate*<Control, Control.ControlCollection>)layoutCalls[61])(groupBox15Control), ((delegate*<Settings, Guna2TextBox>)layoutCalls[205])(this));
+            ((delegate*<Guna2GroupBox, Color, void>)layoutCalls[70])(groupBox15Control, ((delegate*<int, int, int, Color>)layoutCalls[59])(36, 36, 46));
+            ((delegate*<Guna2GroupBox, Color, void>)layoutCalls[71])(groupBox15Control, ((delegate*<int, int, int, Color>)layoutCalls[59])(24, 24, 32));
+            ((delegate*<Control, Font, void>)layoutCalls[73])(groupBox15Control, ((delegate*<string, float, Font>)layoutCalls[72])("Segoe UI", 9F));
+            ((delegate*<Control, Color, void>)layoutCalls[74])(groupBox15Control, ((delegate*<Color>)layoutCalls[39])());
+            ((delegate*<Control, Point, void>)layoutCalls[76])(groupBox15Control, (Point)((delegate*<int, int, object>)layoutCalls[75])(15, 685));
+            ((delegate*<Control, string, void>)layoutCalls[77])(groupBox15Control, "groupBox15");
+            ((delegate*<Suite.ShadowDecoration, Control, void>)layoutCalls[79])(((delegate*<Guna2GroupBox, Suite.ShadowDecoration>)layoutCalls[78])(groupBox15Control), groupBox15Control);
+            ((delegate*<Control, Size, void>)layoutCalls[81])(groupBox15Control, (Size)((delegate*<int, int, object>)layoutCalls[80])(250, 85));
+            ((delegate*<Control, int, void>)layoutCalls[82])(groupBox15Control, 32);
+            ((delegate*<Control, string, void>)layoutCalls[83])(groupBox15Control, "HWID mismatch");
+            //
+            // hwidMismatchTextBox
+            //
+            Guna2TextBox hwidMismatchTextBoxControl = ((delegate*<Settings, Guna2TextBox>)layoutCalls[205])(this);
+            ((delegate*<Control, AnchorStyles, void>)layoutCalls[139])(hwidMismatchTextBoxControl, AnchorStyles.Top | AnchorStyles.Left);
+            ((delegate*<Guna2TextBox, Color, void>)layoutCalls[141])(hwidMismatchTextBoxControl, ((delegate*<int, int, int, Color>)layoutCalls[140])(45, 45, 55));
+            ((delegate*<Control, Cursor, void>)layoutCalls[143])(hwidMismatchTextBoxControl, ((delegate*<Cursor>)layoutCalls[142])());
+            ((delegate*<Suite.TextBox, string, void>)layoutCalls[144])(hwidMismatchTextBoxControl, "");
+            Suite.TextBoxState hwidMismatchTextBoxDisabled = ((delegate*<Guna2TextBox, Suite.TextBoxState>)layoutCalls[145])(hwidMismatchTextBoxControl);
+            ((delegate*<Suite.TextBoxState, Color, void>)layoutCalls[147])(hwidMismatchTextBoxDisabled, ((delegate*<int, int, int, Color>)layoutCalls[146])(208, 208, 208));
+            ((delegate*<Suite.TextBoxState, Color, void>)layoutCalls[148])(hwidMismatchTextBoxDisabled, ((delegate*<int, int, int, Color>)layoutCalls[146])(226, 226, 226));
+            ((delegate*<Suite.TextBoxState, Color, void>)layoutCalls[149])(hwidMismatchTextBoxDisabled, ((delegate*<int, int, int, Color>)layoutCalls[146])(138, 138, 138));
+            ((delegate*<Suite.TextBoxState, Suite.TextBox, void>)layoutCalls[150])(hwidMismatchTextBoxDisabled, hwidMismatchTextBoxControl);
+            ((delegate*<Suite.TextBoxState, Color, void>)layoutCalls[151])(hwidMismatchTextBoxDisabled, ((delegate*<int, int, int, Color>)layoutCalls[146])(138, 138, 138));
+            ((delegate*<Guna2TextBox, Color, void>)layoutCalls[152])(hwidMismatchTextBoxControl, ((delegate*<int, int, int, Color>)layoutCalls[140])(36, 36, 46));
+            ((delegate*<Suite.TextBoxState, Suite.TextBox, void>)layoutCalls[150])(((delegate*<Guna2TextBox, Suite.TextBoxState>)layoutCalls[153])(hwidMismatchTextBoxControl), hwidMismatchTextBoxControl);
+            ((delegate*<Suite.TextBox, Font, void>)layoutCalls[155])(hwidMismatchTextBoxControl, ((delegate*<string, float, Font>)layoutCalls[154])("Segoe UI", 9F));
+            ((delegate*<Suite.TextBox, Color, void>)layoutCalls[156])(hwidMismatchTextBoxControl, ((delegate*<Color>)layoutCalls[39])());
+            ((delegate*<Suite.TextBoxState, Suite.TextBox, void>)layoutCalls[150])(((delegate*<Guna2TextBox, Suite.TextBoxState>)layoutCalls[157])(hwidMismatchTextBoxControl), hwidMismatchTextBoxControl);
+            ((delegate*<Control, Point, void>)layoutCalls[159])(hwidMismatchTextBoxControl, (Point)((delegate*<int, int, object>)layoutCalls[158])(10, 45));
+            ((delegate*<Control, string, void>)layoutCalls[160])(hwidMismatchTextBoxControl, "hwidMismatchTextBox");
+            ((delegate*<Suite.TextBox, char, void>)layoutCalls[161])(hwidMismatchTextBoxControl, '\0');
+            ((delegate*<Guna2TextBox, string, void>)layoutCalls[162])(hwidMismatchTextBoxControl, "HWID mismatch");
+            ((delegate*<Suite.TextBox, string, void>)layoutCalls[163])(hwidMismatchTextBoxControl, "");
+            ((delegate*<Suite.TextBox, int, void>)layoutCalls[195])(hwidMismatchTextBoxControl, 0);
+            ((delegate*<Suite.ShadowDecoration, Control, void>)layoutCalls[165])(((delegate*<Guna2TextBox, Suite.ShadowDecoration>)layoutCalls[164])(hwidMismatchTextBoxControl), hwidMismatchTextBoxControl);
+            ((delegate*<Control, Size, void>)layoutCalls[167])(hwidMismatchTextBoxControl, (Size)((delegate*<int, int, object>)layoutCalls[166])(230, 30));
+            ((delegate*<Control, int, void>)layoutCalls[168])(hwidMismatchTextBoxControl, 33);
+            //
+            // groupBox10
+            //
+            Guna2GroupBox groupBox10Control = ((delegate*<Settings, Guna2GroupBox>)layoutCalls[24])(this);
+            ((delegate*<Control, AnchorStyles, void>)layoutCalls[58])(groupBox10Control, AnchorStyles.Top | AnchorStyles.Left);
+            ((delegate*<Guna2GroupBox, Color, void>)layoutCalls[60])(groupBox10Control, ((delegate*<int, int, int, Color>)layoutCalls[59])(45, 45, 55));
+            ((delegate*<Control.ControlCollection, Control, void>)layoutCalls[62])(((delegate*<Control, Control.ControlCollection>)layoutCalls[61])(groupBox10Control), ((delegate*<Settings, Guna2TextBox>)layoutCalls[206])(this));
+            ((delegate*<Guna2GroupBox, Color, void>)layoutCalls[70])(groupBox10Control, ((delegate*<int, int, int, Color>)layoutCalls[59])(36, 36, 46));
+            ((delegate*<Guna2GroupBox, Color, void>)layoutCalls[71])(groupBox10Control, ((delegate*<int, int, int, Color>)layoutCalls[59])(24, 24, 32));
+            ((delegate*<Control, Font, void>)layoutCalls[73])(groupBox10Control, ((delegate*<string, float, Font>)layoutCalls[72])("Segoe UI", 9F));
+            ((delegate*<Control, Color, void>)layoutCalls[74])(groupBox10Control, ((delegate*<Color>)layoutCalls[39])());
+            ((delegate*<Control, Point, void>)layoutCalls[76])(groupBox10Control, (Point)((delegate*<int, int, object>)layoutCalls[75])(280, 495));
+            ((delegate*<Control, string, void>)layoutCalls[77])(groupBox10Control, "groupBox10");
+            ((delegate*<Suite.ShadowDecoration, Control, void>)layoutCalls[79])(((delegate*<Guna2GroupBox, Suite.ShadowDecoration>)layoutCalls[78])(groupBox10Control), groupBox10Control);
+            ((delegate*<Control, Size, void>)layoutCalls[81])(groupBox10Control, (Size)((delegate*<int, int, object>)layoutCalls[80])(250, 85));
+            ((delegate*<Control, int, void>)layoutCalls[82])(groupBox10Control, 34);
+            ((delegate*<Control, string, void>)layoutCalls[83])(groupBox10Control, "No subscription found");
+            //
+            // noSubFoundTextBox
+            //
+            Guna2TextBox noSubFoundTextBoxControl = ((delegate*<Settings, Guna2TextBox>)layoutCalls[206])(this);
+            ((delegate*<Control, AnchorStyles, void>)layoutCalls[139])(noSubFoundTextBoxControl, AnchorStyles.Top | AnchorStyles.Left);
+            ((delegate*<Guna2TextBox, Color, void>)layoutCalls[141])(noSubFoundTextBoxControl, ((delegate*<int, int, int, Color>)layoutCalls[140])(45, 45, 55));
+            ((delegate*<Control, Cursor, void>)layoutCalls[143])(noSubFoundTextBoxControl, ((delegate*<Cursor>)layoutCalls[142])());
+            ((delegate*<Suite.TextBox, string, void>)layoutCalls[144])(noSubFoundTextBoxControl, "");
+            Suite.TextBoxState noSubFoundTextBoxDisabled = ((delegate*<Guna2TextBox, Suite.TextBoxState>)layoutCalls[145])(noSubFoundTextBoxControl);
+            ((delegate*<Suite.TextBoxState, Color, void>)layoutCalls[147])(noSubFoundTextBoxDisabled, ((delegate*<int, int, int, Color>)layoutCalls[146])(208, 208, 208));
+            ((delegate*<Suite.TextBoxState, Color, void>)layoutCalls[148])(noSubFoundTextBoxDisabled, ((delegate*<int, int, int, Color>)layoutCalls[146])(226, 226, 226));
+            ((delegate*<Suite.TextBoxState, Color, void>)layoutCalls[149])(noSubFoundTextBoxDisabled, ((delegate*<int, int, int, Color>)layoutCalls[146])(138, 138, 138));
+            ((delegate*<Suite.TextBoxState, Suite.TextBox, void>)layoutCalls[150])(noSubFoundTextBoxDisabled, noSubFoundTextBoxControl);
+            ((delegate*<Suite.TextBoxState, Color, void>)layoutCalls[151])(noSubFoundTextBoxDisabled, ((delegate*<int, int, int, Color>)layoutCalls[146])(138, 138, 138));
+            ((delegate*<Guna2TextBox, Color, void>)layoutCalls[152])(noSubFoundTextBoxControl, ((delegate*<int, int, int, Color>)layoutCalls[140])(36, 36, 46));
+            ((delegate*<Suite.TextBoxState, Suite.TextBox, void>)layoutCalls[150])(((delegate*<Guna2TextBox, Suite.TextBoxState>)layoutCalls[153])(noSubFoundTextBoxControl), noSubFoundTextBoxControl);
+            ((delegate*<Suite.TextBox, Font, void>)layoutCalls[155])(noSubFoundTextBoxControl, ((delegate*<string, float, Font>)layoutCalls[154])("Segoe UI", 9F));
+            ((delegate*<Suite.TextBox, Color, void>)layoutCalls[156])(noSubFoundTextBoxControl, ((delegate*<Color>)layoutCalls[39])());
+            ((delegate*<Suite.TextBoxState, Suite.TextBox, void>)layoutCalls[150])(((delegate*<Guna2TextBox, Suite.TextBoxState>)layoutCalls[157])(noSubFoundTextBoxControl), noSubFoundTextBoxControl);
+            ((delegate*<Control, Point, void>)layoutCalls[159])(noSubFoundTextBoxControl, (Point)((delegate*<int, int, object>)layoutCalls[158])(10, 45));
+            ((delegate*<Control, string, void>)layoutCalls[160])(noSubFoundTextBoxControl, "noSubFoundTextBox");
+            ((delegate*<Suite.TextBox, char, void>)layoutCalls[161])(noSubFoundTextBoxControl, '\0');
+            ((delegate*<Guna2TextBox, string, void>)layoutCalls[162])(noSubFoundTextBoxControl, "No subscription found");
+            ((delegate*<Suite.TextBox, string, void>)layoutCalls[163])(noSubFoundTextBoxControl, "");
+            ((delegate*<Suite.TextBox, int, void>)layoutCalls[195])(noSubFoundTextBoxControl, 0);
+            ((delegate*<Suite.ShadowDecoration, Control, void>)layoutCalls[165])(((delegate*<Guna2TextBox, Suite.ShadowDecoration>)layoutCalls[164])(noSubFoundTextBoxControl), noSubFoundTextBoxControl);
+            ((delegate*<Control, Size, void>)layoutCalls[167])(noSubFoundTextBoxControl, (Size)((delegate*<int, int, object>)layoutCalls[166])(230, 30));
+            ((delegate*<Control, int, void>)layoutCalls[168])(noSubFoundTextBoxControl, 35);
+            //
+            // groupBox13
+            //
+            Guna2GroupBox groupBox13Control = ((delegate*<Settings, Guna2GroupBox>)layoutCalls[25])(this);
+            ((delegate*<Control, AnchorStyles, void>)layoutCalls[58])(groupBox13Control, AnchorStyles.Top | AnchorStyles.Left);
+            ((delegate*<Guna2GroupBox, Color, void>)layoutCalls[60])(groupBox13Control, ((delegate*<int, int, int, Color>)layoutCalls[59])(45, 45, 55));
+            ((delegate*<Control.ControlCollection, Control, void>)layoutCalls[62])(((delegate*<Control, Control.ControlCollection>)layoutCalls[61])(groupBox13Control), ((delegate*<Settings, Guna2TextBox>)layoutCalls[207])(this));
+            ((delegate*<Guna2GroupBox, Color, void>)layoutCalls[70])(groupBox13Control, ((delegate*<int, int, int, Color>)layoutCalls[59])(36, 36, 46));
+            ((delegate*<Guna2GroupBox, Color, void>)layoutCalls[71])(groupBox13Control, ((delegate*<int, int, int, Color>)layoutCalls[59])(24, 24, 32));
+            ((delegate*<Control, Font, void>)layoutCalls[73])(groupBox13Control, ((delegate*<string, float, Font>)layoutCalls[72])("Segoe UI", 9F));
+            ((delegate*<Control, Color, void>)layoutCalls[74])(groupBox13Control, ((delegate*<Color>)layoutCalls[39])());
+            ((delegate*<Control, Point, void>)layoutCalls[76])(groupBox13Control, (Point)((delegate*<int, int, object>)layoutCalls[75])(280, 590));
+            ((delegate*<Control, string, void>)layoutCalls[77])(groupBox13Control, "groupBox13");
+            ((delegate*<Suite.ShadowDecoration, Control, void>)layoutCalls[79])(((delegate*<Guna2GroupBox, Suite.ShadowDecoration>)layoutCalls[78])(groupBox13Control), groupBox13Control);
+            ((delegate*<Control, Size, void>)layoutCalls[81])(groupBox13Control, (Size)((delegate*<int, int, object>)layoutCalls[80])(250, 85));
+            ((delegate*<Control, int, void>)layoutCalls[82])(groupBox13Control, 36);
+            ((delegate*<Control, string, void>)layoutCalls[83])(groupBox13Control, "Username not found");
+            //
+            // usernameNotFoundTextBox
+            //
+            Guna2TextBox usernameNotFoundTextBoxControl = ((delegate*<Settings, Guna2TextBox>)layoutCalls[207])(this);
+            ((delegate*<Control, AnchorStyles, void>)layoutCalls[139])(usernameNotFoundTextBoxControl, AnchorStyles.Top | AnchorStyles.Left);
+            ((delegate*<Guna2TextBox, Color, void>)layoutCalls[141])(usernameNotFoundTextBoxControl, ((delegate*<int, int, int, Color>)layoutCalls[140])(45, 45, 55));
+            ((delegate*<Control, Cursor, void>)layoutCalls[143])(usernameNotFoundTextBoxControl, ((delegate*<Cursor>)layoutCalls[142])());
+            ((delegate*<Suite.TextBox, string, void>)layoutCalls[144])(usernameNotFoundTextBoxControl, "");
+            Suite.TextBoxState usernameNotFoundTextBoxDisabled = ((delegate*<Guna2TextBox, Suite.TextBoxState>)layoutCalls[145])(usernameNotFoundTextBoxControl);
+            ((delegate*<Suite.TextBoxState, Color, void>)layoutCalls[147])(usernameNotFoundTextBoxDisabled, ((delegate*<int, int, int, Color>)layoutCalls[146])(208, 208, 208));
+            ((delegate*<Suite.TextBoxState, Color, void>)layoutCalls[148])(usernameNotFoundTextBoxDisabled, ((delegate*<int, int, int, Color>)layoutCalls[146])(226, 226, 226));
+            ((delegate*<Suite.TextBoxState, Color, void>)layoutCalls[149])(usernameNotFoundTextBoxDisabled, ((delegate*<int, int, int, Color>)layoutCalls[146])(138, 138, 138));
+            ((delegate*<Suite.TextBoxState, Suite.TextBox, void>)layoutCalls[150])(usernameNotFoundTextBoxDisabled, usernameNotFoundTextBoxControl);
+            ((delegate*<Suite.TextBoxState, Color, void>)layoutCalls[151])(usernameNotFoundTextBoxDisabled, ((delegate*<int, int, int, Color>)layoutCalls[146])(138, 138, 138));
+            ((delegate*<Guna2TextBox, Color, void>)layoutCalls[152])(usernameNotFoundTextBoxControl, ((delegate*<int, int, int, Color>)layoutCalls[140])(36, 36, 46));
+            ((delegate*<Suite.TextBoxState, Suite.TextBox, void>)layoutCalls[150])(((delegate*<Guna2TextBox, Suite.TextBoxState>)layoutCalls[153])(usernameNotFoundTextBoxControl), usernameNotFoundTextBoxControl);
+            ((delegate*<Suite.TextBox, Font, void>)layoutCalls[155])(usernameNotFoundTextBoxControl, ((delegate*<string, float, Font>)layoutCalls[154])("Segoe UI", 9F));
+            ((delegate*<Suite.TextBox, Color, void>)layoutCalls[156])(usernameNotFoundTextBoxControl, ((delegate*<Color>)layoutCalls[39])());
+            ((delegate*<Suite.TextBoxState, Suite.TextBox, void>)layoutCalls[150])(((delegate*<Guna2TextBox, Suite.TextBoxState>)layoutCalls[157])(usernameNotFoundTextBoxControl), usernameNotFoundTextBoxControl);
+            ((delegate*<Control, Point, void>)layoutCalls[159])(usernameNotFoundTextBoxControl, (Point)((delegate*<int, int, object>)layoutCalls[158])(10, 45));
+            ((delegate*<Control, string, void>)layoutCalls[160])(usernameNotFoundTextBoxControl, "usernameNotFoundTextBox");
+            ((delegate*<Suite.TextBox, char, void>)layoutCalls[161])(usernameNotFoundTextBoxControl, '\0');
+            ((delegate*<Guna2TextBox, string, void>)layoutCalls[162])(usernameNotFoundTextBoxControl, "Username not found");
+            ((delegate*<Suite.TextBox, string, void>)layoutCalls[163])(usernameNotFoundTextBoxControl, "");
+            ((delegate*<Suite.TextBox, int, void>)layoutCalls[195])(usernameNotFoundTextBoxControl, 0);
+            ((delegate*<Suite.ShadowDecoration, Control, void>)layoutCalls[165])(((delegate*<Guna2TextBox, Suite.ShadowDecoration>)layoutCalls[164])(usernameNotFoundTextBoxControl), usernameNotFoundTextBoxControl);
+            ((delegate*<Control, Size, void>)layoutCalls[167])(usernameNotFoundTextBoxControl, (Size)((delegate*<int, int, object>)layoutCalls[166])(230, 30));
+            ((delegate*<Control, int, void>)layoutCalls[168])(usernameNotFoundTextBoxControl, 37);
+            //
+            // groupBox8
+            //
+            Guna2GroupBox groupBox8Control = ((delegate*<Settings, Guna2GroupBox>)layoutCalls[26])(this);
+            ((delegate*<Control, AnchorStyles, void>)layoutCalls[58])(groupBox8Control, AnchorStyles.Top | AnchorStyles.Left);
+            ((delegate*<Guna2GroupBox, Color, void>)layoutCalls[60])(groupBox8Control, ((delegate*<int, int, int, Color>)layoutCalls[59])(45, 45, 55));
+            ((delegate*<Control.ControlCollection, Control, void>)layoutCalls[62])(((delegate*<Control, Control.ControlCollection>)layoutCalls[61])(groupBox8Control), ((delegate*<Settings, Guna2TextBox>)layoutCalls[208])(this));
+            ((delegate*<Guna2GroupBox, Color, void>)layoutCalls[70])(groupBox8Control, ((delegate*<int, int, int, Color>)layoutCalls[59])(36, 36, 46));
+            ((delegate*<Guna2GroupBox, Color, void>)layoutCalls[71])(groupBox8Control, ((delegate*<int, int, int, Color>)layoutCalls[59])(24, 24, 32));
+            ((delegate*<Control, Font, void>)layoutCalls[73])(groupBox8Control, ((delegate*<string, float, Font>)layoutCalls[72])("Segoe UI", 9F));
+            ((delegate*<Control, Color, void>)layoutCalls[74])(groupBox8Control, ((delegate*<Color>)layoutCalls[39])());
+            ((delegate*<Control, Point, void>)layoutCalls[76])(groupBox8Control, (Point)((delegate*<int, int, object>)layoutCalls[75])(545, 400));
+            ((delegate*<Control, string, void>)layoutCalls[77])(groupBox8Control, "groupBox8");
+            ((delegate*<Suite.ShadowDecoration, Control, void>)layoutCalls[79])(((delegate*<Guna2GroupBox, Suite.ShadowDecoration>)layoutCalls[78])(groupBox8Control), groupBox8Control);
+            ((delegate*<Control, Size, void>)layoutCalls[81])(groupBox8Control, (Size)((delegate*<int, int, object>)layoutCalls[80])(250, 85));
+            ((delegate*<Control, int, void>)layoutCalls[82])(groupBox8Control, 38);
+            ((delegate*<Control, string, void>)layoutCalls[83])(groupBox8Control, "Key not found");
+            //
+            // keyNotFoundTextBox
+            //
+            Guna2TextBox keyNotFoundTextBoxControl = ((delegate*<Settings, Guna2TextBox>)layoutCalls[208])(this);
+            ((delegate*<Control, AnchorStyles, void>)layoutCalls[139])(keyNotFoundTextBoxControl, AnchorStyles.Top | AnchorStyles.Left);
+            ((delegate*<Guna2TextBox, Color, void>)layoutCalls[141])(keyNotFoundTextBoxControl, ((delegate*<int, int, int, Color>)layoutCalls[140])(45, 45, 55));
+            ((delegate*<Control, Cursor, void>)layoutCalls[143])(keyNotFoundTextBoxControl, ((delegate*<Cursor>)layoutCalls[142])());
+            ((delegate*<Suite.TextBox, string, void>)layoutCalls[144])(keyNotFoundTextBoxControl, "");
+            Suite.TextBoxState keyNotFoundTextBoxDisabled = ((delegate*<Guna2TextBox, Suite.TextBoxState>)layoutCalls[145])(keyNotFoundTextBoxControl);
+            ((delegate*<Suite.TextBoxState, Color, void>)layoutCalls[147])(keyNotFoundTextBoxDisabled, ((delegate*<int, int, int, Color>)layoutCalls[146])(208, 208, 208));
+            ((delegate*<Suite.TextBoxState, Color, void>)layoutCalls[148])(keyNotFoundTextBoxDisabled, ((delegate*<int, int, int, Color>)layoutCalls[146])(226, 226, 226));
+            ((delegate*<Suite.TextBoxState, Color, void>)layoutCalls[149])(keyNotFoundTextBoxDisabled, ((delegate*<int, int, int, Color>)layoutCalls[146])(138, 138, 138));
+            ((delegate*<Suite.TextBoxState, Suite.TextBox, void>)layoutCalls[150])(keyNotFoundTextBoxDisabled, keyNotFoundTextBoxControl);
+            ((delegate*<Suite.TextBoxState, Color, void>)layoutCalls[151])(keyNotFoundTextBoxDisabled, ((delegate*<int, int, int, Color>)layoutCalls[146])(138, 138, 138));
+            ((delegate*<Guna2TextBox, Color, void>)layoutCalls[152])(keyNotFoundTextBoxControl, ((delegate*<int, int, int, Color>)layoutCalls[140])(36, 36, 46));
+            ((delegate*<Suite.TextBoxState, Suite.TextBox, void>)layoutCalls[150])(((delegate*<Guna2TextBox, Suite.TextBoxState>)layoutCalls[153])(keyNotFoundTextBoxControl), keyNotFoundTextBoxControl);
+            ((delegate*<Suite.TextBox, Font, void>)layoutCalls[155])(keyNotFoundTextBoxControl, ((delegate*<string, float, Font>)layoutCalls[154])("Segoe UI", 9F));
+            ((delegate*<Suite.TextBox, Color, void>)layoutCalls[156])(keyNotFoundTextBoxControl, ((delegate*<Color>)layoutCalls[39])());
+            ((delegate*<Suite.TextBoxState, Suite.TextBox, void>)layoutCalls[150])(((delegate*<Guna2TextBox, Suite.TextBoxState>)layoutCalls[157])(keyNotFoundTextBoxControl), keyNotFoundTextBoxControl);
+            ((delegate*<Control, Point, void>)layoutCalls[159])(keyNotFoundTextBoxControl, (Point)((delegate*<int, int, object>)layoutCalls[158])(10, 45));
+            ((delegate*<Control, string, void>)layoutCalls[160])(keyNotFoundTextBoxControl, "keyNotFoundTextBox");
+            ((delegate*<Suite.TextBox, char, void>)layoutCalls[161])(keyNotFoundTextBoxControl, '\0');
+            ((delegate*<Guna2TextBox, string, void>)layoutCalls[162])(keyNotFoundTextBoxControl, "Key not found");
+            ((delegate*<Suite.TextBox, string, void>)layoutCalls[163])(keyNotFoundTextBoxControl, "");
+            ((delegate*<Suite.TextBox, int, void>)layoutCalls[195])(keyNotFoundTextBoxControl, 0);
+            ((delegate*<Suite.ShadowDecoration, Control, void>)layoutCalls[165])(((delegate*<Guna2TextBox, Suite.ShadowDecoration>)layoutCalls[164])(keyNotFoundTextBoxControl), keyNotFoundTextBoxControl);
+            ((delegate*<Control, Size, void>)layoutCalls[167])(keyNotFoundTextBoxControl, (Size)((delegate*<int, int, object>)layoutCalls[166])(230, 30));
+            ((delegate*<Control, int, void>)layoutCalls[168])(keyNotFoundTextBoxControl, 39);
+            //
+            // groupBox11
+            //
+            Guna2GroupBox groupBox11Control = ((delegate*<Settings, Guna2GroupBox>)layoutCalls[27])(this);
+            ((delegate*<Control, AnchorStyles, void>)layoutCalls[58])(groupBox11Control, AnchorStyles.Top | AnchorStyles.Left);
+            ((delegate*<Guna2GroupBox, Color, void>)layoutCalls[60])(groupBox11Control, ((delegate*<int, int, int, Color>)layoutCalls[59])(45, 45, 55));
+            ((delegate*<Control.ControlCollection, Control, void>)layoutCalls[62])(((delegate*<Control, Control.ControlCollection>)layoutCalls[61])(groupBox11Control), ((delegate*<Settings, Guna2TextBox>)layoutCalls[209])(this));
+            ((delegate*<Guna2GroupBox, Color, void>)layoutCalls[70])(groupBox11Control, ((delegate*<int, int, int, Color>)layoutCalls[59])(36, 36, 46));
+            ((delegate*<Guna2GroupBox, Color, void>)layoutCalls[71])(groupBox11Control, ((delegate*<int, int, int, Color>)layoutCalls[59])(24, 24, 32));
+            ((delegate*<Control, Font, void>)layoutCalls[73])(groupBox11Control, ((delegate*<string, float, Font>)layoutCalls[72])("Segoe UI", 9F));
+            ((delegate*<Control, Color, void>)layoutCalls[74])(groupBox11Control, ((delegate*<Color>)layoutCalls[39])());
+            ((delegate*<Control, Point, void>)layoutCalls[76])(groupBox11Control, (Point)((delegate*<int, int, object>)layoutCalls[75])(545, 495));
+            ((delegate*<Control, string, void>)layoutCalls[77])(groupBox11Control, "groupBox11");
+            ((delegate*<Suite.ShadowDecoration, Control, void>)layoutCalls[79])(((delegate*<Guna2GroupBox, Suite.ShadowDecoration>)layoutCalls[78])(groupBox11Control), groupBox11Control);
+            ((delegate*<Control, Size, void>)layoutCalls[81])(groupBox11Control, (Size)((delegate*<int, int, object>)layoutCalls[80])(250, 85));
+            ((delegate*<Control, int, void>)layoutCalls[82])(groupBox11Control, 40);
+            ((delegate*<Control, string, void>)layoutCalls[83])(groupBox11Control, "Key already used");
+            //
+            // usedKeyTextBox
+            //
+            Guna2TextBox usedKeyTextBoxControl = ((delegate*<Settings, Guna2TextBox>)layoutCalls[209])(this);
+            ((delegate*<Control, AnchorStyles, void>)layoutCalls[139])(usedKeyTextBoxControl, AnchorStyles.Top | AnchorStyles.Left);
+            ((delegate*<Guna2TextBox, Color, void>)layoutCalls[141])(usedKeyTextBoxControl, ((delegate*<int, int, int, Color>)layoutCalls[140])(45, 45, 55));
+            ((delegate*<Control, Cursor, void>)layoutCalls[143])(usedKeyTextBoxControl, ((delegate*<Cursor>)layoutCalls[142])());
+            ((delegate*<Suite.TextBox, string, void>)layoutCalls[144])(usedKeyTextBoxControl, "");
+            Suite.TextBoxState usedKeyTextBoxDisabled = ((delegate*<Guna2TextBox, Suite.TextBoxState>)layoutCalls[145])(usedKeyTextBoxControl);
+            ((delegate*<Suite.TextBoxState, Color, void>)layoutCalls[147])(usedKeyTextBoxDisabled, ((delegate*<int, int, int, Color>)layoutCalls[146])(208, 208, 208));
+            ((delegate*<Suite.TextBoxState, Color, void>)layoutCalls[148])(usedKeyTextBoxDisabled, ((delegate*<int, int, int, Color>)layoutCalls[146])(226, 226, 226));
+            ((delegate*<Suite.TextBoxState, Color, void>)layoutCalls[149])(usedKeyTextBoxDisabled, ((delegate*<int, int, int, Color>)layoutCalls[146])(138, 138, 138));
+            ((delegate*<Suite.TextBoxState, Suite.TextBox, void>)layoutCalls[150])(usedKeyTextBoxDisabled, usedKeyTextBoxControl);
+            ((delegate*<Suite.TextBoxState, Color, void>)layoutCalls[151])(usedKeyTextBoxDisabled, ((delegate*<int, int, int, Color>)layoutCalls[146])(138, 138, 138));
+            ((delegate*<Guna2TextBox, Color, void>)layoutCalls[152])(usedKeyTextBoxControl, ((delegate*<int, int, int, Color>)layoutCalls[140])(36, 36, 46));
+            ((delegate*<Suite.TextBoxState, Suite.TextBox, void>)layoutCalls[150])(((delegate*<Guna2TextBox, Suite.TextBoxState>)layoutCalls[153])(usedKeyTextBoxControl), usedKeyTextBoxControl);
+            ((delegate*<Suite.TextBox, Font, void>)layoutCalls[155])(usedKeyTextBoxControl, ((delegate*<string, float, Font>)layoutCalls[154])("Segoe UI", 9F));
+            ((delegate*<Suite.TextBox, Color, void>)layoutCalls[156])(usedKeyTextBoxControl, ((delegate*<Color>)layoutCalls[39])());
+            ((delegate*<Suite.TextBoxState, Suite.TextBox, void>)layoutCalls[150])(((delegate*<Guna2TextBox, Suite.TextBoxState>)layoutCalls[157])(usedKeyTextBoxControl), usedKeyTextBoxControl);
+            ((delegate*<Control, Point, void>)layoutCalls[159])(usedKeyTextBoxControl, (Point)((delegate*<int, int, object>)layoutCalls[158])(10, 45));
+            ((delegate*<Control, string, void>)layoutCalls[160])(usedKeyTextBoxControl, "usedKeyTextBox");
+            ((delegate*<Suite.TextBox, char, void>)layoutCalls[161])(usedKeyTextBoxControl, '\0');
+            ((delegate*<Guna2TextBox, string, void>)layoutCalls[162])(usedKeyTextBoxControl, "Key already used");
+            ((delegate*<Suite.TextBox, string, void>)layoutCalls[163])(usedKeyTextBoxControl, "");
+            ((delegate*<Suite.TextBox, int, void>)layoutCalls[195])(usedKeyTextBoxControl, 0);
+            ((delegate*<Suite.ShadowDecoration, Control, void>)layoutCalls[165])(((delegate*<Guna2TextBox, Suite.ShadowDecoration>)layoutCalls[164])(usedKeyTextBoxControl), usedKeyTextBoxControl);
+            ((delegate*<Control, Size, void>)layoutCalls[167])(usedKeyTextBoxControl, (Size)((delegate*<int, int, object>)layoutCalls[166])(230, 30));
+            ((delegate*<Control, int, void>)layoutCalls[168])(usedKeyTextBoxControl, 41);
+            //
+            // groupBox9
+            //
+            Guna2GroupBox groupBox9Control = ((delegate*<Settings, Guna2GroupBox>)layoutCalls[28])(this);
+            ((delegate*<Control, AnchorStyles, void>)layoutCalls[58])(groupBox9Control, AnchorStyles.Top | AnchorStyles.Left);
+            ((delegate*<Guna2GroupBox, Color, void>)layoutCalls[60])(groupBox9Control, ((delegate*<int, int, int, Color>)layoutCalls[59])(45, 45, 55));
+            ((delegate*<Control.ControlCollection, Control, void>)layoutCalls[62])(((delegate*<Control, Control.ControlCollection>)layoutCalls[61])(groupBox9Control), ((delegate*<Settings, Guna2TextBox>)layoutCalls[210])(this));
+            ((delegate*<Guna2GroupBox, Color, void>)layoutCalls[70])(groupBox9Control, ((delegate*<int, int, int, Color>)layoutCalls[59])(36, 36, 46));
+            ((delegate*<Guna2GroupBox, Color, void>)layoutCalls[71])(groupBox9Control, ((delegate*<int, int, int, Color>)layoutCalls[59])(24, 24, 32));
+            ((delegate*<Control, Font, void>)layoutCalls[73])(groupBox9Control, ((delegate*<string, float, Font>)layoutCalls[72])("Segoe UI", 9F));
+            ((delegate*<Control, Color, void>)layoutCalls[74])(groupBox9Control, ((delegate*<Color>)layoutCalls[39])());
+            ((delegate*<Control, Point, void>)layoutCalls[76])(groupBox9Control, (Point)((delegate*<int, int, object>)layoutCalls[75])(15, 495));
+            ((delegate*<Control, string, void>)layoutCalls[77])(groupBox9Control, "groupBox9");
+            ((delegate*<Suite.ShadowDecoration, Control, void>)layoutCalls[79])(((delegate*<Guna2GroupBox, Suite.ShadowDecoration>)layoutCalls[78])(groupBox9Control), groupBox9Control);
+            ((delegate*<Control, Size, void>)layoutCalls[81])(groupBox9Control, (Size)((delegate*<int, int, object>)layoutCalls[80])(250, 85));
+            ((delegate*<Control, int, void>)layoutCalls[82])(groupBox9Control, 42);
+            ((delegate*<Control, string, void>)layoutCalls[83])(groupBox9Control, "Username taken");
+            //
+            // usernameTakenTextBox
+            //
+            Guna2TextBox usernameTakenTextBoxControl = ((delegate*<Settings, Guna2TextBox>)layoutCalls[210])(this);
+            ((delegate*<Control, AnchorStyles, void>)layoutCalls[139])(usernameTakenTextBoxControl, AnchorStyles.Top | AnchorStyles.Left);
+            ((delegate*<Guna2TextBox, Color, void>)layoutCalls[141])(usernameTakenTextBoxControl, ((delegate*<int, int, int, Color>)layoutCalls[140])(45, 45, 55));
+            ((delegate*<Control, Cursor, void>)layoutCalls[143])(usernameTakenTextBoxControl, ((delegate*<Cursor>)layoutCalls[142])());
+            ((delegate*<Suite.TextBox, string, void>)layoutCalls[144])(usernameTakenTextBoxControl, "");
+            Suite.TextBoxState usernameTakenTextBoxDisabled = ((delegate*<Guna2TextBox, Suite.TextBoxState>)layoutCalls[145])(usernameTakenTextBoxControl);
+            ((delegate*<Suite.TextBoxState, Color, void>)layoutCalls[147])(usernameTakenTextBoxDisabled, ((delegate*<int, int, int, Color>)layoutCalls[146])(208, 208, 208));
+            ((delegate*<Suite.TextBoxState, Color, void>)layoutCalls[148])(usernameTakenTextBoxDisabled, ((delegate*<int, int, int, Color>)layoutCalls[146])(226, 226, 226));
+            ((delegate*<Suite.TextBoxState, Color, void>)layoutCalls[149])(usernameTakenTextBoxDisabled, ((delegate*<int, int, int, Color>)layoutCalls[146])(138, 138, 138));
+            ((delegate*<Suite.TextBoxState, Suite.TextBox, void>)layoutCalls[150])(usernameTakenTextBoxDisabled, usernameTakenTextBoxControl);
+            ((delegate*<Suite.TextBoxState, Color, void>)layoutCalls[151])(usernameTakenTextBoxDisabled, ((delegate*<int, int, int, Color>)layoutCalls[146])(138, 138, 138));
+            ((delegate*<Guna2TextBox, Color, void>)layoutCalls[152])(usernameTakenTextBoxControl, ((delegate*<int, int, int, Color>)layoutCalls[140])(36, 36, 46));
+            ((delegate*<Suite.TextBoxState, Suite.TextBox, void>)layoutCalls[150])(((delegate*<Guna2TextBox, Suite.TextBoxState>)layoutCalls[153])(usernameTakenTextBoxControl), usernameTakenTextBoxControl);
+            ((delegate*<Suite.TextBox, Font, void>)layoutCalls[155])(usernameTakenTextBoxControl, ((delegate*<string, float, Font>)layoutCalls[154])("Segoe UI", 9F));
+            ((delegate*<Suite.TextBox, Color, void>)layoutCalls[156])(usernameTakenTextBoxControl, ((delegate*<Color>)layoutCalls[39])());
+            ((delegate*<Suite.TextBoxState, Suite.TextBox, void>)layoutCalls[150])(((delegate*<Guna2TextBox, Suite.TextBoxState>)layoutCalls[157])(usernameTakenTextBoxControl), usernameTakenTextBoxControl);
+            ((delegate*<Control, Point, void>)layoutCalls[159])(usernameTakenTextBoxControl, (Point)((delegate*<int, int, object>)layoutCalls[158])(10, 45));
+            ((delegate*<Control, string, void>)layoutCalls[160])(usernameTakenTextBoxControl, "usernameTakenTextBox");
+            ((delegate*<Suite.TextBox, char, void>)layoutCalls[161])(usernameTakenTextBoxControl, '\0');
+            ((delegate*<Guna2TextBox, string, void>)layoutCalls[162])(usernameTakenTextBoxControl, "Username taken");
+            ((delegate*<Suite.TextBox, string, void>)layoutCalls[163])(usernameTakenTextBoxControl, "");
+            ((delegate*<Suite.TextBox, int, void>)layoutCalls[195])(usernameTakenTextBoxControl, 0);
+            ((delegate*<Suite.ShadowDecoration, Control, void>)layoutCalls[165])(((delegate*<Guna2TextBox, Suite.ShadowDecoration>)layoutCalls[164])(usernameTakenTextBoxControl), usernameTakenTextBoxControl);
+            ((delegate*<Control, Size, void>)layoutCalls[167])(usernameTakenTextBoxControl, (Size)((delegate*<int, int, object>)layoutCalls[166])(230, 30));
+            ((delegate*<Control, int, void>)layoutCalls[168])(usernameTakenTextBoxControl, 43);
+            //
+            // groupBox7
+            //
+            Guna2GroupBox groupBox7Control = ((delegate*<Settings, Guna2GroupBox>)layoutCalls[29])(this);
+            ((delegate*<Control, AnchorStyles, void>)layoutCalls[58])(groupBox7Control, AnchorStyles.Top | AnchorStyles.Left);
+            ((delegate*<Guna2GroupBox, Color, void>)layoutCalls[60])(groupBox7Control, ((delegate*<int, int, int, Color>)layoutCalls[59])(45, 45, 55));
+            ((delegate*<Control.ControlCollection, Control, void>)layoutCalls[62])(((delegate*<Control, Control.ControlCollection>)layoutCalls[61])(groupBox7Control), ((delegate*<Settings, Guna2TextBox>)layoutCalls[211])(this));
+            ((delegate*<Guna2GroupBox, Color, void>)layoutCalls[70])(groupBox7Control, ((delegate*<int, int, int, Color>)layoutCalls[59])(36, 36, 46));
+            ((delegate*<Guna2GroupBox, Color, void>)layoutCalls[71])(groupBox7Control, ((delegate*<int, int, int, Color>)layoutCalls[59])(24, 24, 32));
+            ((delegate*<Control, Font, void>)layoutCalls[73])(groupBox7Control, ((delegate*<string, float, Font>)layoutCalls[72])("Segoe UI", 9F));
+            ((delegate*<Control, Color, void>)layoutCalls[74])(groupBox7Control, ((delegate*<Color>)layoutCalls[39])());
+            ((delegate*<Control, Point, void>)layoutCalls[76])(groupBox7Control, (Point)((delegate*<int, int, object>)layoutCalls[75])(280, 400));
+            ((delegate*<Control, string, void>)layoutCalls[77])(groupBox7Control, "groupBox7");
+            ((delegate*<Suite.ShadowDecoration, Control, void>)layoutCalls[79])(((delegate*<Guna2GroupBox, Suite.ShadowDecoration>)layoutCalls[78])(groupBox7Control), groupBox7Control);
+            ((delegate*<Control, Size, void>)layoutCalls[81])(groupBox7Control, (Size)((delegate*<int, int, object>)layoutCalls[80])(250, 85));
+            ((delegate*<Control, int, void>)layoutCalls[82])(groupBox7Control, 44);
+            ((delegate*<Control, string, void>)layoutCalls[83])(groupBox7Control, "Reseller store");
+            //
+            // resellerStoreTextBox
+            //
+            Guna2TextBox resellerStoreTextBoxControl = ((delegate*<Settings, Guna2TextBox>)layoutCalls[211])(this);
+            ((delegate*<Control, AnchorStyles, void>)layoutCalls[139])(resellerStoreTextBoxControl, AnchorStyles.Top | AnchorStyles.Left);
+            ((delegate*<Guna2TextBox, Color, void>)layoutCalls[141])(resellerStoreTextBoxControl, ((delegate*<int, int, int, Color>)layoutCalls[140])(45, 45, 55));
+            ((delegate*<Control, Cursor, void>)layoutCalls[143])(resellerStoreTextBoxControl, ((delegate*<Cursor>)layoutCalls[142])());
+            ((delegate*<Suite.TextBox, string, void>)layoutCalls[144])(resellerStoreTextBoxControl, "");
+            Suite.TextBoxState resellerStoreTextBoxDisabled = ((delegate*<Guna2TextBox, Suite.TextBoxState>)layoutCalls[145])(resellerStoreTextBoxControl);
+            ((delegate*<Suite.TextBoxState, Color, void>)layoutCalls[147])(resellerStoreTextBoxDisabled, ((delegate*<int, int, int, Color>)layoutCalls[146])(208, 208, 208));
+            ((delegate*<Suite.TextBoxState, Color, void>)layoutCalls[148])(resellerStoreTextBoxDisabled, ((delegate*<int, int, int, Color>)layoutCalls[146])(226, 226, 226));
+            ((delegate*<Suite.TextBoxState, Color, void>)layoutCalls[149])(resellerStoreTextBoxDisabled, ((delegate*<int, int, int, Color>)layoutCalls[146])(138, 138, 138));
+            ((delegate*<Suite.TextBoxState, Suite.TextBox, void>)layoutCalls[150])(resellerStoreTextBoxDisabled, resellerStoreTextBoxControl);
+            ((delegate*<Suite.TextBoxState, Color, void>)layoutCalls[151])(resellerStoreTextBoxDisabled, ((delegate*<int, int, int, Color>)layoutCalls[146])(138, 138, 138));
+            ((delegate*<Guna2TextBox, Color, void>)layoutCalls[152])(resellerStoreTextBoxControl, ((delegate*<int, int, int, Color>)layoutCalls[140])(36, 36, 46));
+            ((delegate*<Suite.TextBoxState, Suite.TextBox, void>)layoutCalls[150])(((delegate*<Guna2TextBox, Suite.TextBoxState>)layoutCalls[153])(resellerStoreTextBoxControl), resellerStoreTextBoxControl);
+            ((delegate*<Suite.TextBox, Font, void>)layoutCalls[155])(resellerStoreTextBoxControl, ((delegate*<string, float, Font>)layoutCalls[154])("Segoe UI", 9F));
+            ((delegate*<Suite.TextBox, Color, void>)layoutCalls[156])(resellerStoreTextBoxControl, ((delegate*<Color>)layoutCalls[39])());
+            ((delegate*<Suite.TextBoxState, Suite.TextBox, void>)layoutCalls[150])(((delegate*<Guna2TextBox, Suite.TextBoxState>)layoutCalls[157])(resellerStoreTextBoxControl), resellerStoreTextBoxControl);
+            ((delegate*<Control, Point, void>)layoutCalls[159])(resellerStoreTextBoxControl, (Point)((delegate*<int, int, object>)layoutCalls[158])(10, 45));
+            ((delegate*<Control, string, void>)layoutCalls[160])(resellerStoreTextBoxControl, "resellerStoreTextBox");
+            ((delegate*<Suite.TextBox, char, void>)layoutCalls[161])(resellerStoreTextBoxControl, '\0');
+            ((delegate*<Guna2TextBox, string, void>)layoutCalls[162])(resellerStoreTextBoxControl, "Reseller store");
+            ((delegate*<Suite.TextBox, string, void>)layoutCalls[163])(resellerStoreTextBoxControl, "");
+            ((delegate*<Suite.TextBox, int, void>)layoutCalls[195])(resellerStoreTextBoxControl, 0);
+            ((delegate*<Suite.ShadowDecoration, Control, void>)layoutCalls[165])(((delegate*<Guna2TextBox, Suite.ShadowDecoration>)layoutCalls[164])(resellerStoreTextBoxControl), resellerStoreTextBoxControl);
+            ((delegate*<Control, Size, void>)layoutCalls[167])(resellerStoreTextBoxControl, (Size)((delegate*<int, int, object>)layoutCalls[166])(230, 30));
+            ((delegate*<Control, int, void>)layoutCalls[168])(resellerStoreTextBoxControl, 45);
+            //
+            // groupBox6
+            //
+            Guna2GroupBox groupBox6Control = ((delegate*<Settings, Guna2GroupBox>)layoutCalls[30])(this);
+            ((delegate*<Control, AnchorStyles, void>)layoutCalls[58])(groupBox6Control, AnchorStyles.Top | AnchorStyles.Left);
+            ((delegate*<Guna2GroupBox, Color, void>)layoutCalls[60])(groupBox6Control, ((delegate*<int, int, int, Color>)layoutCalls[59])(45, 45, 55));
+            ((delegate*<Control.ControlCollection, Control, void>)layoutCalls[62])(((delegate*<Control, Control.ControlCollection>)layoutCalls[61])(groupBox6Control), ((delegate*<Settings, Guna2TextBox>)layoutCalls[212])(this));
+            ((delegate*<Guna2GroupBox, Color, void>)layoutCalls[70])(groupBox6Control, ((delegate*<int, int, int, Color>)layoutCalls[59])(36, 36, 46));
+            ((delegate*<Guna2GroupBox, Color, void>)layoutCalls[71])(groupBox6Control, ((delegate*<int, int, int, Color>)layoutCalls[59])(24, 24, 32));
+            ((delegate*<Control, Font, void>)layoutCalls[73])(groupBox6Control, ((delegate*<string, float, Font>)layoutCalls[72])("Segoe UI", 9F));
+            ((delegate*<Control, Color, void>)layoutCalls[74])(groupBox6Control, ((delegate*<Color>)layoutCalls[39])());
+            ((delegate*<Control, Point, void>)layoutCalls[76])(groupBox6Control, (Point)((delegate*<int, int, object>)layoutCalls[75])(15, 400));
+            ((delegate*<Control, string, void>)layoutCalls[77])(groupBox6Control, "groupBox6");
+            ((delegate*<Suite.ShadowDecoration, Control, void>)layoutCalls[79])(((delegate*<Guna2GroupBox, Suite.ShadowDecoration>)layoutCalls[78])(groupBox6Control), groupBox6Control);
+            ((delegate*<Control, Size, void>)layoutCalls[81])(groupBox6Control, (Size)((delegate*<int, int, object>)layoutCalls[80])(250, 85));
+            ((delegate*<Control, int, void>)layoutCalls[82])(groupBox6Control, 46);
+            ((delegate*<Control, string, void>)layoutCalls[83])(groupBox6Control, "Webhook");
+            //
+            // webhookTextBox
+            //
+            Guna2TextBox webhookTextBoxControl = ((delegate*<Settings, Guna2TextBox>)layoutCalls[212])(this);
+            ((delegate*<Control, AnchorStyles, void>)layoutCalls[139])(webhookTextBoxControl, AnchorStyles.Top | AnchorStyles.Left);
+            ((delegate*<Guna2TextBox, Color, void>)layoutCalls[141])(webhookTextBoxControl, ((delegate*<int, int, int, Color>)layoutCalls[140])(45, 45, 55));
+            ((delegate*<Control, Cursor, void>)layoutCalls[143])(webhookTextBoxControl, ((delegate*<Cursor>)layoutCalls[142])());
+            ((delegate*<Suite.TextBox, string, void>)layoutCalls[144])(webhookTextBoxControl, "");
+            Suite.TextBoxState webhookTextBoxDisabled = ((delegate*<Guna2TextBox, Suite.TextBoxState>)layoutCalls[145])(webhookTextBoxControl);
+            ((delegate*<Suite.TextBoxState, Color, void>)layoutCalls[147])(webhookTextBoxDisabled, ((delegate*<int, int, int, Color>)layoutCalls[146])(208, 208, 208));
+            ((delegate*<Suite.TextBoxState, Color, void>)layoutCalls[148])(webhookTextBoxDisabled, ((delegate*<int, int, int, Color>)layoutCalls[146])(226, 226, 226));
+            ((delegate*<Suite.TextBoxState, Color, void>)layoutCalls[149])(webhookTextBoxDisabled, ((delegate*<int, int, int, Color>)layoutCalls[146])(138, 138, 138));
+            ((delegate*<Suite.TextBoxState, Suite.TextBox, void>)layoutCalls[150])(webhookTextBoxDisabled, webhookTextBoxControl);
+            ((delegate*<Suite.TextBoxState, Color, void>)layoutCalls[151])(webhookTextBoxDisabled, ((delegate*<int, int, int, Color>)layoutCalls[146])(138, 138, 138));
+            ((delegate*<Guna2TextBox, Color, void>)layoutCalls[152])(webhookTextBoxControl, ((delegate*<int, int, int, Color>)layoutCalls[140])(36, 36, 46));
+            ((delegate*<Suite.TextBoxState, Suite.TextBox, void>)layoutCalls[150])(((delegate*<Guna2TextBox, Suite.TextBoxState>)layoutCalls[153])(webhookTextBoxControl), webhookTextBoxControl);
+            ((delegate*<Suite.TextBox, Font, void>)layoutCalls[155])(webhookTextBoxControl, ((delegate*<string, float, Font>)layoutCalls[154])("Segoe UI", 9F));
+            ((delegate*<Suite.TextBox, Color, void>)layoutCalls[156])(webhookTextBoxControl, ((delegate*<Color>)layoutCalls[39])());
+            ((delegate*<Suite.TextBoxState, Suite.TextBox, void>)layoutCalls[150])(((delegate*<Guna2TextBox, Suite.TextBoxState>)layoutCalls[157])(webhookTextBoxControl), webhookTextBoxControl);
+            ((delegate*<Control, Point, void>)layoutCalls[159])(webhookTextBoxControl, (Point)((delegate*<int, int, object>)layoutCalls[158])(10, 45));
+            ((delegate*<Control, string, void>)layoutCalls[160])(webhookTextBoxControl, "webhookTextBox");
+            ((delegate*<Suite.TextBox, char, void>)layoutCalls[161])(webhookTextBoxControl, '\0');
+            ((delegate*<Guna2TextBox, string, void>)layoutCalls[162])(webhookTextBoxControl, "Webhook");
+            ((delegate*<Suite.TextBox, string, void>)layoutCalls[163])(webhookTextBoxControl, "");
+            ((delegate*<Suite.TextBox, int, void>)layoutCalls[195])(webhookTextBoxControl, 0);
+            ((delegate*<Suite.ShadowDecoration, Control, void>)layoutCalls[165])(((delegate*<Guna2TextBox, Suite.ShadowDecoration>)layoutCalls[164])(webhookTextBoxControl), webhookTextBoxControl);
+            ((delegate*<Control, Size, void>)layoutCalls[167])(webhookTextBoxControl, (Size)((delegate*<int, int, object>)layoutCalls[166])(230, 30));
+            ((delegate*<Control, int, void>)layoutCalls[168])(webhookTextBoxControl, 47);
+            //
+            // groupBox3
+            //
+            Guna2GroupBox groupBox3Control = ((delegate*<Settings, Guna2GroupBox>)layoutCalls[31])(this);
+            ((delegate*<Control, AnchorStyles, void>)layoutCalls[58])(groupBox3Control, AnchorStyles.Top | AnchorStyles.Left);
+            ((delegate*<Guna2GroupBox, Color, void>)layoutCalls[60])(groupBox3Control, ((delegate*<int, int, int, Color>)layoutCalls[59])(45, 45, 55));
+            ((delegate*<Control.ControlCollection, Control, void>)layoutCalls[62])(((delegate*<Control, Control.ControlCollection>)layoutCalls[61])(groupBox3Control), ((delegate*<Settings, Label>)layoutCalls[213])(this));
+            ((delegate*<Control.ControlCollection, Control, void>)layoutCalls[62])(((delegate*<Control, Control.ControlCollection>)layoutCalls[61])(groupBox3Control), ((delegate*<Settings, Guna2TextBox>)layoutCalls[214])(this));
+            ((delegate*<Guna2GroupBox, Color, void>)layoutCalls[70])(groupBox3Control, ((delegate*<int, int, int, Color>)layoutCalls[59])(36, 36, 46));
+            ((delegate*<Guna2GroupBox, Color, void>)layoutCalls[71])(groupBox3Control, ((delegate*<int, int, int, Color>)layoutCalls[59])(24, 24, 32));
+            ((delegate*<Control, Font, void>)layoutCalls[73])(groupBox3Control, ((delegate*<string, float, Font>)layoutCalls[72])("Segoe UI", 9F));
+            ((delegate*<Control, Color, void>)layoutCalls[74])(groupBox3Control, ((delegate*<Color>)layoutCalls[39])());
+            ((delegate*<Control, Point, void>)layoutCalls[76])(groupBox3Control, (Point)((delegate*<int, int, object>)layoutCalls[75])(15, 295));
+            ((delegate*<Control, string, void>)layoutCalls[77])(groupBox3Control, "groupBox3");
+            ((delegate*<Suite.ShadowDecoration, Control, void>)layoutCalls[79])(((delegate*<Guna2GroupBox, Suite.ShadowDecoration>)layoutCalls[78])(groupBox3Control), groupBox3Control);
+            ((delegate*<Control, Size, void>)layoutCalls[81])(groupBox3Control, (Size)((delegate*<int, int, object>)layoutCalls[80])(250, 95));
+            ((delegate*<Control, int, void>)layoutCalls[82])(groupBox3Control, 48);
+            ((delegate*<Control, string, void>)layoutCalls[83])(groupBox3Control, "Version");
+            //
+            // label5
+            //
+            Label label5Control = ((delegate*<Settings, Label>)layoutCalls[213])(this);
+            ((delegate*<Control, AnchorStyles, void>)layoutCalls[116])(label5Control, AnchorStyles.Top | AnchorStyles.Left);
+            ((delegate*<Control, bool, void>)layoutCalls[36])(label5Control, true);
+            ((delegate*<Control, Font, void>)layoutCalls[38])(label5Control, ((delegate*<string, float, Font>)layoutCalls[72])("Segoe UI", 9F));
+            ((delegate*<Control, Color, void>)layoutCalls[40])(label5Control, ((delegate*<Color>)layoutCalls[39])());
+            ((delegate*<Control, Point, void>)layoutCalls[42])(label5Control, (Point)((delegate*<int, int, object>)layoutCalls[41])(10, 50));
+            ((delegate*<Control, string, void>)layoutCalls[43])(label5Control, "label5");
+            ((delegate*<Control, Size, void>)layoutCalls[45])(label5Control, (Size)((delegate*<int, int, object>)layoutCalls[44])(100, 20));
+            ((delegate*<Control, int, void>)layoutCalls[46])(label5Control, 49);
+            ((delegate*<Control, string, void>)layoutCalls[47])(label5Control, "Version");
+            //
+            // versionTextBox
+            //
+            Guna2TextBox versionTextBoxControl = ((delegate*<Settings, Guna2TextBox>)layoutCalls[214])(this);
+            ((delegate*<Control, AnchorStyles, void>)layoutCalls[139])(versionTextBoxControl, AnchorStyles.Top | AnchorStyles.Left);
+            ((delegate*<Guna2TextBox, Color, void>)layoutCalls[141])(versionTextBoxControl, ((delegate*<int, int, int, Color>)layoutCalls[140])(45, 45, 55));
+            ((delegate*<Control, Cursor, void>)layoutCalls[143])(versionTextBoxControl, ((delegate*<Cursor>)layoutCalls[142])());
+            ((delegate*<Suite.TextBox, string, void>)layoutCalls[144])(versionTextBoxControl, "");
+            Suite.TextBoxState versionTextBoxDisabled = ((delegate*<Guna2TextBox, Suite.TextBoxState>)layoutCalls[145])(versionTextBoxControl);
+            ((delegate*<Suite.TextBoxState, Color, void>)layoutCalls[147])(versionTextBoxDisabled, ((delegate*<int, int, int, Color>)layoutCalls[146])(208, 208, 208));
+            ((delegate*<Suite.TextBoxState, Color, void>)layoutCalls[148])(versionTextBoxDisabled, ((delegate*<int, int, int, Color>)layoutCalls[146])(226, 226, 226));
+            ((delegate*<Suite.TextBoxState, Color, void>)layoutCalls[149])(versionTextBoxDisabled, ((delegate*<int, int, int, Color>)layoutCalls[146])(138, 138, 138));
+            ((delegate*<Suite.TextBoxState, Suite.TextBox, void>)layoutCalls[150])(versionTextBoxDisabled, versionTextBoxControl);
+            ((delegate*<Suite.TextBoxState, Color, void>)layoutCalls[151])(versionTextBoxDisabled, ((delegate*<int, int, int, Color>)layoutCalls[146])(138, 138, 138));
+            ((delegate*<Guna2TextBox, Color, void>)layoutCalls[152])(versionTextBoxControl, ((delegate*<int, int, int, Color>)layoutCalls[140])(36, 36, 46));
+            ((delegate*<Suite.TextBoxState, Suite.TextBox, void>)layoutCalls[150])(((delegate*<Guna2TextBox, Suite.TextBoxState>)layoutCalls[153])(versionTextBoxControl), versionTextBoxControl);
+            ((delegate*<Suite.TextBox, Font, void>)layoutCalls[155])(versionTextBoxControl, ((delegate*<string, float, Font>)layoutCalls[154])("Segoe UI", 9F));
+            ((delegate*<Suite.TextBox, Color, void>)layoutCalls[156])(versionTextBoxControl, ((delegate*<Color>)layoutCalls[39])());
+            ((delegate*<Suite.TextBoxState, Suite.TextBox, void>)layoutCalls[150])(((delegate*<Guna2TextBox, Suite.TextBoxState>)layoutCalls[157])(versionTextBoxControl), versionTextBoxControl);
+            ((delegate*<Control, Point, void>)layoutCalls[159])(versionTextBoxControl, (Point)((delegate*<int, int, object>)layoutCalls[158])(90, 45));
+            ((delegate*<Control, string, void>)layoutCalls[160])(versionTextBoxControl, "versionTextBox");
+            ((delegate*<Suite.TextBox, char, void>)layoutCalls[161])(versionTextBoxControl, '\0');
+            ((delegate*<Guna2TextBox, string, void>)layoutCalls[162])(versionTextBoxControl, "1.0");
+            ((delegate*<Suite.TextBox, string, void>)layoutCalls[163])(versionTextBoxControl, "");
+            ((delegate*<Suite.TextBox, int, void>)layoutCalls[195])(versionTextBoxControl, 0);
+            ((delegate*<Suite.ShadowDecoration, Control, void>)layoutCalls[165])(((delegate*<Guna2TextBox, Suite.ShadowDecoration>)layoutCalls[164])(versionTextBoxControl), versionTextBoxControl);
+            ((delegate*<Control, Size, void>)layoutCalls[167])(versionTextBoxControl, (Size)((delegate*<int, int, object>)layoutCalls[166])(150, 30));
+            ((delegate*<Control, int, void>)layoutCalls[168])(versionTextBoxControl, 50);
+            //
+            // groupBox4
+            //
+            Guna2GroupBox groupBox4Control = ((delegate*<Settings, Guna2GroupBox>)layoutCalls[32])(this);
+            ((delegate*<Control, AnchorStyles, void>)layoutCalls[58])(groupBox4Control, AnchorStyles.Top | AnchorStyles.Left);
+            ((delegate*<Guna2GroupBox, Color, void>)layoutCalls[60])(groupBox4Control, ((delegate*<int, int, int, Color>)layoutCalls[59])(45, 45, 55));
+            ((delegate*<Control.ControlCollection, Control, void>)layoutCalls[62])(((delegate*<Control, Control.ControlCollection>)layoutCalls[61])(groupBox4Control), ((delegate*<Settings, Label>)layoutCalls[215])(this));
+            ((delegate*<Control.ControlCollection, Control, void>)layoutCalls[62])(((delegate*<Control, Control.ControlCollection>)layoutCalls[61])(groupBox4Control), ((delegate*<Settings, Guna2TextBox>)layoutCalls[216])(this));
+            ((delegate*<Guna2GroupBox, Color, void>)layoutCalls[70])(groupBox4Control, ((delegate*<int, int, int, Color>)layoutCalls[59])(36, 36, 46));
+            ((delegate*<Guna2GroupBox, Color, void>)layoutCalls[71])(groupBox4Control, ((delegate*<int, int, int, Color>)layoutCalls[59])(24, 24, 32));
+            ((delegate*<Control, Font, void>)layoutCalls[73])(groupBox4Control, ((delegate*<string, float, Font>)layoutCalls[72])("Segoe UI", 9F));
+            ((delegate*<Control, Color, void>)layoutCalls[74])(groupBox4Control, ((delegate*<Color>)layoutCalls[39])());
+            ((delegate*<Control, Point, void>)layoutCalls[76])(groupBox4Control, (Point)((delegate*<int, int, object>)layoutCalls[75])(280, 295));
+            ((delegate*<Control, string, void>)layoutCalls[77])(groupBox4Control, "groupBox4");
+            ((delegate*<Suite.ShadowDecoration, Control, void>)layoutCalls[79])(((delegate*<Guna2GroupBox, Suite.ShadowDecoration>)layoutCalls[78])(groupBox4Control), groupBox4Control);
+            ((delegate*<Control, Size, void>)layoutCalls[81])(groupBox4Control, (Size)((delegate*<int, int, object>)layoutCalls[80])(250, 95));
+            ((delegate*<Control, int, void>)layoutCalls[82])(groupBox4Control, 51);
+            ((delegate*<Control, string, void>)layoutCalls[83])(groupBox4Control, "Download");
+            //
+            // label6
+            //
+            Label label6Control = ((delegate*<Settings, Label>)layoutCalls[215])(this);
+            ((delegate*<Control, AnchorStyles, void>)layoutCalls[116])(label6Control, AnchorStyles.Top | AnchorStyles.Left);
+            ((delegate*<Control, bool, void>)layoutCalls[36])(label6Control, true);
+            ((delegate*<Control, Font, void>)layoutCalls[38])(label6Control, ((delegate*<string, float, Font>)layoutCalls[72])("Segoe UI", 9F));
+            ((delegate*<Control, Color, void>)layoutCalls[40])(label6Control, ((delegate*<Color>)layoutCalls[39])());
+            ((delegate*<Control, Point, void>)layoutCalls[42])(label6Control, (Point)((delegate*<int, int, object>)layoutCalls[41])(10, 50));
+            ((delegate*<Control, string, void>)layoutCalls[43])(label6Control, "label6");
+            ((delegate*<Control, Size, void>)layoutCalls[45])(label6Control, (Size)((delegate*<int, int, object>)layoutCalls[44])(100, 20));
+            ((delegate*<Control, int, void>)layoutCalls[46])(label6Control, 52);
+            ((delegate*<Control, string, void>)layoutCalls[47])(label6Control, "Link");
+            //
+            // downloadLinkTextBox
+            //
+            Guna2TextBox downloadLinkTextBoxControl = ((delegate*<Settings, Guna2TextBox>)layoutCalls[216])(this);
+            ((delegate*<Control, AnchorStyles, void>)layoutCalls[139])(downloadLinkTextBoxControl, AnchorStyles.Top | AnchorStyles.Left);
+            ((delegate*<Guna2TextBox, Color, void>)layoutCalls[141])(downloadLinkTextBoxControl, ((delegate*<int, int, int, Color>)layoutCalls[140])(45, 45, 55));
+            ((delegate*<Control, Cursor, void>)layoutCalls[143])(downloadLinkTextBoxControl, ((delegate*<Cursor>)layoutCalls[142])());
+            ((delegate*<Suite.TextBox, string, void>)layoutCalls[144])(downloadLinkTextBoxControl, "");
+            Suite.TextBoxState downloadLinkTextBoxDisabled = ((delegate*<Guna2TextBox, Suite.TextBoxState>)layoutCalls[145])(downloadLinkTextBoxControl);
+            ((delegate*<Suite.TextBoxState, Color, void>)layoutCalls[147])(downloadLinkTextBoxDisabled, ((delegate*<int, int, int, Color>)layoutCalls[146])(208, 208, 208));
+            ((delegate*<Suite.TextBoxState, Color, void>)layoutCalls[148])(downloadLinkTextBoxDisabled, ((delegate*<int, int, int, Color>)layoutCalls[146])(226, 226, 226));
+            ((delegate*<Suite.TextBoxState, Color, void>)layoutCalls[149])(downloadLinkTextBoxDisabled, ((delegate*<int, int, int, Color>)layoutCalls[146])(138, 138, 138));
+            ((delegate*<Suite.TextBoxState, Suite.TextBox, void>)layoutCalls[150])(downloadLinkTextBoxDisabled, downloadLinkTextBoxControl);
+            ((delegate*<Suite.TextBoxState, Color, void>)layoutCalls[151])(downloadLinkTextBoxDisabled, ((delegate*<int, int, int, Color>)layoutCalls[146])(138, 138, 138));
+            ((delegate*<Guna2TextBox, Color, void>)layoutCalls[152])(downloadLinkTextBoxControl, ((delegate*<int, int, int, Color>)layoutCalls[140])(36, 36, 46));
+            ((delegate*<Suite.TextBoxState, Suite.TextBox, void>)layoutCalls[150])(((delegate*<Guna2TextBox, Suite.TextBoxState>)layoutCalls[153])(downloadLinkTextBoxControl), downloadLinkTextBoxControl);
+            ((delegate*<Suite.TextBox, Font, void>)layoutCalls[155])(downloadLinkTextBoxControl, ((delegate*<string, float, Font>)layoutCalls[154])("Segoe UI", 9F));
+            ((delegate*<Suite.TextBox, Color, void>)layoutCalls[156])(downloadLinkTextBoxControl, ((delegate*<Color>)layoutCalls[39])());
+            ((delegate*<Suite.TextBoxState, Suite.TextBox, void>)layoutCalls[150])(((delegate*<Guna2TextBox, Suite.TextBoxState>)layoutCalls[157])(downloadLinkTextBoxControl), downloadLinkTextBoxControl);
+            ((delegate*<Control, Point, void>)layoutCalls[159])(downloadLinkTextBoxControl, (Point)((delegate*<int, int, object>)layoutCalls[158])(90, 45));
+            ((delegate*<Control, string, void>)layoutCalls[160])(downloadLinkTextBoxControl, "downloadLinkTextBox");
+            ((delegate*<Suite.TextBox, char, void>)layoutCalls[161])(downloadLinkTextBoxControl, '\0');
+            ((delegate*<Guna2TextBox, string, void>)layoutCalls[162])(downloadLinkTextBoxControl, "https://");
+            ((delegate*<Suite.TextBox, string, void>)layoutCalls[163])(downloadLinkTextBoxControl, "");
+            ((delegate*<Suite.TextBox, int, void>)layoutCalls[195])(downloadLinkTextBoxControl, 0);
+            ((delegate*<Suite.ShadowDecoration, Control, void>)layoutCalls[165])(((delegate*<Guna2TextBox, Suite.ShadowDecoration>)layoutCalls[164])(downloadLinkTextBoxControl), downloadLinkTextBoxControl);
+            ((delegate*<Control, Size, void>)layoutCalls[167])(downloadLinkTextBoxControl, (Size)((delegate*<int, int, object>)layoutCalls[166])(150, 30));
+            ((delegate*<Control, int, void>)layoutCalls[168])(downloadLinkTextBoxControl, 53);
+            //
+            // groupBox5
+            //
+            Guna2GroupBox groupBox5Control = ((delegate*<Settings, Guna2GroupBox>)layoutCalls[33])(this);
+            ((delegate*<Control, AnchorStyles, void>)layoutCalls[58])(groupBox5Control, AnchorStyles.Top | AnchorStyles.Left);
+            ((delegate*<Guna2GroupBox, Color, void>)layoutCalls[60])(groupBox5Control, ((delegate*<int, int, int, Color>)layoutCalls[59])(45, 45, 55));
+            ((delegate*<Control.ControlCollection, Control, void>)layoutCalls[218])(((delegate*<Control, Control.ControlCollection>)layoutCalls[61])(groupBox5Control), ((delegate*<Settings, Guna2RadioButton>)layoutCalls[217])(this));
+            ((delegate*<Control.ControlCollection, Control, void>)layoutCalls[218])(((delegate*<Control, Control.ControlCollection>)layoutCalls[61])(groupBox5Control), ((delegate*<Settings, Guna2RadioButton>)layoutCalls[219])(this));
+            ((delegate*<Guna2GroupBox, Color, void>)layoutCalls[70])(groupBox5Control, ((delegate*<int, int, int, Color>)layoutCalls[59])(36, 36, 46));
+            ((delegate*<Guna2GroupBox, Color, void>)layoutCalls[71])(groupBox5Control, ((delegate*<int, int, int, Color>)layoutCalls[59])(24, 24, 32));
+            ((delegate*<Control, Font, void>)layoutCalls[73])(groupBox5Control, ((delegate*<string, float, Font>)layoutCalls[72])("Segoe UI", 9F));
+            ((delegate*<Control, Color, void>)layoutCalls[74])(groupBox5Control, ((delegate*<Color>)layoutCalls[39])());
+            ((delegate*<Control, Point, void>)layoutCalls[76])(groupBox5Control, (Point)((delegate*<int, int, object>)layoutCalls[75])(280, 180));
+            ((delegate*<Control, string, void>)layoutCalls[77])(groupBox5Control, "groupBox5");
+            ((delegate*<Suite.ShadowDecoration, Control, void>)layoutCalls[79])(((delegate*<Guna2GroupBox, Suite.ShadowDecoration>)layoutCalls[78])(groupBox5Control), groupBox5Control);
+            ((delegate*<Control, Size, void>)layoutCalls[81])(groupBox5Control, (Size)((delegate*<int, int, object>)layoutCalls[80])(250, 105));
+            ((delegate*<Control, int, void>)layoutCalls[82])(groupBox5Control, 54);
+            ((delegate*<Control, string, void>)layoutCalls[83])(groupBox5Control, "HWID lock");
+            //
+            // hwidEnabledRadioButton
+            //
+            Guna2RadioButton hwidEnabledRadioButtonControl = ((delegate*<Settings, Guna2RadioButton>)layoutCalls[217])(this);
+            ((delegate*<Control, bool, void>)layoutCalls[220])(hwidEnabledRadioButtonControl, true);
+            ((delegate*<RadioButton, bool, void>)layoutCalls[221])(hwidEnabledRadioButtonControl, true);
+            Suite.CustomRadionButtonState hwidEnabledRadioButtonChecked = ((delegate*<Guna2RadioButton, Suite.CustomRadionButtonState>)layoutCalls[222])(hwidEnabledRadioButtonControl);
+            ((delegate*<Suite.CustomRadionButtonState, Color, void>)layoutCalls[224])(hwidEnabledRadioButtonChecked, ((delegate*<int, int, int, Color>)layoutCalls[223])(94, 148, 255));
+            ((delegate*<Suite.CustomRadionButtonState, int, void>)layoutCalls[225])(hwidEnabledRadioButtonChecked, 0);
+            ((delegate*<Suite.CustomRadionButtonState, Color, void>)layoutCalls[226])(hwidEnabledRadioButtonChecked, ((delegate*<int, int, int, Color>)layoutCalls[223])(94, 148, 255));
+            ((delegate*<Suite.CustomRadionButtonState, Color, void>)layoutCalls[228])(hwidEnabledRadioButtonChecked, ((delegate*<Color>)layoutCalls[227])());
+            ((delegate*<Suite.CustomRadionButtonState, int, void>)layoutCalls[229])(hwidEnabledRadioButtonChecked, -4);
+            ((delegate*<Control, Color, void>)layoutCalls[40])(hwidEnabledRadioButtonControl, ((delegate*<Color>)layoutCalls[39])());
+            ((delegate*<Control, Point, void>)layoutCalls[231])(hwidEnabledRadioButtonControl, (Point)((delegate*<int, int, object>)layoutCalls[230])(10, 55));
+            ((delegate*<Control, string, void>)layoutCalls[232])(hwidEnabledRadioButtonControl, "hwidEnabledRadioButton");
+            ((delegate*<Control, Size, void>)layoutCalls[234])(hwidEnabledRadioButtonControl, (Size)((delegate*<int, int, object>)layoutCalls[233])(80, 20));
+            ((delegate*<Control, int, void>)layoutCalls[235])(hwidEnabledRadioButtonControl, 55);
+            ((delegate*<RadioButton, bool, void>)layoutCalls[236])(hwidEnabledRadioButtonControl, true);
+            ((delegate*<Control, string, void>)layoutCalls[237])(hwidEnabledRadioButtonControl, "On");
+            Suite.CustomRadionButtonState hwidEnabledRadioButtonUnchecked = ((delegate*<Guna2RadioButton, Suite.CustomRadionButtonState>)layoutCalls[238])(hwidEnabledRadioButtonControl);
+            ((delegate*<Suite.CustomRadionButtonState, Color, void>)layoutCalls[224])(hwidEnabledRadioButtonUnchecked, ((delegate*<int, int, int, Color>)layoutCalls[223])(125, 137, 149));
+            ((delegate*<Suite.CustomRadionButtonState, int, void>)layoutCalls[225])(hwidEnabledRadioButtonUnchecked, 2);
+            ((delegate*<Suite.CustomRadionButtonState, Color, void>)layoutCalls[226])(hwidEnabledRadioButtonUnchecked, ((delegate*<Color>)layoutCalls[239])());
+            ((delegate*<Suite.CustomRadionButtonState, Color, void>)layoutCalls[228])(hwidEnabledRadioButtonUnchecked, ((delegate*<Color>)layoutCalls[239])());
+            ((delegate*<Suite.CustomRadionButtonState, int, void>)layoutCalls[229])(hwidEnabledRadioButtonUnchecked, -4);
+            ((delegate*<RadioButton, EventHandler, void>)layoutCalls[241])(hwidEnabledRadioButtonControl, ((delegate*<object, nint, EventHandler>)layoutCalls[240])(this, typeof(Settings).GetMethod(nameof(hwidEnabledRadioButton_CheckedChanged), BindingFlags.NonPublic | BindingFlags.Instance).MethodHandle.GetFunctionPointer()));
+            //
+            // hwidDisabledRadioButton
+            //
+            Guna2RadioButton hwidDisabledRadioButtonControl = ((delegate*<Settings, Guna2RadioButton>)layoutCalls[219])(this);
+            ((delegate*<Control, bool, void>)layoutCalls[220])(hwidDisabledRadioButtonControl, true);
+            ((delegate*<RadioButton, bool, void>)layoutCalls[221])(hwidDisabledRadioButtonControl, false);
+            Suite.CustomRadionButtonState hwidDisabledRadioButtonChecked = ((delegate*<Guna2RadioButton, Suite.CustomRadionButtonState>)layoutCalls[222])(hwidDisabledRadioButtonControl);
+            ((delegate*<Suite.CustomRadionButtonState, Color, void>)layoutCalls[224])(hwidDisabledRadioButtonChecked, ((delegate*<int, int, int, Color>)layoutCalls[223])(94, 148, 255));
+            ((delegate*<Suite.CustomRadionButtonState, int, void>)layoutCalls[225])(hwidDisabledRadioButtonChecked, 0);
+            ((delegate*<Suite.CustomRadionButtonState, Color, void>)layoutCalls[226])(hwidDisabledRadioButtonChecked, ((delegate*<int, int, int, Color>)layoutCalls[223])(94, 148, 255));
+            ((delegate*<Suite.CustomRadionButtonState, Color, void>)layoutCalls[228])(hwidDisabledRadioButtonChecked, ((delegate*<Color>)layoutCalls[227])());
+            ((delegate*<Suite.CustomRadionButtonState, int, void>)layoutCalls[229])(hwidDisabledRadioButtonChecked, -4);
+            ((delegate*<Control, Color, void>)layoutCalls[40])(hwidDisabledRadioButtonControl, ((delegate*<Color>)layoutCalls[39])());
+            ((delegate*<Control, Point, void>)layoutCalls[231])(hwidDisabledRadioButtonControl, (Point)((delegate*<int, int, object>)layoutCalls[230])(120, 55));
+            ((delegate*<Control, string, void>)layoutCalls[232])(hwidDisabledRadioButtonControl, "hwidDisabledRadioButton");
+            ((delegate*<Control, Size, void>)layoutCalls[234])(hwidDisabledRadioButtonControl, (Size)((delegate*<int, int, object>)layoutCalls[233])(80, 20));
+            ((delegate*<Control, int, void>)layoutCalls[235])(hwidDisabledRadioButtonControl, 56);
+            ((delegate*<RadioButton, bool, void>)layoutCalls[236])(hwidDisabledRadioButtonControl, true);
+            ((delegate*<Control, string, void>)layoutCalls[237])(hwidDisabledRadioButtonControl, "Off");
+            Suite.CustomRadionButtonState hwidDisabledRadioButtonUnchecked = ((delegate*<Guna2RadioButton, Suite.CustomRadionButtonState>)layoutCalls[238])(hwidDisabledRadioButtonControl);
+            ((delegate*<Suite.CustomRadionButtonState, Color, void>)layoutCalls[224])(hwidDisabledRadioButtonUnchecked, ((delegate*<int, int, int, Color>)layoutCalls[223])(125, 137, 149));
+            ((delegate*<Suite.CustomRadionButtonState, int, void>)layoutCalls[225])(hwidDisabledRadioButtonUnchecked, 2);
+            ((delegate*<Suite.CustomRadionButtonState, Color, void>)layoutCalls[226])(hwidDisabledRadioButtonUnchecked, ((delegate*<Color>)layoutCalls[239])());
+            ((delegate*<Suite.CustomRadionButtonState, Color, void>)layoutCalls[228])(hwidDisabledRadioButtonUnchecked, ((delegate*<Color>)layoutCalls[239])());
+            ((delegate*<Suite.CustomRadionButtonState, int, void>)layoutCalls[229])(hwidDisabledRadioButtonUnchecked, -4);
+            ((delegate*<RadioButton, EventHandler, void>)layoutCalls[241])(hwidDisabledRadioButtonControl, ((delegate*<object, nint, EventHandler>)layoutCalls[240])(this, typeof(Settings).GetMethod(nameof(hwidDisabledRadioButton_CheckedChanged), BindingFlags.NonPublic | BindingFlags.Instance).MethodHandle.GetFunctionPointer()));
+            //
+            // disabledRadioButton
+            //
+            Guna2RadioButton disabledRadioButtonControl = ((delegate*<Settings, Guna2RadioButton>)layoutCalls[242])(this);
+            ((delegate*<Control, bool, void>)layoutCalls[220])(disabledRadioButtonControl, true);
+            ((delegate*<RadioButton, bool, void>)layoutCalls[221])(disabledRadioButtonControl, false);
+            Suite.CustomRadionButtonState disabledRadioButtonChecked = ((delegate*<Guna2RadioButton, Suite.CustomRadionButtonState>)layoutCalls[222])(disabledRadioButtonControl);
+            ((delegate*<Suite.CustomRadionButtonState, Color, void>)layoutCalls[224])(disabledRadioButtonChecked, ((delegate*<int, int, int, Color>)layoutCalls[223])(94, 148, 255));
+            ((delegate*<Suite.CustomRadionButtonState, int, void>)layoutCalls[225])(disabledRadioButtonChecked, 0);
+            ((delegate*<Suite.CustomRadionButtonState, Color, void>)layoutCalls[226])(disabledRadioButtonChecked, ((delegate*<int, int, int, Color>)layoutCalls[223])(94, 148, 255));
+            ((delegate*<Suite.CustomRadionButtonState, Color, void>)layoutCalls[228])(disabledRadioButtonChecked, ((delegate*<Color>)layoutCalls[227])());
+            ((delegate*<Suite.CustomRadionButtonState, int, void>)layoutCalls[229])(disabledRadioButtonChecked, -4);
+            ((delegate*<Control, Color, void>)layoutCalls[40])(disabledRadioButtonControl, ((delegate*<Color>)layoutCalls[39])());
+            ((delegate*<Control, Point, void>)layoutCalls[231])(disabledRadioButtonControl, (Point)((delegate*<int, int, object>)layoutCalls[230])(650, 100));
+            ((delegate*<Control, string, void>)layoutCalls[232])(disabledRadioButtonControl, "disabledRadioButton");
+            ((delegate*<Control, Size, void>)layoutCalls[234])(disabledRadioButtonControl, (Size)((delegate*<int, int, object>)layoutCalls[233])(80, 20));
+            ((delegate*<Control, int, void>)layoutCalls[235])(disabledRadioButtonControl, 57);
+            ((delegate*<RadioButton, bool, void>)layoutCalls[236])(disabledRadioButtonControl, true);
+            ((delegate*<Control, string, void>)layoutCalls[237])(disabledRadioButtonControl, "Disabled");
+            Suite.CustomRadionButtonState disabledRadioButtonUnchecked = ((delegate*<Guna2RadioButton, Suite.CustomRadionButtonState>)layoutCalls[238])(disabledRadioButtonControl);
+            ((delegate*<Suite.CustomRadionButtonState, Color, void>)layoutCalls[224])(disabledRadioButtonUnchecked, ((delegate*<int, int, int, Color>)layoutCalls[223])(125, 137, 149));
+            ((delegate*<Suite.CustomRadionButtonState, int, void>)layoutCalls[225])(disabledRadioButtonUnchecked, 2);
+            ((delegate*<Suite.CustomRadionButtonState, Color, void>)layoutCalls[226])(disabledRadioButtonUnchecked, ((delegate*<Color>)layoutCalls[239])());
+            ((delegate*<Suite.CustomRadionButtonState, Color, void>)layoutCalls[228])(disabledRadioButtonUnchecked, ((delegate*<Color>)layoutCalls[239])());
+            ((delegate*<Suite.CustomRadionButtonState, int, void>)layoutCalls[229])(disabledRadioButtonUnchecked, -4);
+            ((delegate*<RadioButton, EventHandler, void>)layoutCalls[241])(disabledRadioButtonControl, ((delegate*<object, nint, EventHandler>)layoutCalls[240])(this, typeof(Settings).GetMethod(nameof(disabledRadioButton_CheckedChanged), BindingFlags.NonPublic | BindingFlags.Instance).MethodHandle.GetFunctionPointer()));
+            //
+            // label4
+            //
+            Label label4Control = ((delegate*<Settings, Label>)layoutCalls[243])(this);
+            ((delegate*<Control, AnchorStyles, void>)layoutCalls[116])(label4Control, AnchorStyles.Top | AnchorStyles.Left);
+            ((delegate*<Control, bool, void>)layoutCalls[36])(label4Control, true);
+            ((delegate*<Control, Font, void>)layoutCalls[38])(label4Control, ((delegate*<string, float, Font>)layoutCalls[72])("Segoe UI", 9F));
+            ((delegate*<Control, Color, void>)layoutCalls[40])(label4Control, ((delegate*<Color>)layoutCalls[39])());
+            ((delegate*<Control, Point, void>)layoutCalls[42])(label4Control, (Point)((delegate*<int, int, object>)layoutCalls[41])(545, 75));
+            ((delegate*<Control, string, void>)layoutCalls[43])(label4Control, "label4");
+            ((delegate*<Control, Size, void>)layoutCalls[45])(label4Control, (Size)((delegate*<int, int, object>)layoutCalls[44])(100, 20));
+            ((delegate*<Control, int, void>)layoutCalls[46])(label4Control, 58);
+            ((delegate*<Control, string, void>)layoutCalls[47])(label4Control, "Application");
+            //
+            // enabledRadioButton
+            //
+            Guna2RadioButton enabledRadioButtonControl = ((delegate*<Settings, Guna2RadioButton>)layoutCalls[244])(this);
+            ((delegate*<Control, bool, void>)layoutCalls[220])(enabledRadioButtonControl, true);
+            ((delegate*<RadioButton, bool, void>)layoutCalls[221])(enabledRadioButtonControl, true);
+            Suite.CustomRadionButtonState enabledRadioButtonChecked = ((delegate*<Guna2RadioButton, Suite.CustomRadionButtonState>)layoutCalls[222])(enabledRadioButtonControl);
+            ((delegate*<Suite.CustomRadionButtonState, Color, void>)layoutCalls[224])(enabledRadioButtonChecked, ((delegate*<int, int, int, Color>)layoutCalls[223])(94, 148, 255));
+            ((delegate*<Suite.CustomRadionButtonState, int, void>)layoutCalls[225])(enabledRadioButtonChecked, 0);
+            ((delegate*<Suite.CustomRadionButtonState, Color, void>)layoutCalls[226])(enabledRadioButtonChecked, ((delegate*<int, int, int, Color>)layoutCalls[223])(94, 148, 255));
+            ((delegate*<Suite.CustomRadionButtonState, Color, void>)layoutCalls[228])(enabledRadioButtonChecked, ((delegate*<Color>)layoutCalls[227])());
+            ((delegate*<Suite.CustomRadionButtonState, int, void>)layoutCalls[229])(enabledRadioButtonChecked, -4);
+            ((delegate*<Control, Color, void>)layoutCalls[40])(enabledRadioButtonControl, ((delegate*<Color>)layoutCalls[39])());
+            ((delegate*<Control, Point, void>)layoutCalls[231])(enabledRadioButtonControl, (Point)((delegate*<int, int, object>)layoutCalls[230])(545, 100));
+            ((delegate*<Control, string, void>)layoutCalls[232])(enabledRadioButtonControl, "enabledRadioButton");
+            ((delegate*<Control, Size, void>)layoutCalls[234])(enabledRadioButtonControl, (Size)((delegate*<int, int, object>)layoutCalls[233])(80, 20));
+            ((delegate*<Control, int, void>)layoutCalls[235])(enabledRadioButtonControl, 59);
+            ((delegate*<RadioButton, bool, void>)layoutCalls[236])(enabledRadioButtonControl, true);
+            ((delegate*<Control, string, void>)layoutCalls[237])(enabledRadioButtonControl, "Enabled");
+            Suite.CustomRadionButtonState enabledRadioButtonUnchecked = ((delegate*<Guna2RadioButton, Suite.CustomRadionButtonState>)layoutCalls[238])(enabledRadioButtonControl);
+            ((delegate*<Suite.CustomRadionButtonState, Color, void>)layoutCalls[224])(enabledRadioButtonUnchecked, ((delegate*<int, int, int, Color>)layoutCalls[223])(125, 137, 149));
+            ((delegate*<Suite.CustomRadionButtonState, int, void>)layoutCalls[225])(enabledRadioButtonUnchecked, 2);
+            ((delegate*<Suite.CustomRadionButtonState, Color, void>)layoutCalls[226])(enabledRadioButtonUnchecked, ((delegate*<Color>)layoutCalls[239])());
+            ((delegate*<Suite.CustomRadionButtonState, Color, void>)layoutCalls[228])(enabledRadioButtonUnchecked, ((delegate*<Color>)layoutCalls[239])());
+            ((delegate*<Suite.CustomRadionButtonState, int, void>)layoutCalls[229])(enabledRadioButtonUnchecked, -4);
+            ((delegate*<RadioButton, EventHandler, void>)layoutCalls[241])(enabledRadioButtonControl, ((delegate*<object, nint, EventHandler>)layoutCalls[240])(this, typeof(Settings).GetMethod(nameof(enabledRadioButton_CheckedChanged), BindingFlags.NonPublic | BindingFlags.Instance).MethodHandle.GetFunctionPointer()));
+            //
+            // appDisabledTextBox
+            //
+            Guna2TextBox appDisabledTextBoxControl = ((delegate*<Settings, Guna2TextBox>)layoutCalls[245])(this);
+            ((delegate*<Control, AnchorStyles, void>)layoutCalls[139])(appDisabledTextBoxControl, AnchorStyles.Top | AnchorStyles.Left);
+            ((delegate*<Guna2TextBox, Color, void>)layoutCalls[141])(appDisabledTextBoxControl, ((delegate*<int, int, int, Color>)layoutCalls[140])(45, 45, 55));
+            ((delegate*<Control, Cursor, void>)layoutCalls[143])(appDisabledTextBoxControl, ((delegate*<Cursor>)layoutCalls[142])());
+            ((delegate*<Suite.TextBox, string, void>)layoutCalls[144])(appDisabledTextBoxControl, "");
+            Suite.TextBoxState appDisabledTextBoxDisabled = ((delegate*<Guna2TextBox, Suite.TextBoxState>)layoutCalls[145])(appDisabledTextBoxControl);
+            ((delegate*<Suite.TextBoxState, Color, void>)layoutCalls[147])(appDisabledTextBoxDisabled, ((delegate*<int, int, int, Color>)layoutCalls[146])(208, 208, 208));
+            ((delegate*<Suite.TextBoxState, Color, void>)layoutCalls[148])(appDisabledTextBoxDisabled, ((delegate*<int, int, int, Color>)layoutCalls[146])(226, 226, 226));
+            ((delegate*<Suite.TextBoxState, Color, void>)layoutCalls[149])(appDisabledTextBoxDisabled, ((delegate*<int, int, int, Color>)layoutCalls[146])(138, 138, 138));
+            ((delegate*<Suite.TextBoxState, Suite.TextBox, void>)layoutCalls[150])(appDisabledTextBoxDisabled, appDisabledTextBoxControl);
+            ((delegate*<Suite.TextBoxState, Color, void>)layoutCalls[151])(appDisabledTextBoxDisabled, ((delegate*<int, int, int, Color>)layoutCalls[146])(138, 138, 138));
+            ((delegate*<Guna2TextBox, Color, void>)layoutCalls[152])(appDisabledTextBoxControl, ((delegate*<int, int, int, Color>)layoutCalls[140])(36, 36, 46));
+            ((delegate*<Suite.TextBoxState, Suite.TextBox, void>)layoutCalls[150])(((delegate*<Guna2TextBox, Suite.TextBoxState>)layoutCalls[153])(appDisabledTextBoxControl), appDisabledTextBoxControl);
+            ((delegate*<Suite.TextBox, Font, void>)layoutCalls[155])(appDisabledTextBoxControl, ((delegate*<string, float, Font>)layoutCalls[154])("Segoe UI", 9F));
+            ((delegate*<Suite.TextBox, Color, void>)layoutCalls[156])(appDisabledTextBoxControl, ((delegate*<Color>)layoutCalls[39])());
+            ((delegate*<Suite.TextBoxState, Suite.TextBox, void>)layoutCalls[150])(((delegate*<Guna2TextBox, Suite.TextBoxState>)layoutCalls[157])(appDisabledTextBoxControl), appDisabledTextBoxControl);
+            ((delegate*<Control, Point, void>)layoutCalls[159])(appDisabledTextBoxControl, (Point)((delegate*<int, int, object>)layoutCalls[158])(545, 155));
+            ((delegate*<Control, string, void>)layoutCalls[160])(appDisabledTextBoxControl, "appDisabledTextBox");
+            ((delegate*<Suite.TextBox, char, void>)layoutCalls[161])(appDisabledTextBoxControl, '\0');
+            ((delegate*<Guna2TextBox, string, void>)layoutCalls[162])(appDisabledTextBoxControl, "Message when disabled");
+            ((delegate*<Suite.TextBox, string, void>)layoutCalls[163])(appDisabledTextBoxControl, "");
+            ((delegate*<Suite.TextBox, int, void>)layoutCalls[195])(appDisabledTextBoxControl, 0);
+            ((delegate*<Suite.ShadowDecoration, Control, void>)layoutCalls[165])(((delegate*<Guna2TextBox, Suite.ShadowDecoration>)layoutCalls[164])(appDisabledTextBoxControl), appDisabledTextBoxControl);
+            ((delegate*<Control, Size, void>)layoutCalls[167])(appDisabledTextBoxControl, (Size)((delegate*<int, int, object>)layoutCalls[166])(250, 30));
+            ((delegate*<Control, int, void>)layoutCalls[168])(appDisabledTextBoxControl, 60);
+            //
+            // label7
+            //
+            Label label7Control = ((delegate*<Settings, Label>)layoutCalls[246])(this);
+            ((delegate*<Control, AnchorStyles, void>)layoutCalls[116])(label7Control, AnchorStyles.Top | AnchorStyles.Left);
+            ((delegate*<Control, bool, void>)layoutCalls[36])(label7Control, true);
+            ((delegate*<Control, Font, void>)layoutCalls[38])(label7Control, ((delegate*<string, float, Font>)layoutCalls[72])("Segoe UI", 9F));
+            ((delegate*<Control, Color, void>)layoutCalls[40])(label7Control, ((delegate*<Color>)layoutCalls[39])());
+            ((delegate*<Control, Point, void>)layoutCalls[42])(label7Control, (Point)((delegate*<int, int, object>)layoutCalls[41])(545, 130));
+            ((delegate*<Control, string, void>)layoutCalls[43])(label7Control, "label7");
+            ((delegate*<Control, Size, void>)layoutCalls[45])(label7Control, (Size)((delegate*<int, int, object>)layoutCalls[44])(100, 20));
+            ((delegate*<Control, int, void>)layoutCalls[46])(label7Control, 61);
+            ((delegate*<Control, string, void>)layoutCalls[47])(label7Control, "Message when disabled");
+            //
+            // Settings
+            //
+            ((delegate*<ContainerControl, SizeF, void>)layoutCalls[248])(this, (SizeF)((delegate*<float, float, object>)layoutCalls[247])(96F, 96F));
+            ((delegate*<ContainerControl, AutoScaleMode, void>)layoutCalls[249])(this, AutoScaleMode.Dpi);
+            ((delegate*<ScrollableControl, bool, void>)layoutCalls[250])(this, true);
+            ((delegate*<Control, Color, void>)layoutCalls[252])(this, ((delegate*<int, int, int, Color>)layoutCalls[251])(18, 18, 24));
+            ((delegate*<Control.ControlCollection, Control, void>)layoutCalls[254])(((delegate*<Control, Control.ControlCollection>)layoutCalls[253])(this), ((delegate*<Settings, Label>)layoutCalls[246])(this));
+            ((delegate*<Control.ControlCollection, Control, void>)layoutCalls[254])(((delegate*<Control, Control.ControlCollection>)layoutCalls[253])(this), ((delegate*<Settings, Guna2TextBox>)layoutCalls[245])(this));
+            ((delegate*<Control.ControlCollection, Control, void>)layoutCalls[254])(((delegate*<Control, Control.ControlCollection>)layoutCalls[253])(this), ((delegate*<Settings, Guna2RadioButton>)layoutCalls[244])(this));
+            ((delegate*<Control.ControlCollection, Control, void>)layoutCalls[254])(((delegate*<Control, Control.ControlCollection>)layoutCalls[253])(this), ((delegate*<Settings, Label>)layoutCalls[243])(this));
+            ((delegate*<Control.ControlCollection, Control, void>)layoutCalls[254])(((delegate*<Control, Control.ControlCollection>)layoutCalls[253])(this), ((delegate*<Settings, Guna2RadioButton>)layoutCalls[242])(this));
+            ((delegate*<Control.ControlCollection, Control, void>)layoutCalls[254])(((delegate*<Control, Control.ControlCollection>)layoutCalls[253])(this), ((delegate*<Settings, Guna2GroupBox>)layoutCalls[33])(this));
+            ((delegate*<Control.ControlCollection, Control, void>)layoutCalls[254])(((delegate*<Control, Control.ControlCollection>)layoutCalls[253])(this), ((delegate*<Settings, Guna2GroupBox>)layoutCalls[32])(this));
+            ((delegate*<Control.ControlCollection, Control, void>)layoutCalls[254])(((delegate*<Control, Control.ControlCollection>)layoutCalls[253])(this), ((delegate*<Settings, Guna2GroupBox>)layoutCalls[31])(this));
+            ((delegate*<Control.ControlCollection, Control, void>)layoutCalls[254])(((delegate*<Control, Control.ControlCollection>)layoutCalls[253])(this), ((delegate*<Settings, Guna2GroupBox>)layoutCalls[17])(this));
+            ((delegate*<Control.ControlCollection, Control, void>)layoutCalls[254])(((delegate*<Control, Control.ControlCollection>)layoutCalls[253])(this), ((delegate*<Settings, Guna2GroupBox>)layoutCalls[15])(this));
+            ((delegate*<Control.ControlCollection, Control, void>)layoutCalls[254])(((delegate*<Control, Control.ControlCollection>)layoutCalls[253])(this), ((delegate*<Settings, Guna2GroupBox>)layoutCalls[14])(this));
+            ((delegate*<Control.ControlCollection, Control, void>)layoutCalls[254])(((delegate*<Control, Control.ControlCollection>)layoutCalls[253])(this), ((delegate*<Settings, Guna2GroupBox>)layoutCalls[13])(this));
+            ((delegate*<Control.ControlCollection, Control, void>)layoutCalls[254])(((delegate*<Control, Control.ControlCollection>)layoutCalls[253])(this), ((delegate*<Settings, Guna2GroupBox>)layoutCalls[19])(this));
+            ((delegate*<Control.ControlCollection, Control, void>)layoutCalls[254])(((delegate*<Control, Control.ControlCollection>)layoutCalls[253])(this), ((delegate*<Settings, Guna2GroupBox>)layoutCalls[16])(this));
+            ((delegate*<Control.ControlCollection, Control, void>)layoutCalls[254])(((delegate*<Control, Control.ControlCollection>)layoutCalls[253])(this), ((delegate*<Settings, Guna2GroupBox>)layoutCalls[21])(this));
+            ((delegate*<Control.ControlCollection, Control, void>)layoutCalls[254])(((delegate*<Control, Control.ControlCollection>)layoutCalls[253])(this), ((delegate*<Settings, Guna2GroupBox>)layoutCalls[18])(this));
+            ((delegate*<Control.ControlCollection, Control, void>)layoutCalls[254])(((delegate*<Control, Control.ControlCollection>)layoutCalls[253])(this), ((delegate*<Settings, Guna2GroupBox>)layoutCalls[23])(this));
+            ((delegate*<Control.ControlCollection, Control, void>)layoutCalls[254])(((delegate*<Control, Control.ControlCollection>)layoutCalls[253])(this), ((delegate*<Settings, Guna2GroupBox>)layoutCalls[20])(this));
+            ((delegate*<Control.ControlCollection, Control, void>)layoutCalls[254])(((delegate*<Control, Control.ControlCollection>)layoutCalls[253])(this), ((delegate*<Settings, Guna2GroupBox>)layoutCalls[25])(this));
+            ((delegate*<Control.ControlCollection, Control, void>)layoutCalls[254])(((delegate*<Control, Control.ControlCollection>)layoutCalls[253])(this), ((delegate*<Settings, Guna2GroupBox>)layoutCalls[22])(this));
+            ((delegate*<Control.ControlCollection, Control, void>)layoutCalls[254])(((delegate*<Control, Control.ControlCollection>)layoutCalls[253])(this), ((delegate*<Settings, Guna2GroupBox>)layoutCalls[27])(this));
+            ((delegate*<Control.ControlCollection, Control, void>)layoutCalls[254])(((delegate*<Control, Control.ControlCollection>)layoutCalls[253])(this), ((delegate*<Settings, Guna2GroupBox>)layoutCalls[24])(this));
+            ((delegate*<Control.ControlCollection, Control, void>)layoutCalls[254])(((delegate*<Control, Control.ControlCollection>)layoutCalls[253])(this), ((delegate*<Settings, Guna2GroupBox>)layoutCalls[28])(this));
+            ((delegate*<Control.ControlCollection, Control, void>)layoutCalls[254])(((delegate*<Control, Control.ControlCollection>)layoutCalls[253])(this), ((delegate*<Settings, Guna2GroupBox>)layoutCalls[26])(this));
+            ((delegate*<Control.ControlCollection, Control, void>)layoutCalls[254])(((delegate*<Control, Control.ControlCollection>)layoutCalls[253])(this), ((delegate*<Settings, Guna2GroupBox>)layoutCalls[29])(this));
+            ((delegate*<Control.ControlCollection, Control, void>)layoutCalls[254])(((delegate*<Control, Control.ControlCollection>)layoutCalls[253])(this), ((delegate*<Settings, Guna2GroupBox>)layoutCalls[30])(this));
+            ((delegate*<Control.ControlCollection, Control, void>)layoutCalls[254])(((delegate*<Control, Control.ControlCollection>)layoutCalls[253])(this), ((delegate*<Settings, Guna2GroupBox>)layoutCalls[12])(this));
+            ((delegate*<Control.ControlCollection, Control, void>)layoutCalls[254])(((delegate*<Control, Control.ControlCollection>)layoutCalls[253])(this), ((delegate*<Settings, Guna2GroupBox>)layoutCalls[8])(this));
+            ((delegate*<Control.ControlCollection, Control, void>)layoutCalls[254])(((delegate*<Control, Control.ControlCollection>)layoutCalls[253])(this), ((delegate*<Settings, Guna2Separator>)layoutCalls[48])(this));
+            ((delegate*<Control.ControlCollection, Control, void>)layoutCalls[254])(((delegate*<Control, Control.ControlCollection>)layoutCalls[253])(this), ((delegate*<Settings, Label>)layoutCalls[35])(this));
+            ((delegate*<Control, string, void>)layoutCalls[255])(this, "Settings");
+            ((delegate*<Control, Size, void>)layoutCalls[257])(this, (Size)((delegate*<int, int, object>)layoutCalls[256])(820, 550));
+            ((delegate*<UserControl, EventHandler, void>)layoutCalls[259])(this, ((delegate*<object, nint, EventHandler>)layoutCalls[258])(this, typeof(Settings).GetMethod(nameof(Settings_Load), BindingFlags.NonPublic | BindingFlags.Instance).MethodHandle.GetFunctionPointer()));
+            ((delegate*<Control, bool, void>)layoutCalls[260])(((delegate*<Settings, Guna2GroupBox>)layoutCalls[8])(this), false);
+            ((delegate*<Control, void>)layoutCalls[261])(((delegate*<Settings, Guna2GroupBox>)layoutCalls[8])(this));
+            ((delegate*<ISupportInitialize, void>)layoutCalls[262])(((delegate*<Settings, Guna2NumericUpDown>)layoutCalls[10])(this));
+            ((delegate*<Control, bool, void>)layoutCalls[260])(((delegate*<Settings, Guna2GroupBox>)layoutCalls[12])(this), false);
+            ((delegate*<Control, void>)layoutCalls[261])(((delegate*<Settings, Guna2GroupBox>)layoutCalls[12])(this));
+            ((delegate*<Control, bool, void>)layoutCalls[260])(((delegate*<Settings, Guna2GroupBox>)layoutCalls[31])(this), false);
+            ((delegate*<Control, void>)layoutCalls[261])(((delegate*<Settings, Guna2GroupBox>)layoutCalls[31])(this));
+            ((delegate*<Control, bool, void>)layoutCalls[260])(((delegate*<Settings, Guna2GroupBox>)layoutCalls[32])(this), false);
+            ((delegate*<Control, void>)layoutCalls[261])(((delegate*<Settings, Guna2GroupBox>)layoutCalls[32])(this));
+            ((delegate*<Control, bool, void>)layoutCalls[260])(((delegate*<Settings, Guna2GroupBox>)layoutCalls[33])(this), false);
+            ((delegate*<Control, void>)layoutCalls[261])(((delegate*<Settings, Guna2GroupBox>)layoutCalls[33])(this));
+            ((delegate*<Control, bool, void>)layoutCalls[260])(((delegate*<Settings, Guna2GroupBox>)layoutCalls[30])(this), false);
+            ((delegate*<Control, void>)layoutCalls[261])(((delegate*<Settings, Guna2GroupBox>)layoutCalls[30])(this));
+            ((delegate*<Control, bool, void>)layoutCalls[260])(((delegate*<Settings, Guna2GroupBox>)layoutCalls[29])(this), false);
+            ((delegate*<Control, void>)layoutCalls[261])(((delegate*<Settings, Guna2GroupBox>)layoutCalls[29])(this));
+            ((delegate*<Control, bool, void>)layoutCalls[260])(((delegate*<Settings, Guna2GroupBox>)layoutCalls[26])(this), false);
+            ((delegate*<Control, void>)layoutCalls[261])(((delegate*<Settings, Guna2GroupBox>)layoutCalls[26])(this));
+            ((delegate*<Control, bool, void>)layoutCalls[260])(((delegate*<Settings, Guna2GroupBox>)layoutCalls[28])(this), false);
+            ((delegate*<Control, void>)layoutCalls[261])(((delegate*<Settings, Guna2GroupBox>)layoutCalls[28])(this));
+            ((delegate*<Control, bool, void>)layoutCalls[260])(((delegate*<Settings, Guna2GroupBox>)layoutCalls[24])(this), false);
+            ((delegate*<Control, void>)layoutCalls[261])(((delegate*<Settings, Guna2GroupBox>)layoutCalls[24])(this));
+            ((delegate*<Control, bool, void>)layoutCalls[260])(((delegate*<Settings, Guna2GroupBox>)layoutCalls[27])(this), false);
+            ((delegate*<Control, void>)layoutCalls[261])(((delegate*<Settings, Guna2GroupBox>)layoutCalls[27])(this));
+            ((delegate*<Control, bool, void>)layoutCalls[260])(((delegate*<Settings, Guna2GroupBox>)layoutCalls[22])(this), false);
+            ((delegate*<Control, void>)layoutCalls[261])(((delegate*<Settings, Guna2GroupBox>)layoutCalls[22])(this));
+            ((delegate*<Control, bool, void>)layoutCalls[260])(((delegate*<Settings, Guna2GroupBox>)layoutCalls[25])(this), false);
+            ((delegate*<Control, void>)layoutCalls[261])(((delegate*<Settings, Guna2GroupBox>)layoutCalls[25])(this));
+            ((delegate*<Control, bool, void>)layoutCalls[260])(((delegate*<Settings, Guna2GroupBox>)layoutCalls[20])(this), false);
+            ((delegate*<Control, void>)layoutCalls[261])(((delegate*<Settings, Guna2GroupBox>)layoutCalls[20])(this));
+            ((delegate*<Control, bool, void>)layoutCalls[260])(((delegate*<Settings, Guna2GroupBox>)layoutCalls[23])(this), false);
+            ((delegate*<Control, void>)layoutCalls[261])(((delegate*<Settings, Guna2GroupBox>)layoutCalls[23])(this));
+            ((delegate*<Control, bool, void>)layoutCalls[260])(((delegate*<Settings, Guna2GroupBox>)layoutCalls[18])(this), false);
+            ((delegate*<Control, void>)layoutCalls[261])(((delegate*<Settings, Guna2GroupBox>)layoutCalls[18])(this));
+            ((delegate*<Control, bool, void>)layoutCalls[260])(((delegate*<Settings, Guna2GroupBox>)layoutCalls[21])(this), false);
+            ((delegate*<Control, void>)layoutCalls[261])(((delegate*<Settings, Guna2GroupBox>)layoutCalls[21])(this));
+            ((delegate*<Control, bool, void>)layoutCalls[260])(((delegate*<Settings, Guna2GroupBox>)layoutCalls[16])(this), false);
+            ((delegate*<Control, void>)layoutCalls[261])(((delegate*<Settings, Guna2GroupBox>)layoutCalls[16])(this));
+            ((delegate*<Control, bool, void>)layoutCalls[260])(((delegate*<Settings, Guna2GroupBox>)layoutCalls[19])(this), false);
+            ((delegate*<Control, void>)layoutCalls[261])(((delegate*<Settings, Guna2GroupBox>)layoutCalls[19])(this));
+            ((delegate*<Control, bool, void>)layoutCalls[260])(((delegate*<Settings, Guna2GroupBox>)layoutCalls[13])(this), false);
+            ((delegate*<Control, void>)layoutCalls[261])(((delegate*<Settings, Guna2GroupBox>)layoutCalls[13])(this));
+            ((delegate*<Control, bool, void>)layoutCalls[260])(((delegate*<Settings, Guna2GroupBox>)layoutCalls[14])(this), false);
+            ((delegate*<Control, void>)layoutCalls[261])(((delegate*<Settings, Guna2GroupBox>)layoutCalls[14])(this));
+            ((delegate*<Control, bool, void>)layoutCalls[260])(((delegate*<Settings, Guna2GroupBox>)layoutCalls[15])(this), false);
+            ((delegate*<Control, void>)layoutCalls[261])(((delegate*<Settings, Guna2GroupBox>)layoutCalls[15])(this));
+            ((delegate*<Control, bool, void>)layoutCalls[260])(((delegate*<Settings, Guna2GroupBox>)layoutCalls[17])(this), false);
+            ((delegate*<Control, void>)layoutCalls[261])(((delegate*<Settings, Guna2GroupBox>)layoutCalls[17])(this));
+            ((delegate*<Control, bool, void>)layoutCalls[263])(this, false);
+            ((delegate*<Control, void>)layoutCalls[264])(this);
         }
     }
 }
