@@ -34,7 +34,8 @@ namespace SellerApi
 				}
 				else
 				{
-					body = "{\"success\":true,\"message\":\"stand-in got type " + type.Replace("\\", "").Replace("\"", "") + "\",\"type\":\"" + type.Replace("\\", "").Replace("\"", "") + "\"}";
+					string name = type.Replace("\\", "").Replace("\"", "");
+					body = "{\"success\":true,\"message\":\"stand-in got type " + name + "\",\"type\":\"" + name + "\"}";
 					contentType = "application/json";
 				}
 				Console.WriteLine(context.Request.Url.PathAndQuery);
