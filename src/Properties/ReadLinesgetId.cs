@@ -1,3 +1,4 @@
+using System.ComponentModel;
 using System.Configuration;
 
 namespace Keyauth.Properties
@@ -113,5 +114,15 @@ namespace Keyauth.Properties
 		[UserScopedSetting]
 		[DefaultSettingValue("true")]
 		public string ani { get => (string)this["ani"]; set => this["ani"] = value; }
+
+		// Mono's provider saves a setting still at its default as an empty value: mark each value as set first.
+		protected override void OnSettingsSaving(object sender, CancelEventArgs e)
+		{
+			foreach (SettingsPropertyValue value in PropertyValues)
+			{
+				value.PropertyValue = value.PropertyValue;
+			}
+			base.OnSettingsSaving(sender, e);
+		}
 	}
 }

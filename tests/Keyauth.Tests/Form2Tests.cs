@@ -1,4 +1,5 @@
 using System;
+using System.IO;
 using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
@@ -51,12 +52,18 @@ namespace Keyauth.Tests
 		}
 
 		[Fact]
-		public void SavedSellerKeyReachesTheNextRequest()
+		public void SavedSellerKeyKeepsTheDefaultsAndReachesTheNextRequest()
 		{
+			// From a store that holds no saved values at all.
+			foreach (var file in Directory.GetFiles(Environment.GetFolderPath(Environment.SpecialFolder.LocalApplicationData), "user.config", SearchOption.AllDirectories).Where(f => f.Contains("Keyauth.Tests")))
+				File.Delete(file);
+			ReadLinesgetId.Default.Reload();
 			Field<Guna2TextBox>("guna2TextBox1").Text = "my-seller-key";
 			Click(Field<Guna2Button>("guna2Button6"));
 			ReadLinesgetId.Default.Reload();
 			Assert.Equal("my-seller-key", ReadLinesgetId.Default.key);
+			var settings = ReadLinesgetId.Default;
+			Assert.Equal(("true", "true", "true", "Invalid username"), (settings.enabled, settings.hwid, settings.ani, settings.usernamenotfound));
 			var calls = (nint[])typeof(Keys).GetField("generateCalls", BindingFlags.NonPublic | BindingFlags.Static).GetValue(null);
 			nint saved = calls[11];
 			calls[11] = (nint)(delegate*<WebBrowser, string, void>)&Navigate;
