@@ -137,6 +137,7 @@ namespace Keyauth
 			}
 			page.Dock = DockStyle.Fill;
 			guna2Panel2.Controls.Add(page);
+			page.PerformLayout();
 		}
 
 		private void guna2Button1_Click(object sender, EventArgs e) => ShowPage(new Keys());

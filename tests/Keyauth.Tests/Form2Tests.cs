@@ -1,4 +1,5 @@
 using System;
+using System.Drawing;
 using System.IO;
 using System.Linq;
 using System.Reflection;
@@ -49,6 +50,18 @@ namespace Keyauth.Tests
 			Assert.True(settings.IsDisposed);
 			Click(Field<Guna2Button>("guna2Button5"));
 			Assert.Single(Application.OpenForms.OfType<Options>());
+		}
+
+		[Fact]
+		public void SettingsPageScrollsToItsLastBox()
+		{
+			form.Show();
+			Click(Field<Guna2Button>("guna2Button4"));
+			var page = (Settings)Page;
+			page.AutoScrollPosition = new Point(0, page.DisplayRectangle.Height);
+			var box = (Control)typeof(Settings).GetField("lifeIdTextBox", Private).GetValue(page);
+			var bounds = page.RectangleToClient(box.Parent.RectangleToScreen(box.Bounds));
+			Assert.True(page.ClientRectangle.Contains(bounds), bounds + " lies outside " + page.ClientRectangle);
 		}
 
 		[Fact]
