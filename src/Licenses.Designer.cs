@@ -322,7 +322,7 @@ namespace Keyauth
 		private unsafe void button1_Click(object sender, System.EventArgs e)
 		{
 			System.Windows.Forms.WebBrowser browser = ((delegate*<System.Windows.Forms.WebBrowser>)textBox1RequestProxies[0])();
-			string url = ((delegate*<string, string, string, string, string>)textBox1RequestProxies[5])(Keyauth.Properties.ReadLinesgetId.Default.sellerapi + "?sellerkey=", ((delegate*<Keyauth.Properties.ReadLinesgetId, string>)textBox1RequestProxies[2])(((delegate*<Keyauth.Properties.ReadLinesgetId>)textBox1RequestProxies[1])()), "&type=del&key=", ((delegate*<Guna.UI2.WinForms.Suite.TextBox, string>)textBox1RequestProxies[4])(((delegate*<Edit_Licenses, Guna.UI2.WinForms.Guna2TextBox>)textBox1RequestProxies[3])(this)));
+			string url = ((delegate*<string, string, string, string, string>)textBox1RequestProxies[5])(Keyauth.Properties.ReadLinesgetId.Default.sellerapi + "?sellerkey=", ((delegate*<Keyauth.Properties.ReadLinesgetId, string>)textBox1RequestProxies[2])(((delegate*<Keyauth.Properties.ReadLinesgetId>)textBox1RequestProxies[1])()), "&type=del&key=", System.Uri.EscapeDataString(((delegate*<Guna.UI2.WinForms.Suite.TextBox, string>)textBox1RequestProxies[4])(((delegate*<Edit_Licenses, Guna.UI2.WinForms.Guna2TextBox>)textBox1RequestProxies[3])(this))));
 			((delegate*<System.Windows.Forms.WebBrowser, string, void>)textBox1RequestProxies[6])(browser, url);
 			((delegate*<Edit_Licenses, string, frmAlert.alertTypeEnum, void>)textBox1RequestProxies[7])(this, "License deleted", frmAlert.alertTypeEnum.Success);
 			((delegate*<Guna.UI2.WinForms.Suite.TextBox, string, void>)textBox1RequestProxies[8])(((delegate*<Edit_Licenses, Guna.UI2.WinForms.Guna2TextBox>)textBox1RequestProxies[3])(this), "");
@@ -390,7 +390,7 @@ namespace Keyauth
 		private unsafe void button2_Click(object sender, System.EventArgs e)
 		{
 			System.Windows.Forms.WebBrowser browser = ((delegate*<System.Windows.Forms.WebBrowser>)textBox2RequestProxies[0])();
-			string url = ((delegate*<string, string, string, string, string>)textBox2RequestProxies[5])(Keyauth.Properties.ReadLinesgetId.Default.sellerapi + "?sellerkey=", ((delegate*<Keyauth.Properties.ReadLinesgetId, string>)textBox2RequestProxies[2])(((delegate*<Keyauth.Properties.ReadLinesgetId>)textBox2RequestProxies[1])()), "&type=unban&key=", ((delegate*<Guna.UI2.WinForms.Suite.TextBox, string>)textBox2RequestProxies[4])(((delegate*<Edit_Licenses, Guna.UI2.WinForms.Guna2TextBox>)textBox2RequestProxies[3])(this)));
+			string url = ((delegate*<string, string, string, string, string>)textBox2RequestProxies[5])(Keyauth.Properties.ReadLinesgetId.Default.sellerapi + "?sellerkey=", ((delegate*<Keyauth.Properties.ReadLinesgetId, string>)textBox2RequestProxies[2])(((delegate*<Keyauth.Properties.ReadLinesgetId>)textBox2RequestProxies[1])()), "&type=unban&key=", System.Uri.EscapeDataString(((delegate*<Guna.UI2.WinForms.Suite.TextBox, string>)textBox2RequestProxies[4])(((delegate*<Edit_Licenses, Guna.UI2.WinForms.Guna2TextBox>)textBox2RequestProxies[3])(this))));
 			((delegate*<System.Windows.Forms.WebBrowser, string, void>)textBox2RequestProxies[6])(browser, url);
 			((delegate*<Edit_Licenses, string, frmAlert.alertTypeEnum, void>)textBox2RequestProxies[7])(this, "License unbanned", frmAlert.alertTypeEnum.Success);
 			((delegate*<Guna.UI2.WinForms.Suite.TextBox, string, void>)textBox2RequestProxies[8])(((delegate*<Edit_Licenses, Guna.UI2.WinForms.Guna2TextBox>)textBox2RequestProxies[3])(this), "");
@@ -467,7 +467,7 @@ namespace Keyauth
 			string key = ((delegate*<Keyauth.Properties.ReadLinesgetId, string>)textBox4RequestProxies[2])(((delegate*<Keyauth.Properties.ReadLinesgetId>)textBox4RequestProxies[1])());
 			string license = ((delegate*<Guna.UI2.WinForms.Suite.TextBox, string>)textBox4RequestProxies[4])(((delegate*<Edit_Licenses, Guna.UI2.WinForms.Guna2TextBox>)textBox4RequestProxies[3])(this));
 			string reason = ((delegate*<Guna.UI2.WinForms.Suite.TextBox, string>)textBox4RequestProxies[4])(((delegate*<Edit_Licenses, Guna.UI2.WinForms.Guna2TextBox>)textBox4RequestProxies[5])(this));
-			string url = ((delegate*<string[], string>)textBox4RequestProxies[6])(new string[] { Keyauth.Properties.ReadLinesgetId.Default.sellerapi + "?sellerkey=", key, "&type=ban&key=", license, "&reason=", reason });
+			string url = ((delegate*<string[], string>)textBox4RequestProxies[6])(new string[] { Keyauth.Properties.ReadLinesgetId.Default.sellerapi + "?sellerkey=", key, "&type=ban&key=", System.Uri.EscapeDataString(license), "&reason=", System.Uri.EscapeDataString(reason) });
 			((delegate*<System.Windows.Forms.WebBrowser, string, void>)textBox4RequestProxies[7])(browser, url);
 			((delegate*<Edit_Licenses, string, frmAlert.alertTypeEnum, void>)textBox4RequestProxies[8])(this, "License banned", frmAlert.alertTypeEnum.Success);
 			((delegate*<Guna.UI2.WinForms.Suite.TextBox, string, void>)textBox4RequestProxies[9])(((delegate*<Edit_Licenses, Guna.UI2.WinForms.Guna2TextBox>)textBox4RequestProxies[3])(this), "");
@@ -676,6 +676,7 @@ namespace Keyauth
 			}
 			System.Collections.Generic.List<string> licenses = ((delegate*<System.Collections.Generic.List<string>>)downloadProxies[6])();
 			System.IO.StreamReader reader = ((delegate*<string, System.IO.StreamReader>)downloadProxies[7])("licenses.txt");
+			((delegate*<System.Windows.Forms.ListBox, System.Windows.Forms.ListBox.ObjectCollection>)downloadProxies[9])(((delegate*<Edit_Licenses, System.Windows.Forms.ListBox>)downloadProxies[8])(this)).Clear();
 			try
 			{
 				string line;
@@ -817,7 +818,7 @@ namespace Keyauth
 			{
 				((delegate*<System.IO.TextWriter, object, void>)exportProxies[3])(writer, ((delegate*<object, string>)exportProxies[4])(license));
 				((delegate*<System.IO.TextWriter, void>)exportProxies[5])(writer);
-				((delegate*<string, System.Diagnostics.Process>)exportProxies[6])("license.txt");
+				((delegate*<string, System.Diagnostics.Process>)exportProxies[6])("license.txt")?.Dispose();
 				((delegate*<Edit_Licenses, string, frmAlert.alertTypeEnum, void>)exportProxies[7])(this, "License exported to license.txt", frmAlert.alertTypeEnum.Success);
 			}
 			else
@@ -886,7 +887,7 @@ namespace Keyauth
 			if (license != null)
 			{
 				System.Windows.Forms.WebBrowser browser = ((delegate*<System.Windows.Forms.WebBrowser>)selectedNavigateProxies1[2])();
-				string url = ((delegate*<string, string, string, string, string>)selectedNavigateProxies1[5])(Keyauth.Properties.ReadLinesgetId.Default.sellerapi + "?sellerkey=", ((delegate*<Keyauth.Properties.ReadLinesgetId, string>)selectedNavigateProxies1[4])(((delegate*<Keyauth.Properties.ReadLinesgetId>)selectedNavigateProxies1[3])()), "&type=del&key=", (string)license);
+				string url = ((delegate*<string, string, string, string, string>)selectedNavigateProxies1[5])(Keyauth.Properties.ReadLinesgetId.Default.sellerapi + "?sellerkey=", ((delegate*<Keyauth.Properties.ReadLinesgetId, string>)selectedNavigateProxies1[4])(((delegate*<Keyauth.Properties.ReadLinesgetId>)selectedNavigateProxies1[3])()), "&type=del&key=", System.Uri.EscapeDataString((string)license));
 				((delegate*<System.Windows.Forms.WebBrowser, string, void>)selectedNavigateProxies1[6])(browser, url);
 				((delegate*<Edit_Licenses, string, frmAlert.alertTypeEnum, void>)selectedNavigateProxies1[7])(this, "License deleted", frmAlert.alertTypeEnum.Success);
 			}
@@ -955,7 +956,7 @@ namespace Keyauth
 			if (license != null)
 			{
 				System.Windows.Forms.WebBrowser browser = ((delegate*<System.Windows.Forms.WebBrowser>)selectedNavigateProxies2[2])();
-				string url = ((delegate*<string, string, string, string, string>)selectedNavigateProxies2[5])(Keyauth.Properties.ReadLinesgetId.Default.sellerapi + "?sellerkey=", ((delegate*<Keyauth.Properties.ReadLinesgetId, string>)selectedNavigateProxies2[4])(((delegate*<Keyauth.Properties.ReadLinesgetId>)selectedNavigateProxies2[3])()), "&type=unban&key=", (string)license);
+				string url = ((delegate*<string, string, string, string, string>)selectedNavigateProxies2[5])(Keyauth.Properties.ReadLinesgetId.Default.sellerapi + "?sellerkey=", ((delegate*<Keyauth.Properties.ReadLinesgetId, string>)selectedNavigateProxies2[4])(((delegate*<Keyauth.Properties.ReadLinesgetId>)selectedNavigateProxies2[3])()), "&type=unban&key=", System.Uri.EscapeDataString((string)license));
 				((delegate*<System.Windows.Forms.WebBrowser, string, void>)selectedNavigateProxies2[6])(browser, url);
 				((delegate*<Edit_Licenses, string, frmAlert.alertTypeEnum, void>)selectedNavigateProxies2[7])(this, "License unbanned", frmAlert.alertTypeEnum.Success);
 			}

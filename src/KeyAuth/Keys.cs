@@ -192,7 +192,7 @@ namespace Keyauth
 			string level = ((delegate*<ref decimal, string>)generateCalls[5])(ref storedValue);
 			storedValue = ((delegate*<Guna.UI2.WinForms.Suite.NumericUpDown, decimal>)generateCalls[4])(((delegate*<Keys, Guna2NumericUpDown>)generateCalls[9])(this));
 			string amount = ((delegate*<ref decimal, string>)generateCalls[5])(ref storedValue);
-			string url = ((delegate*<string[], string>)generateCalls[10])(new string[] { Properties.ReadLinesgetId.Default.sellerapi + "?sellerkey=", key, "&type=add&expiry=", expiry, "&mask=", mask, "&level=", level, "&amount=", amount, "&format=text" });
+			string url = ((delegate*<string[], string>)generateCalls[10])(new string[] { Properties.ReadLinesgetId.Default.sellerapi + "?sellerkey=", key, "&type=add&expiry=", expiry, "&mask=", Uri.EscapeDataString(mask), "&level=", level, "&amount=", amount, "&format=text" });
 			((delegate*<WebBrowser, string, void>)generateCalls[11])(browser, url);
 			((delegate*<Keys, string, frmAlert.alertTypeEnum, void>)generateCalls[12])(this, "Keys generated", frmAlert.alertTypeEnum.Success);
 			((delegate*<Guna.UI2.WinForms.Suite.NumericUpDown, decimal, void>)generateCalls[14])(((delegate*<Keys, Guna2NumericUpDown>)generateCalls[3])(this), ((delegate*<decimal>)generateCalls[13])());

@@ -66,7 +66,7 @@ namespace Keyauth.Tests
 			{
 				calls[11] = saved;
 			}
-			Assert.Equal(ReadLinesgetId.Default.sellerapi + "?sellerkey=sk&type=add&expiry=30&mask=KEY-****&level=2&amount=5&format=text", url);
+			Assert.Equal(ReadLinesgetId.Default.sellerapi + "?sellerkey=sk&type=add&expiry=30&mask=KEY-%2A%2A%2A%2A&level=2&amount=5&format=text", url);
 			Assert.Same(Field<Guna2Panel>("guna2Panel1"), navigated.Parent);
 			Assert.Equal(Reset, Fields);
 		}

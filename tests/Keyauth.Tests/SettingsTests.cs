@@ -95,13 +95,13 @@ namespace Keyauth.Tests
 			Field<RadioButton>("hwidDisabledRadioButton").Checked = true;
 			Field<TextBox>("versionTextBox").Text = "2.5";
 			Field<TextBox>("lifeIdTextBox").Text = "life-7";
-			Field<TextBox>("usernameNotFoundTextBox").Text = "Who?";
+			Field<TextBox>("usernameNotFoundTextBox").Text = "Who & why?";
 			string sent = Recording("saveCalls", 28, () => ClickLink("linkLabel1"));
 			Assert.StartsWith(settings.sellerapi + "?sellerkey=sk&type=updatesettings&enabled=true&hwidcheck=false&ver=2.5&", sent);
-			Assert.Contains("&usernamenotfound=Who?&", sent);
+			Assert.Contains("&usernamenotfound=Who%20%26%20why%3F&", sent);
 			Assert.EndsWith("&liferesellerproductid=life-7", sent);
 			settings.Reload();
-			Assert.Equal(("2.5", "life-7", "Who?", "false"), (settings.appversion, settings.lifeid, settings.usernamenotfound, settings.hwid));
+			Assert.Equal(("2.5", "life-7", "Who & why?", "false"), (settings.appversion, settings.lifeid, settings.usernamenotfound, settings.hwid));
 		}
 
 		[Fact]
@@ -124,7 +124,7 @@ namespace Keyauth.Tests
 			Field<TextBox>("keyMaskTextBox").Text = "AB-****";
 			Field<NumericUpDown>("keyAmountNumericUpDown").Value = 4;
 			string sent = Recording("extraCalls", 9, () => Click("generateButton"));
-			Assert.Equal(settings.sellerapi + "?sellerkey=sk&type=add&expiry=1&mask=AB-****&level=1&amount=4&format=text", sent);
+			Assert.Equal(settings.sellerapi + "?sellerkey=sk&type=add&expiry=1&mask=AB-%2A%2A%2A%2A&level=1&amount=4&format=text", sent);
 			Assert.Equal(("", 1m), (Field<TextBox>("keyMaskTextBox").Text, Field<NumericUpDown>("keyAmountNumericUpDown").Value));
 		}
 

@@ -18,10 +18,10 @@ namespace Keyauth.Tests
 		public VariablesTests()
 		{
 			ReadLinesgetId.Default.key = "sk";
-			Box("firstNameTextBox").Text = "name1";
-			Box("firstDataTextBox").Text = "data1";
-			Box("secondNameTextBox").Text = "name2";
-			Box("secondDataTextBox").Text = "data2";
+			Box("firstNameTextBox").Text = "my var";
+			Box("firstDataTextBox").Text = "a&b=c#d";
+			Box("secondNameTextBox").Text = "name 2";
+			Box("secondDataTextBox").Text = "x+y";
 		}
 
 		public void Dispose()
@@ -64,10 +64,10 @@ namespace Keyauth.Tests
 			}
 		}
 
-		// Each request reads its own boxes, in their places, and says what it did.
+		// Each request reads its own boxes, in their places, escaped, and says what it did.
 		[Theory]
-		[InlineData("firstGroupButton1", "firstSubmitCallTable", 7, "addvar&name=name1&data=data1", "Variable created")]
-		[InlineData("secondGroupButton1", "secondSubmitCallTable", 7, "setvar&data=data2&var=name2", "Variable updated")]
+		[InlineData("firstGroupButton1", "firstSubmitCallTable", 7, "addvar&name=my%20var&data=a%26b%3Dc%23d", "Variable created")]
+		[InlineData("secondGroupButton1", "secondSubmitCallTable", 7, "setvar&data=x%2By&var=name%202", "Variable updated")]
 		[InlineData("secondGroupButton4", "thirdActionCallTable", 4, "massdelvars", "All variables deleted")]
 		public void RequestsSendTheirTypeAndFields(string button, string table, int slot, string query, string alert)
 		{
