@@ -167,12 +167,12 @@ namespace Keyauth
 			return new System.Windows.Forms.WebBrowser();
 		}
 
-		public static Keyauth.Properties.ReadLinesgetId GetSettings3()
+		public static Keyauth.Properties.Settings GetSettings3()
 		{
-			return Keyauth.Properties.ReadLinesgetId.Default;
+			return Keyauth.Properties.Settings.Default;
 		}
 
-		public static string GetKey3(Keyauth.Properties.ReadLinesgetId settings)
+		public static string GetKey3(Keyauth.Properties.Settings settings)
 		{
 			return settings.key;
 		}
@@ -196,8 +196,8 @@ namespace Keyauth
 		{
 			navigateProxies1 = new nint[6];
 			navigateProxies1[0] = (nint)(delegate*<System.Windows.Forms.WebBrowser>)(&CreateBrowser3);
-			navigateProxies1[1] = (nint)(delegate*<Keyauth.Properties.ReadLinesgetId>)(&GetSettings3);
-			navigateProxies1[2] = (nint)(delegate*<Keyauth.Properties.ReadLinesgetId, string>)(&GetKey3);
+			navigateProxies1[1] = (nint)(delegate*<Keyauth.Properties.Settings>)(&GetSettings3);
+			navigateProxies1[2] = (nint)(delegate*<Keyauth.Properties.Settings, string>)(&GetKey3);
 			navigateProxies1[3] = (nint)(delegate*<string, string, string, string>)(&JoinStrings3);
 			navigateProxies1[4] = (nint)(delegate*<System.Windows.Forms.WebBrowser, string, void>)(&Navigate3);
 			navigateProxies1[5] = (nint)(delegate*<Edit_Licenses, string, frmAlert.alertTypeEnum, void>)(&ShowAlert3);
@@ -206,7 +206,7 @@ namespace Keyauth
 		private unsafe void button4_Click(object sender, System.EventArgs e)
 		{
 			System.Windows.Forms.WebBrowser browser = ((delegate*<System.Windows.Forms.WebBrowser>)navigateProxies1[0])();
-			string url = ((delegate*<string, string, string, string>)navigateProxies1[3])(Keyauth.Properties.ReadLinesgetId.Default.sellerapi + "?sellerkey=", ((delegate*<Keyauth.Properties.ReadLinesgetId, string>)navigateProxies1[2])(((delegate*<Keyauth.Properties.ReadLinesgetId>)navigateProxies1[1])()), "&type=delalllicenses");
+			string url = ((delegate*<string, string, string, string>)navigateProxies1[3])(Keyauth.Properties.Settings.Default.sellerapi + "?sellerkey=", ((delegate*<Keyauth.Properties.Settings, string>)navigateProxies1[2])(((delegate*<Keyauth.Properties.Settings>)navigateProxies1[1])()), "&type=delalllicenses");
 			((delegate*<System.Windows.Forms.WebBrowser, string, void>)navigateProxies1[4])(browser, url);
 			((delegate*<Edit_Licenses, string, frmAlert.alertTypeEnum, void>)navigateProxies1[5])(this, "All licenses deleted", frmAlert.alertTypeEnum.Success);
 		}
@@ -216,12 +216,12 @@ namespace Keyauth
 			return new System.Windows.Forms.WebBrowser();
 		}
 
-		public static Keyauth.Properties.ReadLinesgetId GetSettings4()
+		public static Keyauth.Properties.Settings GetSettings4()
 		{
-			return Keyauth.Properties.ReadLinesgetId.Default;
+			return Keyauth.Properties.Settings.Default;
 		}
 
-		public static string GetKey4(Keyauth.Properties.ReadLinesgetId settings)
+		public static string GetKey4(Keyauth.Properties.Settings settings)
 		{
 			return settings.key;
 		}
@@ -245,8 +245,8 @@ namespace Keyauth
 		{
 			navigateProxies2 = new nint[6];
 			navigateProxies2[0] = (nint)(delegate*<System.Windows.Forms.WebBrowser>)(&CreateBrowser4);
-			navigateProxies2[1] = (nint)(delegate*<Keyauth.Properties.ReadLinesgetId>)(&GetSettings4);
-			navigateProxies2[2] = (nint)(delegate*<Keyauth.Properties.ReadLinesgetId, string>)(&GetKey4);
+			navigateProxies2[1] = (nint)(delegate*<Keyauth.Properties.Settings>)(&GetSettings4);
+			navigateProxies2[2] = (nint)(delegate*<Keyauth.Properties.Settings, string>)(&GetKey4);
 			navigateProxies2[3] = (nint)(delegate*<string, string, string, string>)(&JoinStrings4);
 			navigateProxies2[4] = (nint)(delegate*<System.Windows.Forms.WebBrowser, string, void>)(&Navigate4);
 			navigateProxies2[5] = (nint)(delegate*<Edit_Licenses, string, frmAlert.alertTypeEnum, void>)(&ShowAlert4);
@@ -255,7 +255,7 @@ namespace Keyauth
 		private unsafe void button5_Click(object sender, System.EventArgs e)
 		{
 			System.Windows.Forms.WebBrowser browser = ((delegate*<System.Windows.Forms.WebBrowser>)navigateProxies2[0])();
-			string url = ((delegate*<string, string, string, string>)navigateProxies2[3])(Keyauth.Properties.ReadLinesgetId.Default.sellerapi + "?sellerkey=", ((delegate*<Keyauth.Properties.ReadLinesgetId, string>)navigateProxies2[2])(((delegate*<Keyauth.Properties.ReadLinesgetId>)navigateProxies2[1])()), "&type=delunused");
+			string url = ((delegate*<string, string, string, string>)navigateProxies2[3])(Keyauth.Properties.Settings.Default.sellerapi + "?sellerkey=", ((delegate*<Keyauth.Properties.Settings, string>)navigateProxies2[2])(((delegate*<Keyauth.Properties.Settings>)navigateProxies2[1])()), "&type=delunused");
 			((delegate*<System.Windows.Forms.WebBrowser, string, void>)navigateProxies2[4])(browser, url);
 			((delegate*<Edit_Licenses, string, frmAlert.alertTypeEnum, void>)navigateProxies2[5])(this, "Unused licenses deleted", frmAlert.alertTypeEnum.Success);
 		}
@@ -265,12 +265,12 @@ namespace Keyauth
 			return new System.Windows.Forms.WebBrowser();
 		}
 
-		public static Keyauth.Properties.ReadLinesgetId GetSettings5()
+		public static Keyauth.Properties.Settings GetSettings5()
 		{
-			return Keyauth.Properties.ReadLinesgetId.Default;
+			return Keyauth.Properties.Settings.Default;
 		}
 
-		public static string GetKey5(Keyauth.Properties.ReadLinesgetId settings)
+		public static string GetKey5(Keyauth.Properties.Settings settings)
 		{
 			return settings.key;
 		}
@@ -309,8 +309,8 @@ namespace Keyauth
 		{
 			textBox1RequestProxies = new nint[9];
 			textBox1RequestProxies[0] = (nint)(delegate*<System.Windows.Forms.WebBrowser>)(&CreateBrowser5);
-			textBox1RequestProxies[1] = (nint)(delegate*<Keyauth.Properties.ReadLinesgetId>)(&GetSettings5);
-			textBox1RequestProxies[2] = (nint)(delegate*<Keyauth.Properties.ReadLinesgetId, string>)(&GetKey5);
+			textBox1RequestProxies[1] = (nint)(delegate*<Keyauth.Properties.Settings>)(&GetSettings5);
+			textBox1RequestProxies[2] = (nint)(delegate*<Keyauth.Properties.Settings, string>)(&GetKey5);
 			textBox1RequestProxies[3] = (nint)(delegate*<Edit_Licenses, Guna.UI2.WinForms.Guna2TextBox>)(&GetTextBox1In5);
 			textBox1RequestProxies[4] = (nint)(delegate*<Guna.UI2.WinForms.Suite.TextBox, string>)(&GetText5);
 			textBox1RequestProxies[5] = (nint)(delegate*<string, string, string, string, string>)(&JoinStrings5);
@@ -322,7 +322,7 @@ namespace Keyauth
 		private unsafe void button1_Click(object sender, System.EventArgs e)
 		{
 			System.Windows.Forms.WebBrowser browser = ((delegate*<System.Windows.Forms.WebBrowser>)textBox1RequestProxies[0])();
-			string url = ((delegate*<string, string, string, string, string>)textBox1RequestProxies[5])(Keyauth.Properties.ReadLinesgetId.Default.sellerapi + "?sellerkey=", ((delegate*<Keyauth.Properties.ReadLinesgetId, string>)textBox1RequestProxies[2])(((delegate*<Keyauth.Properties.ReadLinesgetId>)textBox1RequestProxies[1])()), "&type=del&key=", System.Uri.EscapeDataString(((delegate*<Guna.UI2.WinForms.Suite.TextBox, string>)textBox1RequestProxies[4])(((delegate*<Edit_Licenses, Guna.UI2.WinForms.Guna2TextBox>)textBox1RequestProxies[3])(this))));
+			string url = ((delegate*<string, string, string, string, string>)textBox1RequestProxies[5])(Keyauth.Properties.Settings.Default.sellerapi + "?sellerkey=", ((delegate*<Keyauth.Properties.Settings, string>)textBox1RequestProxies[2])(((delegate*<Keyauth.Properties.Settings>)textBox1RequestProxies[1])()), "&type=del&key=", System.Uri.EscapeDataString(((delegate*<Guna.UI2.WinForms.Suite.TextBox, string>)textBox1RequestProxies[4])(((delegate*<Edit_Licenses, Guna.UI2.WinForms.Guna2TextBox>)textBox1RequestProxies[3])(this))));
 			((delegate*<System.Windows.Forms.WebBrowser, string, void>)textBox1RequestProxies[6])(browser, url);
 			((delegate*<Edit_Licenses, string, frmAlert.alertTypeEnum, void>)textBox1RequestProxies[7])(this, "License deleted", frmAlert.alertTypeEnum.Success);
 			((delegate*<Guna.UI2.WinForms.Suite.TextBox, string, void>)textBox1RequestProxies[8])(((delegate*<Edit_Licenses, Guna.UI2.WinForms.Guna2TextBox>)textBox1RequestProxies[3])(this), "");
@@ -333,12 +333,12 @@ namespace Keyauth
 			return new System.Windows.Forms.WebBrowser();
 		}
 
-		public static Keyauth.Properties.ReadLinesgetId GetSettings6()
+		public static Keyauth.Properties.Settings GetSettings6()
 		{
-			return Keyauth.Properties.ReadLinesgetId.Default;
+			return Keyauth.Properties.Settings.Default;
 		}
 
-		public static string GetKey6(Keyauth.Properties.ReadLinesgetId settings)
+		public static string GetKey6(Keyauth.Properties.Settings settings)
 		{
 			return settings.key;
 		}
@@ -377,8 +377,8 @@ namespace Keyauth
 		{
 			textBox2RequestProxies = new nint[9];
 			textBox2RequestProxies[0] = (nint)(delegate*<System.Windows.Forms.WebBrowser>)(&CreateBrowser6);
-			textBox2RequestProxies[1] = (nint)(delegate*<Keyauth.Properties.ReadLinesgetId>)(&GetSettings6);
-			textBox2RequestProxies[2] = (nint)(delegate*<Keyauth.Properties.ReadLinesgetId, string>)(&GetKey6);
+			textBox2RequestProxies[1] = (nint)(delegate*<Keyauth.Properties.Settings>)(&GetSettings6);
+			textBox2RequestProxies[2] = (nint)(delegate*<Keyauth.Properties.Settings, string>)(&GetKey6);
 			textBox2RequestProxies[3] = (nint)(delegate*<Edit_Licenses, Guna.UI2.WinForms.Guna2TextBox>)(&GetTextBox2In6);
 			textBox2RequestProxies[4] = (nint)(delegate*<Guna.UI2.WinForms.Suite.TextBox, string>)(&GetText6);
 			textBox2RequestProxies[5] = (nint)(delegate*<string, string, string, string, string>)(&JoinStrings6);
@@ -390,7 +390,7 @@ namespace Keyauth
 		private unsafe void button2_Click(object sender, System.EventArgs e)
 		{
 			System.Windows.Forms.WebBrowser browser = ((delegate*<System.Windows.Forms.WebBrowser>)textBox2RequestProxies[0])();
-			string url = ((delegate*<string, string, string, string, string>)textBox2RequestProxies[5])(Keyauth.Properties.ReadLinesgetId.Default.sellerapi + "?sellerkey=", ((delegate*<Keyauth.Properties.ReadLinesgetId, string>)textBox2RequestProxies[2])(((delegate*<Keyauth.Properties.ReadLinesgetId>)textBox2RequestProxies[1])()), "&type=unban&key=", System.Uri.EscapeDataString(((delegate*<Guna.UI2.WinForms.Suite.TextBox, string>)textBox2RequestProxies[4])(((delegate*<Edit_Licenses, Guna.UI2.WinForms.Guna2TextBox>)textBox2RequestProxies[3])(this))));
+			string url = ((delegate*<string, string, string, string, string>)textBox2RequestProxies[5])(Keyauth.Properties.Settings.Default.sellerapi + "?sellerkey=", ((delegate*<Keyauth.Properties.Settings, string>)textBox2RequestProxies[2])(((delegate*<Keyauth.Properties.Settings>)textBox2RequestProxies[1])()), "&type=unban&key=", System.Uri.EscapeDataString(((delegate*<Guna.UI2.WinForms.Suite.TextBox, string>)textBox2RequestProxies[4])(((delegate*<Edit_Licenses, Guna.UI2.WinForms.Guna2TextBox>)textBox2RequestProxies[3])(this))));
 			((delegate*<System.Windows.Forms.WebBrowser, string, void>)textBox2RequestProxies[6])(browser, url);
 			((delegate*<Edit_Licenses, string, frmAlert.alertTypeEnum, void>)textBox2RequestProxies[7])(this, "License unbanned", frmAlert.alertTypeEnum.Success);
 			((delegate*<Guna.UI2.WinForms.Suite.TextBox, string, void>)textBox2RequestProxies[8])(((delegate*<Edit_Licenses, Guna.UI2.WinForms.Guna2TextBox>)textBox2RequestProxies[3])(this), "");
@@ -401,12 +401,12 @@ namespace Keyauth
 			return new System.Windows.Forms.WebBrowser();
 		}
 
-		public static Keyauth.Properties.ReadLinesgetId GetSettings7()
+		public static Keyauth.Properties.Settings GetSettings7()
 		{
-			return Keyauth.Properties.ReadLinesgetId.Default;
+			return Keyauth.Properties.Settings.Default;
 		}
 
-		public static string GetKey7(Keyauth.Properties.ReadLinesgetId settings)
+		public static string GetKey7(Keyauth.Properties.Settings settings)
 		{
 			return settings.key;
 		}
@@ -450,8 +450,8 @@ namespace Keyauth
 		{
 			textBox4RequestProxies = new nint[10];
 			textBox4RequestProxies[0] = (nint)(delegate*<System.Windows.Forms.WebBrowser>)(&CreateBrowser7);
-			textBox4RequestProxies[1] = (nint)(delegate*<Keyauth.Properties.ReadLinesgetId>)(&GetSettings7);
-			textBox4RequestProxies[2] = (nint)(delegate*<Keyauth.Properties.ReadLinesgetId, string>)(&GetKey7);
+			textBox4RequestProxies[1] = (nint)(delegate*<Keyauth.Properties.Settings>)(&GetSettings7);
+			textBox4RequestProxies[2] = (nint)(delegate*<Keyauth.Properties.Settings, string>)(&GetKey7);
 			textBox4RequestProxies[3] = (nint)(delegate*<Edit_Licenses, Guna.UI2.WinForms.Guna2TextBox>)(&GetTextBox4In7);
 			textBox4RequestProxies[4] = (nint)(delegate*<Guna.UI2.WinForms.Suite.TextBox, string>)(&GetText7);
 			textBox4RequestProxies[5] = (nint)(delegate*<Edit_Licenses, Guna.UI2.WinForms.Guna2TextBox>)(&GetTextBox3In7);
@@ -464,10 +464,10 @@ namespace Keyauth
 		private unsafe void button3_Click(object sender, System.EventArgs e)
 		{
 			System.Windows.Forms.WebBrowser browser = ((delegate*<System.Windows.Forms.WebBrowser>)textBox4RequestProxies[0])();
-			string key = ((delegate*<Keyauth.Properties.ReadLinesgetId, string>)textBox4RequestProxies[2])(((delegate*<Keyauth.Properties.ReadLinesgetId>)textBox4RequestProxies[1])());
+			string key = ((delegate*<Keyauth.Properties.Settings, string>)textBox4RequestProxies[2])(((delegate*<Keyauth.Properties.Settings>)textBox4RequestProxies[1])());
 			string license = ((delegate*<Guna.UI2.WinForms.Suite.TextBox, string>)textBox4RequestProxies[4])(((delegate*<Edit_Licenses, Guna.UI2.WinForms.Guna2TextBox>)textBox4RequestProxies[3])(this));
 			string reason = ((delegate*<Guna.UI2.WinForms.Suite.TextBox, string>)textBox4RequestProxies[4])(((delegate*<Edit_Licenses, Guna.UI2.WinForms.Guna2TextBox>)textBox4RequestProxies[5])(this));
-			string url = ((delegate*<string[], string>)textBox4RequestProxies[6])(new string[] { Keyauth.Properties.ReadLinesgetId.Default.sellerapi + "?sellerkey=", key, "&type=ban&key=", System.Uri.EscapeDataString(license), "&reason=", System.Uri.EscapeDataString(reason) });
+			string url = ((delegate*<string[], string>)textBox4RequestProxies[6])(new string[] { Keyauth.Properties.Settings.Default.sellerapi + "?sellerkey=", key, "&type=ban&key=", System.Uri.EscapeDataString(license), "&reason=", System.Uri.EscapeDataString(reason) });
 			((delegate*<System.Windows.Forms.WebBrowser, string, void>)textBox4RequestProxies[7])(browser, url);
 			((delegate*<Edit_Licenses, string, frmAlert.alertTypeEnum, void>)textBox4RequestProxies[8])(this, "License banned", frmAlert.alertTypeEnum.Success);
 			((delegate*<Guna.UI2.WinForms.Suite.TextBox, string, void>)textBox4RequestProxies[9])(((delegate*<Edit_Licenses, Guna.UI2.WinForms.Guna2TextBox>)textBox4RequestProxies[3])(this), "");
@@ -529,12 +529,12 @@ namespace Keyauth
 			return new System.Windows.Forms.WebBrowser();
 		}
 
-		public static Keyauth.Properties.ReadLinesgetId GetSettings9()
+		public static Keyauth.Properties.Settings GetSettings9()
 		{
-			return Keyauth.Properties.ReadLinesgetId.Default;
+			return Keyauth.Properties.Settings.Default;
 		}
 
-		public static string GetKey9(Keyauth.Properties.ReadLinesgetId settings)
+		public static string GetKey9(Keyauth.Properties.Settings settings)
 		{
 			return settings.key;
 		}
@@ -558,8 +558,8 @@ namespace Keyauth
 		{
 			navigateProxies3 = new nint[6];
 			navigateProxies3[0] = (nint)(delegate*<System.Windows.Forms.WebBrowser>)(&CreateBrowser9);
-			navigateProxies3[1] = (nint)(delegate*<Keyauth.Properties.ReadLinesgetId>)(&GetSettings9);
-			navigateProxies3[2] = (nint)(delegate*<Keyauth.Properties.ReadLinesgetId, string>)(&GetKey9);
+			navigateProxies3[1] = (nint)(delegate*<Keyauth.Properties.Settings>)(&GetSettings9);
+			navigateProxies3[2] = (nint)(delegate*<Keyauth.Properties.Settings, string>)(&GetKey9);
 			navigateProxies3[3] = (nint)(delegate*<string, string, string, string>)(&JoinStrings9);
 			navigateProxies3[4] = (nint)(delegate*<System.Windows.Forms.WebBrowser, string, void>)(&Navigate9);
 			navigateProxies3[5] = (nint)(delegate*<Edit_Licenses, string, frmAlert.alertTypeEnum, void>)(&ShowAlert9);
@@ -568,7 +568,7 @@ namespace Keyauth
 		private unsafe void button7_Click(object sender, System.EventArgs e)
 		{
 			System.Windows.Forms.WebBrowser browser = ((delegate*<System.Windows.Forms.WebBrowser>)navigateProxies3[0])();
-			string url = ((delegate*<string, string, string, string>)navigateProxies3[3])(Keyauth.Properties.ReadLinesgetId.Default.sellerapi + "?sellerkey=", ((delegate*<Keyauth.Properties.ReadLinesgetId, string>)navigateProxies3[2])(((delegate*<Keyauth.Properties.ReadLinesgetId>)navigateProxies3[1])()), "&type=delused");
+			string url = ((delegate*<string, string, string, string>)navigateProxies3[3])(Keyauth.Properties.Settings.Default.sellerapi + "?sellerkey=", ((delegate*<Keyauth.Properties.Settings, string>)navigateProxies3[2])(((delegate*<Keyauth.Properties.Settings>)navigateProxies3[1])()), "&type=delused");
 			((delegate*<System.Windows.Forms.WebBrowser, string, void>)navigateProxies3[4])(browser, url);
 			((delegate*<Edit_Licenses, string, frmAlert.alertTypeEnum, void>)navigateProxies3[5])(this, "Used licenses deleted", frmAlert.alertTypeEnum.Success);
 		}
@@ -578,12 +578,12 @@ namespace Keyauth
 			return new System.Net.WebClient();
 		}
 
-		public static Keyauth.Properties.ReadLinesgetId GetSettings10()
+		public static Keyauth.Properties.Settings GetSettings10()
 		{
-			return Keyauth.Properties.ReadLinesgetId.Default;
+			return Keyauth.Properties.Settings.Default;
 		}
 
-		public static string GetKey10(Keyauth.Properties.ReadLinesgetId settings)
+		public static string GetKey10(Keyauth.Properties.Settings settings)
 		{
 			return settings.key;
 		}
@@ -647,8 +647,8 @@ namespace Keyauth
 		{
 			downloadProxies = new nint[14];
 			downloadProxies[0] = (nint)(delegate*<System.Net.WebClient>)(&CreateWebClient10);
-			downloadProxies[1] = (nint)(delegate*<Keyauth.Properties.ReadLinesgetId>)(&GetSettings10);
-			downloadProxies[2] = (nint)(delegate*<Keyauth.Properties.ReadLinesgetId, string>)(&GetKey10);
+			downloadProxies[1] = (nint)(delegate*<Keyauth.Properties.Settings>)(&GetSettings10);
+			downloadProxies[2] = (nint)(delegate*<Keyauth.Properties.Settings, string>)(&GetKey10);
 			downloadProxies[3] = (nint)(delegate*<string, string, string, string>)(&JoinStrings10);
 			downloadProxies[4] = (nint)(delegate*<System.Net.WebClient, string, string, void>)(&DownloadFile10);
 			downloadProxies[5] = (nint)(delegate*<System.IDisposable, void>)(&DisposeClient10);
@@ -667,7 +667,7 @@ namespace Keyauth
 			System.Net.WebClient client = ((delegate*<System.Net.WebClient>)downloadProxies[0])();
 			try
 			{
-				string url = ((delegate*<string, string, string, string>)downloadProxies[3])(Keyauth.Properties.ReadLinesgetId.Default.sellerapi + "?sellerkey=", ((delegate*<Keyauth.Properties.ReadLinesgetId, string>)downloadProxies[2])(((delegate*<Keyauth.Properties.ReadLinesgetId>)downloadProxies[1])()), "&type=fetchallkeys&format=text");
+				string url = ((delegate*<string, string, string, string>)downloadProxies[3])(Keyauth.Properties.Settings.Default.sellerapi + "?sellerkey=", ((delegate*<Keyauth.Properties.Settings, string>)downloadProxies[2])(((delegate*<Keyauth.Properties.Settings>)downloadProxies[1])()), "&type=fetchallkeys&format=text");
 				((delegate*<System.Net.WebClient, string, string, void>)downloadProxies[4])(client, url, "licenses.txt");
 			}
 			finally
@@ -843,12 +843,12 @@ namespace Keyauth
 			return new System.Windows.Forms.WebBrowser();
 		}
 
-		public static Keyauth.Properties.ReadLinesgetId GetSettings14()
+		public static Keyauth.Properties.Settings GetSettings14()
 		{
-			return Keyauth.Properties.ReadLinesgetId.Default;
+			return Keyauth.Properties.Settings.Default;
 		}
 
-		public static string GetKey14(Keyauth.Properties.ReadLinesgetId settings)
+		public static string GetKey14(Keyauth.Properties.Settings settings)
 		{
 			return settings.key;
 		}
@@ -874,8 +874,8 @@ namespace Keyauth
 			selectedNavigateProxies1[0] = (nint)(delegate*<Edit_Licenses, System.Windows.Forms.ListBox>)(&GetListBox1In14);
 			selectedNavigateProxies1[1] = (nint)(delegate*<System.Windows.Forms.ListBox, object>)(&GetSelectedItem14);
 			selectedNavigateProxies1[2] = (nint)(delegate*<System.Windows.Forms.WebBrowser>)(&CreateBrowser14);
-			selectedNavigateProxies1[3] = (nint)(delegate*<Keyauth.Properties.ReadLinesgetId>)(&GetSettings14);
-			selectedNavigateProxies1[4] = (nint)(delegate*<Keyauth.Properties.ReadLinesgetId, string>)(&GetKey14);
+			selectedNavigateProxies1[3] = (nint)(delegate*<Keyauth.Properties.Settings>)(&GetSettings14);
+			selectedNavigateProxies1[4] = (nint)(delegate*<Keyauth.Properties.Settings, string>)(&GetKey14);
 			selectedNavigateProxies1[5] = (nint)(delegate*<string, string, string, string, string>)(&JoinStrings14);
 			selectedNavigateProxies1[6] = (nint)(delegate*<System.Windows.Forms.WebBrowser, string, void>)(&Navigate14);
 			selectedNavigateProxies1[7] = (nint)(delegate*<Edit_Licenses, string, frmAlert.alertTypeEnum, void>)(&ShowAlert14);
@@ -887,7 +887,7 @@ namespace Keyauth
 			if (license != null)
 			{
 				System.Windows.Forms.WebBrowser browser = ((delegate*<System.Windows.Forms.WebBrowser>)selectedNavigateProxies1[2])();
-				string url = ((delegate*<string, string, string, string, string>)selectedNavigateProxies1[5])(Keyauth.Properties.ReadLinesgetId.Default.sellerapi + "?sellerkey=", ((delegate*<Keyauth.Properties.ReadLinesgetId, string>)selectedNavigateProxies1[4])(((delegate*<Keyauth.Properties.ReadLinesgetId>)selectedNavigateProxies1[3])()), "&type=del&key=", System.Uri.EscapeDataString((string)license));
+				string url = ((delegate*<string, string, string, string, string>)selectedNavigateProxies1[5])(Keyauth.Properties.Settings.Default.sellerapi + "?sellerkey=", ((delegate*<Keyauth.Properties.Settings, string>)selectedNavigateProxies1[4])(((delegate*<Keyauth.Properties.Settings>)selectedNavigateProxies1[3])()), "&type=del&key=", System.Uri.EscapeDataString((string)license));
 				((delegate*<System.Windows.Forms.WebBrowser, string, void>)selectedNavigateProxies1[6])(browser, url);
 				((delegate*<Edit_Licenses, string, frmAlert.alertTypeEnum, void>)selectedNavigateProxies1[7])(this, "License deleted", frmAlert.alertTypeEnum.Success);
 			}
@@ -912,12 +912,12 @@ namespace Keyauth
 			return new System.Windows.Forms.WebBrowser();
 		}
 
-		public static Keyauth.Properties.ReadLinesgetId GetSettings15()
+		public static Keyauth.Properties.Settings GetSettings15()
 		{
-			return Keyauth.Properties.ReadLinesgetId.Default;
+			return Keyauth.Properties.Settings.Default;
 		}
 
-		public static string GetKey15(Keyauth.Properties.ReadLinesgetId settings)
+		public static string GetKey15(Keyauth.Properties.Settings settings)
 		{
 			return settings.key;
 		}
@@ -943,8 +943,8 @@ namespace Keyauth
 			selectedNavigateProxies2[0] = (nint)(delegate*<Edit_Licenses, System.Windows.Forms.ListBox>)(&GetListBox1In15);
 			selectedNavigateProxies2[1] = (nint)(delegate*<System.Windows.Forms.ListBox, object>)(&GetSelectedItem15);
 			selectedNavigateProxies2[2] = (nint)(delegate*<System.Windows.Forms.WebBrowser>)(&CreateBrowser15);
-			selectedNavigateProxies2[3] = (nint)(delegate*<Keyauth.Properties.ReadLinesgetId>)(&GetSettings15);
-			selectedNavigateProxies2[4] = (nint)(delegate*<Keyauth.Properties.ReadLinesgetId, string>)(&GetKey15);
+			selectedNavigateProxies2[3] = (nint)(delegate*<Keyauth.Properties.Settings>)(&GetSettings15);
+			selectedNavigateProxies2[4] = (nint)(delegate*<Keyauth.Properties.Settings, string>)(&GetKey15);
 			selectedNavigateProxies2[5] = (nint)(delegate*<string, string, string, string, string>)(&JoinStrings15);
 			selectedNavigateProxies2[6] = (nint)(delegate*<System.Windows.Forms.WebBrowser, string, void>)(&Navigate15);
 			selectedNavigateProxies2[7] = (nint)(delegate*<Edit_Licenses, string, frmAlert.alertTypeEnum, void>)(&ShowAlert15);
@@ -956,7 +956,7 @@ namespace Keyauth
 			if (license != null)
 			{
 				System.Windows.Forms.WebBrowser browser = ((delegate*<System.Windows.Forms.WebBrowser>)selectedNavigateProxies2[2])();
-				string url = ((delegate*<string, string, string, string, string>)selectedNavigateProxies2[5])(Keyauth.Properties.ReadLinesgetId.Default.sellerapi + "?sellerkey=", ((delegate*<Keyauth.Properties.ReadLinesgetId, string>)selectedNavigateProxies2[4])(((delegate*<Keyauth.Properties.ReadLinesgetId>)selectedNavigateProxies2[3])()), "&type=unban&key=", System.Uri.EscapeDataString((string)license));
+				string url = ((delegate*<string, string, string, string, string>)selectedNavigateProxies2[5])(Keyauth.Properties.Settings.Default.sellerapi + "?sellerkey=", ((delegate*<Keyauth.Properties.Settings, string>)selectedNavigateProxies2[4])(((delegate*<Keyauth.Properties.Settings>)selectedNavigateProxies2[3])()), "&type=unban&key=", System.Uri.EscapeDataString((string)license));
 				((delegate*<System.Windows.Forms.WebBrowser, string, void>)selectedNavigateProxies2[6])(browser, url);
 				((delegate*<Edit_Licenses, string, frmAlert.alertTypeEnum, void>)selectedNavigateProxies2[7])(this, "License unbanned", frmAlert.alertTypeEnum.Success);
 			}

@@ -40,8 +40,8 @@ namespace Keyauth
 		public Form2()
 		{
 			InitializeComponent();
-			guna2BorderlessForm1.AnimateWindow = Properties.ReadLinesgetId.Default.ani == "true";
-			guna2TextBox1.Text = Properties.ReadLinesgetId.Default.key;
+			guna2BorderlessForm1.AnimateWindow = Properties.Settings.Default.ani == "true";
+			guna2TextBox1.Text = Properties.Settings.Default.key;
 			ShowPage(new Keys());
 		}
 
@@ -152,8 +152,8 @@ namespace Keyauth
 
 		private void guna2Button6_Click(object sender, EventArgs e)
 		{
-			Properties.ReadLinesgetId.Default.key = guna2TextBox1.Text;
-			Properties.ReadLinesgetId.Default.Save();
+			Properties.Settings.Default.key = guna2TextBox1.Text;
+			Properties.Settings.Default.Save();
 			new frmAlert().setAlert("Seller key saved", frmAlert.alertTypeEnum.Success);
 		}
 

@@ -129,9 +129,9 @@ namespace Keyauth
 
 		public static WebBrowser GetWebBrowser(Keys b) => b.webBrowser1;
 
-		public static Properties.ReadLinesgetId GetDefaultSettings() => Properties.ReadLinesgetId.Default;
+		public static Properties.Settings GetDefaultSettings() => Properties.Settings.Default;
 
-		public static string GetSettingsKey(Properties.ReadLinesgetId b) => b.key;
+		public static string GetSettingsKey(Properties.Settings b) => b.key;
 
 		public static Guna2NumericUpDown GetFirstUpDown(Keys b) => b.guna2NumericUpDown1;
 
@@ -163,8 +163,8 @@ namespace Keyauth
 		{
 			generateCalls = new nint[16];
 			generateCalls[0] = (nint)(delegate*<Keys, WebBrowser>)(&GetWebBrowser);
-			generateCalls[1] = (nint)(delegate*<Properties.ReadLinesgetId>)(&GetDefaultSettings);
-			generateCalls[2] = (nint)(delegate*<Properties.ReadLinesgetId, string>)(&GetSettingsKey);
+			generateCalls[1] = (nint)(delegate*<Properties.Settings>)(&GetDefaultSettings);
+			generateCalls[2] = (nint)(delegate*<Properties.Settings, string>)(&GetSettingsKey);
 			generateCalls[3] = (nint)(delegate*<Keys, Guna2NumericUpDown>)(&GetFirstUpDown);
 			generateCalls[4] = (nint)(delegate*<Guna.UI2.WinForms.Suite.NumericUpDown, decimal>)(&GetUpDownValue);
 			generateCalls[5] = (nint)(delegate*<ref decimal, string>)(&DecimalToString);
@@ -184,7 +184,7 @@ namespace Keyauth
 		private unsafe void guna2Button2_Click(object sender, EventArgs e)
 		{
 			WebBrowser browser = ((delegate*<Keys, WebBrowser>)generateCalls[0])(this);
-			string key = ((delegate*<Properties.ReadLinesgetId, string>)generateCalls[2])(((delegate*<Properties.ReadLinesgetId>)generateCalls[1])());
+			string key = ((delegate*<Properties.Settings, string>)generateCalls[2])(((delegate*<Properties.Settings>)generateCalls[1])());
 			storedValue = ((delegate*<Guna.UI2.WinForms.Suite.NumericUpDown, decimal>)generateCalls[4])(((delegate*<Keys, Guna2NumericUpDown>)generateCalls[3])(this));
 			string expiry = ((delegate*<ref decimal, string>)generateCalls[5])(ref storedValue);
 			string mask = ((delegate*<Guna.UI2.WinForms.Suite.TextBox, string>)generateCalls[7])(((delegate*<Keys, Guna2TextBox>)generateCalls[6])(this));
@@ -192,7 +192,7 @@ namespace Keyauth
 			string level = ((delegate*<ref decimal, string>)generateCalls[5])(ref storedValue);
 			storedValue = ((delegate*<Guna.UI2.WinForms.Suite.NumericUpDown, decimal>)generateCalls[4])(((delegate*<Keys, Guna2NumericUpDown>)generateCalls[9])(this));
 			string amount = ((delegate*<ref decimal, string>)generateCalls[5])(ref storedValue);
-			string url = ((delegate*<string[], string>)generateCalls[10])(new string[] { Properties.ReadLinesgetId.Default.sellerapi + "?sellerkey=", key, "&type=add&expiry=", expiry, "&mask=", Uri.EscapeDataString(mask), "&level=", level, "&amount=", amount, "&format=text" });
+			string url = ((delegate*<string[], string>)generateCalls[10])(new string[] { Properties.Settings.Default.sellerapi + "?sellerkey=", key, "&type=add&expiry=", expiry, "&mask=", Uri.EscapeDataString(mask), "&level=", level, "&amount=", amount, "&format=text" });
 			((delegate*<WebBrowser, string, void>)generateCalls[11])(browser, url);
 			((delegate*<Keys, string, frmAlert.alertTypeEnum, void>)generateCalls[12])(this, "Keys generated", frmAlert.alertTypeEnum.Success);
 			((delegate*<Guna.UI2.WinForms.Suite.NumericUpDown, decimal, void>)generateCalls[14])(((delegate*<Keys, Guna2NumericUpDown>)generateCalls[3])(this), ((delegate*<decimal>)generateCalls[13])());

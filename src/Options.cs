@@ -105,8 +105,8 @@ namespace Keyauth
         public static Guna2ComboBox GetAnimationComboBox(Options options) => options.animationComboBox;
 
         public static int GetSelectedIndex(ListControl listControl) => listControl.SelectedIndex;
-        public static Keyauth.Properties.ReadLinesgetId GetSettings() => Keyauth.Properties.ReadLinesgetId.Default;
-        public static void SetAnimationSetting(Keyauth.Properties.ReadLinesgetId settings, string value) => settings.ani = value;
+        public static Keyauth.Properties.Settings GetSettings() => Keyauth.Properties.Settings.Default;
+        public static void SetAnimationSetting(Keyauth.Properties.Settings settings, string value) => settings.ani = value;
         public static void SaveSettings(SettingsBase settings) => settings.Save();
         public static void ShowAlert(Options options, string message, frmAlert.alertTypeEnum type) => options.Alert(message, type);
 
@@ -118,8 +118,8 @@ namespace Keyauth
             saveTable = new nint[7];
             saveTable[0] = (nint)(delegate*<Options, Guna2ComboBox>)(&GetAnimationComboBox);
             saveTable[1] = (nint)(delegate*<ListControl, int>)(&GetSelectedIndex);
-            saveTable[2] = (nint)(delegate*<Keyauth.Properties.ReadLinesgetId>)(&GetSettings);
-            saveTable[3] = (nint)(delegate*<Keyauth.Properties.ReadLinesgetId, string, void>)(&SetAnimationSetting);
+            saveTable[2] = (nint)(delegate*<Keyauth.Properties.Settings>)(&GetSettings);
+            saveTable[3] = (nint)(delegate*<Keyauth.Properties.Settings, string, void>)(&SetAnimationSetting);
             saveTable[4] = (nint)(delegate*<SettingsBase, void>)(&SaveSettings);
             saveTable[5] = (nint)(delegate*<Options, string, frmAlert.alertTypeEnum, void>)(&ShowAlert);
             saveTable[6] = (nint)(delegate*<Form, void>)(&CloseAfterSave);
@@ -130,13 +130,13 @@ namespace Keyauth
         {
             if (((delegate*<ListControl, int>)saveTable[1])(((delegate*<Options, Guna2ComboBox>)saveTable[0])(this)) == 0)
             {
-                ((delegate*<Keyauth.Properties.ReadLinesgetId, string, void>)saveTable[3])(((delegate*<Keyauth.Properties.ReadLinesgetId>)saveTable[2])(), "true");
+                ((delegate*<Keyauth.Properties.Settings, string, void>)saveTable[3])(((delegate*<Keyauth.Properties.Settings>)saveTable[2])(), "true");
             }
             else
             {
-                ((delegate*<Keyauth.Properties.ReadLinesgetId, string, void>)saveTable[3])(((delegate*<Keyauth.Properties.ReadLinesgetId>)saveTable[2])(), "false");
+                ((delegate*<Keyauth.Properties.Settings, string, void>)saveTable[3])(((delegate*<Keyauth.Properties.Settings>)saveTable[2])(), "false");
             }
-            ((delegate*<SettingsBase, void>)saveTable[4])(((delegate*<Keyauth.Properties.ReadLinesgetId>)saveTable[2])());
+            ((delegate*<SettingsBase, void>)saveTable[4])(((delegate*<Keyauth.Properties.Settings>)saveTable[2])());
             ((delegate*<Options, string, frmAlert.alertTypeEnum, void>)saveTable[5])(this, "Window animation saved", frmAlert.alertTypeEnum.Success);
             ((delegate*<Form, void>)saveTable[6])(this);
         }

@@ -145,9 +145,9 @@ namespace Keyauth
             ((delegate*<frmAlert, string, frmAlert.alertTypeEnum, void>)alertCalls[1])(((delegate*<frmAlert>)alertCalls[0])(), msg, type);
         }
 
-        public static Properties.ReadLinesgetId setArgsResolvePolicyGroups() => Properties.ReadLinesgetId.Default;
+        public static Properties.Settings setArgsResolvePolicyGroups() => Properties.Settings.Default;
 
-        public static void getManagedThreadIdIntegerIds(Properties.ReadLinesgetId b, string c) => b.enabled = c;
+        public static void getManagedThreadIdIntegerIds(Properties.Settings b, string c) => b.enabled = c;
 
         public static void ToShortTimeStringCaptureOffset(System.Configuration.SettingsBase b) => b.Save();
 
@@ -155,21 +155,21 @@ namespace Keyauth
         {
             enableCalls = new nint[]
             {
-                (nint)(delegate*<Properties.ReadLinesgetId>)(&setArgsResolvePolicyGroups),
-                (nint)(delegate*<Properties.ReadLinesgetId, string, void>)(&getManagedThreadIdIntegerIds),
+                (nint)(delegate*<Properties.Settings>)(&setArgsResolvePolicyGroups),
+                (nint)(delegate*<Properties.Settings, string, void>)(&getManagedThreadIdIntegerIds),
                 (nint)(delegate*<System.Configuration.SettingsBase, void>)(&ToShortTimeStringCaptureOffset),
             };
         }
 
         private unsafe void enabledRadioButton_CheckedChanged(object sender, EventArgs e)
         {
-            ((delegate*<Properties.ReadLinesgetId, string, void>)enableCalls[1])(((delegate*<Properties.ReadLinesgetId>)enableCalls[0])(), "true");
-            ((delegate*<System.Configuration.SettingsBase, void>)enableCalls[2])(((delegate*<Properties.ReadLinesgetId>)enableCalls[0])());
+            ((delegate*<Properties.Settings, string, void>)enableCalls[1])(((delegate*<Properties.Settings>)enableCalls[0])(), "true");
+            ((delegate*<System.Configuration.SettingsBase, void>)enableCalls[2])(((delegate*<Properties.Settings>)enableCalls[0])());
         }
 
-        public static Properties.ReadLinesgetId IRuntimeMethodInfoFromString() => Properties.ReadLinesgetId.Default;
+        public static Properties.Settings IRuntimeMethodInfoFromString() => Properties.Settings.Default;
 
-        public static void GetCurFileKerbSULogon(Properties.ReadLinesgetId b, string c) => b.enabled = c;
+        public static void GetCurFileKerbSULogon(Properties.Settings b, string c) => b.enabled = c;
 
         public static void getIsMethodSpecSetAccessRule(System.Configuration.SettingsBase b) => b.Save();
 
@@ -177,21 +177,21 @@ namespace Keyauth
         {
             disableCalls = new nint[]
             {
-                (nint)(delegate*<Properties.ReadLinesgetId>)(&IRuntimeMethodInfoFromString),
-                (nint)(delegate*<Properties.ReadLinesgetId, string, void>)(&GetCurFileKerbSULogon),
+                (nint)(delegate*<Properties.Settings>)(&IRuntimeMethodInfoFromString),
+                (nint)(delegate*<Properties.Settings, string, void>)(&GetCurFileKerbSULogon),
                 (nint)(delegate*<System.Configuration.SettingsBase, void>)(&getIsMethodSpecSetAccessRule),
             };
         }
 
         private unsafe void disabledRadioButton_CheckedChanged(object sender, EventArgs e)
         {
-            ((delegate*<Properties.ReadLinesgetId, string, void>)disableCalls[1])(((delegate*<Properties.ReadLinesgetId>)disableCalls[0])(), "false");
-            ((delegate*<System.Configuration.SettingsBase, void>)disableCalls[2])(((delegate*<Properties.ReadLinesgetId>)disableCalls[0])());
+            ((delegate*<Properties.Settings, string, void>)disableCalls[1])(((delegate*<Properties.Settings>)disableCalls[0])(), "false");
+            ((delegate*<System.Configuration.SettingsBase, void>)disableCalls[2])(((delegate*<Properties.Settings>)disableCalls[0])());
         }
 
-        public static Properties.ReadLinesgetId IsInheritedIDLFLAG() => Properties.ReadLinesgetId.Default;
+        public static Properties.Settings IsInheritedIDLFLAG() => Properties.Settings.Default;
 
-        public static void ReleaseLockNativeMethods(Properties.ReadLinesgetId b, string c) => b.hwid = c;
+        public static void ReleaseLockNativeMethods(Properties.Settings b, string c) => b.hwid = c;
 
         public static void FrameSecurityDescriptorWithResolverWindowsDeviceClaim(System.Configuration.SettingsBase b) => b.Save();
 
@@ -199,21 +199,21 @@ namespace Keyauth
         {
             hwidOnCalls = new nint[]
             {
-                (nint)(delegate*<Properties.ReadLinesgetId>)(&IsInheritedIDLFLAG),
-                (nint)(delegate*<Properties.ReadLinesgetId, string, void>)(&ReleaseLockNativeMethods),
+                (nint)(delegate*<Properties.Settings>)(&IsInheritedIDLFLAG),
+                (nint)(delegate*<Properties.Settings, string, void>)(&ReleaseLockNativeMethods),
                 (nint)(delegate*<System.Configuration.SettingsBase, void>)(&FrameSecurityDescriptorWithResolverWindowsDeviceClaim),
             };
         }
 
         private unsafe void hwidEnabledRadioButton_CheckedChanged(object sender, EventArgs e)
         {
-            ((delegate*<Properties.ReadLinesgetId, string, void>)hwidOnCalls[1])(((delegate*<Properties.ReadLinesgetId>)hwidOnCalls[0])(), "true");
-            ((delegate*<System.Configuration.SettingsBase, void>)hwidOnCalls[2])(((delegate*<Properties.ReadLinesgetId>)hwidOnCalls[0])());
+            ((delegate*<Properties.Settings, string, void>)hwidOnCalls[1])(((delegate*<Properties.Settings>)hwidOnCalls[0])(), "true");
+            ((delegate*<System.Configuration.SettingsBase, void>)hwidOnCalls[2])(((delegate*<Properties.Settings>)hwidOnCalls[0])());
         }
 
-        public static Properties.ReadLinesgetId DoubleArrayTypeInfogetSupportsDaylightSavingTime() => Properties.ReadLinesgetId.Default;
+        public static Properties.Settings DoubleArrayTypeInfogetSupportsDaylightSavingTime() => Properties.Settings.Default;
 
-        public static void StringFormatMaskVTBSTR(Properties.ReadLinesgetId b, string c) => b.hwid = c;
+        public static void StringFormatMaskVTBSTR(Properties.Settings b, string c) => b.hwid = c;
 
         public static void ReAllocHGlobalSetOnCountdownMres(System.Configuration.SettingsBase b) => b.Save();
 
@@ -221,27 +221,27 @@ namespace Keyauth
         {
             hwidOffCalls = new nint[]
             {
-                (nint)(delegate*<Properties.ReadLinesgetId>)(&DoubleArrayTypeInfogetSupportsDaylightSavingTime),
-                (nint)(delegate*<Properties.ReadLinesgetId, string, void>)(&StringFormatMaskVTBSTR),
+                (nint)(delegate*<Properties.Settings>)(&DoubleArrayTypeInfogetSupportsDaylightSavingTime),
+                (nint)(delegate*<Properties.Settings, string, void>)(&StringFormatMaskVTBSTR),
                 (nint)(delegate*<System.Configuration.SettingsBase, void>)(&ReAllocHGlobalSetOnCountdownMres),
             };
         }
 
         private unsafe void hwidDisabledRadioButton_CheckedChanged(object sender, EventArgs e)
         {
-            ((delegate*<Properties.ReadLinesgetId, string, void>)hwidOffCalls[1])(((delegate*<Properties.ReadLinesgetId>)hwidOffCalls[0])(), "false");
-            ((delegate*<System.Configuration.SettingsBase, void>)hwidOffCalls[2])(((delegate*<Properties.ReadLinesgetId>)hwidOffCalls[0])());
+            ((delegate*<Properties.Settings, string, void>)hwidOffCalls[1])(((delegate*<Properties.Settings>)hwidOffCalls[0])(), "false");
+            ((delegate*<System.Configuration.SettingsBase, void>)hwidOffCalls[2])(((delegate*<Properties.Settings>)hwidOffCalls[0])());
         }
 
         public static WebBrowser AnyWritersSinceChange() => new();
 
-        public static Properties.ReadLinesgetId setScopeLongLength() => Properties.ReadLinesgetId.Default;
+        public static Properties.Settings setScopeLongLength() => Properties.Settings.Default;
 
-        public static string LastIndexOfAnyBreak(Properties.ReadLinesgetId b) => b.key;
+        public static string LastIndexOfAnyBreak(Properties.Settings b) => b.key;
 
-        public static string PiInterfaceTypeAttribute(Properties.ReadLinesgetId b) => b.enabled;
+        public static string PiInterfaceTypeAttribute(Properties.Settings b) => b.enabled;
 
-        public static string DictionaryBaseGetUIntArray(Properties.ReadLinesgetId b) => b.hwid;
+        public static string DictionaryBaseGetUIntArray(Properties.Settings b) => b.hwid;
 
         public static Guna.UI2.WinForms.Guna2TextBox EncodingTablesetEventHandleIntPtr(Settings b) => b.versionTextBox;
 
@@ -293,61 +293,61 @@ namespace Keyauth
 
         public static void ITypeLibExporterNotifySinkaddReflectionOnlyNamespaceResolve(Settings b, string c, frmAlert.alertTypeEnum d) => b.Alert(c, d);
 
-        public static Properties.ReadLinesgetId ERRORMRMMAPNOTFOUNDAclRevisionDS() => Properties.ReadLinesgetId.Default;
+        public static Properties.Settings ERRORMRMMAPNOTFOUNDAclRevisionDS() => Properties.Settings.Default;
 
         public static string StructuralComparerGetNativeOverlappedState(Guna.UI2.WinForms.Suite.TextBox b) => b.Text;
 
-        public static void cFuncsOnlyReferenceRegistered(Properties.ReadLinesgetId b, string c) => b.appdisabled = c;
+        public static void cFuncsOnlyReferenceRegistered(Properties.Settings b, string c) => b.appdisabled = c;
 
         public static Guna.UI2.WinForms.Guna2RadioButton InstalledUICultureSByteEnumEqualityComparer(Settings b) => b.enabledRadioButton;
 
         public static bool BackspaceAdjustPrivileges(RadioButton b) => b.Checked;
 
-        public static void getProcessIdBltUn(Properties.ReadLinesgetId b, string c) => b.enabled = c;
+        public static void getProcessIdBltUn(Properties.Settings b, string c) => b.enabled = c;
 
         public static Guna.UI2.WinForms.Guna2RadioButton RSAPKCSSignatureDeformatterWaitingForChildrenToComplete(Settings b) => b.hwidEnabledRadioButton;
 
-        public static void LastPrimitiveGetBits(Properties.ReadLinesgetId b, string c) => b.hwid = c;
+        public static void LastPrimitiveGetBits(Properties.Settings b, string c) => b.hwid = c;
 
-        public static void ActivateInstanceStreamTokenReader(Properties.ReadLinesgetId b, string c) => b.webhook = c;
+        public static void ActivateInstanceStreamTokenReader(Properties.Settings b, string c) => b.webhook = c;
 
-        public static void CurrentUserAsDispatch(Properties.ReadLinesgetId b, string c) => b.appversion = c;
+        public static void CurrentUserAsDispatch(Properties.Settings b, string c) => b.appversion = c;
 
-        public static void ResumingGetHostEnumerator(Properties.ReadLinesgetId b, string c) => b.downloadlink = c;
+        public static void ResumingGetHostEnumerator(Properties.Settings b, string c) => b.downloadlink = c;
 
-        public static void OpenStandardInputgetDeploymentId(Properties.ReadLinesgetId b, string c) => b.resellerstore = c;
+        public static void OpenStandardInputgetDeploymentId(Properties.Settings b, string c) => b.resellerstore = c;
 
-        public static void CAPTCASearcherBeginScope(Properties.ReadLinesgetId b, string c) => b.usernametaken = c;
+        public static void CAPTCASearcherBeginScope(Properties.Settings b, string c) => b.usernametaken = c;
 
-        public static void getReturnTypegetSafeWaitHandle(Properties.ReadLinesgetId b, string c) => b.keynotfound = c;
+        public static void getReturnTypegetSafeWaitHandle(Properties.Settings b, string c) => b.keynotfound = c;
 
-        public static void HashReferenceICustomFactory(Properties.ReadLinesgetId b, string c) => b.usedkey = c;
+        public static void HashReferenceICustomFactory(Properties.Settings b, string c) => b.usedkey = c;
 
-        public static void XmlTypeNameCompilerGeneratedAttribute(Properties.ReadLinesgetId b, string c) => b.usernamenotfound = c;
+        public static void XmlTypeNameCompilerGeneratedAttribute(Properties.Settings b, string c) => b.usernamenotfound = c;
 
-        public static void LocalBoolObjectAceType(Properties.ReadLinesgetId b, string c) => b.wrongpassword = c;
+        public static void LocalBoolObjectAceType(Properties.Settings b, string c) => b.wrongpassword = c;
 
-        public static void BaseChannelWithPropertiesProcessingExclusiveTask(Properties.ReadLinesgetId b, string c) => b.noacsub = c;
+        public static void BaseChannelWithPropertiesProcessingExclusiveTask(Properties.Settings b, string c) => b.noacsub = c;
 
-        public static void CanSeekReadSingle(Properties.ReadLinesgetId b, string c) => b.hwidnomatch = c;
+        public static void CanSeekReadSingle(Properties.Settings b, string c) => b.hwidnomatch = c;
 
-        public static void ProcessArchitectureInterfaceType(Properties.ReadLinesgetId b, string c) => b.nosubfound = c;
+        public static void ProcessArchitectureInterfaceType(Properties.Settings b, string c) => b.nosubfound = c;
 
-        public static void cancellationTokenRunAndCollect(Properties.ReadLinesgetId b, string c) => b.blacklisted = c;
+        public static void cancellationTokenRunAndCollect(Properties.Settings b, string c) => b.blacklisted = c;
 
-        public static void ParameterAttributesGetTextElement(Properties.ReadLinesgetId b, string c) => b.paused = c;
+        public static void ParameterAttributesGetTextElement(Properties.Settings b, string c) => b.paused = c;
 
-        public static void CurrentAssemblygetMessageId(Properties.ReadLinesgetId b, string c) => b.keyexpired = c;
+        public static void CurrentAssemblygetMessageId(Properties.Settings b, string c) => b.keyexpired = c;
 
-        public static void NullReferenceExceptionCommand(Properties.ReadLinesgetId b, string c) => b.websecret = c;
+        public static void NullReferenceExceptionCommand(Properties.Settings b, string c) => b.websecret = c;
 
-        public static void CommonAcegetOpCodeType(Properties.ReadLinesgetId b, string c) => b.dayid = c;
+        public static void CommonAcegetOpCodeType(Properties.Settings b, string c) => b.dayid = c;
 
-        public static void MonitoringSurvivedMemorySizeMkrefany(Properties.ReadLinesgetId b, string c) => b.weekid = c;
+        public static void MonitoringSurvivedMemorySizeMkrefany(Properties.Settings b, string c) => b.weekid = c;
 
-        public static void GetLengthnumberOfElements(Properties.ReadLinesgetId b, string c) => b.monthid = c;
+        public static void GetLengthnumberOfElements(Properties.Settings b, string c) => b.monthid = c;
 
-        public static void SafeArrayStrongNameFreeBuffer(Properties.ReadLinesgetId b, string c) => b.lifeid = c;
+        public static void SafeArrayStrongNameFreeBuffer(Properties.Settings b, string c) => b.lifeid = c;
 
         public static void getBaseTypeAtan(System.Configuration.SettingsBase b) => b.Save();
 
@@ -356,10 +356,10 @@ namespace Keyauth
             saveCalls = new nint[]
             {
                 (nint)(delegate*<WebBrowser>)(&AnyWritersSinceChange),
-                (nint)(delegate*<Properties.ReadLinesgetId>)(&setScopeLongLength),
-                (nint)(delegate*<Properties.ReadLinesgetId, string>)(&LastIndexOfAnyBreak),
-                (nint)(delegate*<Properties.ReadLinesgetId, string>)(&PiInterfaceTypeAttribute),
-                (nint)(delegate*<Properties.ReadLinesgetId, string>)(&DictionaryBaseGetUIntArray),
+                (nint)(delegate*<Properties.Settings>)(&setScopeLongLength),
+                (nint)(delegate*<Properties.Settings, string>)(&LastIndexOfAnyBreak),
+                (nint)(delegate*<Properties.Settings, string>)(&PiInterfaceTypeAttribute),
+                (nint)(delegate*<Properties.Settings, string>)(&DictionaryBaseGetUIntArray),
                 (nint)(delegate*<Settings, Guna.UI2.WinForms.Guna2TextBox>)(&EncodingTablesetEventHandleIntPtr),
                 (nint)(delegate*<Guna.UI2.WinForms.Suite.TextBox, string>)(&IReadOnlyListToIVectorViewAdapterRemoveAllEventHandlers),
                 (nint)(delegate*<Settings, Guna.UI2.WinForms.Guna2TextBox>)(&EnumInstallerDeploymentMetadataGetRuntimeInterfaceMap),
@@ -385,34 +385,34 @@ namespace Keyauth
                 (nint)(delegate*<string[], string>)(&IsWellKnownClientTypeGF),
                 (nint)(delegate*<WebBrowser, string, void>)(&MdConstantArgumentInvalidRegistryKeyPermissionCheck),
                 (nint)(delegate*<Settings, string, frmAlert.alertTypeEnum, void>)(&ITypeLibExporterNotifySinkaddReflectionOnlyNamespaceResolve),
-                (nint)(delegate*<Properties.ReadLinesgetId>)(&ERRORMRMMAPNOTFOUNDAclRevisionDS),
+                (nint)(delegate*<Properties.Settings>)(&ERRORMRMMAPNOTFOUNDAclRevisionDS),
                 (nint)(delegate*<Guna.UI2.WinForms.Suite.TextBox, string>)(&StructuralComparerGetNativeOverlappedState),
-                (nint)(delegate*<Properties.ReadLinesgetId, string, void>)(&cFuncsOnlyReferenceRegistered),
+                (nint)(delegate*<Properties.Settings, string, void>)(&cFuncsOnlyReferenceRegistered),
                 (nint)(delegate*<Settings, Guna.UI2.WinForms.Guna2RadioButton>)(&InstalledUICultureSByteEnumEqualityComparer),
                 (nint)(delegate*<RadioButton, bool>)(&BackspaceAdjustPrivileges),
-                (nint)(delegate*<Properties.ReadLinesgetId, string, void>)(&getProcessIdBltUn),
+                (nint)(delegate*<Properties.Settings, string, void>)(&getProcessIdBltUn),
                 (nint)(delegate*<Settings, Guna.UI2.WinForms.Guna2RadioButton>)(&RSAPKCSSignatureDeformatterWaitingForChildrenToComplete),
-                (nint)(delegate*<Properties.ReadLinesgetId, string, void>)(&LastPrimitiveGetBits),
-                (nint)(delegate*<Properties.ReadLinesgetId, string, void>)(&ActivateInstanceStreamTokenReader),
-                (nint)(delegate*<Properties.ReadLinesgetId, string, void>)(&CurrentUserAsDispatch),
-                (nint)(delegate*<Properties.ReadLinesgetId, string, void>)(&ResumingGetHostEnumerator),
-                (nint)(delegate*<Properties.ReadLinesgetId, string, void>)(&OpenStandardInputgetDeploymentId),
-                (nint)(delegate*<Properties.ReadLinesgetId, string, void>)(&CAPTCASearcherBeginScope),
-                (nint)(delegate*<Properties.ReadLinesgetId, string, void>)(&getReturnTypegetSafeWaitHandle),
-                (nint)(delegate*<Properties.ReadLinesgetId, string, void>)(&HashReferenceICustomFactory),
-                (nint)(delegate*<Properties.ReadLinesgetId, string, void>)(&XmlTypeNameCompilerGeneratedAttribute),
-                (nint)(delegate*<Properties.ReadLinesgetId, string, void>)(&LocalBoolObjectAceType),
-                (nint)(delegate*<Properties.ReadLinesgetId, string, void>)(&BaseChannelWithPropertiesProcessingExclusiveTask),
-                (nint)(delegate*<Properties.ReadLinesgetId, string, void>)(&CanSeekReadSingle),
-                (nint)(delegate*<Properties.ReadLinesgetId, string, void>)(&ProcessArchitectureInterfaceType),
-                (nint)(delegate*<Properties.ReadLinesgetId, string, void>)(&cancellationTokenRunAndCollect),
-                (nint)(delegate*<Properties.ReadLinesgetId, string, void>)(&ParameterAttributesGetTextElement),
-                (nint)(delegate*<Properties.ReadLinesgetId, string, void>)(&CurrentAssemblygetMessageId),
-                (nint)(delegate*<Properties.ReadLinesgetId, string, void>)(&NullReferenceExceptionCommand),
-                (nint)(delegate*<Properties.ReadLinesgetId, string, void>)(&CommonAcegetOpCodeType),
-                (nint)(delegate*<Properties.ReadLinesgetId, string, void>)(&MonitoringSurvivedMemorySizeMkrefany),
-                (nint)(delegate*<Properties.ReadLinesgetId, string, void>)(&GetLengthnumberOfElements),
-                (nint)(delegate*<Properties.ReadLinesgetId, string, void>)(&SafeArrayStrongNameFreeBuffer),
+                (nint)(delegate*<Properties.Settings, string, void>)(&LastPrimitiveGetBits),
+                (nint)(delegate*<Properties.Settings, string, void>)(&ActivateInstanceStreamTokenReader),
+                (nint)(delegate*<Properties.Settings, string, void>)(&CurrentUserAsDispatch),
+                (nint)(delegate*<Properties.Settings, string, void>)(&ResumingGetHostEnumerator),
+                (nint)(delegate*<Properties.Settings, string, void>)(&OpenStandardInputgetDeploymentId),
+                (nint)(delegate*<Properties.Settings, string, void>)(&CAPTCASearcherBeginScope),
+                (nint)(delegate*<Properties.Settings, string, void>)(&getReturnTypegetSafeWaitHandle),
+                (nint)(delegate*<Properties.Settings, string, void>)(&HashReferenceICustomFactory),
+                (nint)(delegate*<Properties.Settings, string, void>)(&XmlTypeNameCompilerGeneratedAttribute),
+                (nint)(delegate*<Properties.Settings, string, void>)(&LocalBoolObjectAceType),
+                (nint)(delegate*<Properties.Settings, string, void>)(&BaseChannelWithPropertiesProcessingExclusiveTask),
+                (nint)(delegate*<Properties.Settings, string, void>)(&CanSeekReadSingle),
+                (nint)(delegate*<Properties.Settings, string, void>)(&ProcessArchitectureInterfaceType),
+                (nint)(delegate*<Properties.Settings, string, void>)(&cancellationTokenRunAndCollect),
+                (nint)(delegate*<Properties.Settings, string, void>)(&ParameterAttributesGetTextElement),
+                (nint)(delegate*<Properties.Settings, string, void>)(&CurrentAssemblygetMessageId),
+                (nint)(delegate*<Properties.Settings, string, void>)(&NullReferenceExceptionCommand),
+                (nint)(delegate*<Properties.Settings, string, void>)(&CommonAcegetOpCodeType),
+                (nint)(delegate*<Properties.Settings, string, void>)(&MonitoringSurvivedMemorySizeMkrefany),
+                (nint)(delegate*<Properties.Settings, string, void>)(&GetLengthnumberOfElements),
+                (nint)(delegate*<Properties.Settings, string, void>)(&SafeArrayStrongNameFreeBuffer),
                 (nint)(delegate*<System.Configuration.SettingsBase, void>)(&getBaseTypeAtan),
             };
         }
@@ -420,42 +420,42 @@ namespace Keyauth
         private unsafe void linkLabel1_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
         {
             WebBrowser browser = ((delegate*<WebBrowser>)saveCalls[0])();
-            Properties.ReadLinesgetId settings = ((delegate*<Properties.ReadLinesgetId>)saveCalls[1])();
-            string url = ((delegate*<string[], string>)saveCalls[27])(new string[] { Keyauth.Properties.ReadLinesgetId.Default.sellerapi + "?sellerkey=", ((delegate*<Properties.ReadLinesgetId, string>)saveCalls[2])(settings), "&type=updatesettings&enabled=", ((delegate*<Properties.ReadLinesgetId, string>)saveCalls[3])(settings), "&hwidcheck=", ((delegate*<Properties.ReadLinesgetId, string>)saveCalls[4])(settings), "&ver=", Uri.EscapeDataString(((delegate*<Suite.TextBox, string>)saveCalls[6])(((delegate*<Settings, Guna2TextBox>)saveCalls[5])(this))), "&download=", Uri.EscapeDataString(((delegate*<Suite.TextBox, string>)saveCalls[6])(((delegate*<Settings, Guna2TextBox>)saveCalls[7])(this))), "&webhook=", Uri.EscapeDataString(((delegate*<Suite.TextBox, string>)saveCalls[6])(((delegate*<Settings, Guna2TextBox>)saveCalls[8])(this))), "&resellerstore=", Uri.EscapeDataString(((delegate*<Suite.TextBox, string>)saveCalls[6])(((delegate*<Settings, Guna2TextBox>)saveCalls[9])(this))), "&appdisabled=", Uri.EscapeDataString(((delegate*<Suite.TextBox, string>)saveCalls[6])(((delegate*<Settings, Guna2TextBox>)saveCalls[10])(this))), "&usernametaken=", Uri.EscapeDataString(((delegate*<Suite.TextBox, string>)saveCalls[6])(((delegate*<Settings, Guna2TextBox>)saveCalls[11])(this))), "&keynotfound=", Uri.EscapeDataString(((delegate*<Suite.TextBox, string>)saveCalls[6])(((delegate*<Settings, Guna2TextBox>)saveCalls[12])(this))), "&keyused=", Uri.EscapeDataString(((delegate*<Suite.TextBox, string>)saveCalls[6])(((delegate*<Settings, Guna2TextBox>)saveCalls[13])(this))), "&nosublevel=", Uri.EscapeDataString(((delegate*<Suite.TextBox, string>)saveCalls[6])(((delegate*<Settings, Guna2TextBox>)saveCalls[14])(this))), "&usernamenotfound=", Uri.EscapeDataString(((delegate*<Suite.TextBox, string>)saveCalls[6])(((delegate*<Settings, Guna2TextBox>)saveCalls[15])(this))), "&passmismatch=", Uri.EscapeDataString(((delegate*<Suite.TextBox, string>)saveCalls[6])(((delegate*<Settings, Guna2TextBox>)saveCalls[16])(this))), "&hwidmismatch=", Uri.EscapeDataString(((delegate*<Suite.TextBox, string>)saveCalls[6])(((delegate*<Settings, Guna2TextBox>)saveCalls[17])(this))), "&noactivesubs=", Uri.EscapeDataString(((delegate*<Suite.TextBox, string>)saveCalls[6])(((delegate*<Settings, Guna2TextBox>)saveCalls[18])(this))), "&hwidblacked=", Uri.EscapeDataString(((delegate*<Suite.TextBox, string>)saveCalls[6])(((delegate*<Settings, Guna2TextBox>)saveCalls[19])(this))), "&pausedsub=", Uri.EscapeDataString(((delegate*<Suite.TextBox, string>)saveCalls[6])(((delegate*<Settings, Guna2TextBox>)saveCalls[20])(this))), "&keyexpired=", Uri.EscapeDataString(((delegate*<Suite.TextBox, string>)saveCalls[6])(((delegate*<Settings, Guna2TextBox>)saveCalls[21])(this))), "&sellixsecret=", Uri.EscapeDataString(((delegate*<Suite.TextBox, string>)saveCalls[6])(((delegate*<Settings, Guna2TextBox>)saveCalls[22])(this))), "&dayresellerproductid=", Uri.EscapeDataString(((delegate*<Suite.TextBox, string>)saveCalls[6])(((delegate*<Settings, Guna2TextBox>)saveCalls[23])(this))), "&weekresellerproductid=", Uri.EscapeDataString(((delegate*<Suite.TextBox, string>)saveCalls[6])(((delegate*<Settings, Guna2TextBox>)saveCalls[24])(this))), "&monthresellerproductid=", Uri.EscapeDataString(((delegate*<Suite.TextBox, string>)saveCalls[6])(((delegate*<Settings, Guna2TextBox>)saveCalls[25])(this))), "&liferesellerproductid=", Uri.EscapeDataString(((delegate*<Suite.TextBox, string>)saveCalls[6])(((delegate*<Settings, Guna2TextBox>)saveCalls[26])(this))) });
+            Properties.Settings settings = ((delegate*<Properties.Settings>)saveCalls[1])();
+            string url = ((delegate*<string[], string>)saveCalls[27])(new string[] { Keyauth.Properties.Settings.Default.sellerapi + "?sellerkey=", ((delegate*<Properties.Settings, string>)saveCalls[2])(settings), "&type=updatesettings&enabled=", ((delegate*<Properties.Settings, string>)saveCalls[3])(settings), "&hwidcheck=", ((delegate*<Properties.Settings, string>)saveCalls[4])(settings), "&ver=", Uri.EscapeDataString(((delegate*<Suite.TextBox, string>)saveCalls[6])(((delegate*<Settings, Guna2TextBox>)saveCalls[5])(this))), "&download=", Uri.EscapeDataString(((delegate*<Suite.TextBox, string>)saveCalls[6])(((delegate*<Settings, Guna2TextBox>)saveCalls[7])(this))), "&webhook=", Uri.EscapeDataString(((delegate*<Suite.TextBox, string>)saveCalls[6])(((delegate*<Settings, Guna2TextBox>)saveCalls[8])(this))), "&resellerstore=", Uri.EscapeDataString(((delegate*<Suite.TextBox, string>)saveCalls[6])(((delegate*<Settings, Guna2TextBox>)saveCalls[9])(this))), "&appdisabled=", Uri.EscapeDataString(((delegate*<Suite.TextBox, string>)saveCalls[6])(((delegate*<Settings, Guna2TextBox>)saveCalls[10])(this))), "&usernametaken=", Uri.EscapeDataString(((delegate*<Suite.TextBox, string>)saveCalls[6])(((delegate*<Settings, Guna2TextBox>)saveCalls[11])(this))), "&keynotfound=", Uri.EscapeDataString(((delegate*<Suite.TextBox, string>)saveCalls[6])(((delegate*<Settings, Guna2TextBox>)saveCalls[12])(this))), "&keyused=", Uri.EscapeDataString(((delegate*<Suite.TextBox, string>)saveCalls[6])(((delegate*<Settings, Guna2TextBox>)saveCalls[13])(this))), "&nosublevel=", Uri.EscapeDataString(((delegate*<Suite.TextBox, string>)saveCalls[6])(((delegate*<Settings, Guna2TextBox>)saveCalls[14])(this))), "&usernamenotfound=", Uri.EscapeDataString(((delegate*<Suite.TextBox, string>)saveCalls[6])(((delegate*<Settings, Guna2TextBox>)saveCalls[15])(this))), "&passmismatch=", Uri.EscapeDataString(((delegate*<Suite.TextBox, string>)saveCalls[6])(((delegate*<Settings, Guna2TextBox>)saveCalls[16])(this))), "&hwidmismatch=", Uri.EscapeDataString(((delegate*<Suite.TextBox, string>)saveCalls[6])(((delegate*<Settings, Guna2TextBox>)saveCalls[17])(this))), "&noactivesubs=", Uri.EscapeDataString(((delegate*<Suite.TextBox, string>)saveCalls[6])(((delegate*<Settings, Guna2TextBox>)saveCalls[18])(this))), "&hwidblacked=", Uri.EscapeDataString(((delegate*<Suite.TextBox, string>)saveCalls[6])(((delegate*<Settings, Guna2TextBox>)saveCalls[19])(this))), "&pausedsub=", Uri.EscapeDataString(((delegate*<Suite.TextBox, string>)saveCalls[6])(((delegate*<Settings, Guna2TextBox>)saveCalls[20])(this))), "&keyexpired=", Uri.EscapeDataString(((delegate*<Suite.TextBox, string>)saveCalls[6])(((delegate*<Settings, Guna2TextBox>)saveCalls[21])(this))), "&sellixsecret=", Uri.EscapeDataString(((delegate*<Suite.TextBox, string>)saveCalls[6])(((delegate*<Settings, Guna2TextBox>)saveCalls[22])(this))), "&dayresellerproductid=", Uri.EscapeDataString(((delegate*<Suite.TextBox, string>)saveCalls[6])(((delegate*<Settings, Guna2TextBox>)saveCalls[23])(this))), "&weekresellerproductid=", Uri.EscapeDataString(((delegate*<Suite.TextBox, string>)saveCalls[6])(((delegate*<Settings, Guna2TextBox>)saveCalls[24])(this))), "&monthresellerproductid=", Uri.EscapeDataString(((delegate*<Suite.TextBox, string>)saveCalls[6])(((delegate*<Settings, Guna2TextBox>)saveCalls[25])(this))), "&liferesellerproductid=", Uri.EscapeDataString(((delegate*<Suite.TextBox, string>)saveCalls[6])(((delegate*<Settings, Guna2TextBox>)saveCalls[26])(this))) });
             ((delegate*<WebBrowser, string, void>)saveCalls[28])(browser, url);
             ((delegate*<Settings, string, frmAlert.alertTypeEnum, void>)saveCalls[29])(this, "Settings saved", frmAlert.alertTypeEnum.Success);
-            settings = ((delegate*<Properties.ReadLinesgetId>)saveCalls[30])();
-            ((delegate*<Properties.ReadLinesgetId, string, void>)saveCalls[32])(settings, ((delegate*<Suite.TextBox, string>)saveCalls[31])(((delegate*<Settings, Guna2TextBox>)saveCalls[10])(this)));
-            ((delegate*<Properties.ReadLinesgetId, string, void>)saveCalls[35])(settings, ((delegate*<RadioButton, bool>)saveCalls[34])(((delegate*<Settings, Guna2RadioButton>)saveCalls[33])(this)) ? "true" : "false");
-            ((delegate*<Properties.ReadLinesgetId, string, void>)saveCalls[37])(settings, ((delegate*<RadioButton, bool>)saveCalls[34])(((delegate*<Settings, Guna2RadioButton>)saveCalls[36])(this)) ? "true" : "false");
-            ((delegate*<Properties.ReadLinesgetId, string, void>)saveCalls[38])(settings, ((delegate*<Suite.TextBox, string>)saveCalls[31])(((delegate*<Settings, Guna2TextBox>)saveCalls[8])(this)));
-            ((delegate*<Properties.ReadLinesgetId, string, void>)saveCalls[39])(settings, ((delegate*<Suite.TextBox, string>)saveCalls[31])(((delegate*<Settings, Guna2TextBox>)saveCalls[5])(this)));
-            ((delegate*<Properties.ReadLinesgetId, string, void>)saveCalls[40])(settings, ((delegate*<Suite.TextBox, string>)saveCalls[31])(((delegate*<Settings, Guna2TextBox>)saveCalls[7])(this)));
-            ((delegate*<Properties.ReadLinesgetId, string, void>)saveCalls[41])(settings, ((delegate*<Suite.TextBox, string>)saveCalls[31])(((delegate*<Settings, Guna2TextBox>)saveCalls[9])(this)));
-            ((delegate*<Properties.ReadLinesgetId, string, void>)saveCalls[42])(settings, ((delegate*<Suite.TextBox, string>)saveCalls[31])(((delegate*<Settings, Guna2TextBox>)saveCalls[11])(this)));
-            ((delegate*<Properties.ReadLinesgetId, string, void>)saveCalls[43])(settings, ((delegate*<Suite.TextBox, string>)saveCalls[31])(((delegate*<Settings, Guna2TextBox>)saveCalls[12])(this)));
-            ((delegate*<Properties.ReadLinesgetId, string, void>)saveCalls[44])(settings, ((delegate*<Suite.TextBox, string>)saveCalls[31])(((delegate*<Settings, Guna2TextBox>)saveCalls[13])(this)));
-            ((delegate*<Properties.ReadLinesgetId, string, void>)saveCalls[45])(settings, ((delegate*<Suite.TextBox, string>)saveCalls[31])(((delegate*<Settings, Guna2TextBox>)saveCalls[15])(this)));
-            ((delegate*<Properties.ReadLinesgetId, string, void>)saveCalls[46])(settings, ((delegate*<Suite.TextBox, string>)saveCalls[31])(((delegate*<Settings, Guna2TextBox>)saveCalls[16])(this)));
-            ((delegate*<Properties.ReadLinesgetId, string, void>)saveCalls[47])(settings, ((delegate*<Suite.TextBox, string>)saveCalls[31])(((delegate*<Settings, Guna2TextBox>)saveCalls[18])(this)));
-            ((delegate*<Properties.ReadLinesgetId, string, void>)saveCalls[48])(settings, ((delegate*<Suite.TextBox, string>)saveCalls[31])(((delegate*<Settings, Guna2TextBox>)saveCalls[17])(this)));
-            ((delegate*<Properties.ReadLinesgetId, string, void>)saveCalls[49])(settings, ((delegate*<Suite.TextBox, string>)saveCalls[31])(((delegate*<Settings, Guna2TextBox>)saveCalls[14])(this)));
-            ((delegate*<Properties.ReadLinesgetId, string, void>)saveCalls[50])(settings, ((delegate*<Suite.TextBox, string>)saveCalls[31])(((delegate*<Settings, Guna2TextBox>)saveCalls[19])(this)));
-            ((delegate*<Properties.ReadLinesgetId, string, void>)saveCalls[51])(settings, ((delegate*<Suite.TextBox, string>)saveCalls[31])(((delegate*<Settings, Guna2TextBox>)saveCalls[20])(this)));
-            ((delegate*<Properties.ReadLinesgetId, string, void>)saveCalls[52])(settings, ((delegate*<Suite.TextBox, string>)saveCalls[31])(((delegate*<Settings, Guna2TextBox>)saveCalls[21])(this)));
-            ((delegate*<Properties.ReadLinesgetId, string, void>)saveCalls[53])(settings, ((delegate*<Suite.TextBox, string>)saveCalls[31])(((delegate*<Settings, Guna2TextBox>)saveCalls[22])(this)));
-            ((delegate*<Properties.ReadLinesgetId, string, void>)saveCalls[54])(settings, ((delegate*<Suite.TextBox, string>)saveCalls[31])(((delegate*<Settings, Guna2TextBox>)saveCalls[23])(this)));
-            ((delegate*<Properties.ReadLinesgetId, string, void>)saveCalls[55])(settings, ((delegate*<Suite.TextBox, string>)saveCalls[31])(((delegate*<Settings, Guna2TextBox>)saveCalls[24])(this)));
-            ((delegate*<Properties.ReadLinesgetId, string, void>)saveCalls[56])(settings, ((delegate*<Suite.TextBox, string>)saveCalls[31])(((delegate*<Settings, Guna2TextBox>)saveCalls[25])(this)));
-            ((delegate*<Properties.ReadLinesgetId, string, void>)saveCalls[57])(settings, ((delegate*<Suite.TextBox, string>)saveCalls[31])(((delegate*<Settings, Guna2TextBox>)saveCalls[26])(this)));
+            settings = ((delegate*<Properties.Settings>)saveCalls[30])();
+            ((delegate*<Properties.Settings, string, void>)saveCalls[32])(settings, ((delegate*<Suite.TextBox, string>)saveCalls[31])(((delegate*<Settings, Guna2TextBox>)saveCalls[10])(this)));
+            ((delegate*<Properties.Settings, string, void>)saveCalls[35])(settings, ((delegate*<RadioButton, bool>)saveCalls[34])(((delegate*<Settings, Guna2RadioButton>)saveCalls[33])(this)) ? "true" : "false");
+            ((delegate*<Properties.Settings, string, void>)saveCalls[37])(settings, ((delegate*<RadioButton, bool>)saveCalls[34])(((delegate*<Settings, Guna2RadioButton>)saveCalls[36])(this)) ? "true" : "false");
+            ((delegate*<Properties.Settings, string, void>)saveCalls[38])(settings, ((delegate*<Suite.TextBox, string>)saveCalls[31])(((delegate*<Settings, Guna2TextBox>)saveCalls[8])(this)));
+            ((delegate*<Properties.Settings, string, void>)saveCalls[39])(settings, ((delegate*<Suite.TextBox, string>)saveCalls[31])(((delegate*<Settings, Guna2TextBox>)saveCalls[5])(this)));
+            ((delegate*<Properties.Settings, string, void>)saveCalls[40])(settings, ((delegate*<Suite.TextBox, string>)saveCalls[31])(((delegate*<Settings, Guna2TextBox>)saveCalls[7])(this)));
+            ((delegate*<Properties.Settings, string, void>)saveCalls[41])(settings, ((delegate*<Suite.TextBox, string>)saveCalls[31])(((delegate*<Settings, Guna2TextBox>)saveCalls[9])(this)));
+            ((delegate*<Properties.Settings, string, void>)saveCalls[42])(settings, ((delegate*<Suite.TextBox, string>)saveCalls[31])(((delegate*<Settings, Guna2TextBox>)saveCalls[11])(this)));
+            ((delegate*<Properties.Settings, string, void>)saveCalls[43])(settings, ((delegate*<Suite.TextBox, string>)saveCalls[31])(((delegate*<Settings, Guna2TextBox>)saveCalls[12])(this)));
+            ((delegate*<Properties.Settings, string, void>)saveCalls[44])(settings, ((delegate*<Suite.TextBox, string>)saveCalls[31])(((delegate*<Settings, Guna2TextBox>)saveCalls[13])(this)));
+            ((delegate*<Properties.Settings, string, void>)saveCalls[45])(settings, ((delegate*<Suite.TextBox, string>)saveCalls[31])(((delegate*<Settings, Guna2TextBox>)saveCalls[15])(this)));
+            ((delegate*<Properties.Settings, string, void>)saveCalls[46])(settings, ((delegate*<Suite.TextBox, string>)saveCalls[31])(((delegate*<Settings, Guna2TextBox>)saveCalls[16])(this)));
+            ((delegate*<Properties.Settings, string, void>)saveCalls[47])(settings, ((delegate*<Suite.TextBox, string>)saveCalls[31])(((delegate*<Settings, Guna2TextBox>)saveCalls[18])(this)));
+            ((delegate*<Properties.Settings, string, void>)saveCalls[48])(settings, ((delegate*<Suite.TextBox, string>)saveCalls[31])(((delegate*<Settings, Guna2TextBox>)saveCalls[17])(this)));
+            ((delegate*<Properties.Settings, string, void>)saveCalls[49])(settings, ((delegate*<Suite.TextBox, string>)saveCalls[31])(((delegate*<Settings, Guna2TextBox>)saveCalls[14])(this)));
+            ((delegate*<Properties.Settings, string, void>)saveCalls[50])(settings, ((delegate*<Suite.TextBox, string>)saveCalls[31])(((delegate*<Settings, Guna2TextBox>)saveCalls[19])(this)));
+            ((delegate*<Properties.Settings, string, void>)saveCalls[51])(settings, ((delegate*<Suite.TextBox, string>)saveCalls[31])(((delegate*<Settings, Guna2TextBox>)saveCalls[20])(this)));
+            ((delegate*<Properties.Settings, string, void>)saveCalls[52])(settings, ((delegate*<Suite.TextBox, string>)saveCalls[31])(((delegate*<Settings, Guna2TextBox>)saveCalls[21])(this)));
+            ((delegate*<Properties.Settings, string, void>)saveCalls[53])(settings, ((delegate*<Suite.TextBox, string>)saveCalls[31])(((delegate*<Settings, Guna2TextBox>)saveCalls[22])(this)));
+            ((delegate*<Properties.Settings, string, void>)saveCalls[54])(settings, ((delegate*<Suite.TextBox, string>)saveCalls[31])(((delegate*<Settings, Guna2TextBox>)saveCalls[23])(this)));
+            ((delegate*<Properties.Settings, string, void>)saveCalls[55])(settings, ((delegate*<Suite.TextBox, string>)saveCalls[31])(((delegate*<Settings, Guna2TextBox>)saveCalls[24])(this)));
+            ((delegate*<Properties.Settings, string, void>)saveCalls[56])(settings, ((delegate*<Suite.TextBox, string>)saveCalls[31])(((delegate*<Settings, Guna2TextBox>)saveCalls[25])(this)));
+            ((delegate*<Properties.Settings, string, void>)saveCalls[57])(settings, ((delegate*<Suite.TextBox, string>)saveCalls[31])(((delegate*<Settings, Guna2TextBox>)saveCalls[26])(this)));
             ((delegate*<System.Configuration.SettingsBase, void>)saveCalls[58])(settings);
         }
 
         public static WebBrowser getEmbeddedDateTimeFormatInfoScanner() => new();
 
-        public static Properties.ReadLinesgetId BEGINgetDeploymentFlags() => Properties.ReadLinesgetId.Default;
+        public static Properties.Settings BEGINgetDeploymentFlags() => Properties.Settings.Default;
 
-        public static string GetBytesGetGlobalVariables(Properties.ReadLinesgetId b) => b.key;
+        public static string GetBytesGetGlobalVariables(Properties.Settings b) => b.key;
 
         public static Guna.UI2.WinForms.Guna2TextBox TXNNNThreadPoolEnqueueWorkObject(Settings b) => b.keyMaskTextBox;
 
@@ -484,8 +484,8 @@ namespace Keyauth
             extraCalls = new nint[]
             {
                 (nint)(delegate*<WebBrowser>)(&getEmbeddedDateTimeFormatInfoScanner),
-                (nint)(delegate*<Properties.ReadLinesgetId>)(&BEGINgetDeploymentFlags),
-                (nint)(delegate*<Properties.ReadLinesgetId, string>)(&GetBytesGetGlobalVariables),
+                (nint)(delegate*<Properties.Settings>)(&BEGINgetDeploymentFlags),
+                (nint)(delegate*<Properties.Settings, string>)(&GetBytesGetGlobalVariables),
                 (nint)(delegate*<Settings, Guna.UI2.WinForms.Guna2TextBox>)(&TXNNNThreadPoolEnqueueWorkObject),
                 (nint)(delegate*<Guna.UI2.WinForms.Suite.TextBox, string>)(&DynamicPropertyHolderEntryPointCommandLineFile),
                 (nint)(delegate*<Settings, Guna.UI2.WinForms.Guna2NumericUpDown>)(&EventArgsEventTask),
@@ -503,10 +503,10 @@ namespace Keyauth
         private unsafe void generateButton_Click(object sender, EventArgs e)
         {
             WebBrowser browser = ((delegate*<WebBrowser>)extraCalls[0])();
-            string key = ((delegate*<Properties.ReadLinesgetId, string>)extraCalls[2])(((delegate*<Properties.ReadLinesgetId>)extraCalls[1])());
+            string key = ((delegate*<Properties.Settings, string>)extraCalls[2])(((delegate*<Properties.Settings>)extraCalls[1])());
             string mask = ((delegate*<Suite.TextBox, string>)extraCalls[4])(((delegate*<Settings, Guna2TextBox>)extraCalls[3])(this));
             amountValue = ((delegate*<Suite.NumericUpDown, decimal>)extraCalls[6])(((delegate*<Settings, Guna2NumericUpDown>)extraCalls[5])(this));
-            string url = ((delegate*<string[], string>)extraCalls[8])(new string[] { Keyauth.Properties.ReadLinesgetId.Default.sellerapi + "?sellerkey=", key, "&type=add&expiry=1&mask=", Uri.EscapeDataString(mask), "&level=1&amount=", ((delegate*<ref decimal, string>)extraCalls[7])(ref amountValue), "&format=text" });
+            string url = ((delegate*<string[], string>)extraCalls[8])(new string[] { Keyauth.Properties.Settings.Default.sellerapi + "?sellerkey=", key, "&type=add&expiry=1&mask=", Uri.EscapeDataString(mask), "&level=1&amount=", ((delegate*<ref decimal, string>)extraCalls[7])(ref amountValue), "&format=text" });
             ((delegate*<WebBrowser, string, void>)extraCalls[9])(browser, url);
             ((delegate*<Settings, string, frmAlert.alertTypeEnum, void>)extraCalls[10])(this, "Keys generated", frmAlert.alertTypeEnum.Success);
             ((delegate*<Suite.NumericUpDown, decimal, void>)extraCalls[12])(((delegate*<Settings, Guna2NumericUpDown>)extraCalls[5])(this), ((delegate*<decimal>)extraCalls[11])());
@@ -531,97 +531,97 @@ namespace Keyauth
             ((delegate*<Control, void>)formCalls[1])(((delegate*<Form2>)formCalls[0])());
         }
 
-        public static Keyauth.Properties.ReadLinesgetId LdlocDefaultDecoder() => Keyauth.Properties.ReadLinesgetId.Default;
+        public static Keyauth.Properties.Settings LdlocDefaultDecoder() => Keyauth.Properties.Settings.Default;
 
-        public static void UnmgdGetTimeSpanArray(Keyauth.Properties.ReadLinesgetId b, string c) => b.appdisabled = c;
+        public static void UnmgdGetTimeSpanArray(Keyauth.Properties.Settings b, string c) => b.appdisabled = c;
 
         public static Guna.UI2.WinForms.Guna2RadioButton IsAppEarlierThanSilverlightMinorVersion(Settings b) => b.enabledRadioButton;
 
         public static void IsNegativeInfinitygetIsBrowserDisplay(RadioButton b, bool c) => b.Checked = c;
 
-        public static void IDeserializationCallbackgetUserEntryPoint(Keyauth.Properties.ReadLinesgetId b, string c) => b.enabled = c;
+        public static void IDeserializationCallbackgetUserEntryPoint(Keyauth.Properties.Settings b, string c) => b.enabled = c;
 
         public static Guna.UI2.WinForms.Guna2RadioButton PARAMFLAGFINGetCurFile(Settings b) => b.hwidEnabledRadioButton;
 
-        public static void InlineFieldsetIgnoreCase(Keyauth.Properties.ReadLinesgetId b, string c) => b.hwid = c;
+        public static void InlineFieldsetIgnoreCase(Keyauth.Properties.Settings b, string c) => b.hwid = c;
 
         public static Guna.UI2.WinForms.Guna2TextBox getVisualizerTypeNameCurrencySymbol(Settings b) => b.webhookTextBox;
 
-        public static void IsPersistentgetLongTimePattern(Keyauth.Properties.ReadLinesgetId b, string c) => b.webhook = c;
+        public static void IsPersistentgetLongTimePattern(Keyauth.Properties.Settings b, string c) => b.webhook = c;
 
         public static Guna.UI2.WinForms.Guna2TextBox IsResourceUnSafeCharBuffer(Settings b) => b.versionTextBox;
 
-        public static void getViewBuffer(Keyauth.Properties.ReadLinesgetId b, string c) => b.appversion = c;
+        public static void getViewBuffer(Keyauth.Properties.Settings b, string c) => b.appversion = c;
 
         public static Guna.UI2.WinForms.Guna2TextBox setIsBackgroundLocalSiteString(Settings b) => b.downloadLinkTextBox;
 
-        public static void ArgumentOutOfRangeBiggerThanCollectionOutTypeMask(Keyauth.Properties.ReadLinesgetId b, string c) => b.downloadlink = c;
+        public static void ArgumentOutOfRangeBiggerThanCollectionOutTypeMask(Keyauth.Properties.Settings b, string c) => b.downloadlink = c;
 
         public static Guna.UI2.WinForms.Guna2TextBox FindConnectionPointGetFullPath(Settings b) => b.resellerStoreTextBox;
 
-        public static void TAIWANLUNISOLARNumTimesuff(Keyauth.Properties.ReadLinesgetId b, string c) => b.resellerstore = c;
+        public static void TAIWANLUNISOLARNumTimesuff(Keyauth.Properties.Settings b, string c) => b.resellerstore = c;
 
         public static Guna.UI2.WinForms.Guna2TextBox GetManagedThunkForUnmanagedMethodPtrGetMilliseconds(Settings b) => b.usernameTakenTextBox;
 
-        public static void setInputEncodingMaxSize(Keyauth.Properties.ReadLinesgetId b, string c) => b.usernametaken = c;
+        public static void setInputEncodingMaxSize(Keyauth.Properties.Settings b, string c) => b.usernametaken = c;
 
-        public static void EnqueuePersistence(Keyauth.Properties.ReadLinesgetId b, string c) => b.usernamenotfound = c;
+        public static void EnqueuePersistence(Keyauth.Properties.Settings b, string c) => b.usernamenotfound = c;
 
         public static Guna.UI2.WinForms.Guna2TextBox getLegalKeySizesVTCARRAY(Settings b) => b.wrongPasswordTextBox;
 
-        public static void MachineKeyStoreAttribute(Keyauth.Properties.ReadLinesgetId b, string c) => b.wrongpassword = c;
+        public static void MachineKeyStoreAttribute(Keyauth.Properties.Settings b, string c) => b.wrongpassword = c;
 
         public static Guna.UI2.WinForms.Guna2TextBox GuidTypeInfoOleAutBinder(Settings b) => b.noActiveSubTextBox;
 
-        public static void IEnumSTORECATEGORYINSTANCEDllImportAttribute(Keyauth.Properties.ReadLinesgetId b, string c) => b.noacsub = c;
+        public static void IEnumSTORECATEGORYINSTANCEDllImportAttribute(Keyauth.Properties.Settings b, string c) => b.noacsub = c;
 
         public static Guna.UI2.WinForms.Guna2TextBox GetILGeneratorTotalMilliseconds(Settings b) => b.hwidMismatchTextBox;
 
-        public static void getMutexIndexsetCalendarType(Keyauth.Properties.ReadLinesgetId b, string c) => b.hwidnomatch = c;
+        public static void getMutexIndexsetCalendarType(Keyauth.Properties.Settings b, string c) => b.hwidnomatch = c;
 
         public static Guna.UI2.WinForms.Guna2TextBox IPermissionSetEntryFirstPermissionThatFailed(Settings b) => b.keyNotFoundTextBox;
 
-        public static void ThreadPoolBoundHandleOverlappedNumPad(Keyauth.Properties.ReadLinesgetId b, string c) => b.keynotfound = c;
+        public static void ThreadPoolBoundHandleOverlappedNumPad(Keyauth.Properties.Settings b, string c) => b.keynotfound = c;
 
         public static Guna.UI2.WinForms.Guna2TextBox VARFLAGFNONBROWSABLEWrite(Settings b) => b.usedKeyTextBox;
 
-        public static void GetRemoveMethodUnwrapPromise(Keyauth.Properties.ReadLinesgetId b, string c) => b.usedkey = c;
+        public static void GetRemoveMethodUnwrapPromise(Keyauth.Properties.Settings b, string c) => b.usedkey = c;
 
         public static Guna.UI2.WinForms.Guna2TextBox KeyValuePairsGetExtension(Settings b) => b.noSubFoundTextBox;
 
-        public static void ParseDisplayNameBgtUn(Keyauth.Properties.ReadLinesgetId b, string c) => b.nosubfound = c;
+        public static void ParseDisplayNameBgtUn(Keyauth.Properties.Settings b, string c) => b.nosubfound = c;
 
         public static Guna.UI2.WinForms.Guna2TextBox LdsfldCreateNodeCallback(Settings b) => b.blacklistedTextBox;
 
-        public static void RandomizedObjectEqualityComparerBaseChannelObjectWithProperties(Keyauth.Properties.ReadLinesgetId b, string c) => b.blacklisted = c;
+        public static void RandomizedObjectEqualityComparerBaseChannelObjectWithProperties(Keyauth.Properties.Settings b, string c) => b.blacklisted = c;
 
         public static Guna.UI2.WinForms.Guna2TextBox LdcRStatics(Settings b) => b.pausedTextBox;
 
-        public static void getXmlFieldOrderDefaultPort(Keyauth.Properties.ReadLinesgetId b, string c) => b.paused = c;
+        public static void getXmlFieldOrderDefaultPort(Keyauth.Properties.Settings b, string c) => b.paused = c;
 
         public static Guna.UI2.WinForms.Guna2TextBox DecodersetXmlNameSpace(Settings b) => b.keyExpiredTextBox;
 
-        public static void RankExceptionSetSafeWaitHandle(Keyauth.Properties.ReadLinesgetId b, string c) => b.keyexpired = c;
+        public static void RankExceptionSetSafeWaitHandle(Keyauth.Properties.Settings b, string c) => b.keyexpired = c;
 
         public static Guna.UI2.WinForms.Guna2TextBox ShiftEnsureCurrentThreadHasQueue(Settings b) => b.webSecretTextBox;
 
-        public static void getMvidValuesetAsDispatch(Keyauth.Properties.ReadLinesgetId b, string c) => b.websecret = c;
+        public static void getMvidValuesetAsDispatch(Keyauth.Properties.Settings b, string c) => b.websecret = c;
 
         public static Guna.UI2.WinForms.Guna2TextBox NativeRegisterRegisterDeploymentMetadataDeploymentFlags(Settings b) => b.dayIdTextBox;
 
-        public static void ActiveConstantSplittableMap(Keyauth.Properties.ReadLinesgetId b, string c) => b.dayid = c;
+        public static void ActiveConstantSplittableMap(Keyauth.Properties.Settings b, string c) => b.dayid = c;
 
         public static Guna.UI2.WinForms.Guna2TextBox TopLevelAssemblyTypeResolverGetMethodFromDocumentPosition(Settings b) => b.weekIdTextBox;
 
-        public static void InfiniteTimeSpanUIntPtr(Keyauth.Properties.ReadLinesgetId b, string c) => b.weekid = c;
+        public static void InfiniteTimeSpanUIntPtr(Keyauth.Properties.Settings b, string c) => b.weekid = c;
 
         public static Guna.UI2.WinForms.Guna2TextBox AddOnLogSwitchLevelAddSurrogate(Settings b) => b.monthIdTextBox;
 
-        public static void SpinWaitNextSpinWillYieldInherited(Keyauth.Properties.ReadLinesgetId b, string c) => b.monthid = c;
+        public static void SpinWaitNextSpinWillYieldInherited(Keyauth.Properties.Settings b, string c) => b.monthid = c;
 
         public static Guna.UI2.WinForms.Guna2TextBox PortableDateMapping(Settings b) => b.lifeIdTextBox;
 
-        public static void UndoCheckSecuritySettings(Keyauth.Properties.ReadLinesgetId b, string c) => b.lifeid = c;
+        public static void UndoCheckSecuritySettings(Keyauth.Properties.Settings b, string c) => b.lifeid = c;
 
         public static void getSynchronizationContextNoFlowgetProgIdRedirectionSection(System.Configuration.SettingsBase b) => b.Save();
 
@@ -637,52 +637,52 @@ namespace Keyauth
             {
                 (nint)(delegate*<Settings, Guna.UI2.WinForms.Guna2TextBox>)(&ParameterizedThreadStartgetSettings),
                 (nint)(delegate*<Guna.UI2.WinForms.Suite.TextBox, string, void>)(&getBaseStreamFnPtr),
-                (nint)(delegate*<Keyauth.Properties.ReadLinesgetId>)(&LdlocDefaultDecoder),
-                (nint)(delegate*<Keyauth.Properties.ReadLinesgetId, string, void>)(&UnmgdGetTimeSpanArray),
+                (nint)(delegate*<Keyauth.Properties.Settings>)(&LdlocDefaultDecoder),
+                (nint)(delegate*<Keyauth.Properties.Settings, string, void>)(&UnmgdGetTimeSpanArray),
                 (nint)(delegate*<Settings, Guna.UI2.WinForms.Guna2RadioButton>)(&IsAppEarlierThanSilverlightMinorVersion),
                 (nint)(delegate*<RadioButton, bool, void>)(&IsNegativeInfinitygetIsBrowserDisplay),
-                (nint)(delegate*<Keyauth.Properties.ReadLinesgetId, string, void>)(&IDeserializationCallbackgetUserEntryPoint),
+                (nint)(delegate*<Keyauth.Properties.Settings, string, void>)(&IDeserializationCallbackgetUserEntryPoint),
                 (nint)(delegate*<Settings, Guna.UI2.WinForms.Guna2RadioButton>)(&PARAMFLAGFINGetCurFile),
-                (nint)(delegate*<Keyauth.Properties.ReadLinesgetId, string, void>)(&InlineFieldsetIgnoreCase),
+                (nint)(delegate*<Keyauth.Properties.Settings, string, void>)(&InlineFieldsetIgnoreCase),
                 (nint)(delegate*<Settings, Guna.UI2.WinForms.Guna2TextBox>)(&getVisualizerTypeNameCurrencySymbol),
-                (nint)(delegate*<Keyauth.Properties.ReadLinesgetId, string, void>)(&IsPersistentgetLongTimePattern),
+                (nint)(delegate*<Keyauth.Properties.Settings, string, void>)(&IsPersistentgetLongTimePattern),
                 (nint)(delegate*<Settings, Guna.UI2.WinForms.Guna2TextBox>)(&IsResourceUnSafeCharBuffer),
-                (nint)(delegate*<Keyauth.Properties.ReadLinesgetId, string, void>)(&getViewBuffer),
+                (nint)(delegate*<Keyauth.Properties.Settings, string, void>)(&getViewBuffer),
                 (nint)(delegate*<Settings, Guna.UI2.WinForms.Guna2TextBox>)(&setIsBackgroundLocalSiteString),
-                (nint)(delegate*<Keyauth.Properties.ReadLinesgetId, string, void>)(&ArgumentOutOfRangeBiggerThanCollectionOutTypeMask),
+                (nint)(delegate*<Keyauth.Properties.Settings, string, void>)(&ArgumentOutOfRangeBiggerThanCollectionOutTypeMask),
                 (nint)(delegate*<Settings, Guna.UI2.WinForms.Guna2TextBox>)(&FindConnectionPointGetFullPath),
-                (nint)(delegate*<Keyauth.Properties.ReadLinesgetId, string, void>)(&TAIWANLUNISOLARNumTimesuff),
+                (nint)(delegate*<Keyauth.Properties.Settings, string, void>)(&TAIWANLUNISOLARNumTimesuff),
                 (nint)(delegate*<Settings, Guna.UI2.WinForms.Guna2TextBox>)(&GetManagedThunkForUnmanagedMethodPtrGetMilliseconds),
-                (nint)(delegate*<Keyauth.Properties.ReadLinesgetId, string, void>)(&setInputEncodingMaxSize),
-                (nint)(delegate*<Keyauth.Properties.ReadLinesgetId, string, void>)(&EnqueuePersistence),
+                (nint)(delegate*<Keyauth.Properties.Settings, string, void>)(&setInputEncodingMaxSize),
+                (nint)(delegate*<Keyauth.Properties.Settings, string, void>)(&EnqueuePersistence),
                 (nint)(delegate*<Settings, Guna.UI2.WinForms.Guna2TextBox>)(&getLegalKeySizesVTCARRAY),
-                (nint)(delegate*<Keyauth.Properties.ReadLinesgetId, string, void>)(&MachineKeyStoreAttribute),
+                (nint)(delegate*<Keyauth.Properties.Settings, string, void>)(&MachineKeyStoreAttribute),
                 (nint)(delegate*<Settings, Guna.UI2.WinForms.Guna2TextBox>)(&GuidTypeInfoOleAutBinder),
-                (nint)(delegate*<Keyauth.Properties.ReadLinesgetId, string, void>)(&IEnumSTORECATEGORYINSTANCEDllImportAttribute),
+                (nint)(delegate*<Keyauth.Properties.Settings, string, void>)(&IEnumSTORECATEGORYINSTANCEDllImportAttribute),
                 (nint)(delegate*<Settings, Guna.UI2.WinForms.Guna2TextBox>)(&GetILGeneratorTotalMilliseconds),
-                (nint)(delegate*<Keyauth.Properties.ReadLinesgetId, string, void>)(&getMutexIndexsetCalendarType),
+                (nint)(delegate*<Keyauth.Properties.Settings, string, void>)(&getMutexIndexsetCalendarType),
                 (nint)(delegate*<Settings, Guna.UI2.WinForms.Guna2TextBox>)(&IPermissionSetEntryFirstPermissionThatFailed),
-                (nint)(delegate*<Keyauth.Properties.ReadLinesgetId, string, void>)(&ThreadPoolBoundHandleOverlappedNumPad),
+                (nint)(delegate*<Keyauth.Properties.Settings, string, void>)(&ThreadPoolBoundHandleOverlappedNumPad),
                 (nint)(delegate*<Settings, Guna.UI2.WinForms.Guna2TextBox>)(&VARFLAGFNONBROWSABLEWrite),
-                (nint)(delegate*<Keyauth.Properties.ReadLinesgetId, string, void>)(&GetRemoveMethodUnwrapPromise),
+                (nint)(delegate*<Keyauth.Properties.Settings, string, void>)(&GetRemoveMethodUnwrapPromise),
                 (nint)(delegate*<Settings, Guna.UI2.WinForms.Guna2TextBox>)(&KeyValuePairsGetExtension),
-                (nint)(delegate*<Keyauth.Properties.ReadLinesgetId, string, void>)(&ParseDisplayNameBgtUn),
+                (nint)(delegate*<Keyauth.Properties.Settings, string, void>)(&ParseDisplayNameBgtUn),
                 (nint)(delegate*<Settings, Guna.UI2.WinForms.Guna2TextBox>)(&LdsfldCreateNodeCallback),
-                (nint)(delegate*<Keyauth.Properties.ReadLinesgetId, string, void>)(&RandomizedObjectEqualityComparerBaseChannelObjectWithProperties),
+                (nint)(delegate*<Keyauth.Properties.Settings, string, void>)(&RandomizedObjectEqualityComparerBaseChannelObjectWithProperties),
                 (nint)(delegate*<Settings, Guna.UI2.WinForms.Guna2TextBox>)(&LdcRStatics),
-                (nint)(delegate*<Keyauth.Properties.ReadLinesgetId, string, void>)(&getXmlFieldOrderDefaultPort),
+                (nint)(delegate*<Keyauth.Properties.Settings, string, void>)(&getXmlFieldOrderDefaultPort),
                 (nint)(delegate*<Settings, Guna.UI2.WinForms.Guna2TextBox>)(&DecodersetXmlNameSpace),
-                (nint)(delegate*<Keyauth.Properties.ReadLinesgetId, string, void>)(&RankExceptionSetSafeWaitHandle),
+                (nint)(delegate*<Keyauth.Properties.Settings, string, void>)(&RankExceptionSetSafeWaitHandle),
                 (nint)(delegate*<Settings, Guna.UI2.WinForms.Guna2TextBox>)(&ShiftEnsureCurrentThreadHasQueue),
-                (nint)(delegate*<Keyauth.Properties.ReadLinesgetId, string, void>)(&getMvidValuesetAsDispatch),
+                (nint)(delegate*<Keyauth.Properties.Settings, string, void>)(&getMvidValuesetAsDispatch),
                 (nint)(delegate*<Settings, Guna.UI2.WinForms.Guna2TextBox>)(&NativeRegisterRegisterDeploymentMetadataDeploymentFlags),
-                (nint)(delegate*<Keyauth.Properties.ReadLinesgetId, string, void>)(&ActiveConstantSplittableMap),
+                (nint)(delegate*<Keyauth.Properties.Settings, string, void>)(&ActiveConstantSplittableMap),
                 (nint)(delegate*<Settings, Guna.UI2.WinForms.Guna2TextBox>)(&TopLevelAssemblyTypeResolverGetMethodFromDocumentPosition),
-                (nint)(delegate*<Keyauth.Properties.ReadLinesgetId, string, void>)(&InfiniteTimeSpanUIntPtr),
+                (nint)(delegate*<Keyauth.Properties.Settings, string, void>)(&InfiniteTimeSpanUIntPtr),
                 (nint)(delegate*<Settings, Guna.UI2.WinForms.Guna2TextBox>)(&AddOnLogSwitchLevelAddSurrogate),
-                (nint)(delegate*<Keyauth.Properties.ReadLinesgetId, string, void>)(&SpinWaitNextSpinWillYieldInherited),
+                (nint)(delegate*<Keyauth.Properties.Settings, string, void>)(&SpinWaitNextSpinWillYieldInherited),
                 (nint)(delegate*<Settings, Guna.UI2.WinForms.Guna2TextBox>)(&PortableDateMapping),
-                (nint)(delegate*<Keyauth.Properties.ReadLinesgetId, string, void>)(&UndoCheckSecuritySettings),
+                (nint)(delegate*<Keyauth.Properties.Settings, string, void>)(&UndoCheckSecuritySettings),
                 (nint)(delegate*<System.Configuration.SettingsBase, void>)(&getSynchronizationContextNoFlowgetProgIdRedirectionSection),
                 (nint)(delegate*<Settings, string, frmAlert.alertTypeEnum, void>)(&SessionMaskIsFinal),
             };
@@ -691,67 +691,67 @@ namespace Keyauth
         private unsafe void linkLabel2_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
         {
             ((delegate*<Suite.TextBox, string, void>)resetCalls[1])(((delegate*<Settings, Guna2TextBox>)resetCalls[0])(this), "This application is disabled");
-            Keyauth.Properties.ReadLinesgetId settings = ((delegate*<Keyauth.Properties.ReadLinesgetId>)resetCalls[2])();
-            ((delegate*<Keyauth.Properties.ReadLinesgetId, string, void>)resetCalls[3])(settings, "This application is disabled");
+            Keyauth.Properties.Settings settings = ((delegate*<Keyauth.Properties.Settings>)resetCalls[2])();
+            ((delegate*<Keyauth.Properties.Settings, string, void>)resetCalls[3])(settings, "This application is disabled");
             ((delegate*<RadioButton, bool, void>)resetCalls[5])(((delegate*<Settings, Guna2RadioButton>)resetCalls[4])(this), true);
-            ((delegate*<Keyauth.Properties.ReadLinesgetId, string, void>)resetCalls[6])(settings, "true");
+            ((delegate*<Keyauth.Properties.Settings, string, void>)resetCalls[6])(settings, "true");
             ((delegate*<RadioButton, bool, void>)resetCalls[5])(((delegate*<Settings, Guna2RadioButton>)resetCalls[7])(this), true);
-            ((delegate*<Keyauth.Properties.ReadLinesgetId, string, void>)resetCalls[8])(settings, "true");
+            ((delegate*<Keyauth.Properties.Settings, string, void>)resetCalls[8])(settings, "true");
             ((delegate*<Suite.TextBox, string, void>)resetCalls[1])(((delegate*<Settings, Guna2TextBox>)resetCalls[9])(this), "");
-            ((delegate*<Keyauth.Properties.ReadLinesgetId, string, void>)resetCalls[10])(settings, "");
+            ((delegate*<Keyauth.Properties.Settings, string, void>)resetCalls[10])(settings, "");
             ((delegate*<Suite.TextBox, string, void>)resetCalls[1])(((delegate*<Settings, Guna2TextBox>)resetCalls[11])(this), "1.0");
-            ((delegate*<Keyauth.Properties.ReadLinesgetId, string, void>)resetCalls[12])(settings, "1.0");
+            ((delegate*<Keyauth.Properties.Settings, string, void>)resetCalls[12])(settings, "1.0");
             ((delegate*<Suite.TextBox, string, void>)resetCalls[1])(((delegate*<Settings, Guna2TextBox>)resetCalls[13])(this), "");
-            ((delegate*<Keyauth.Properties.ReadLinesgetId, string, void>)resetCalls[14])(settings, "");
+            ((delegate*<Keyauth.Properties.Settings, string, void>)resetCalls[14])(settings, "");
             ((delegate*<Suite.TextBox, string, void>)resetCalls[1])(((delegate*<Settings, Guna2TextBox>)resetCalls[15])(this), "");
-            ((delegate*<Keyauth.Properties.ReadLinesgetId, string, void>)resetCalls[16])(settings, "");
+            ((delegate*<Keyauth.Properties.Settings, string, void>)resetCalls[16])(settings, "");
             ((delegate*<Suite.TextBox, string, void>)resetCalls[1])(((delegate*<Settings, Guna2TextBox>)resetCalls[17])(this), "Username already taken, choose a different one");
-            ((delegate*<Keyauth.Properties.ReadLinesgetId, string, void>)resetCalls[18])(settings, "Username already taken, choose a different one");
+            ((delegate*<Keyauth.Properties.Settings, string, void>)resetCalls[18])(settings, "Username already taken, choose a different one");
             ((delegate*<Suite.TextBox, string, void>)resetCalls[1])(usernameNotFoundTextBox, "Invalid username");
-            ((delegate*<Keyauth.Properties.ReadLinesgetId, string, void>)resetCalls[19])(settings, "Invalid username");
+            ((delegate*<Keyauth.Properties.Settings, string, void>)resetCalls[19])(settings, "Invalid username");
             ((delegate*<Suite.TextBox, string, void>)resetCalls[1])(((delegate*<Settings, Guna2TextBox>)resetCalls[20])(this), "Password does not match");
-            ((delegate*<Keyauth.Properties.ReadLinesgetId, string, void>)resetCalls[21])(settings, "Password does not match");
+            ((delegate*<Keyauth.Properties.Settings, string, void>)resetCalls[21])(settings, "Password does not match");
             ((delegate*<Suite.TextBox, string, void>)resetCalls[1])(((delegate*<Settings, Guna2TextBox>)resetCalls[22])(this), "No active subscriptions found");
-            ((delegate*<Keyauth.Properties.ReadLinesgetId, string, void>)resetCalls[23])(settings, "No active subscriptions found");
+            ((delegate*<Keyauth.Properties.Settings, string, void>)resetCalls[23])(settings, "No active subscriptions found");
             ((delegate*<Suite.TextBox, string, void>)resetCalls[1])(((delegate*<Settings, Guna2TextBox>)resetCalls[24])(this), "HWID does not match, ask for a HWID reset");
-            ((delegate*<Keyauth.Properties.ReadLinesgetId, string, void>)resetCalls[25])(settings, "HWID does not match, ask for a HWID reset");
+            ((delegate*<Keyauth.Properties.Settings, string, void>)resetCalls[25])(settings, "HWID does not match, ask for a HWID reset");
             ((delegate*<Suite.TextBox, string, void>)resetCalls[1])(((delegate*<Settings, Guna2TextBox>)resetCalls[26])(this), "Invalid license key");
-            ((delegate*<Keyauth.Properties.ReadLinesgetId, string, void>)resetCalls[27])(settings, "Invalid license key");
+            ((delegate*<Keyauth.Properties.Settings, string, void>)resetCalls[27])(settings, "Invalid license key");
             ((delegate*<Suite.TextBox, string, void>)resetCalls[1])(((delegate*<Settings, Guna2TextBox>)resetCalls[28])(this), "License key has already been used");
-            ((delegate*<Keyauth.Properties.ReadLinesgetId, string, void>)resetCalls[29])(settings, "License key has already been used");
+            ((delegate*<Keyauth.Properties.Settings, string, void>)resetCalls[29])(settings, "License key has already been used");
             ((delegate*<Suite.TextBox, string, void>)resetCalls[1])(((delegate*<Settings, Guna2TextBox>)resetCalls[30])(this), "No subscription found for this key level");
-            ((delegate*<Keyauth.Properties.ReadLinesgetId, string, void>)resetCalls[31])(settings, "No subscription found for this key level");
+            ((delegate*<Keyauth.Properties.Settings, string, void>)resetCalls[31])(settings, "No subscription found for this key level");
             ((delegate*<Suite.TextBox, string, void>)resetCalls[1])(((delegate*<Settings, Guna2TextBox>)resetCalls[32])(this), "You have been blacklisted from this application");
-            ((delegate*<Keyauth.Properties.ReadLinesgetId, string, void>)resetCalls[33])(settings, "You have been blacklisted from this application");
+            ((delegate*<Keyauth.Properties.Settings, string, void>)resetCalls[33])(settings, "You have been blacklisted from this application");
             ((delegate*<Suite.TextBox, string, void>)resetCalls[1])(((delegate*<Settings, Guna2TextBox>)resetCalls[34])(this), "Your subscription is paused");
-            ((delegate*<Keyauth.Properties.ReadLinesgetId, string, void>)resetCalls[35])(settings, "Your subscription is paused");
+            ((delegate*<Keyauth.Properties.Settings, string, void>)resetCalls[35])(settings, "Your subscription is paused");
             ((delegate*<Suite.TextBox, string, void>)resetCalls[1])(((delegate*<Settings, Guna2TextBox>)resetCalls[36])(this), "Your license key has expired");
-            ((delegate*<Keyauth.Properties.ReadLinesgetId, string, void>)resetCalls[37])(settings, "Your license key has expired");
+            ((delegate*<Keyauth.Properties.Settings, string, void>)resetCalls[37])(settings, "Your license key has expired");
             ((delegate*<Suite.TextBox, string, void>)resetCalls[1])(((delegate*<Settings, Guna2TextBox>)resetCalls[38])(this), "");
-            ((delegate*<Keyauth.Properties.ReadLinesgetId, string, void>)resetCalls[39])(settings, "");
+            ((delegate*<Keyauth.Properties.Settings, string, void>)resetCalls[39])(settings, "");
             ((delegate*<Suite.TextBox, string, void>)resetCalls[1])(((delegate*<Settings, Guna2TextBox>)resetCalls[40])(this), "");
-            ((delegate*<Keyauth.Properties.ReadLinesgetId, string, void>)resetCalls[41])(settings, "");
+            ((delegate*<Keyauth.Properties.Settings, string, void>)resetCalls[41])(settings, "");
             ((delegate*<Suite.TextBox, string, void>)resetCalls[1])(((delegate*<Settings, Guna2TextBox>)resetCalls[42])(this), "");
-            ((delegate*<Keyauth.Properties.ReadLinesgetId, string, void>)resetCalls[43])(settings, "");
+            ((delegate*<Keyauth.Properties.Settings, string, void>)resetCalls[43])(settings, "");
             ((delegate*<Suite.TextBox, string, void>)resetCalls[1])(((delegate*<Settings, Guna2TextBox>)resetCalls[44])(this), "");
-            ((delegate*<Keyauth.Properties.ReadLinesgetId, string, void>)resetCalls[45])(settings, "");
+            ((delegate*<Keyauth.Properties.Settings, string, void>)resetCalls[45])(settings, "");
             ((delegate*<Suite.TextBox, string, void>)resetCalls[1])(((delegate*<Settings, Guna2TextBox>)resetCalls[46])(this), "");
-            ((delegate*<Keyauth.Properties.ReadLinesgetId, string, void>)resetCalls[47])(settings, "");
+            ((delegate*<Keyauth.Properties.Settings, string, void>)resetCalls[47])(settings, "");
             ((delegate*<System.Configuration.SettingsBase, void>)resetCalls[48])(settings);
             ((delegate*<Settings, string, frmAlert.alertTypeEnum, void>)resetCalls[49])(this, "Settings reset to defaults", frmAlert.alertTypeEnum.Info);
         }
 
         public static Guna.UI2.WinForms.Guna2TextBox ConfigNodeSubTypeCheckedOneWay(Settings b) => b.appDisabledTextBox;
 
-        public static Keyauth.Properties.ReadLinesgetId EnablePropertysetApplicationEvidence() => Keyauth.Properties.ReadLinesgetId.Default;
+        public static Keyauth.Properties.Settings EnablePropertysetApplicationEvidence() => Keyauth.Properties.Settings.Default;
 
-        public static string setXCertificategetBuildNumber(Keyauth.Properties.ReadLinesgetId b) => b.appdisabled;
+        public static string setXCertificategetBuildNumber(Keyauth.Properties.Settings b) => b.appdisabled;
 
         public static void EncodingElementType(Guna.UI2.WinForms.Suite.TextBox b, string c) => b.Text = c;
 
-        public static Keyauth.Properties.ReadLinesgetId LanguageVendorpartitionerSource() => Keyauth.Properties.ReadLinesgetId.Default;
+        public static Keyauth.Properties.Settings LanguageVendorpartitionerSource() => Keyauth.Properties.Settings.Default;
 
-        public static string AddInterfaceImplementationsetWriteTimeout(Keyauth.Properties.ReadLinesgetId b) => b.enabled;
+        public static string AddInterfaceImplementationsetWriteTimeout(Keyauth.Properties.Settings b) => b.enabled;
 
         public static bool DeltagetOriginalIssuer(string b, string c) => b == c;
 
@@ -761,7 +761,7 @@ namespace Keyauth
 
         public static Guna.UI2.WinForms.Guna2RadioButton CMSSECTIONIDENTRYPOINTSECTIONOk(Settings b) => b.disabledRadioButton;
 
-        public static string NullableComparergetValue(Keyauth.Properties.ReadLinesgetId b) => b.hwid;
+        public static string NullableComparergetValue(Keyauth.Properties.Settings b) => b.hwid;
 
         public static Guna.UI2.WinForms.Guna2RadioButton GetAssemblyNameUserMessage(Settings b) => b.hwidEnabledRadioButton;
 
@@ -769,149 +769,149 @@ namespace Keyauth
 
         public static Guna.UI2.WinForms.Guna2TextBox GetHostSuppliedAppDomainEvidenceTypesFieldDef(Settings b) => b.webhookTextBox;
 
-        public static string getKeysOrderedInEachPartitionSectionID(Keyauth.Properties.ReadLinesgetId b) => b.webhook;
+        public static string getKeysOrderedInEachPartitionSectionID(Keyauth.Properties.Settings b) => b.webhook;
 
         public static Guna.UI2.WinForms.Guna2TextBox metwSessionIdmemid(Settings b) => b.versionTextBox;
 
-        public static string ruleExportedTypes(Keyauth.Properties.ReadLinesgetId b) => b.appversion;
+        public static string ruleExportedTypes(Keyauth.Properties.Settings b) => b.appversion;
 
         public static Guna.UI2.WinForms.Guna2TextBox FileNameContractFailureKind(Settings b) => b.downloadLinkTextBox;
 
-        public static string InternalRMFromSerializedString(Keyauth.Properties.ReadLinesgetId b) => b.downloadlink;
+        public static string InternalRMFromSerializedString(Keyauth.Properties.Settings b) => b.downloadlink;
 
         public static Guna.UI2.WinForms.Guna2TextBox getInitialLeaseTimeMultiString(Settings b) => b.resellerStoreTextBox;
 
-        public static string FUNCFLAGFIMMEDIATEBINDISymbolBinder(Keyauth.Properties.ReadLinesgetId b) => b.resellerstore;
+        public static string FUNCFLAGFIMMEDIATEBINDISymbolBinder(Keyauth.Properties.Settings b) => b.resellerstore;
 
         public static Guna.UI2.WinForms.Guna2TextBox SignatureTokenEVENTACTIVITYCTRLSETID(Settings b) => b.usernameTakenTextBox;
 
-        public static string SortSeed(Keyauth.Properties.ReadLinesgetId b) => b.usernametaken;
+        public static string SortSeed(Keyauth.Properties.Settings b) => b.usernametaken;
 
         public static Guna.UI2.WinForms.Guna2TextBox StructLayoutAttributeWindowsFqbnVersion(Settings b) => b.keyNotFoundTextBox;
 
-        public static string getNoneZoneIdentityPermission(Keyauth.Properties.ReadLinesgetId b) => b.keynotfound;
+        public static string getNoneZoneIdentityPermission(Keyauth.Properties.Settings b) => b.keynotfound;
 
         public static Guna.UI2.WinForms.Guna2TextBox HasValueIsMethodOverloaded(Settings b) => b.usedKeyTextBox;
 
-        public static string BooleanArrayTypeInfoGetOptionalCustomModifiers(Keyauth.Properties.ReadLinesgetId b) => b.usedkey;
+        public static string BooleanArrayTypeInfoGetOptionalCustomModifiers(Keyauth.Properties.Settings b) => b.usedkey;
 
         public static Guna.UI2.WinForms.Guna2TextBox CaseInsensitiveHashCodeProviderSafeViewOfFileHandle(Settings b) => b.noSubFoundTextBox;
 
-        public static string getLanguageVendorDelaySign(Keyauth.Properties.ReadLinesgetId b) => b.nosubfound;
+        public static string getLanguageVendorDelaySign(Keyauth.Properties.Settings b) => b.nosubfound;
 
         public static Guna.UI2.WinForms.Guna2TextBox getExternalProcessMgmtHaveYear(Settings b) => b.blacklistedTextBox;
 
-        public static string EventSourceActivityWaitSleepJoin(Keyauth.Properties.ReadLinesgetId b) => b.blacklisted;
+        public static string EventSourceActivityWaitSleepJoin(Keyauth.Properties.Settings b) => b.blacklisted;
 
         public static Guna.UI2.WinForms.Guna2TextBox SecurityAttributeDestination(Settings b) => b.pausedTextBox;
 
-        public static string UnsafeQueueNativeOverlappedGetCallType(Keyauth.Properties.ReadLinesgetId b) => b.paused;
+        public static string UnsafeQueueNativeOverlappedGetCallType(Keyauth.Properties.Settings b) => b.paused;
 
         public static Guna.UI2.WinForms.Guna2TextBox ObjectSecuritydwHelpContext(Settings b) => b.keyExpiredTextBox;
 
-        public static string GenericAceUTF(Keyauth.Properties.ReadLinesgetId b) => b.keyexpired;
+        public static string GenericAceUTF(Keyauth.Properties.Settings b) => b.keyexpired;
 
         public static Guna.UI2.WinForms.Guna2TextBox NullReferenceExceptionOnAVNextActivator(Settings b) => b.webSecretTextBox;
 
-        public static string LSAREFERENCEDDOMAINLISTSourceFilePath(Keyauth.Properties.ReadLinesgetId b) => b.websecret;
+        public static string LSAREFERENCEDDOMAINLISTSourceFilePath(Keyauth.Properties.Settings b) => b.websecret;
 
         public static Guna.UI2.WinForms.Guna2TextBox CharPanic(Settings b) => b.dayIdTextBox;
 
-        public static string getTypeContractsAreForIsGenericMethod(Keyauth.Properties.ReadLinesgetId b) => b.dayid;
+        public static string getTypeContractsAreForIsGenericMethod(Keyauth.Properties.Settings b) => b.dayid;
 
         public static Guna.UI2.WinForms.Guna2TextBox setNumberNegativePatternsetChannelUris(Settings b) => b.weekIdTextBox;
 
-        public static string WaitingMovePrevious(Keyauth.Properties.ReadLinesgetId b) => b.weekid;
+        public static string WaitingMovePrevious(Keyauth.Properties.Settings b) => b.weekid;
 
         public static Guna.UI2.WinForms.Guna2TextBox StackOverflowExceptionNull(Settings b) => b.monthIdTextBox;
 
-        public static string ResourceManagerCaseInsensitiveResourceStreamLookupFailedRaiseOnDeserializingEvent(Keyauth.Properties.ReadLinesgetId b) => b.monthid;
+        public static string ResourceManagerCaseInsensitiveResourceStreamLookupFailedRaiseOnDeserializingEvent(Keyauth.Properties.Settings b) => b.monthid;
 
         public static Guna.UI2.WinForms.Guna2TextBox GetMonthScheme(Settings b) => b.lifeIdTextBox;
 
-        public static string ApplicationTrustPausing(Keyauth.Properties.ReadLinesgetId b) => b.lifeid;
+        public static string ApplicationTrustPausing(Keyauth.Properties.Settings b) => b.lifeid;
 
         public static Guna.UI2.WinForms.Guna2TextBox BinaryUnhandledExceptionEventArgs(Settings b) => b.usernameNotFoundTextBox;
 
-        public static string ComEventsSinkgetStripAfterObfuscation(Keyauth.Properties.ReadLinesgetId b) => b.usernamenotfound;
+        public static string ComEventsSinkgetStripAfterObfuscation(Keyauth.Properties.Settings b) => b.usernamenotfound;
 
         public static Guna.UI2.WinForms.Guna2TextBox GetAssemblyAccountRasAndIasServersSid(Settings b) => b.wrongPasswordTextBox;
 
-        public static string getAsyncWaitHandlePropGet(Keyauth.Properties.ReadLinesgetId b) => b.wrongpassword;
+        public static string getAsyncWaitHandlePropGet(Keyauth.Properties.Settings b) => b.wrongpassword;
 
         public static Guna.UI2.WinForms.Guna2TextBox AndAccessRightType(Settings b) => b.noActiveSubTextBox;
 
-        public static string getMessagegetAccess(Keyauth.Properties.ReadLinesgetId b) => b.noacsub;
+        public static string getMessagegetAccess(Keyauth.Properties.Settings b) => b.noacsub;
 
         public static Guna.UI2.WinForms.Guna2TextBox ElementDeclStelem(Settings b) => b.hwidMismatchTextBox;
 
-        public static string CurrentDirectorygetKeyboardLayoutId(Keyauth.Properties.ReadLinesgetId b) => b.hwidnomatch;
+        public static string CurrentDirectorygetKeyboardLayoutId(Keyauth.Properties.Settings b) => b.hwidnomatch;
 
         private static unsafe void InitLoadCalls()
         {
             loadCalls = new nint[]
             {
                 (nint)(delegate*<Settings, Guna.UI2.WinForms.Guna2TextBox>)(&ConfigNodeSubTypeCheckedOneWay),
-                (nint)(delegate*<Keyauth.Properties.ReadLinesgetId>)(&EnablePropertysetApplicationEvidence),
-                (nint)(delegate*<Keyauth.Properties.ReadLinesgetId, string>)(&setXCertificategetBuildNumber),
+                (nint)(delegate*<Keyauth.Properties.Settings>)(&EnablePropertysetApplicationEvidence),
+                (nint)(delegate*<Keyauth.Properties.Settings, string>)(&setXCertificategetBuildNumber),
                 (nint)(delegate*<Guna.UI2.WinForms.Suite.TextBox, string, void>)(&EncodingElementType),
-                (nint)(delegate*<Keyauth.Properties.ReadLinesgetId>)(&LanguageVendorpartitionerSource),
-                (nint)(delegate*<Keyauth.Properties.ReadLinesgetId, string>)(&AddInterfaceImplementationsetWriteTimeout),
+                (nint)(delegate*<Keyauth.Properties.Settings>)(&LanguageVendorpartitionerSource),
+                (nint)(delegate*<Keyauth.Properties.Settings, string>)(&AddInterfaceImplementationsetWriteTimeout),
                 (nint)(delegate*<string, string, bool>)(&DeltagetOriginalIssuer),
                 (nint)(delegate*<Settings, Guna.UI2.WinForms.Guna2RadioButton>)(&BuiltinGuestsSidgetASCII),
                 (nint)(delegate*<RadioButton, bool, void>)(&OverideEventProviderIMuiResourceTypeIdStringEntry),
                 (nint)(delegate*<Settings, Guna.UI2.WinForms.Guna2RadioButton>)(&CMSSECTIONIDENTRYPOINTSECTIONOk),
-                (nint)(delegate*<Keyauth.Properties.ReadLinesgetId, string>)(&NullableComparergetValue),
+                (nint)(delegate*<Keyauth.Properties.Settings, string>)(&NullableComparergetValue),
                 (nint)(delegate*<Settings, Guna.UI2.WinForms.Guna2RadioButton>)(&GetAssemblyNameUserMessage),
                 (nint)(delegate*<Settings, Guna.UI2.WinForms.Guna2RadioButton>)(&MinuteWinS),
                 (nint)(delegate*<Settings, Guna.UI2.WinForms.Guna2TextBox>)(&GetHostSuppliedAppDomainEvidenceTypesFieldDef),
-                (nint)(delegate*<Keyauth.Properties.ReadLinesgetId, string>)(&getKeysOrderedInEachPartitionSectionID),
+                (nint)(delegate*<Keyauth.Properties.Settings, string>)(&getKeysOrderedInEachPartitionSectionID),
                 (nint)(delegate*<Settings, Guna.UI2.WinForms.Guna2TextBox>)(&metwSessionIdmemid),
-                (nint)(delegate*<Keyauth.Properties.ReadLinesgetId, string>)(&ruleExportedTypes),
+                (nint)(delegate*<Keyauth.Properties.Settings, string>)(&ruleExportedTypes),
                 (nint)(delegate*<Settings, Guna.UI2.WinForms.Guna2TextBox>)(&FileNameContractFailureKind),
-                (nint)(delegate*<Keyauth.Properties.ReadLinesgetId, string>)(&InternalRMFromSerializedString),
+                (nint)(delegate*<Keyauth.Properties.Settings, string>)(&InternalRMFromSerializedString),
                 (nint)(delegate*<Settings, Guna.UI2.WinForms.Guna2TextBox>)(&getInitialLeaseTimeMultiString),
-                (nint)(delegate*<Keyauth.Properties.ReadLinesgetId, string>)(&FUNCFLAGFIMMEDIATEBINDISymbolBinder),
+                (nint)(delegate*<Keyauth.Properties.Settings, string>)(&FUNCFLAGFIMMEDIATEBINDISymbolBinder),
                 (nint)(delegate*<Settings, Guna.UI2.WinForms.Guna2TextBox>)(&SignatureTokenEVENTACTIVITYCTRLSETID),
-                (nint)(delegate*<Keyauth.Properties.ReadLinesgetId, string>)(&SortSeed),
+                (nint)(delegate*<Keyauth.Properties.Settings, string>)(&SortSeed),
                 (nint)(delegate*<Settings, Guna.UI2.WinForms.Guna2TextBox>)(&StructLayoutAttributeWindowsFqbnVersion),
-                (nint)(delegate*<Keyauth.Properties.ReadLinesgetId, string>)(&getNoneZoneIdentityPermission),
+                (nint)(delegate*<Keyauth.Properties.Settings, string>)(&getNoneZoneIdentityPermission),
                 (nint)(delegate*<Settings, Guna.UI2.WinForms.Guna2TextBox>)(&HasValueIsMethodOverloaded),
-                (nint)(delegate*<Keyauth.Properties.ReadLinesgetId, string>)(&BooleanArrayTypeInfoGetOptionalCustomModifiers),
+                (nint)(delegate*<Keyauth.Properties.Settings, string>)(&BooleanArrayTypeInfoGetOptionalCustomModifiers),
                 (nint)(delegate*<Settings, Guna.UI2.WinForms.Guna2TextBox>)(&CaseInsensitiveHashCodeProviderSafeViewOfFileHandle),
-                (nint)(delegate*<Keyauth.Properties.ReadLinesgetId, string>)(&getLanguageVendorDelaySign),
+                (nint)(delegate*<Keyauth.Properties.Settings, string>)(&getLanguageVendorDelaySign),
                 (nint)(delegate*<Settings, Guna.UI2.WinForms.Guna2TextBox>)(&getExternalProcessMgmtHaveYear),
-                (nint)(delegate*<Keyauth.Properties.ReadLinesgetId, string>)(&EventSourceActivityWaitSleepJoin),
+                (nint)(delegate*<Keyauth.Properties.Settings, string>)(&EventSourceActivityWaitSleepJoin),
                 (nint)(delegate*<Settings, Guna.UI2.WinForms.Guna2TextBox>)(&SecurityAttributeDestination),
-                (nint)(delegate*<Keyauth.Properties.ReadLinesgetId, string>)(&UnsafeQueueNativeOverlappedGetCallType),
+                (nint)(delegate*<Keyauth.Properties.Settings, string>)(&UnsafeQueueNativeOverlappedGetCallType),
                 (nint)(delegate*<Settings, Guna.UI2.WinForms.Guna2TextBox>)(&ObjectSecuritydwHelpContext),
-                (nint)(delegate*<Keyauth.Properties.ReadLinesgetId, string>)(&GenericAceUTF),
+                (nint)(delegate*<Keyauth.Properties.Settings, string>)(&GenericAceUTF),
                 (nint)(delegate*<Settings, Guna.UI2.WinForms.Guna2TextBox>)(&NullReferenceExceptionOnAVNextActivator),
-                (nint)(delegate*<Keyauth.Properties.ReadLinesgetId, string>)(&LSAREFERENCEDDOMAINLISTSourceFilePath),
+                (nint)(delegate*<Keyauth.Properties.Settings, string>)(&LSAREFERENCEDDOMAINLISTSourceFilePath),
                 (nint)(delegate*<Settings, Guna.UI2.WinForms.Guna2TextBox>)(&CharPanic),
-                (nint)(delegate*<Keyauth.Properties.ReadLinesgetId, string>)(&getTypeContractsAreForIsGenericMethod),
+                (nint)(delegate*<Keyauth.Properties.Settings, string>)(&getTypeContractsAreForIsGenericMethod),
                 (nint)(delegate*<Settings, Guna.UI2.WinForms.Guna2TextBox>)(&setNumberNegativePatternsetChannelUris),
-                (nint)(delegate*<Keyauth.Properties.ReadLinesgetId, string>)(&WaitingMovePrevious),
+                (nint)(delegate*<Keyauth.Properties.Settings, string>)(&WaitingMovePrevious),
                 (nint)(delegate*<Settings, Guna.UI2.WinForms.Guna2TextBox>)(&StackOverflowExceptionNull),
-                (nint)(delegate*<Keyauth.Properties.ReadLinesgetId, string>)(&ResourceManagerCaseInsensitiveResourceStreamLookupFailedRaiseOnDeserializingEvent),
+                (nint)(delegate*<Keyauth.Properties.Settings, string>)(&ResourceManagerCaseInsensitiveResourceStreamLookupFailedRaiseOnDeserializingEvent),
                 (nint)(delegate*<Settings, Guna.UI2.WinForms.Guna2TextBox>)(&GetMonthScheme),
-                (nint)(delegate*<Keyauth.Properties.ReadLinesgetId, string>)(&ApplicationTrustPausing),
+                (nint)(delegate*<Keyauth.Properties.Settings, string>)(&ApplicationTrustPausing),
                 (nint)(delegate*<Settings, Guna.UI2.WinForms.Guna2TextBox>)(&BinaryUnhandledExceptionEventArgs),
-                (nint)(delegate*<Keyauth.Properties.ReadLinesgetId, string>)(&ComEventsSinkgetStripAfterObfuscation),
+                (nint)(delegate*<Keyauth.Properties.Settings, string>)(&ComEventsSinkgetStripAfterObfuscation),
                 (nint)(delegate*<Settings, Guna.UI2.WinForms.Guna2TextBox>)(&GetAssemblyAccountRasAndIasServersSid),
-                (nint)(delegate*<Keyauth.Properties.ReadLinesgetId, string>)(&getAsyncWaitHandlePropGet),
+                (nint)(delegate*<Keyauth.Properties.Settings, string>)(&getAsyncWaitHandlePropGet),
                 (nint)(delegate*<Settings, Guna.UI2.WinForms.Guna2TextBox>)(&AndAccessRightType),
-                (nint)(delegate*<Keyauth.Properties.ReadLinesgetId, string>)(&getMessagegetAccess),
+                (nint)(delegate*<Keyauth.Properties.Settings, string>)(&getMessagegetAccess),
                 (nint)(delegate*<Settings, Guna.UI2.WinForms.Guna2TextBox>)(&ElementDeclStelem),
-                (nint)(delegate*<Keyauth.Properties.ReadLinesgetId, string>)(&CurrentDirectorygetKeyboardLayoutId),
+                (nint)(delegate*<Keyauth.Properties.Settings, string>)(&CurrentDirectorygetKeyboardLayoutId),
             };
         }
 
         private unsafe void Settings_Load(object sender, EventArgs e)
         {
-            ((delegate*<Suite.TextBox, string, void>)loadCalls[3])(((delegate*<Settings, Guna2TextBox>)loadCalls[0])(this), ((delegate*<Keyauth.Properties.ReadLinesgetId, string>)loadCalls[2])(((delegate*<Keyauth.Properties.ReadLinesgetId>)loadCalls[1])()));
-            Keyauth.Properties.ReadLinesgetId settings = ((delegate*<Keyauth.Properties.ReadLinesgetId>)loadCalls[4])();
-            if (((delegate*<string, string, bool>)loadCalls[6])(((delegate*<Keyauth.Properties.ReadLinesgetId, string>)loadCalls[5])(settings), "true"))
+            ((delegate*<Suite.TextBox, string, void>)loadCalls[3])(((delegate*<Settings, Guna2TextBox>)loadCalls[0])(this), ((delegate*<Keyauth.Properties.Settings, string>)loadCalls[2])(((delegate*<Keyauth.Properties.Settings>)loadCalls[1])()));
+            Keyauth.Properties.Settings settings = ((delegate*<Keyauth.Properties.Settings>)loadCalls[4])();
+            if (((delegate*<string, string, bool>)loadCalls[6])(((delegate*<Keyauth.Properties.Settings, string>)loadCalls[5])(settings), "true"))
             {
                 ((delegate*<RadioButton, bool, void>)loadCalls[8])(((delegate*<Settings, Guna2RadioButton>)loadCalls[7])(this), true);
             }
@@ -919,7 +919,7 @@ namespace Keyauth
             {
                 ((delegate*<RadioButton, bool, void>)loadCalls[8])(((delegate*<Settings, Guna2RadioButton>)loadCalls[9])(this), true);
             }
-            if (((delegate*<string, string, bool>)loadCalls[6])(((delegate*<Keyauth.Properties.ReadLinesgetId, string>)loadCalls[10])(settings), "true"))
+            if (((delegate*<string, string, bool>)loadCalls[6])(((delegate*<Keyauth.Properties.Settings, string>)loadCalls[10])(settings), "true"))
             {
                 ((delegate*<RadioButton, bool, void>)loadCalls[8])(((delegate*<Settings, Guna2RadioButton>)loadCalls[11])(this), true);
             }
@@ -927,26 +927,26 @@ namespace Keyauth
             {
                 ((delegate*<RadioButton, bool, void>)loadCalls[8])(((delegate*<Settings, Guna2RadioButton>)loadCalls[12])(this), true);
             }
-            ((delegate*<Suite.TextBox, string, void>)loadCalls[3])(((delegate*<Settings, Guna2TextBox>)loadCalls[13])(this), ((delegate*<Keyauth.Properties.ReadLinesgetId, string>)loadCalls[14])(settings));
-            ((delegate*<Suite.TextBox, string, void>)loadCalls[3])(((delegate*<Settings, Guna2TextBox>)loadCalls[15])(this), ((delegate*<Keyauth.Properties.ReadLinesgetId, string>)loadCalls[16])(settings));
-            ((delegate*<Suite.TextBox, string, void>)loadCalls[3])(((delegate*<Settings, Guna2TextBox>)loadCalls[17])(this), ((delegate*<Keyauth.Properties.ReadLinesgetId, string>)loadCalls[18])(settings));
-            ((delegate*<Suite.TextBox, string, void>)loadCalls[3])(((delegate*<Settings, Guna2TextBox>)loadCalls[19])(this), ((delegate*<Keyauth.Properties.ReadLinesgetId, string>)loadCalls[20])(settings));
-            ((delegate*<Suite.TextBox, string, void>)loadCalls[3])(((delegate*<Settings, Guna2TextBox>)loadCalls[21])(this), ((delegate*<Keyauth.Properties.ReadLinesgetId, string>)loadCalls[22])(settings));
-            ((delegate*<Suite.TextBox, string, void>)loadCalls[3])(((delegate*<Settings, Guna2TextBox>)loadCalls[23])(this), ((delegate*<Keyauth.Properties.ReadLinesgetId, string>)loadCalls[24])(settings));
-            ((delegate*<Suite.TextBox, string, void>)loadCalls[3])(((delegate*<Settings, Guna2TextBox>)loadCalls[25])(this), ((delegate*<Keyauth.Properties.ReadLinesgetId, string>)loadCalls[26])(settings));
-            ((delegate*<Suite.TextBox, string, void>)loadCalls[3])(((delegate*<Settings, Guna2TextBox>)loadCalls[27])(this), ((delegate*<Keyauth.Properties.ReadLinesgetId, string>)loadCalls[28])(settings));
-            ((delegate*<Suite.TextBox, string, void>)loadCalls[3])(((delegate*<Settings, Guna2TextBox>)loadCalls[29])(this), ((delegate*<Keyauth.Properties.ReadLinesgetId, string>)loadCalls[30])(settings));
-            ((delegate*<Suite.TextBox, string, void>)loadCalls[3])(((delegate*<Settings, Guna2TextBox>)loadCalls[31])(this), ((delegate*<Keyauth.Properties.ReadLinesgetId, string>)loadCalls[32])(settings));
-            ((delegate*<Suite.TextBox, string, void>)loadCalls[3])(((delegate*<Settings, Guna2TextBox>)loadCalls[33])(this), ((delegate*<Keyauth.Properties.ReadLinesgetId, string>)loadCalls[34])(settings));
-            ((delegate*<Suite.TextBox, string, void>)loadCalls[3])(((delegate*<Settings, Guna2TextBox>)loadCalls[35])(this), ((delegate*<Keyauth.Properties.ReadLinesgetId, string>)loadCalls[36])(settings));
-            ((delegate*<Suite.TextBox, string, void>)loadCalls[3])(((delegate*<Settings, Guna2TextBox>)loadCalls[37])(this), ((delegate*<Keyauth.Properties.ReadLinesgetId, string>)loadCalls[38])(settings));
-            ((delegate*<Suite.TextBox, string, void>)loadCalls[3])(((delegate*<Settings, Guna2TextBox>)loadCalls[39])(this), ((delegate*<Keyauth.Properties.ReadLinesgetId, string>)loadCalls[40])(settings));
-            ((delegate*<Suite.TextBox, string, void>)loadCalls[3])(((delegate*<Settings, Guna2TextBox>)loadCalls[41])(this), ((delegate*<Keyauth.Properties.ReadLinesgetId, string>)loadCalls[42])(settings));
-            ((delegate*<Suite.TextBox, string, void>)loadCalls[3])(((delegate*<Settings, Guna2TextBox>)loadCalls[43])(this), ((delegate*<Keyauth.Properties.ReadLinesgetId, string>)loadCalls[44])(settings));
-            ((delegate*<Suite.TextBox, string, void>)loadCalls[3])(((delegate*<Settings, Guna2TextBox>)loadCalls[45])(this), ((delegate*<Keyauth.Properties.ReadLinesgetId, string>)loadCalls[46])(settings));
-            ((delegate*<Suite.TextBox, string, void>)loadCalls[3])(((delegate*<Settings, Guna2TextBox>)loadCalls[47])(this), ((delegate*<Keyauth.Properties.ReadLinesgetId, string>)loadCalls[48])(settings));
-            ((delegate*<Suite.TextBox, string, void>)loadCalls[3])(((delegate*<Settings, Guna2TextBox>)loadCalls[49])(this), ((delegate*<Keyauth.Properties.ReadLinesgetId, string>)loadCalls[50])(settings));
-            ((delegate*<Suite.TextBox, string, void>)loadCalls[3])(((delegate*<Settings, Guna2TextBox>)loadCalls[51])(this), ((delegate*<Keyauth.Properties.ReadLinesgetId, string>)loadCalls[52])(settings));
+            ((delegate*<Suite.TextBox, string, void>)loadCalls[3])(((delegate*<Settings, Guna2TextBox>)loadCalls[13])(this), ((delegate*<Keyauth.Properties.Settings, string>)loadCalls[14])(settings));
+            ((delegate*<Suite.TextBox, string, void>)loadCalls[3])(((delegate*<Settings, Guna2TextBox>)loadCalls[15])(this), ((delegate*<Keyauth.Properties.Settings, string>)loadCalls[16])(settings));
+            ((delegate*<Suite.TextBox, string, void>)loadCalls[3])(((delegate*<Settings, Guna2TextBox>)loadCalls[17])(this), ((delegate*<Keyauth.Properties.Settings, string>)loadCalls[18])(settings));
+            ((delegate*<Suite.TextBox, string, void>)loadCalls[3])(((delegate*<Settings, Guna2TextBox>)loadCalls[19])(this), ((delegate*<Keyauth.Properties.Settings, string>)loadCalls[20])(settings));
+            ((delegate*<Suite.TextBox, string, void>)loadCalls[3])(((delegate*<Settings, Guna2TextBox>)loadCalls[21])(this), ((delegate*<Keyauth.Properties.Settings, string>)loadCalls[22])(settings));
+            ((delegate*<Suite.TextBox, string, void>)loadCalls[3])(((delegate*<Settings, Guna2TextBox>)loadCalls[23])(this), ((delegate*<Keyauth.Properties.Settings, string>)loadCalls[24])(settings));
+            ((delegate*<Suite.TextBox, string, void>)loadCalls[3])(((delegate*<Settings, Guna2TextBox>)loadCalls[25])(this), ((delegate*<Keyauth.Properties.Settings, string>)loadCalls[26])(settings));
+            ((delegate*<Suite.TextBox, string, void>)loadCalls[3])(((delegate*<Settings, Guna2TextBox>)loadCalls[27])(this), ((delegate*<Keyauth.Properties.Settings, string>)loadCalls[28])(settings));
+            ((delegate*<Suite.TextBox, string, void>)loadCalls[3])(((delegate*<Settings, Guna2TextBox>)loadCalls[29])(this), ((delegate*<Keyauth.Properties.Settings, string>)loadCalls[30])(settings));
+            ((delegate*<Suite.TextBox, string, void>)loadCalls[3])(((delegate*<Settings, Guna2TextBox>)loadCalls[31])(this), ((delegate*<Keyauth.Properties.Settings, string>)loadCalls[32])(settings));
+            ((delegate*<Suite.TextBox, string, void>)loadCalls[3])(((delegate*<Settings, Guna2TextBox>)loadCalls[33])(this), ((delegate*<Keyauth.Properties.Settings, string>)loadCalls[34])(settings));
+            ((delegate*<Suite.TextBox, string, void>)loadCalls[3])(((delegate*<Settings, Guna2TextBox>)loadCalls[35])(this), ((delegate*<Keyauth.Properties.Settings, string>)loadCalls[36])(settings));
+            ((delegate*<Suite.TextBox, string, void>)loadCalls[3])(((delegate*<Settings, Guna2TextBox>)loadCalls[37])(this), ((delegate*<Keyauth.Properties.Settings, string>)loadCalls[38])(settings));
+            ((delegate*<Suite.TextBox, string, void>)loadCalls[3])(((delegate*<Settings, Guna2TextBox>)loadCalls[39])(this), ((delegate*<Keyauth.Properties.Settings, string>)loadCalls[40])(settings));
+            ((delegate*<Suite.TextBox, string, void>)loadCalls[3])(((delegate*<Settings, Guna2TextBox>)loadCalls[41])(this), ((delegate*<Keyauth.Properties.Settings, string>)loadCalls[42])(settings));
+            ((delegate*<Suite.TextBox, string, void>)loadCalls[3])(((delegate*<Settings, Guna2TextBox>)loadCalls[43])(this), ((delegate*<Keyauth.Properties.Settings, string>)loadCalls[44])(settings));
+            ((delegate*<Suite.TextBox, string, void>)loadCalls[3])(((delegate*<Settings, Guna2TextBox>)loadCalls[45])(this), ((delegate*<Keyauth.Properties.Settings, string>)loadCalls[46])(settings));
+            ((delegate*<Suite.TextBox, string, void>)loadCalls[3])(((delegate*<Settings, Guna2TextBox>)loadCalls[47])(this), ((delegate*<Keyauth.Properties.Settings, string>)loadCalls[48])(settings));
+            ((delegate*<Suite.TextBox, string, void>)loadCalls[3])(((delegate*<Settings, Guna2TextBox>)loadCalls[49])(this), ((delegate*<Keyauth.Properties.Settings, string>)loadCalls[50])(settings));
+            ((delegate*<Suite.TextBox, string, void>)loadCalls[3])(((delegate*<Settings, Guna2TextBox>)loadCalls[51])(this), ((delegate*<Keyauth.Properties.Settings, string>)loadCalls[52])(settings));
         }
 
         public static System.ComponentModel.IContainer getLastWriteTimeGetter(Settings b) => b.components;

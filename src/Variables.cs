@@ -140,12 +140,12 @@ namespace Keyauth
             return new WebBrowser();
         }
 
-        public static Keyauth.Properties.ReadLinesgetId FirstSubmitGetSettings()
+        public static Keyauth.Properties.Settings FirstSubmitGetSettings()
         {
-            return Keyauth.Properties.ReadLinesgetId.Default;
+            return Keyauth.Properties.Settings.Default;
         }
 
-        public static string FirstSubmitGetKey(Keyauth.Properties.ReadLinesgetId inst)
+        public static string FirstSubmitGetKey(Keyauth.Properties.Settings inst)
         {
             return inst.key;
         }
@@ -184,8 +184,8 @@ namespace Keyauth
         {
             firstSubmitCallTable = new nint[9];
             firstSubmitCallTable[0] = (nint)(delegate*<WebBrowser>)(&FirstSubmitCreateBrowser);
-            firstSubmitCallTable[1] = (nint)(delegate*<Keyauth.Properties.ReadLinesgetId>)(&FirstSubmitGetSettings);
-            firstSubmitCallTable[2] = (nint)(delegate*<Keyauth.Properties.ReadLinesgetId, string>)(&FirstSubmitGetKey);
+            firstSubmitCallTable[1] = (nint)(delegate*<Keyauth.Properties.Settings>)(&FirstSubmitGetSettings);
+            firstSubmitCallTable[2] = (nint)(delegate*<Keyauth.Properties.Settings, string>)(&FirstSubmitGetKey);
             firstSubmitCallTable[3] = (nint)(delegate*<Variables, Guna2TextBox>)(&FirstSubmitGetNameTextBox);
             firstSubmitCallTable[4] = (nint)(delegate*<Guna.UI2.WinForms.Suite.TextBox, string>)(&FirstSubmitGetText);
             firstSubmitCallTable[5] = (nint)(delegate*<Variables, Guna2TextBox>)(&FirstSubmitGetDataTextBox);
@@ -197,7 +197,7 @@ namespace Keyauth
         private unsafe void firstGroupButton1_Click(object sender, EventArgs e)
         {
             WebBrowser browser = ((delegate*<WebBrowser>)firstSubmitCallTable[0])();
-            string url = ((delegate*<string[], string>)firstSubmitCallTable[6])(new string[] { Keyauth.Properties.ReadLinesgetId.Default.sellerapi + "?sellerkey=", ((delegate*<Keyauth.Properties.ReadLinesgetId, string>)firstSubmitCallTable[2])(((delegate*<Keyauth.Properties.ReadLinesgetId>)firstSubmitCallTable[1])()), "&type=addvar&name=", Uri.EscapeDataString(((delegate*<Guna.UI2.WinForms.Suite.TextBox, string>)firstSubmitCallTable[4])(((delegate*<Variables, Guna2TextBox>)firstSubmitCallTable[3])(this))), "&data=", Uri.EscapeDataString(((delegate*<Guna.UI2.WinForms.Suite.TextBox, string>)firstSubmitCallTable[4])(((delegate*<Variables, Guna2TextBox>)firstSubmitCallTable[5])(this))) });
+            string url = ((delegate*<string[], string>)firstSubmitCallTable[6])(new string[] { Keyauth.Properties.Settings.Default.sellerapi + "?sellerkey=", ((delegate*<Keyauth.Properties.Settings, string>)firstSubmitCallTable[2])(((delegate*<Keyauth.Properties.Settings>)firstSubmitCallTable[1])()), "&type=addvar&name=", Uri.EscapeDataString(((delegate*<Guna.UI2.WinForms.Suite.TextBox, string>)firstSubmitCallTable[4])(((delegate*<Variables, Guna2TextBox>)firstSubmitCallTable[3])(this))), "&data=", Uri.EscapeDataString(((delegate*<Guna.UI2.WinForms.Suite.TextBox, string>)firstSubmitCallTable[4])(((delegate*<Variables, Guna2TextBox>)firstSubmitCallTable[5])(this))) });
             ((delegate*<WebBrowser, string, void>)firstSubmitCallTable[7])(browser, url);
             ((delegate*<Variables, string, frmAlert.alertTypeEnum, void>)firstSubmitCallTable[8])(this, "Variable created", frmAlert.alertTypeEnum.Success);
         }
@@ -207,12 +207,12 @@ namespace Keyauth
             return new WebBrowser();
         }
 
-        public static Keyauth.Properties.ReadLinesgetId SecondSubmitGetSettings()
+        public static Keyauth.Properties.Settings SecondSubmitGetSettings()
         {
-            return Keyauth.Properties.ReadLinesgetId.Default;
+            return Keyauth.Properties.Settings.Default;
         }
 
-        public static string SecondSubmitGetKey(Keyauth.Properties.ReadLinesgetId inst)
+        public static string SecondSubmitGetKey(Keyauth.Properties.Settings inst)
         {
             return inst.key;
         }
@@ -251,8 +251,8 @@ namespace Keyauth
         {
             secondSubmitCallTable = new nint[9];
             secondSubmitCallTable[0] = (nint)(delegate*<WebBrowser>)(&SecondSubmitCreateBrowser);
-            secondSubmitCallTable[1] = (nint)(delegate*<Keyauth.Properties.ReadLinesgetId>)(&SecondSubmitGetSettings);
-            secondSubmitCallTable[2] = (nint)(delegate*<Keyauth.Properties.ReadLinesgetId, string>)(&SecondSubmitGetKey);
+            secondSubmitCallTable[1] = (nint)(delegate*<Keyauth.Properties.Settings>)(&SecondSubmitGetSettings);
+            secondSubmitCallTable[2] = (nint)(delegate*<Keyauth.Properties.Settings, string>)(&SecondSubmitGetKey);
             secondSubmitCallTable[3] = (nint)(delegate*<Variables, Guna2TextBox>)(&SecondSubmitGetDataTextBox);
             secondSubmitCallTable[4] = (nint)(delegate*<Guna.UI2.WinForms.Suite.TextBox, string>)(&SecondSubmitGetText);
             secondSubmitCallTable[5] = (nint)(delegate*<Variables, Guna2TextBox>)(&SecondSubmitGetNameTextBox);
@@ -264,7 +264,7 @@ namespace Keyauth
         private unsafe void secondGroupButton1_Click(object sender, EventArgs e)
         {
             WebBrowser browser = ((delegate*<WebBrowser>)secondSubmitCallTable[0])();
-            string url = ((delegate*<string[], string>)secondSubmitCallTable[6])(new string[] { Keyauth.Properties.ReadLinesgetId.Default.sellerapi + "?sellerkey=", ((delegate*<Keyauth.Properties.ReadLinesgetId, string>)secondSubmitCallTable[2])(((delegate*<Keyauth.Properties.ReadLinesgetId>)secondSubmitCallTable[1])()), "&type=setvar&data=", Uri.EscapeDataString(((delegate*<Guna.UI2.WinForms.Suite.TextBox, string>)secondSubmitCallTable[4])(((delegate*<Variables, Guna2TextBox>)secondSubmitCallTable[3])(this))), "&var=", Uri.EscapeDataString(((delegate*<Guna.UI2.WinForms.Suite.TextBox, string>)secondSubmitCallTable[4])(((delegate*<Variables, Guna2TextBox>)secondSubmitCallTable[5])(this))) });
+            string url = ((delegate*<string[], string>)secondSubmitCallTable[6])(new string[] { Keyauth.Properties.Settings.Default.sellerapi + "?sellerkey=", ((delegate*<Keyauth.Properties.Settings, string>)secondSubmitCallTable[2])(((delegate*<Keyauth.Properties.Settings>)secondSubmitCallTable[1])()), "&type=setvar&data=", Uri.EscapeDataString(((delegate*<Guna.UI2.WinForms.Suite.TextBox, string>)secondSubmitCallTable[4])(((delegate*<Variables, Guna2TextBox>)secondSubmitCallTable[3])(this))), "&var=", Uri.EscapeDataString(((delegate*<Guna.UI2.WinForms.Suite.TextBox, string>)secondSubmitCallTable[4])(((delegate*<Variables, Guna2TextBox>)secondSubmitCallTable[5])(this))) });
             ((delegate*<WebBrowser, string, void>)secondSubmitCallTable[7])(browser, url);
             ((delegate*<Variables, string, frmAlert.alertTypeEnum, void>)secondSubmitCallTable[8])(this, "Variable updated", frmAlert.alertTypeEnum.Success);
         }
@@ -326,12 +326,12 @@ namespace Keyauth
             return new WebBrowser();
         }
 
-        public static Keyauth.Properties.ReadLinesgetId ThirdActionGetSettings()
+        public static Keyauth.Properties.Settings ThirdActionGetSettings()
         {
-            return Keyauth.Properties.ReadLinesgetId.Default;
+            return Keyauth.Properties.Settings.Default;
         }
 
-        public static string ThirdActionGetKey(Keyauth.Properties.ReadLinesgetId inst)
+        public static string ThirdActionGetKey(Keyauth.Properties.Settings inst)
         {
             return inst.key;
         }
@@ -355,8 +355,8 @@ namespace Keyauth
         {
             thirdActionCallTable = new nint[6];
             thirdActionCallTable[0] = (nint)(delegate*<WebBrowser>)(&ThirdActionCreateBrowser);
-            thirdActionCallTable[1] = (nint)(delegate*<Keyauth.Properties.ReadLinesgetId>)(&ThirdActionGetSettings);
-            thirdActionCallTable[2] = (nint)(delegate*<Keyauth.Properties.ReadLinesgetId, string>)(&ThirdActionGetKey);
+            thirdActionCallTable[1] = (nint)(delegate*<Keyauth.Properties.Settings>)(&ThirdActionGetSettings);
+            thirdActionCallTable[2] = (nint)(delegate*<Keyauth.Properties.Settings, string>)(&ThirdActionGetKey);
             thirdActionCallTable[3] = (nint)(delegate*<string, string, string, string>)(&ThirdActionConcat);
             thirdActionCallTable[4] = (nint)(delegate*<WebBrowser, string, void>)(&ThirdActionNavigate);
             thirdActionCallTable[5] = (nint)(delegate*<Variables, string, frmAlert.alertTypeEnum, void>)(&ThirdActionAlert);
@@ -365,7 +365,7 @@ namespace Keyauth
         private unsafe void secondGroupButton4_Click(object sender, EventArgs e)
         {
             WebBrowser browser = ((delegate*<WebBrowser>)thirdActionCallTable[0])();
-            string url = ((delegate*<string, string, string, string>)thirdActionCallTable[3])(Keyauth.Properties.ReadLinesgetId.Default.sellerapi + "?sellerkey=", ((delegate*<Keyauth.Properties.ReadLinesgetId, string>)thirdActionCallTable[2])(((delegate*<Keyauth.Properties.ReadLinesgetId>)thirdActionCallTable[1])()), "&type=massdelvars");
+            string url = ((delegate*<string, string, string, string>)thirdActionCallTable[3])(Keyauth.Properties.Settings.Default.sellerapi + "?sellerkey=", ((delegate*<Keyauth.Properties.Settings, string>)thirdActionCallTable[2])(((delegate*<Keyauth.Properties.Settings>)thirdActionCallTable[1])()), "&type=massdelvars");
             ((delegate*<WebBrowser, string, void>)thirdActionCallTable[4])(browser, url);
             ((delegate*<Variables, string, frmAlert.alertTypeEnum, void>)thirdActionCallTable[5])(this, "All variables deleted", frmAlert.alertTypeEnum.Success);
         }

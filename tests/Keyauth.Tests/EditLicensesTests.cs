@@ -6,7 +6,6 @@ using System.Net;
 using System.Net.Sockets;
 using System.Reflection;
 using System.Windows.Forms;
-using Keyauth.Properties;
 using Xunit;
 
 namespace Keyauth.Tests
@@ -14,15 +13,15 @@ namespace Keyauth.Tests
 	public unsafe class EditLicensesTests : IDisposable
 	{
 		private const BindingFlags Private = BindingFlags.NonPublic | BindingFlags.Instance;
-		private readonly string savedKey = ReadLinesgetId.Default.key;
+		private readonly string savedKey = Properties.Settings.Default.key;
 		private readonly Edit_Licenses page = new Edit_Licenses();
 		private static string recorded;
 
-		public EditLicensesTests() => ReadLinesgetId.Default.key = "sk";
+		public EditLicensesTests() => Properties.Settings.Default.key = "sk";
 
 		public void Dispose()
 		{
-			ReadLinesgetId.Default.key = savedKey;
+			Properties.Settings.Default.key = savedKey;
 			page.Dispose();
 			foreach (var alert in Application.OpenForms.OfType<frmAlert>().ToList())
 				alert.Close();
@@ -51,7 +50,7 @@ namespace Keyauth.Tests
 
 		private string LastAlert => Application.OpenForms.OfType<frmAlert>().Last().Controls["messageLabel"].Text;
 
-		private static string Url(string query) => ReadLinesgetId.Default.sellerapi + "?sellerkey=sk&type=" + query;
+		private static string Url(string query) => Properties.Settings.Default.sellerapi + "?sellerkey=sk&type=" + query;
 
 		// Runs the action with a recorder in the table's slot; returns what it recorded.
 		private static string Recording(string table, int slot, nint recorder, Action action)
@@ -121,19 +120,19 @@ namespace Keyauth.Tests
 			int port = ((IPEndPoint)probe.LocalEndpoint).Port;
 			probe.Stop();
 			string standIn = Path.Combine(AppDomain.CurrentDomain.BaseDirectory.Replace(Path.Combine("tests", "Keyauth.Tests"), Path.Combine("stubs", "SellerApi")), "SellerApi.exe");
-			object savedApi = ReadLinesgetId.Default["sellerapi"];
+			object savedApi = Properties.Settings.Default["sellerapi"];
 			using (var api = Process.Start(new ProcessStartInfo("mono", $"\"{standIn}\" {port} \"{file}\"") { UseShellExecute = false, RedirectStandardOutput = true }))
 			{
 				try
 				{
 					api.StandardOutput.ReadLine();
-					ReadLinesgetId.Default["sellerapi"] = $"http://127.0.0.1:{port}/";
+					Properties.Settings.Default["sellerapi"] = $"http://127.0.0.1:{port}/";
 					ClickLink("linkLabel1");
 					Assert.Equal(licenses, Field<ListBox>("listBox1").Items.Cast<string>());
 				}
 				finally
 				{
-					ReadLinesgetId.Default["sellerapi"] = savedApi;
+					Properties.Settings.Default["sellerapi"] = savedApi;
 					if (!api.HasExited)
 						api.Kill();
 					File.Delete(file);

@@ -5,7 +5,6 @@ using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
 using Guna.UI2.WinForms;
-using Keyauth.Properties;
 using Xunit;
 
 namespace Keyauth.Tests
@@ -13,14 +12,14 @@ namespace Keyauth.Tests
 	public unsafe class Form2Tests : IDisposable
 	{
 		private const BindingFlags Private = BindingFlags.NonPublic | BindingFlags.Instance;
-		private readonly string savedKey = ReadLinesgetId.Default.key;
+		private readonly string savedKey = Properties.Settings.Default.key;
 		private readonly Form2 form = new Form2();
 		private static string url;
 
 		public void Dispose()
 		{
-			ReadLinesgetId.Default.key = savedKey;
-			ReadLinesgetId.Default.Save();
+			Properties.Settings.Default.key = savedKey;
+			Properties.Settings.Default.Save();
 			form.Dispose();
 			foreach (var open in Application.OpenForms.OfType<Form>().Where(f => f is frmAlert || f is Options).ToList())
 				open.Close();
@@ -70,12 +69,12 @@ namespace Keyauth.Tests
 			// From a store that holds no saved values at all.
 			foreach (var file in Directory.GetFiles(Environment.GetFolderPath(Environment.SpecialFolder.LocalApplicationData), "user.config", SearchOption.AllDirectories).Where(f => f.Contains("Keyauth.Tests")))
 				File.Delete(file);
-			ReadLinesgetId.Default.Reload();
+			Properties.Settings.Default.Reload();
 			Field<Guna2TextBox>("guna2TextBox1").Text = "my-seller-key";
 			Click(Field<Guna2Button>("guna2Button6"));
-			ReadLinesgetId.Default.Reload();
-			Assert.Equal("my-seller-key", ReadLinesgetId.Default.key);
-			var settings = ReadLinesgetId.Default;
+			Properties.Settings.Default.Reload();
+			Assert.Equal("my-seller-key", Properties.Settings.Default.key);
+			var settings = Properties.Settings.Default;
 			Assert.Equal(("true", "true", "true", "Invalid username"), (settings.enabled, settings.hwid, settings.ani, settings.usernamenotfound));
 			var calls = (nint[])typeof(Keys).GetField("generateCalls", BindingFlags.NonPublic | BindingFlags.Static).GetValue(null);
 			nint saved = calls[11];
@@ -88,7 +87,7 @@ namespace Keyauth.Tests
 			{
 				calls[11] = saved;
 			}
-			Assert.StartsWith(ReadLinesgetId.Default.sellerapi + "?sellerkey=my-seller-key&", url);
+			Assert.StartsWith(Properties.Settings.Default.sellerapi + "?sellerkey=my-seller-key&", url);
 		}
 	}
 }

@@ -3,7 +3,6 @@ using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
 using Guna.UI2.WinForms;
-using Keyauth.Properties;
 using Xunit;
 
 namespace Keyauth.Tests
@@ -11,16 +10,16 @@ namespace Keyauth.Tests
 	public unsafe class KeysTests : IDisposable
 	{
 		private const BindingFlags Private = BindingFlags.NonPublic | BindingFlags.Instance;
-		private readonly string savedKey = ReadLinesgetId.Default.key;
+		private readonly string savedKey = Properties.Settings.Default.key;
 		private readonly Keys page = new Keys();
 		private static WebBrowser navigated;
 		private static string url;
 
-		public KeysTests() => ReadLinesgetId.Default.key = "sk";
+		public KeysTests() => Properties.Settings.Default.key = "sk";
 
 		public void Dispose()
 		{
-			ReadLinesgetId.Default.key = savedKey;
+			Properties.Settings.Default.key = savedKey;
 			page.Dispose();
 			foreach (var alert in Application.OpenForms.OfType<frmAlert>().ToList())
 				alert.Close();
@@ -66,7 +65,7 @@ namespace Keyauth.Tests
 			{
 				calls[11] = saved;
 			}
-			Assert.Equal(ReadLinesgetId.Default.sellerapi + "?sellerkey=sk&type=add&expiry=30&mask=KEY-%2A%2A%2A%2A&level=2&amount=5&format=text", url);
+			Assert.Equal(Properties.Settings.Default.sellerapi + "?sellerkey=sk&type=add&expiry=30&mask=KEY-%2A%2A%2A%2A&level=2&amount=5&format=text", url);
 			Assert.Same(Field<Guna2Panel>("guna2Panel1"), navigated.Parent);
 			Assert.Equal(Reset, Fields);
 		}

@@ -3,7 +3,6 @@ using System.Diagnostics;
 using System.Reflection;
 using System.Windows.Forms;
 using Guna.UI2.WinForms;
-using Keyauth.Properties;
 using Xunit;
 
 namespace Keyauth.Tests
@@ -11,13 +10,13 @@ namespace Keyauth.Tests
 	public unsafe class OptionsTests : IDisposable
 	{
 		private const BindingFlags Private = BindingFlags.NonPublic | BindingFlags.Instance;
-		private readonly string savedAni = ReadLinesgetId.Default.ani;
+		private readonly string savedAni = Properties.Settings.Default.ani;
 		private static string opened;
 
 		public void Dispose()
 		{
-			ReadLinesgetId.Default.ani = savedAni;
-			ReadLinesgetId.Default.Save();
+			Properties.Settings.Default.ani = savedAni;
+			Properties.Settings.Default.Save();
 		}
 
 		private static Process Record(string url)
@@ -40,8 +39,8 @@ namespace Keyauth.Tests
 			var options = new Options();
 			((ComboBox)Field(options, "animationComboBox")).SelectedIndex = choice;
 			Click(options, "saveButton");
-			ReadLinesgetId.Default.Reload();
-			Assert.Equal(stored, ReadLinesgetId.Default.ani);
+			Properties.Settings.Default.Reload();
+			Assert.Equal(stored, Properties.Settings.Default.ani);
 			Assert.True(options.IsDisposed);
 			using (var main = new Form2())
 			{

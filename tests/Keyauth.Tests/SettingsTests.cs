@@ -2,7 +2,6 @@ using System;
 using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
-using Keyauth.Properties;
 using Xunit;
 
 namespace Keyauth.Tests
@@ -10,7 +9,7 @@ namespace Keyauth.Tests
 	public unsafe class SettingsTests : IDisposable
 	{
 		private const BindingFlags Private = BindingFlags.NonPublic | BindingFlags.Instance;
-		private static readonly ReadLinesgetId settings = ReadLinesgetId.Default;
+		private static readonly Properties.Settings settings = Properties.Settings.Default;
 		private readonly string savedKey = settings.key;
 		private Settings page = NewPage();
 		private static string url;

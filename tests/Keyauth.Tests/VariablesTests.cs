@@ -3,7 +3,6 @@ using System.Diagnostics;
 using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
-using Keyauth.Properties;
 using Xunit;
 
 namespace Keyauth.Tests
@@ -11,13 +10,13 @@ namespace Keyauth.Tests
 	public unsafe class VariablesTests : IDisposable
 	{
 		private const BindingFlags Private = BindingFlags.NonPublic | BindingFlags.Instance;
-		private readonly string savedKey = ReadLinesgetId.Default.key;
+		private readonly string savedKey = Properties.Settings.Default.key;
 		private readonly Variables page = new Variables();
 		private static string recorded;
 
 		public VariablesTests()
 		{
-			ReadLinesgetId.Default.key = "sk";
+			Properties.Settings.Default.key = "sk";
 			Box("firstNameTextBox").Text = "my var";
 			Box("firstDataTextBox").Text = "a&b=c#d";
 			Box("secondNameTextBox").Text = "name 2";
@@ -26,7 +25,7 @@ namespace Keyauth.Tests
 
 		public void Dispose()
 		{
-			ReadLinesgetId.Default.key = savedKey;
+			Properties.Settings.Default.key = savedKey;
 			page.Dispose();
 			foreach (var alert in Application.OpenForms.OfType<frmAlert>().ToList())
 				alert.Close();
@@ -71,7 +70,7 @@ namespace Keyauth.Tests
 		[InlineData("secondGroupButton4", "thirdActionCallTable", 4, "massdelvars", "All variables deleted")]
 		public void RequestsSendTheirTypeAndFields(string button, string table, int slot, string query, string alert)
 		{
-			Assert.Equal(ReadLinesgetId.Default.sellerapi + "?sellerkey=sk&type=" + query, Recording(button, table, slot, (nint)(delegate*<WebBrowser, string, void>)&Navigate));
+			Assert.Equal(Properties.Settings.Default.sellerapi + "?sellerkey=sk&type=" + query, Recording(button, table, slot, (nint)(delegate*<WebBrowser, string, void>)&Navigate));
 			Assert.Equal(alert, LastAlert);
 		}
 

@@ -5,11 +5,11 @@ namespace Keyauth.Properties
 {
 	// The program's settings: the seller key, the page values that Settings saves, the window animation that
 	// Options saves, and the seller API's address.
-	public sealed class ReadLinesgetId : ApplicationSettingsBase
+	public sealed class Settings : ApplicationSettingsBase
 	{
-		private static readonly ReadLinesgetId defaultInstance = (ReadLinesgetId)Synchronized(new ReadLinesgetId());
+		private static readonly Settings defaultInstance = (Settings)Synchronized(new Settings());
 
-		public static ReadLinesgetId Default => defaultInstance;
+		public static Settings Default => defaultInstance;
 
 		[ApplicationScopedSetting]
 		[DefaultSettingValue("https://keyauth.win/api/seller/")]
