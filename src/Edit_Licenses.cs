@@ -99,7 +99,7 @@ namespace Keyauth
 
 		public static void RunSetup(Edit_Licenses control)
 		{
-			control.getDestinationGetDocumentation();
+			control.InitializeComponent();
 		}
 
 		static Edit_Licenses()
@@ -126,7 +126,7 @@ namespace Keyauth
 		private unsafe static void InitConstructorProxies()
 		{
 			constructorProxies = new nint[2];
-			constructorProxies[0] = (nint)(delegate*<System.Windows.Forms.UserControl, void>)(&CurrentDirectoryRegistryKey);
+			constructorProxies[0] = (nint)(delegate*<System.Windows.Forms.UserControl, void>)(&CallBaseConstructor);
 			constructorProxies[1] = (nint)(delegate*<Edit_Licenses, void>)(&RunSetup);
 		}
 
@@ -135,7 +135,7 @@ namespace Keyauth
 			((delegate*<Edit_Licenses, void>)constructorProxies[1])(this);
 		}
 
-		public static void CurrentDirectoryRegistryKey(System.Windows.Forms.UserControl control)
+		public static void CallBaseConstructor(System.Windows.Forms.UserControl control)
 		{
 			// stood for the base constructor call, which C# makes itself
 		}
@@ -2247,7 +2247,7 @@ namespace Keyauth
 			layoutProxies[205] = (nint)(delegate*<System.Windows.Forms.Control, void>)(&PerformLayout2);
 		}
 
-		private unsafe void getDestinationGetDocumentation()
+		private unsafe void InitializeComponent()
 		{
 			components = ((delegate*<System.ComponentModel.Container>)layoutProxies[0])();
 			label1 = ((delegate*<System.Windows.Forms.Label>)layoutProxies[1])();

@@ -65,14 +65,14 @@ namespace Keyauth
 
 		private static nint[] designerCalls;
 
-		public static void CallInitializeComponent(Keys b) => b.SafeIsolatedStorageFileHandleNoFreeBuffers();
+		public static void CallInitializeComponent(Keys b) => b.InitializeComponent();
 
 		static Keys()
 		{
 			InitDesignerCalls();
 			InitDisposeCalls();
 			InitClearCalls();
-			IsAsyncOptionalPermissions();
+			InitGenerateCalls();
 			InitFormCalls();
 			InitAlertCalls();
 			InitConstructorCalls();
@@ -81,7 +81,7 @@ namespace Keyauth
 		private static unsafe void InitConstructorCalls()
 		{
 			constructorCalls = new nint[2];
-			constructorCalls[0] = (nint)(delegate*<UserControl, void>)(&SponsorshipTimeoutNoAccess);
+			constructorCalls[0] = (nint)(delegate*<UserControl, void>)(&CallBaseConstructor);
 			constructorCalls[1] = (nint)(delegate*<Keys, void>)(&CallInitializeComponent);
 		}
 
@@ -90,7 +90,7 @@ namespace Keyauth
 			((delegate*<Keys, void>)constructorCalls[1])(this);
 		}
 
-		public static void SponsorshipTimeoutNoAccess(UserControl b)
+		public static void CallBaseConstructor(UserControl b)
 		{
 			// Stood for the base constructor call, which C# makes itself.
 		}
@@ -159,7 +159,7 @@ namespace Keyauth
 
 		public static void SetTextAfterGenerate(Guna.UI2.WinForms.Suite.TextBox b, string c) => b.Text = c;
 
-		private static unsafe void IsAsyncOptionalPermissions()
+		private static unsafe void InitGenerateCalls()
 		{
 			generateCalls = new nint[16];
 			generateCalls[0] = (nint)(delegate*<Keys, WebBrowser>)(&GetWebBrowser);
@@ -911,7 +911,7 @@ namespace Keyauth
 			designerCalls[216] = (nint)(delegate*<Control, void>)(&PerformOwnLayout);
 		}
 
-		private unsafe void SafeIsolatedStorageFileHandleNoFreeBuffers()
+		private unsafe void InitializeComponent()
 		{
 			guna2Button1 = ((delegate*<Guna2Button>)designerCalls[0])();
 			label1 = ((delegate*<Label>)designerCalls[1])();

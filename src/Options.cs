@@ -42,7 +42,7 @@ namespace Keyauth
         private static nint[] disposeTable;
         private static nint[] initializeComponentTable;
 
-        public static void InitializeOptions(Options options) => options.AsinIsSecured();
+        public static void InitializeOptions(Options options) => options.InitializeComponent();
 
         static Options()
         {
@@ -61,7 +61,7 @@ namespace Keyauth
         {
 
             constructorTable = new nint[2];
-            constructorTable[0] = (nint)(delegate*<Form, void>)(&IsResourceFallback);
+            constructorTable[0] = (nint)(delegate*<Form, void>)(&CallBaseConstructor);
             constructorTable[1] = (nint)(delegate*<Options, void>)(&InitializeOptions);
 
         }
@@ -71,7 +71,7 @@ namespace Keyauth
             ((delegate*<Options, void>)constructorTable[1])(this);
         }
 
-        private static void IsResourceFallback(Form form)
+        private static void CallBaseConstructor(Form form)
         {
             // Stood for the base constructor call, which C# makes itself.
         }
@@ -433,7 +433,7 @@ namespace Keyauth
         public static void PerformGroupBoxLayout(Control control) => control.PerformLayout();
         public static void ResumeFormLayout(Control control, bool performLayout) => control.ResumeLayout(performLayout);
 
-        private unsafe void AsinIsSecured()
+        private unsafe void InitializeComponent()
         {
             components = ((delegate*<Container>)initializeComponentTable[0])();
             ComponentResourceManager resources = ((delegate*<Type, ComponentResourceManager>)initializeComponentTable[2])(((delegate*<RuntimeTypeHandle, Type>)initializeComponentTable[1])(typeof(Options).TypeHandle));

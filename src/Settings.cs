@@ -82,7 +82,7 @@ namespace Keyauth
         private static nint[] hwidOffCalls;
         private static nint[] saveCalls;
         private static decimal amountValue;
-        private static nint[] extraCalls;
+        private static nint[] generateCalls;
         private static nint[] formCalls;
         private static nint[] resetCalls;
         private static nint[] loadCalls;
@@ -96,7 +96,7 @@ namespace Keyauth
             InitLoadCalls();
             InitResetCalls();
             InitFormCalls();
-            LocalPathgetResourceSetType();
+            InitGenerateCalls();
             InitSaveCalls();
             InitHwidOffCalls();
             InitHwidOnCalls();
@@ -106,14 +106,14 @@ namespace Keyauth
             InitConstructorCalls();
         }
 
-        public static void SetSymAttributegetSchemaVersion(Settings b) => b.AreAuditRulesCanonicalForAll();
+        public static void CallInitializeComponent(Settings b) => b.InitializeComponent();
 
         private static unsafe void InitConstructorCalls()
         {
             constructorCalls = new nint[]
             {
-                (nint)(delegate*<UserControl, void>)(&UniqueKeyContainerNameOSVersion),
-                (nint)(delegate*<Settings, void>)(&SetSymAttributegetSchemaVersion),
+                (nint)(delegate*<UserControl, void>)(&CallBaseConstructor),
+                (nint)(delegate*<Settings, void>)(&CallInitializeComponent),
             };
         }
 
@@ -123,7 +123,7 @@ namespace Keyauth
         }
 
         // Stood for the base constructor call, which C# makes itself.
-        public static void UniqueKeyContainerNameOSVersion(UserControl b)
+        public static void CallBaseConstructor(UserControl b)
         {
         }
 
@@ -479,9 +479,9 @@ namespace Keyauth
 
         public static void RemotingProxyClaimsPrincipalSelector(Guna.UI2.WinForms.Suite.TextBox b, string c) => b.Text = c;
 
-        private static unsafe void LocalPathgetResourceSetType()
+        private static unsafe void InitGenerateCalls()
         {
-            extraCalls = new nint[]
+            generateCalls = new nint[]
             {
                 (nint)(delegate*<WebBrowser>)(&getEmbeddedDateTimeFormatInfoScanner),
                 (nint)(delegate*<Properties.Settings>)(&BEGINgetDeploymentFlags),
@@ -502,15 +502,15 @@ namespace Keyauth
 
         private unsafe void generateButton_Click(object sender, EventArgs e)
         {
-            WebBrowser browser = ((delegate*<WebBrowser>)extraCalls[0])();
-            string key = ((delegate*<Properties.Settings, string>)extraCalls[2])(((delegate*<Properties.Settings>)extraCalls[1])());
-            string mask = ((delegate*<Suite.TextBox, string>)extraCalls[4])(((delegate*<Settings, Guna2TextBox>)extraCalls[3])(this));
-            amountValue = ((delegate*<Suite.NumericUpDown, decimal>)extraCalls[6])(((delegate*<Settings, Guna2NumericUpDown>)extraCalls[5])(this));
-            string url = ((delegate*<string[], string>)extraCalls[8])(new string[] { Keyauth.Properties.Settings.Default.sellerapi + "?sellerkey=", key, "&type=add&expiry=1&mask=", Uri.EscapeDataString(mask), "&level=1&amount=", ((delegate*<ref decimal, string>)extraCalls[7])(ref amountValue), "&format=text" });
-            ((delegate*<WebBrowser, string, void>)extraCalls[9])(browser, url);
-            ((delegate*<Settings, string, frmAlert.alertTypeEnum, void>)extraCalls[10])(this, "Keys generated", frmAlert.alertTypeEnum.Success);
-            ((delegate*<Suite.NumericUpDown, decimal, void>)extraCalls[12])(((delegate*<Settings, Guna2NumericUpDown>)extraCalls[5])(this), ((delegate*<decimal>)extraCalls[11])());
-            ((delegate*<Suite.TextBox, string, void>)extraCalls[13])(((delegate*<Settings, Guna2TextBox>)extraCalls[3])(this), "");
+            WebBrowser browser = ((delegate*<WebBrowser>)generateCalls[0])();
+            string key = ((delegate*<Properties.Settings, string>)generateCalls[2])(((delegate*<Properties.Settings>)generateCalls[1])());
+            string mask = ((delegate*<Suite.TextBox, string>)generateCalls[4])(((delegate*<Settings, Guna2TextBox>)generateCalls[3])(this));
+            amountValue = ((delegate*<Suite.NumericUpDown, decimal>)generateCalls[6])(((delegate*<Settings, Guna2NumericUpDown>)generateCalls[5])(this));
+            string url = ((delegate*<string[], string>)generateCalls[8])(new string[] { Keyauth.Properties.Settings.Default.sellerapi + "?sellerkey=", key, "&type=add&expiry=1&mask=", Uri.EscapeDataString(mask), "&level=1&amount=", ((delegate*<ref decimal, string>)generateCalls[7])(ref amountValue), "&format=text" });
+            ((delegate*<WebBrowser, string, void>)generateCalls[9])(browser, url);
+            ((delegate*<Settings, string, frmAlert.alertTypeEnum, void>)generateCalls[10])(this, "Keys generated", frmAlert.alertTypeEnum.Success);
+            ((delegate*<Suite.NumericUpDown, decimal, void>)generateCalls[12])(((delegate*<Settings, Guna2NumericUpDown>)generateCalls[5])(this), ((delegate*<decimal>)generateCalls[11])());
+            ((delegate*<Suite.TextBox, string, void>)generateCalls[13])(((delegate*<Settings, Guna2TextBox>)generateCalls[3])(this), "");
         }
 
         public static Form2 mhandlegetTryLength() => new();
@@ -1778,7 +1778,7 @@ namespace Keyauth
             };
         }
 
-        private unsafe void AreAuditRulesCanonicalForAll()
+        private unsafe void InitializeComponent()
         {
             label1 = ((delegate*<Label>)layoutCalls[0])();
             separator1 = ((delegate*<Guna2Separator>)layoutCalls[1])();

@@ -57,13 +57,13 @@ namespace Keyauth
 
         public static void CtorInitialize(Variables instance)
         {
-            instance.TypeAnalysisgetReadTimeout();
+            instance.InitializeComponent();
         }
 
         private static unsafe void InitializeConstructorCallTable()
         {
             constructorCallTable = new nint[2];
-            constructorCallTable[0] = (nint)(delegate*<UserControl, void>)(&ConfigurationBytesValueAllowTrailingWhite);
+            constructorCallTable[0] = (nint)(delegate*<UserControl, void>)(&CallBaseConstructor);
             constructorCallTable[1] = (nint)(delegate*<Variables, void>)(&CtorInitialize);
         }
 
@@ -72,7 +72,7 @@ namespace Keyauth
             ((delegate*<Variables, void>)constructorCallTable[1])(this);
         }
 
-        public static void ConfigurationBytesValueAllowTrailingWhite(UserControl control)
+        public static void CallBaseConstructor(UserControl control)
         {
             // stood for the base constructor call, which C# makes itself
         }
@@ -1211,7 +1211,7 @@ namespace Keyauth
             layoutCallTable[135] = (nint)(delegate*<Control, void>)(&LayoutPerformLayout2);
         }
 
-        private unsafe void TypeAnalysisgetReadTimeout()
+        private unsafe void InitializeComponent()
         {
             titleLabel = ((delegate*<Label>)layoutCallTable[0])();
             titleSeparator = ((delegate*<Guna2Separator>)layoutCallTable[1])();

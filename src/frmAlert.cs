@@ -15,30 +15,30 @@ namespace Keyauth
             ((delegate*<frmAlert, void>)formPointers[1])(this);
         }
 
-        public static void CompatibleComparerLoadPolicyLevelFromFile(Form b)
+        public static void CallBaseConstructor(Form b)
         {
             // stood for the base constructor call, which C# makes itself
         }
 
         public static void CallAlertMethod(frmAlert b)
         {
-            b.BinaryConvertersetAppDomainInitializerArguments();
+            b.InitializeComponent();
         }
 
         static frmAlert()
         {
             FillInitializeComponentPointers();
             FillDisposePointers();
-            permissionSetIDBeginEndAwaitableAdapter();
+            FillAlertPointers();
             FillIntervalPointers();
-            GetAssemblyNameExceptionHandler();
+            FillTickPointers();
             FillFormPointers();
         }
 
         private static unsafe void FillFormPointers()
         {
             formPointers = new IntPtr[2];
-            formPointers[0] = (nint)(delegate*<Form, void>)(&CompatibleComparerLoadPolicyLevelFromFile);
+            formPointers[0] = (nint)(delegate*<Form, void>)(&CallBaseConstructor);
             formPointers[1] = (nint)(delegate*<frmAlert, void>)(&CallAlertMethod);
         }
 
@@ -157,7 +157,7 @@ namespace Keyauth
             b.Start();
         }
 
-        private static unsafe void permissionSetIDBeginEndAwaitableAdapter()
+        private static unsafe void FillAlertPointers()
         {
             alertPointers = new IntPtr[23];
             alertPointers[0] = (nint)(delegate*<Form, double, void>)(&SetOpacity);
@@ -294,7 +294,7 @@ namespace Keyauth
             b.Close();
         }
 
-        private static unsafe void GetAssemblyNameExceptionHandler()
+        private static unsafe void FillTickPointers()
         {
             tickPointers = new IntPtr[13];
             tickPointers[0] = (nint)(delegate*<frmAlert, frmAlert.actionEnum>)(&GetAction);
@@ -947,7 +947,7 @@ namespace Keyauth
             initializeComponentPointers[95] = (nint)(delegate*<Control, void>)(&PerformLayout);
         }
 
-        private unsafe void BinaryConvertersetAppDomainInitializerArguments()
+        private unsafe void InitializeComponent()
         {
             components = ((delegate*<Container>)initializeComponentPointers[0])();
             ComponentResourceManager resources = ((delegate*<Type, ComponentResourceManager>)initializeComponentPointers[2])(((delegate*<RuntimeTypeHandle, Type>)initializeComponentPointers[1])(typeof(frmAlert).TypeHandle));

@@ -122,7 +122,7 @@ namespace Keyauth.Tests
 		{
 			Field<TextBox>("keyMaskTextBox").Text = "AB-****";
 			Field<NumericUpDown>("keyAmountNumericUpDown").Value = 4;
-			string sent = Recording("extraCalls", 9, () => Click("generateButton"));
+			string sent = Recording("generateCalls", 9, () => Click("generateButton"));
 			Assert.Equal(settings.sellerapi + "?sellerkey=sk&type=add&expiry=1&mask=AB-%2A%2A%2A%2A&level=1&amount=4&format=text", sent);
 			Assert.Equal(("", 1m), (Field<TextBox>("keyMaskTextBox").Text, Field<NumericUpDown>("keyAmountNumericUpDown").Value));
 		}
