@@ -127,16 +127,16 @@ namespace Keyauth
         {
         }
 
-        public static frmAlert getIsNestedApplicationDirectory() => new();
+        public static frmAlert CreateAlertForm() => new();
 
-        public static void FrameCountUninstallDeployment(frmAlert b, string c, frmAlert.alertTypeEnum d) => b.setAlert(c, d);
+        public static void SetAlertMessage(frmAlert b, string c, frmAlert.alertTypeEnum d) => b.setAlert(c, d);
 
         private static unsafe void InitAlertCalls()
         {
             alertCalls = new nint[]
             {
-                (nint)(delegate*<frmAlert>)(&getIsNestedApplicationDirectory),
-                (nint)(delegate*<frmAlert, string, frmAlert.alertTypeEnum, void>)(&FrameCountUninstallDeployment),
+                (nint)(delegate*<frmAlert>)(&CreateAlertForm),
+                (nint)(delegate*<frmAlert, string, frmAlert.alertTypeEnum, void>)(&SetAlertMessage),
             };
         }
 
@@ -145,19 +145,19 @@ namespace Keyauth
             ((delegate*<frmAlert, string, frmAlert.alertTypeEnum, void>)alertCalls[1])(((delegate*<frmAlert>)alertCalls[0])(), msg, type);
         }
 
-        public static Properties.Settings setArgsResolvePolicyGroups() => Properties.Settings.Default;
+        public static Properties.Settings EnableGetSettings() => Properties.Settings.Default;
 
-        public static void getManagedThreadIdIntegerIds(Properties.Settings b, string c) => b.enabled = c;
+        public static void EnableSetEnabledSetting(Properties.Settings b, string c) => b.enabled = c;
 
-        public static void ToShortTimeStringCaptureOffset(System.Configuration.SettingsBase b) => b.Save();
+        public static void EnableSaveSettings(System.Configuration.SettingsBase b) => b.Save();
 
         private static unsafe void InitEnableCalls()
         {
             enableCalls = new nint[]
             {
-                (nint)(delegate*<Properties.Settings>)(&setArgsResolvePolicyGroups),
-                (nint)(delegate*<Properties.Settings, string, void>)(&getManagedThreadIdIntegerIds),
-                (nint)(delegate*<System.Configuration.SettingsBase, void>)(&ToShortTimeStringCaptureOffset),
+                (nint)(delegate*<Properties.Settings>)(&EnableGetSettings),
+                (nint)(delegate*<Properties.Settings, string, void>)(&EnableSetEnabledSetting),
+                (nint)(delegate*<System.Configuration.SettingsBase, void>)(&EnableSaveSettings),
             };
         }
 
@@ -167,19 +167,19 @@ namespace Keyauth
             ((delegate*<System.Configuration.SettingsBase, void>)enableCalls[2])(((delegate*<Properties.Settings>)enableCalls[0])());
         }
 
-        public static Properties.Settings IRuntimeMethodInfoFromString() => Properties.Settings.Default;
+        public static Properties.Settings DisableGetSettings() => Properties.Settings.Default;
 
-        public static void GetCurFileKerbSULogon(Properties.Settings b, string c) => b.enabled = c;
+        public static void DisableSetEnabledSetting(Properties.Settings b, string c) => b.enabled = c;
 
-        public static void getIsMethodSpecSetAccessRule(System.Configuration.SettingsBase b) => b.Save();
+        public static void DisableSaveSettings(System.Configuration.SettingsBase b) => b.Save();
 
         private static unsafe void InitDisableCalls()
         {
             disableCalls = new nint[]
             {
-                (nint)(delegate*<Properties.Settings>)(&IRuntimeMethodInfoFromString),
-                (nint)(delegate*<Properties.Settings, string, void>)(&GetCurFileKerbSULogon),
-                (nint)(delegate*<System.Configuration.SettingsBase, void>)(&getIsMethodSpecSetAccessRule),
+                (nint)(delegate*<Properties.Settings>)(&DisableGetSettings),
+                (nint)(delegate*<Properties.Settings, string, void>)(&DisableSetEnabledSetting),
+                (nint)(delegate*<System.Configuration.SettingsBase, void>)(&DisableSaveSettings),
             };
         }
 
@@ -189,19 +189,19 @@ namespace Keyauth
             ((delegate*<System.Configuration.SettingsBase, void>)disableCalls[2])(((delegate*<Properties.Settings>)disableCalls[0])());
         }
 
-        public static Properties.Settings IsInheritedIDLFLAG() => Properties.Settings.Default;
+        public static Properties.Settings HwidOnGetSettings() => Properties.Settings.Default;
 
-        public static void ReleaseLockNativeMethods(Properties.Settings b, string c) => b.hwid = c;
+        public static void HwidOnSetHwidSetting(Properties.Settings b, string c) => b.hwid = c;
 
-        public static void FrameSecurityDescriptorWithResolverWindowsDeviceClaim(System.Configuration.SettingsBase b) => b.Save();
+        public static void HwidOnSaveSettings(System.Configuration.SettingsBase b) => b.Save();
 
         private static unsafe void InitHwidOnCalls()
         {
             hwidOnCalls = new nint[]
             {
-                (nint)(delegate*<Properties.Settings>)(&IsInheritedIDLFLAG),
-                (nint)(delegate*<Properties.Settings, string, void>)(&ReleaseLockNativeMethods),
-                (nint)(delegate*<System.Configuration.SettingsBase, void>)(&FrameSecurityDescriptorWithResolverWindowsDeviceClaim),
+                (nint)(delegate*<Properties.Settings>)(&HwidOnGetSettings),
+                (nint)(delegate*<Properties.Settings, string, void>)(&HwidOnSetHwidSetting),
+                (nint)(delegate*<System.Configuration.SettingsBase, void>)(&HwidOnSaveSettings),
             };
         }
 
@@ -211,19 +211,19 @@ namespace Keyauth
             ((delegate*<System.Configuration.SettingsBase, void>)hwidOnCalls[2])(((delegate*<Properties.Settings>)hwidOnCalls[0])());
         }
 
-        public static Properties.Settings DoubleArrayTypeInfogetSupportsDaylightSavingTime() => Properties.Settings.Default;
+        public static Properties.Settings HwidOffGetSettings() => Properties.Settings.Default;
 
-        public static void StringFormatMaskVTBSTR(Properties.Settings b, string c) => b.hwid = c;
+        public static void HwidOffSetHwidSetting(Properties.Settings b, string c) => b.hwid = c;
 
-        public static void ReAllocHGlobalSetOnCountdownMres(System.Configuration.SettingsBase b) => b.Save();
+        public static void HwidOffSaveSettings(System.Configuration.SettingsBase b) => b.Save();
 
         private static unsafe void InitHwidOffCalls()
         {
             hwidOffCalls = new nint[]
             {
-                (nint)(delegate*<Properties.Settings>)(&DoubleArrayTypeInfogetSupportsDaylightSavingTime),
-                (nint)(delegate*<Properties.Settings, string, void>)(&StringFormatMaskVTBSTR),
-                (nint)(delegate*<System.Configuration.SettingsBase, void>)(&ReAllocHGlobalSetOnCountdownMres),
+                (nint)(delegate*<Properties.Settings>)(&HwidOffGetSettings),
+                (nint)(delegate*<Properties.Settings, string, void>)(&HwidOffSetHwidSetting),
+                (nint)(delegate*<System.Configuration.SettingsBase, void>)(&HwidOffSaveSettings),
             };
         }
 
@@ -233,187 +233,187 @@ namespace Keyauth
             ((delegate*<System.Configuration.SettingsBase, void>)hwidOffCalls[2])(((delegate*<Properties.Settings>)hwidOffCalls[0])());
         }
 
-        public static WebBrowser AnyWritersSinceChange() => new();
+        public static WebBrowser SaveAllNewWebBrowser() => new();
 
-        public static Properties.Settings setScopeLongLength() => Properties.Settings.Default;
+        public static Properties.Settings SaveAllGetSettings() => Properties.Settings.Default;
 
-        public static string LastIndexOfAnyBreak(Properties.Settings b) => b.key;
+        public static string SaveAllGetKeySetting(Properties.Settings b) => b.key;
 
-        public static string PiInterfaceTypeAttribute(Properties.Settings b) => b.enabled;
+        public static string SaveAllGetEnabledSetting(Properties.Settings b) => b.enabled;
 
-        public static string DictionaryBaseGetUIntArray(Properties.Settings b) => b.hwid;
+        public static string SaveAllGetHwidSetting(Properties.Settings b) => b.hwid;
 
-        public static Guna.UI2.WinForms.Guna2TextBox EncodingTablesetEventHandleIntPtr(Settings b) => b.versionTextBox;
+        public static Guna.UI2.WinForms.Guna2TextBox SaveAllGetVersionTextBox(Settings b) => b.versionTextBox;
 
-        public static string IReadOnlyListToIVectorViewAdapterRemoveAllEventHandlers(Guna.UI2.WinForms.Suite.TextBox b) => b.Text;
+        public static string SaveAllGetTextBoxText(Guna.UI2.WinForms.Suite.TextBox b) => b.Text;
 
-        public static Guna.UI2.WinForms.Guna2TextBox EnumInstallerDeploymentMetadataGetRuntimeInterfaceMap(Settings b) => b.downloadLinkTextBox;
+        public static Guna.UI2.WinForms.Guna2TextBox SaveAllGetDownloadLinkTextBox(Settings b) => b.downloadLinkTextBox;
 
-        public static Guna.UI2.WinForms.Guna2TextBox AddTaskgetLengthInTextElements(Settings b) => b.webhookTextBox;
+        public static Guna.UI2.WinForms.Guna2TextBox SaveAllGetWebhookTextBox(Settings b) => b.webhookTextBox;
 
-        public static Guna.UI2.WinForms.Guna2TextBox MuiMappingOptional(Settings b) => b.resellerStoreTextBox;
+        public static Guna.UI2.WinForms.Guna2TextBox SaveAllGetResellerStoreTextBox(Settings b) => b.resellerStoreTextBox;
 
-        public static Guna.UI2.WinForms.Guna2TextBox SmuggledMethodReturnMessageGetRaiseMethod(Settings b) => b.appDisabledTextBox;
+        public static Guna.UI2.WinForms.Guna2TextBox SaveAllGetAppDisabledTextBox(Settings b) => b.appDisabledTextBox;
 
-        public static Guna.UI2.WinForms.Guna2TextBox EntryPointSectionTaiwanCalendar(Settings b) => b.usernameTakenTextBox;
+        public static Guna.UI2.WinForms.Guna2TextBox SaveAllGetUsernameTakenTextBox(Settings b) => b.usernameTakenTextBox;
 
-        public static Guna.UI2.WinForms.Guna2TextBox OpenRemotingIdentityIDGuid(Settings b) => b.keyNotFoundTextBox;
+        public static Guna.UI2.WinForms.Guna2TextBox SaveAllGetKeyNotFoundTextBox(Settings b) => b.keyNotFoundTextBox;
 
-        public static Guna.UI2.WinForms.Guna2TextBox StaticMethodOnlyUCOMIEnumConnectionPoints(Settings b) => b.usedKeyTextBox;
+        public static Guna.UI2.WinForms.Guna2TextBox SaveAllGetUsedKeyTextBox(Settings b) => b.usedKeyTextBox;
 
-        public static Guna.UI2.WinForms.Guna2TextBox mnameSecurityControlFlags(Settings b) => b.noSubFoundTextBox;
+        public static Guna.UI2.WinForms.Guna2TextBox SaveAllGetNoSubFoundTextBox(Settings b) => b.noSubFoundTextBox;
 
-        public static Guna.UI2.WinForms.Guna2TextBox ExistsMdFieldInfo(Settings b) => b.usernameNotFoundTextBox;
+        public static Guna.UI2.WinForms.Guna2TextBox SaveAllGetUsernameNotFoundTextBox(Settings b) => b.usernameNotFoundTextBox;
 
-        public static Guna.UI2.WinForms.Guna2TextBox IsDBNullgetNumberFormat(Settings b) => b.wrongPasswordTextBox;
+        public static Guna.UI2.WinForms.Guna2TextBox SaveAllGetWrongPasswordTextBox(Settings b) => b.wrongPasswordTextBox;
 
-        public static Guna.UI2.WinForms.Guna2TextBox getIsSecuredsetActor(Settings b) => b.hwidMismatchTextBox;
+        public static Guna.UI2.WinForms.Guna2TextBox SaveAllGetHwidMismatchTextBox(Settings b) => b.hwidMismatchTextBox;
 
-        public static Guna.UI2.WinForms.Guna2TextBox SecureStringToBSTRUCOMIMoniker(Settings b) => b.noActiveSubTextBox;
+        public static Guna.UI2.WinForms.Guna2TextBox SaveAllGetNoActiveSubTextBox(Settings b) => b.noActiveSubTextBox;
 
-        public static Guna.UI2.WinForms.Guna2TextBox IsBitOperatingSystemgetContainsGenericParameters(Settings b) => b.blacklistedTextBox;
+        public static Guna.UI2.WinForms.Guna2TextBox SaveAllGetBlacklistedTextBox(Settings b) => b.blacklistedTextBox;
 
-        public static Guna.UI2.WinForms.Guna2TextBox IntersectMuiResourceTypeIdStringStringIds(Settings b) => b.pausedTextBox;
+        public static Guna.UI2.WinForms.Guna2TextBox SaveAllGetPausedTextBox(Settings b) => b.pausedTextBox;
 
-        public static Guna.UI2.WinForms.Guna2TextBox CommandLineFileIFieldInfo(Settings b) => b.keyExpiredTextBox;
+        public static Guna.UI2.WinForms.Guna2TextBox SaveAllGetKeyExpiredTextBox(Settings b) => b.keyExpiredTextBox;
 
-        public static Guna.UI2.WinForms.Guna2TextBox HijriEraIsAuthenticated(Settings b) => b.webSecretTextBox;
+        public static Guna.UI2.WinForms.Guna2TextBox SaveAllGetWebSecretTextBox(Settings b) => b.webSecretTextBox;
 
-        public static Guna.UI2.WinForms.Guna2TextBox getInputEncodinggetResourceTypeResourcesDependency(Settings b) => b.dayIdTextBox;
+        public static Guna.UI2.WinForms.Guna2TextBox SaveAllGetDayIdTextBox(Settings b) => b.dayIdTextBox;
 
-        public static Guna.UI2.WinForms.Guna2TextBox IsObjectOutOfContextTryEnqueue(Settings b) => b.weekIdTextBox;
+        public static Guna.UI2.WinForms.Guna2TextBox SaveAllGetWeekIdTextBox(Settings b) => b.weekIdTextBox;
 
-        public static Guna.UI2.WinForms.Guna2TextBox SetupInformationgetFullVersion(Settings b) => b.monthIdTextBox;
+        public static Guna.UI2.WinForms.Guna2TextBox SaveAllGetMonthIdTextBox(Settings b) => b.monthIdTextBox;
 
-        public static Guna.UI2.WinForms.Guna2TextBox UninstallOthersConvR(Settings b) => b.lifeIdTextBox;
+        public static Guna.UI2.WinForms.Guna2TextBox SaveAllGetLifeIdTextBox(Settings b) => b.lifeIdTextBox;
 
-        public static string IsWellKnownClientTypeGF(string[] b) => string.Concat(b);
+        public static string SaveAllConcatStrings(string[] b) => string.Concat(b);
 
-        public static void MdConstantArgumentInvalidRegistryKeyPermissionCheck(WebBrowser b, string c) => b.Navigate(c);
+        public static void SaveAllNavigateBrowser(WebBrowser b, string c) => b.Navigate(c);
 
-        public static void ITypeLibExporterNotifySinkaddReflectionOnlyNamespaceResolve(Settings b, string c, frmAlert.alertTypeEnum d) => b.Alert(c, d);
+        public static void SaveAllShowAlert(Settings b, string c, frmAlert.alertTypeEnum d) => b.Alert(c, d);
 
-        public static Properties.Settings ERRORMRMMAPNOTFOUNDAclRevisionDS() => Properties.Settings.Default;
+        public static Properties.Settings SaveAllGetSettings2() => Properties.Settings.Default;
 
-        public static string StructuralComparerGetNativeOverlappedState(Guna.UI2.WinForms.Suite.TextBox b) => b.Text;
+        public static string SaveAllGetTextBoxText2(Guna.UI2.WinForms.Suite.TextBox b) => b.Text;
 
-        public static void cFuncsOnlyReferenceRegistered(Properties.Settings b, string c) => b.appdisabled = c;
+        public static void SaveAllSetAppDisabledSetting(Properties.Settings b, string c) => b.appdisabled = c;
 
-        public static Guna.UI2.WinForms.Guna2RadioButton InstalledUICultureSByteEnumEqualityComparer(Settings b) => b.enabledRadioButton;
+        public static Guna.UI2.WinForms.Guna2RadioButton SaveAllGetEnabledRadioButton(Settings b) => b.enabledRadioButton;
 
-        public static bool BackspaceAdjustPrivileges(RadioButton b) => b.Checked;
+        public static bool SaveAllIsChecked(RadioButton b) => b.Checked;
 
-        public static void getProcessIdBltUn(Properties.Settings b, string c) => b.enabled = c;
+        public static void SaveAllSetEnabledSetting(Properties.Settings b, string c) => b.enabled = c;
 
-        public static Guna.UI2.WinForms.Guna2RadioButton RSAPKCSSignatureDeformatterWaitingForChildrenToComplete(Settings b) => b.hwidEnabledRadioButton;
+        public static Guna.UI2.WinForms.Guna2RadioButton SaveAllGetHwidEnabledRadioButton(Settings b) => b.hwidEnabledRadioButton;
 
-        public static void LastPrimitiveGetBits(Properties.Settings b, string c) => b.hwid = c;
+        public static void SaveAllSetHwidSetting(Properties.Settings b, string c) => b.hwid = c;
 
-        public static void ActivateInstanceStreamTokenReader(Properties.Settings b, string c) => b.webhook = c;
+        public static void SaveAllSetWebhookSetting(Properties.Settings b, string c) => b.webhook = c;
 
-        public static void CurrentUserAsDispatch(Properties.Settings b, string c) => b.appversion = c;
+        public static void SaveAllSetAppVersionSetting(Properties.Settings b, string c) => b.appversion = c;
 
-        public static void ResumingGetHostEnumerator(Properties.Settings b, string c) => b.downloadlink = c;
+        public static void SaveAllSetDownloadLinkSetting(Properties.Settings b, string c) => b.downloadlink = c;
 
-        public static void OpenStandardInputgetDeploymentId(Properties.Settings b, string c) => b.resellerstore = c;
+        public static void SaveAllSetResellerStoreSetting(Properties.Settings b, string c) => b.resellerstore = c;
 
-        public static void CAPTCASearcherBeginScope(Properties.Settings b, string c) => b.usernametaken = c;
+        public static void SaveAllSetUsernameTakenSetting(Properties.Settings b, string c) => b.usernametaken = c;
 
-        public static void getReturnTypegetSafeWaitHandle(Properties.Settings b, string c) => b.keynotfound = c;
+        public static void SaveAllSetKeyNotFoundSetting(Properties.Settings b, string c) => b.keynotfound = c;
 
-        public static void HashReferenceICustomFactory(Properties.Settings b, string c) => b.usedkey = c;
+        public static void SaveAllSetUsedKeySetting(Properties.Settings b, string c) => b.usedkey = c;
 
-        public static void XmlTypeNameCompilerGeneratedAttribute(Properties.Settings b, string c) => b.usernamenotfound = c;
+        public static void SaveAllSetUsernameNotFoundSetting(Properties.Settings b, string c) => b.usernamenotfound = c;
 
-        public static void LocalBoolObjectAceType(Properties.Settings b, string c) => b.wrongpassword = c;
+        public static void SaveAllSetWrongPasswordSetting(Properties.Settings b, string c) => b.wrongpassword = c;
 
-        public static void BaseChannelWithPropertiesProcessingExclusiveTask(Properties.Settings b, string c) => b.noacsub = c;
+        public static void SaveAllSetNoAcSubSetting(Properties.Settings b, string c) => b.noacsub = c;
 
-        public static void CanSeekReadSingle(Properties.Settings b, string c) => b.hwidnomatch = c;
+        public static void SaveAllSetHwidNoMatchSetting(Properties.Settings b, string c) => b.hwidnomatch = c;
 
-        public static void ProcessArchitectureInterfaceType(Properties.Settings b, string c) => b.nosubfound = c;
+        public static void SaveAllSetNoSubFoundSetting(Properties.Settings b, string c) => b.nosubfound = c;
 
-        public static void cancellationTokenRunAndCollect(Properties.Settings b, string c) => b.blacklisted = c;
+        public static void SaveAllSetBlacklistedSetting(Properties.Settings b, string c) => b.blacklisted = c;
 
-        public static void ParameterAttributesGetTextElement(Properties.Settings b, string c) => b.paused = c;
+        public static void SaveAllSetPausedSetting(Properties.Settings b, string c) => b.paused = c;
 
-        public static void CurrentAssemblygetMessageId(Properties.Settings b, string c) => b.keyexpired = c;
+        public static void SaveAllSetKeyExpiredSetting(Properties.Settings b, string c) => b.keyexpired = c;
 
-        public static void NullReferenceExceptionCommand(Properties.Settings b, string c) => b.websecret = c;
+        public static void SaveAllSetWebSecretSetting(Properties.Settings b, string c) => b.websecret = c;
 
-        public static void CommonAcegetOpCodeType(Properties.Settings b, string c) => b.dayid = c;
+        public static void SaveAllSetDayIdSetting(Properties.Settings b, string c) => b.dayid = c;
 
-        public static void MonitoringSurvivedMemorySizeMkrefany(Properties.Settings b, string c) => b.weekid = c;
+        public static void SaveAllSetWeekIdSetting(Properties.Settings b, string c) => b.weekid = c;
 
-        public static void GetLengthnumberOfElements(Properties.Settings b, string c) => b.monthid = c;
+        public static void SaveAllSetMonthIdSetting(Properties.Settings b, string c) => b.monthid = c;
 
-        public static void SafeArrayStrongNameFreeBuffer(Properties.Settings b, string c) => b.lifeid = c;
+        public static void SaveAllSetLifeIdSetting(Properties.Settings b, string c) => b.lifeid = c;
 
-        public static void getBaseTypeAtan(System.Configuration.SettingsBase b) => b.Save();
+        public static void SaveAllSaveSettings(System.Configuration.SettingsBase b) => b.Save();
 
         private static unsafe void InitSaveCalls()
         {
             saveCalls = new nint[]
             {
-                (nint)(delegate*<WebBrowser>)(&AnyWritersSinceChange),
-                (nint)(delegate*<Properties.Settings>)(&setScopeLongLength),
-                (nint)(delegate*<Properties.Settings, string>)(&LastIndexOfAnyBreak),
-                (nint)(delegate*<Properties.Settings, string>)(&PiInterfaceTypeAttribute),
-                (nint)(delegate*<Properties.Settings, string>)(&DictionaryBaseGetUIntArray),
-                (nint)(delegate*<Settings, Guna.UI2.WinForms.Guna2TextBox>)(&EncodingTablesetEventHandleIntPtr),
-                (nint)(delegate*<Guna.UI2.WinForms.Suite.TextBox, string>)(&IReadOnlyListToIVectorViewAdapterRemoveAllEventHandlers),
-                (nint)(delegate*<Settings, Guna.UI2.WinForms.Guna2TextBox>)(&EnumInstallerDeploymentMetadataGetRuntimeInterfaceMap),
-                (nint)(delegate*<Settings, Guna.UI2.WinForms.Guna2TextBox>)(&AddTaskgetLengthInTextElements),
-                (nint)(delegate*<Settings, Guna.UI2.WinForms.Guna2TextBox>)(&MuiMappingOptional),
-                (nint)(delegate*<Settings, Guna.UI2.WinForms.Guna2TextBox>)(&SmuggledMethodReturnMessageGetRaiseMethod),
-                (nint)(delegate*<Settings, Guna.UI2.WinForms.Guna2TextBox>)(&EntryPointSectionTaiwanCalendar),
-                (nint)(delegate*<Settings, Guna.UI2.WinForms.Guna2TextBox>)(&OpenRemotingIdentityIDGuid),
-                (nint)(delegate*<Settings, Guna.UI2.WinForms.Guna2TextBox>)(&StaticMethodOnlyUCOMIEnumConnectionPoints),
-                (nint)(delegate*<Settings, Guna.UI2.WinForms.Guna2TextBox>)(&mnameSecurityControlFlags),
-                (nint)(delegate*<Settings, Guna.UI2.WinForms.Guna2TextBox>)(&ExistsMdFieldInfo),
-                (nint)(delegate*<Settings, Guna.UI2.WinForms.Guna2TextBox>)(&IsDBNullgetNumberFormat),
-                (nint)(delegate*<Settings, Guna.UI2.WinForms.Guna2TextBox>)(&getIsSecuredsetActor),
-                (nint)(delegate*<Settings, Guna.UI2.WinForms.Guna2TextBox>)(&SecureStringToBSTRUCOMIMoniker),
-                (nint)(delegate*<Settings, Guna.UI2.WinForms.Guna2TextBox>)(&IsBitOperatingSystemgetContainsGenericParameters),
-                (nint)(delegate*<Settings, Guna.UI2.WinForms.Guna2TextBox>)(&IntersectMuiResourceTypeIdStringStringIds),
-                (nint)(delegate*<Settings, Guna.UI2.WinForms.Guna2TextBox>)(&CommandLineFileIFieldInfo),
-                (nint)(delegate*<Settings, Guna.UI2.WinForms.Guna2TextBox>)(&HijriEraIsAuthenticated),
-                (nint)(delegate*<Settings, Guna.UI2.WinForms.Guna2TextBox>)(&getInputEncodinggetResourceTypeResourcesDependency),
-                (nint)(delegate*<Settings, Guna.UI2.WinForms.Guna2TextBox>)(&IsObjectOutOfContextTryEnqueue),
-                (nint)(delegate*<Settings, Guna.UI2.WinForms.Guna2TextBox>)(&SetupInformationgetFullVersion),
-                (nint)(delegate*<Settings, Guna.UI2.WinForms.Guna2TextBox>)(&UninstallOthersConvR),
-                (nint)(delegate*<string[], string>)(&IsWellKnownClientTypeGF),
-                (nint)(delegate*<WebBrowser, string, void>)(&MdConstantArgumentInvalidRegistryKeyPermissionCheck),
-                (nint)(delegate*<Settings, string, frmAlert.alertTypeEnum, void>)(&ITypeLibExporterNotifySinkaddReflectionOnlyNamespaceResolve),
-                (nint)(delegate*<Properties.Settings>)(&ERRORMRMMAPNOTFOUNDAclRevisionDS),
-                (nint)(delegate*<Guna.UI2.WinForms.Suite.TextBox, string>)(&StructuralComparerGetNativeOverlappedState),
-                (nint)(delegate*<Properties.Settings, string, void>)(&cFuncsOnlyReferenceRegistered),
-                (nint)(delegate*<Settings, Guna.UI2.WinForms.Guna2RadioButton>)(&InstalledUICultureSByteEnumEqualityComparer),
-                (nint)(delegate*<RadioButton, bool>)(&BackspaceAdjustPrivileges),
-                (nint)(delegate*<Properties.Settings, string, void>)(&getProcessIdBltUn),
-                (nint)(delegate*<Settings, Guna.UI2.WinForms.Guna2RadioButton>)(&RSAPKCSSignatureDeformatterWaitingForChildrenToComplete),
-                (nint)(delegate*<Properties.Settings, string, void>)(&LastPrimitiveGetBits),
-                (nint)(delegate*<Properties.Settings, string, void>)(&ActivateInstanceStreamTokenReader),
-                (nint)(delegate*<Properties.Settings, string, void>)(&CurrentUserAsDispatch),
-                (nint)(delegate*<Properties.Settings, string, void>)(&ResumingGetHostEnumerator),
-                (nint)(delegate*<Properties.Settings, string, void>)(&OpenStandardInputgetDeploymentId),
-                (nint)(delegate*<Properties.Settings, string, void>)(&CAPTCASearcherBeginScope),
-                (nint)(delegate*<Properties.Settings, string, void>)(&getReturnTypegetSafeWaitHandle),
-                (nint)(delegate*<Properties.Settings, string, void>)(&HashReferenceICustomFactory),
-                (nint)(delegate*<Properties.Settings, string, void>)(&XmlTypeNameCompilerGeneratedAttribute),
-                (nint)(delegate*<Properties.Settings, string, void>)(&LocalBoolObjectAceType),
-                (nint)(delegate*<Properties.Settings, string, void>)(&BaseChannelWithPropertiesProcessingExclusiveTask),
-                (nint)(delegate*<Properties.Settings, string, void>)(&CanSeekReadSingle),
-                (nint)(delegate*<Properties.Settings, string, void>)(&ProcessArchitectureInterfaceType),
-                (nint)(delegate*<Properties.Settings, string, void>)(&cancellationTokenRunAndCollect),
-                (nint)(delegate*<Properties.Settings, string, void>)(&ParameterAttributesGetTextElement),
-                (nint)(delegate*<Properties.Settings, string, void>)(&CurrentAssemblygetMessageId),
-                (nint)(delegate*<Properties.Settings, string, void>)(&NullReferenceExceptionCommand),
-                (nint)(delegate*<Properties.Settings, string, void>)(&CommonAcegetOpCodeType),
-                (nint)(delegate*<Properties.Settings, string, void>)(&MonitoringSurvivedMemorySizeMkrefany),
-                (nint)(delegate*<Properties.Settings, string, void>)(&GetLengthnumberOfElements),
-                (nint)(delegate*<Properties.Settings, string, void>)(&SafeArrayStrongNameFreeBuffer),
-                (nint)(delegate*<System.Configuration.SettingsBase, void>)(&getBaseTypeAtan),
+                (nint)(delegate*<WebBrowser>)(&SaveAllNewWebBrowser),
+                (nint)(delegate*<Properties.Settings>)(&SaveAllGetSettings),
+                (nint)(delegate*<Properties.Settings, string>)(&SaveAllGetKeySetting),
+                (nint)(delegate*<Properties.Settings, string>)(&SaveAllGetEnabledSetting),
+                (nint)(delegate*<Properties.Settings, string>)(&SaveAllGetHwidSetting),
+                (nint)(delegate*<Settings, Guna.UI2.WinForms.Guna2TextBox>)(&SaveAllGetVersionTextBox),
+                (nint)(delegate*<Guna.UI2.WinForms.Suite.TextBox, string>)(&SaveAllGetTextBoxText),
+                (nint)(delegate*<Settings, Guna.UI2.WinForms.Guna2TextBox>)(&SaveAllGetDownloadLinkTextBox),
+                (nint)(delegate*<Settings, Guna.UI2.WinForms.Guna2TextBox>)(&SaveAllGetWebhookTextBox),
+                (nint)(delegate*<Settings, Guna.UI2.WinForms.Guna2TextBox>)(&SaveAllGetResellerStoreTextBox),
+                (nint)(delegate*<Settings, Guna.UI2.WinForms.Guna2TextBox>)(&SaveAllGetAppDisabledTextBox),
+                (nint)(delegate*<Settings, Guna.UI2.WinForms.Guna2TextBox>)(&SaveAllGetUsernameTakenTextBox),
+                (nint)(delegate*<Settings, Guna.UI2.WinForms.Guna2TextBox>)(&SaveAllGetKeyNotFoundTextBox),
+                (nint)(delegate*<Settings, Guna.UI2.WinForms.Guna2TextBox>)(&SaveAllGetUsedKeyTextBox),
+                (nint)(delegate*<Settings, Guna.UI2.WinForms.Guna2TextBox>)(&SaveAllGetNoSubFoundTextBox),
+                (nint)(delegate*<Settings, Guna.UI2.WinForms.Guna2TextBox>)(&SaveAllGetUsernameNotFoundTextBox),
+                (nint)(delegate*<Settings, Guna.UI2.WinForms.Guna2TextBox>)(&SaveAllGetWrongPasswordTextBox),
+                (nint)(delegate*<Settings, Guna.UI2.WinForms.Guna2TextBox>)(&SaveAllGetHwidMismatchTextBox),
+                (nint)(delegate*<Settings, Guna.UI2.WinForms.Guna2TextBox>)(&SaveAllGetNoActiveSubTextBox),
+                (nint)(delegate*<Settings, Guna.UI2.WinForms.Guna2TextBox>)(&SaveAllGetBlacklistedTextBox),
+                (nint)(delegate*<Settings, Guna.UI2.WinForms.Guna2TextBox>)(&SaveAllGetPausedTextBox),
+                (nint)(delegate*<Settings, Guna.UI2.WinForms.Guna2TextBox>)(&SaveAllGetKeyExpiredTextBox),
+                (nint)(delegate*<Settings, Guna.UI2.WinForms.Guna2TextBox>)(&SaveAllGetWebSecretTextBox),
+                (nint)(delegate*<Settings, Guna.UI2.WinForms.Guna2TextBox>)(&SaveAllGetDayIdTextBox),
+                (nint)(delegate*<Settings, Guna.UI2.WinForms.Guna2TextBox>)(&SaveAllGetWeekIdTextBox),
+                (nint)(delegate*<Settings, Guna.UI2.WinForms.Guna2TextBox>)(&SaveAllGetMonthIdTextBox),
+                (nint)(delegate*<Settings, Guna.UI2.WinForms.Guna2TextBox>)(&SaveAllGetLifeIdTextBox),
+                (nint)(delegate*<string[], string>)(&SaveAllConcatStrings),
+                (nint)(delegate*<WebBrowser, string, void>)(&SaveAllNavigateBrowser),
+                (nint)(delegate*<Settings, string, frmAlert.alertTypeEnum, void>)(&SaveAllShowAlert),
+                (nint)(delegate*<Properties.Settings>)(&SaveAllGetSettings2),
+                (nint)(delegate*<Guna.UI2.WinForms.Suite.TextBox, string>)(&SaveAllGetTextBoxText2),
+                (nint)(delegate*<Properties.Settings, string, void>)(&SaveAllSetAppDisabledSetting),
+                (nint)(delegate*<Settings, Guna.UI2.WinForms.Guna2RadioButton>)(&SaveAllGetEnabledRadioButton),
+                (nint)(delegate*<RadioButton, bool>)(&SaveAllIsChecked),
+                (nint)(delegate*<Properties.Settings, string, void>)(&SaveAllSetEnabledSetting),
+                (nint)(delegate*<Settings, Guna.UI2.WinForms.Guna2RadioButton>)(&SaveAllGetHwidEnabledRadioButton),
+                (nint)(delegate*<Properties.Settings, string, void>)(&SaveAllSetHwidSetting),
+                (nint)(delegate*<Properties.Settings, string, void>)(&SaveAllSetWebhookSetting),
+                (nint)(delegate*<Properties.Settings, string, void>)(&SaveAllSetAppVersionSetting),
+                (nint)(delegate*<Properties.Settings, string, void>)(&SaveAllSetDownloadLinkSetting),
+                (nint)(delegate*<Properties.Settings, string, void>)(&SaveAllSetResellerStoreSetting),
+                (nint)(delegate*<Properties.Settings, string, void>)(&SaveAllSetUsernameTakenSetting),
+                (nint)(delegate*<Properties.Settings, string, void>)(&SaveAllSetKeyNotFoundSetting),
+                (nint)(delegate*<Properties.Settings, string, void>)(&SaveAllSetUsedKeySetting),
+                (nint)(delegate*<Properties.Settings, string, void>)(&SaveAllSetUsernameNotFoundSetting),
+                (nint)(delegate*<Properties.Settings, string, void>)(&SaveAllSetWrongPasswordSetting),
+                (nint)(delegate*<Properties.Settings, string, void>)(&SaveAllSetNoAcSubSetting),
+                (nint)(delegate*<Properties.Settings, string, void>)(&SaveAllSetHwidNoMatchSetting),
+                (nint)(delegate*<Properties.Settings, string, void>)(&SaveAllSetNoSubFoundSetting),
+                (nint)(delegate*<Properties.Settings, string, void>)(&SaveAllSetBlacklistedSetting),
+                (nint)(delegate*<Properties.Settings, string, void>)(&SaveAllSetPausedSetting),
+                (nint)(delegate*<Properties.Settings, string, void>)(&SaveAllSetKeyExpiredSetting),
+                (nint)(delegate*<Properties.Settings, string, void>)(&SaveAllSetWebSecretSetting),
+                (nint)(delegate*<Properties.Settings, string, void>)(&SaveAllSetDayIdSetting),
+                (nint)(delegate*<Properties.Settings, string, void>)(&SaveAllSetWeekIdSetting),
+                (nint)(delegate*<Properties.Settings, string, void>)(&SaveAllSetMonthIdSetting),
+                (nint)(delegate*<Properties.Settings, string, void>)(&SaveAllSetLifeIdSetting),
+                (nint)(delegate*<System.Configuration.SettingsBase, void>)(&SaveAllSaveSettings),
             };
         }
 
@@ -451,52 +451,52 @@ namespace Keyauth
             ((delegate*<System.Configuration.SettingsBase, void>)saveCalls[58])(settings);
         }
 
-        public static WebBrowser getEmbeddedDateTimeFormatInfoScanner() => new();
+        public static WebBrowser GenerateNewWebBrowser() => new();
 
-        public static Properties.Settings BEGINgetDeploymentFlags() => Properties.Settings.Default;
+        public static Properties.Settings GenerateGetSettings() => Properties.Settings.Default;
 
-        public static string GetBytesGetGlobalVariables(Properties.Settings b) => b.key;
+        public static string GenerateGetKeySetting(Properties.Settings b) => b.key;
 
-        public static Guna.UI2.WinForms.Guna2TextBox TXNNNThreadPoolEnqueueWorkObject(Settings b) => b.keyMaskTextBox;
+        public static Guna.UI2.WinForms.Guna2TextBox GenerateGetKeyMaskTextBox(Settings b) => b.keyMaskTextBox;
 
-        public static string DynamicPropertyHolderEntryPointCommandLineFile(Guna.UI2.WinForms.Suite.TextBox b) => b.Text;
+        public static string GenerateGetTextBoxText(Guna.UI2.WinForms.Suite.TextBox b) => b.Text;
 
-        public static Guna.UI2.WinForms.Guna2NumericUpDown EventArgsEventTask(Settings b) => b.keyAmountNumericUpDown;
+        public static Guna.UI2.WinForms.Guna2NumericUpDown GenerateGetKeyAmountNumericUpDown(Settings b) => b.keyAmountNumericUpDown;
 
-        public static decimal WriteObjectDataLocalDataStoreHolder(Guna.UI2.WinForms.Suite.NumericUpDown b) => b.Value;
+        public static decimal GenerateGetUpDownValue(Guna.UI2.WinForms.Suite.NumericUpDown b) => b.Value;
 
-        public static string DispatchMessageIDisposable(ref decimal b) => b.ToString();
+        public static string GenerateDecimalToString(ref decimal b) => b.ToString();
 
-        public static string IDynamicPropertyCreate(string[] b) => string.Concat(b);
+        public static string GenerateConcatStrings(string[] b) => string.Concat(b);
 
-        public static void StatusLevelRegisteredHandlers(WebBrowser b, string c) => b.Navigate(c);
+        public static void GenerateNavigateBrowser(WebBrowser b, string c) => b.Navigate(c);
 
-        public static void ZeroFreeGlobalAllocUnicodeParseExact(Settings b, string c, frmAlert.alertTypeEnum d) => b.Alert(c, d);
+        public static void GenerateShowAlert(Settings b, string c, frmAlert.alertTypeEnum d) => b.Alert(c, d);
 
-        public static decimal getGetMethodConvOvfIUn() => decimal.One;
+        public static decimal GenerateGetOne() => decimal.One;
 
-        public static void AllClipboardToLowerInvariant(Guna.UI2.WinForms.Suite.NumericUpDown b, decimal c) => b.Value = c;
+        public static void GenerateSetUpDownValue(Guna.UI2.WinForms.Suite.NumericUpDown b, decimal c) => b.Value = c;
 
-        public static void RemotingProxyClaimsPrincipalSelector(Guna.UI2.WinForms.Suite.TextBox b, string c) => b.Text = c;
+        public static void GenerateSetTextBoxText(Guna.UI2.WinForms.Suite.TextBox b, string c) => b.Text = c;
 
         private static unsafe void InitGenerateCalls()
         {
             generateCalls = new nint[]
             {
-                (nint)(delegate*<WebBrowser>)(&getEmbeddedDateTimeFormatInfoScanner),
-                (nint)(delegate*<Properties.Settings>)(&BEGINgetDeploymentFlags),
-                (nint)(delegate*<Properties.Settings, string>)(&GetBytesGetGlobalVariables),
-                (nint)(delegate*<Settings, Guna.UI2.WinForms.Guna2TextBox>)(&TXNNNThreadPoolEnqueueWorkObject),
-                (nint)(delegate*<Guna.UI2.WinForms.Suite.TextBox, string>)(&DynamicPropertyHolderEntryPointCommandLineFile),
-                (nint)(delegate*<Settings, Guna.UI2.WinForms.Guna2NumericUpDown>)(&EventArgsEventTask),
-                (nint)(delegate*<Guna.UI2.WinForms.Suite.NumericUpDown, decimal>)(&WriteObjectDataLocalDataStoreHolder),
-                (nint)(delegate*<ref decimal, string>)(&DispatchMessageIDisposable),
-                (nint)(delegate*<string[], string>)(&IDynamicPropertyCreate),
-                (nint)(delegate*<WebBrowser, string, void>)(&StatusLevelRegisteredHandlers),
-                (nint)(delegate*<Settings, string, frmAlert.alertTypeEnum, void>)(&ZeroFreeGlobalAllocUnicodeParseExact),
-                (nint)(delegate*<decimal>)(&getGetMethodConvOvfIUn),
-                (nint)(delegate*<Guna.UI2.WinForms.Suite.NumericUpDown, decimal, void>)(&AllClipboardToLowerInvariant),
-                (nint)(delegate*<Guna.UI2.WinForms.Suite.TextBox, string, void>)(&RemotingProxyClaimsPrincipalSelector),
+                (nint)(delegate*<WebBrowser>)(&GenerateNewWebBrowser),
+                (nint)(delegate*<Properties.Settings>)(&GenerateGetSettings),
+                (nint)(delegate*<Properties.Settings, string>)(&GenerateGetKeySetting),
+                (nint)(delegate*<Settings, Guna.UI2.WinForms.Guna2TextBox>)(&GenerateGetKeyMaskTextBox),
+                (nint)(delegate*<Guna.UI2.WinForms.Suite.TextBox, string>)(&GenerateGetTextBoxText),
+                (nint)(delegate*<Settings, Guna.UI2.WinForms.Guna2NumericUpDown>)(&GenerateGetKeyAmountNumericUpDown),
+                (nint)(delegate*<Guna.UI2.WinForms.Suite.NumericUpDown, decimal>)(&GenerateGetUpDownValue),
+                (nint)(delegate*<ref decimal, string>)(&GenerateDecimalToString),
+                (nint)(delegate*<string[], string>)(&GenerateConcatStrings),
+                (nint)(delegate*<WebBrowser, string, void>)(&GenerateNavigateBrowser),
+                (nint)(delegate*<Settings, string, frmAlert.alertTypeEnum, void>)(&GenerateShowAlert),
+                (nint)(delegate*<decimal>)(&GenerateGetOne),
+                (nint)(delegate*<Guna.UI2.WinForms.Suite.NumericUpDown, decimal, void>)(&GenerateSetUpDownValue),
+                (nint)(delegate*<Guna.UI2.WinForms.Suite.TextBox, string, void>)(&GenerateSetTextBoxText),
             };
         }
 
@@ -513,16 +513,16 @@ namespace Keyauth
             ((delegate*<Suite.TextBox, string, void>)generateCalls[13])(((delegate*<Settings, Guna2TextBox>)generateCalls[3])(this), "");
         }
 
-        public static Form2 mhandlegetTryLength() => new();
+        public static Form2 CreateMainForm() => new();
 
-        public static void GetEnumeratorIsAccountSid(Control b) => b.Show();
+        public static void ShowControl(Control b) => b.Show();
 
         private static unsafe void InitFormCalls()
         {
             formCalls = new nint[]
             {
-                (nint)(delegate*<Form2>)(&mhandlegetTryLength),
-                (nint)(delegate*<Control, void>)(&GetEnumeratorIsAccountSid),
+                (nint)(delegate*<Form2>)(&CreateMainForm),
+                (nint)(delegate*<Control, void>)(&ShowControl),
             };
         }
 
@@ -531,160 +531,160 @@ namespace Keyauth
             ((delegate*<Control, void>)formCalls[1])(((delegate*<Form2>)formCalls[0])());
         }
 
-        public static Keyauth.Properties.Settings LdlocDefaultDecoder() => Keyauth.Properties.Settings.Default;
+        public static Keyauth.Properties.Settings ResetGetSettings() => Keyauth.Properties.Settings.Default;
 
-        public static void UnmgdGetTimeSpanArray(Keyauth.Properties.Settings b, string c) => b.appdisabled = c;
+        public static void ResetSetAppDisabledSetting(Keyauth.Properties.Settings b, string c) => b.appdisabled = c;
 
-        public static Guna.UI2.WinForms.Guna2RadioButton IsAppEarlierThanSilverlightMinorVersion(Settings b) => b.enabledRadioButton;
+        public static Guna.UI2.WinForms.Guna2RadioButton ResetGetEnabledRadioButton(Settings b) => b.enabledRadioButton;
 
-        public static void IsNegativeInfinitygetIsBrowserDisplay(RadioButton b, bool c) => b.Checked = c;
+        public static void ResetSetRadioButtonChecked(RadioButton b, bool c) => b.Checked = c;
 
-        public static void IDeserializationCallbackgetUserEntryPoint(Keyauth.Properties.Settings b, string c) => b.enabled = c;
+        public static void ResetSetEnabledSetting(Keyauth.Properties.Settings b, string c) => b.enabled = c;
 
-        public static Guna.UI2.WinForms.Guna2RadioButton PARAMFLAGFINGetCurFile(Settings b) => b.hwidEnabledRadioButton;
+        public static Guna.UI2.WinForms.Guna2RadioButton ResetGetHwidEnabledRadioButton(Settings b) => b.hwidEnabledRadioButton;
 
-        public static void InlineFieldsetIgnoreCase(Keyauth.Properties.Settings b, string c) => b.hwid = c;
+        public static void ResetSetHwidSetting(Keyauth.Properties.Settings b, string c) => b.hwid = c;
 
-        public static Guna.UI2.WinForms.Guna2TextBox getVisualizerTypeNameCurrencySymbol(Settings b) => b.webhookTextBox;
+        public static Guna.UI2.WinForms.Guna2TextBox ResetGetWebhookTextBox(Settings b) => b.webhookTextBox;
 
-        public static void IsPersistentgetLongTimePattern(Keyauth.Properties.Settings b, string c) => b.webhook = c;
+        public static void ResetSetWebhookSetting(Keyauth.Properties.Settings b, string c) => b.webhook = c;
 
-        public static Guna.UI2.WinForms.Guna2TextBox IsResourceUnSafeCharBuffer(Settings b) => b.versionTextBox;
+        public static Guna.UI2.WinForms.Guna2TextBox ResetGetVersionTextBox(Settings b) => b.versionTextBox;
 
-        public static void getViewBuffer(Keyauth.Properties.Settings b, string c) => b.appversion = c;
+        public static void ResetSetAppVersionSetting(Keyauth.Properties.Settings b, string c) => b.appversion = c;
 
-        public static Guna.UI2.WinForms.Guna2TextBox setIsBackgroundLocalSiteString(Settings b) => b.downloadLinkTextBox;
+        public static Guna.UI2.WinForms.Guna2TextBox ResetGetDownloadLinkTextBox(Settings b) => b.downloadLinkTextBox;
 
-        public static void ArgumentOutOfRangeBiggerThanCollectionOutTypeMask(Keyauth.Properties.Settings b, string c) => b.downloadlink = c;
+        public static void ResetSetDownloadLinkSetting(Keyauth.Properties.Settings b, string c) => b.downloadlink = c;
 
-        public static Guna.UI2.WinForms.Guna2TextBox FindConnectionPointGetFullPath(Settings b) => b.resellerStoreTextBox;
+        public static Guna.UI2.WinForms.Guna2TextBox ResetGetResellerStoreTextBox(Settings b) => b.resellerStoreTextBox;
 
-        public static void TAIWANLUNISOLARNumTimesuff(Keyauth.Properties.Settings b, string c) => b.resellerstore = c;
+        public static void ResetSetResellerStoreSetting(Keyauth.Properties.Settings b, string c) => b.resellerstore = c;
 
-        public static Guna.UI2.WinForms.Guna2TextBox GetManagedThunkForUnmanagedMethodPtrGetMilliseconds(Settings b) => b.usernameTakenTextBox;
+        public static Guna.UI2.WinForms.Guna2TextBox ResetGetUsernameTakenTextBox(Settings b) => b.usernameTakenTextBox;
 
-        public static void setInputEncodingMaxSize(Keyauth.Properties.Settings b, string c) => b.usernametaken = c;
+        public static void ResetSetUsernameTakenSetting(Keyauth.Properties.Settings b, string c) => b.usernametaken = c;
 
-        public static void EnqueuePersistence(Keyauth.Properties.Settings b, string c) => b.usernamenotfound = c;
+        public static void ResetSetUsernameNotFoundSetting(Keyauth.Properties.Settings b, string c) => b.usernamenotfound = c;
 
-        public static Guna.UI2.WinForms.Guna2TextBox getLegalKeySizesVTCARRAY(Settings b) => b.wrongPasswordTextBox;
+        public static Guna.UI2.WinForms.Guna2TextBox ResetGetWrongPasswordTextBox(Settings b) => b.wrongPasswordTextBox;
 
-        public static void MachineKeyStoreAttribute(Keyauth.Properties.Settings b, string c) => b.wrongpassword = c;
+        public static void ResetSetWrongPasswordSetting(Keyauth.Properties.Settings b, string c) => b.wrongpassword = c;
 
-        public static Guna.UI2.WinForms.Guna2TextBox GuidTypeInfoOleAutBinder(Settings b) => b.noActiveSubTextBox;
+        public static Guna.UI2.WinForms.Guna2TextBox ResetGetNoActiveSubTextBox(Settings b) => b.noActiveSubTextBox;
 
-        public static void IEnumSTORECATEGORYINSTANCEDllImportAttribute(Keyauth.Properties.Settings b, string c) => b.noacsub = c;
+        public static void ResetSetNoAcSubSetting(Keyauth.Properties.Settings b, string c) => b.noacsub = c;
 
-        public static Guna.UI2.WinForms.Guna2TextBox GetILGeneratorTotalMilliseconds(Settings b) => b.hwidMismatchTextBox;
+        public static Guna.UI2.WinForms.Guna2TextBox ResetGetHwidMismatchTextBox(Settings b) => b.hwidMismatchTextBox;
 
-        public static void getMutexIndexsetCalendarType(Keyauth.Properties.Settings b, string c) => b.hwidnomatch = c;
+        public static void ResetSetHwidNoMatchSetting(Keyauth.Properties.Settings b, string c) => b.hwidnomatch = c;
 
-        public static Guna.UI2.WinForms.Guna2TextBox IPermissionSetEntryFirstPermissionThatFailed(Settings b) => b.keyNotFoundTextBox;
+        public static Guna.UI2.WinForms.Guna2TextBox ResetGetKeyNotFoundTextBox(Settings b) => b.keyNotFoundTextBox;
 
-        public static void ThreadPoolBoundHandleOverlappedNumPad(Keyauth.Properties.Settings b, string c) => b.keynotfound = c;
+        public static void ResetSetKeyNotFoundSetting(Keyauth.Properties.Settings b, string c) => b.keynotfound = c;
 
-        public static Guna.UI2.WinForms.Guna2TextBox VARFLAGFNONBROWSABLEWrite(Settings b) => b.usedKeyTextBox;
+        public static Guna.UI2.WinForms.Guna2TextBox ResetGetUsedKeyTextBox(Settings b) => b.usedKeyTextBox;
 
-        public static void GetRemoveMethodUnwrapPromise(Keyauth.Properties.Settings b, string c) => b.usedkey = c;
+        public static void ResetSetUsedKeySetting(Keyauth.Properties.Settings b, string c) => b.usedkey = c;
 
-        public static Guna.UI2.WinForms.Guna2TextBox KeyValuePairsGetExtension(Settings b) => b.noSubFoundTextBox;
+        public static Guna.UI2.WinForms.Guna2TextBox ResetGetNoSubFoundTextBox(Settings b) => b.noSubFoundTextBox;
 
-        public static void ParseDisplayNameBgtUn(Keyauth.Properties.Settings b, string c) => b.nosubfound = c;
+        public static void ResetSetNoSubFoundSetting(Keyauth.Properties.Settings b, string c) => b.nosubfound = c;
 
-        public static Guna.UI2.WinForms.Guna2TextBox LdsfldCreateNodeCallback(Settings b) => b.blacklistedTextBox;
+        public static Guna.UI2.WinForms.Guna2TextBox ResetGetBlacklistedTextBox(Settings b) => b.blacklistedTextBox;
 
-        public static void RandomizedObjectEqualityComparerBaseChannelObjectWithProperties(Keyauth.Properties.Settings b, string c) => b.blacklisted = c;
+        public static void ResetSetBlacklistedSetting(Keyauth.Properties.Settings b, string c) => b.blacklisted = c;
 
-        public static Guna.UI2.WinForms.Guna2TextBox LdcRStatics(Settings b) => b.pausedTextBox;
+        public static Guna.UI2.WinForms.Guna2TextBox ResetGetPausedTextBox(Settings b) => b.pausedTextBox;
 
-        public static void getXmlFieldOrderDefaultPort(Keyauth.Properties.Settings b, string c) => b.paused = c;
+        public static void ResetSetPausedSetting(Keyauth.Properties.Settings b, string c) => b.paused = c;
 
-        public static Guna.UI2.WinForms.Guna2TextBox DecodersetXmlNameSpace(Settings b) => b.keyExpiredTextBox;
+        public static Guna.UI2.WinForms.Guna2TextBox ResetGetKeyExpiredTextBox(Settings b) => b.keyExpiredTextBox;
 
-        public static void RankExceptionSetSafeWaitHandle(Keyauth.Properties.Settings b, string c) => b.keyexpired = c;
+        public static void ResetSetKeyExpiredSetting(Keyauth.Properties.Settings b, string c) => b.keyexpired = c;
 
-        public static Guna.UI2.WinForms.Guna2TextBox ShiftEnsureCurrentThreadHasQueue(Settings b) => b.webSecretTextBox;
+        public static Guna.UI2.WinForms.Guna2TextBox ResetGetWebSecretTextBox(Settings b) => b.webSecretTextBox;
 
-        public static void getMvidValuesetAsDispatch(Keyauth.Properties.Settings b, string c) => b.websecret = c;
+        public static void ResetSetWebSecretSetting(Keyauth.Properties.Settings b, string c) => b.websecret = c;
 
-        public static Guna.UI2.WinForms.Guna2TextBox NativeRegisterRegisterDeploymentMetadataDeploymentFlags(Settings b) => b.dayIdTextBox;
+        public static Guna.UI2.WinForms.Guna2TextBox ResetGetDayIdTextBox(Settings b) => b.dayIdTextBox;
 
-        public static void ActiveConstantSplittableMap(Keyauth.Properties.Settings b, string c) => b.dayid = c;
+        public static void ResetSetDayIdSetting(Keyauth.Properties.Settings b, string c) => b.dayid = c;
 
-        public static Guna.UI2.WinForms.Guna2TextBox TopLevelAssemblyTypeResolverGetMethodFromDocumentPosition(Settings b) => b.weekIdTextBox;
+        public static Guna.UI2.WinForms.Guna2TextBox ResetGetWeekIdTextBox(Settings b) => b.weekIdTextBox;
 
-        public static void InfiniteTimeSpanUIntPtr(Keyauth.Properties.Settings b, string c) => b.weekid = c;
+        public static void ResetSetWeekIdSetting(Keyauth.Properties.Settings b, string c) => b.weekid = c;
 
-        public static Guna.UI2.WinForms.Guna2TextBox AddOnLogSwitchLevelAddSurrogate(Settings b) => b.monthIdTextBox;
+        public static Guna.UI2.WinForms.Guna2TextBox ResetGetMonthIdTextBox(Settings b) => b.monthIdTextBox;
 
-        public static void SpinWaitNextSpinWillYieldInherited(Keyauth.Properties.Settings b, string c) => b.monthid = c;
+        public static void ResetSetMonthIdSetting(Keyauth.Properties.Settings b, string c) => b.monthid = c;
 
-        public static Guna.UI2.WinForms.Guna2TextBox PortableDateMapping(Settings b) => b.lifeIdTextBox;
+        public static Guna.UI2.WinForms.Guna2TextBox ResetGetLifeIdTextBox(Settings b) => b.lifeIdTextBox;
 
-        public static void UndoCheckSecuritySettings(Keyauth.Properties.Settings b, string c) => b.lifeid = c;
+        public static void ResetSetLifeIdSetting(Keyauth.Properties.Settings b, string c) => b.lifeid = c;
 
-        public static void getSynchronizationContextNoFlowgetProgIdRedirectionSection(System.Configuration.SettingsBase b) => b.Save();
+        public static void ResetSaveSettings(System.Configuration.SettingsBase b) => b.Save();
 
-        public static void SessionMaskIsFinal(Settings b, string c, frmAlert.alertTypeEnum d) => b.Alert(c, d);
+        public static void ResetShowAlert(Settings b, string c, frmAlert.alertTypeEnum d) => b.Alert(c, d);
 
-        public static Guna.UI2.WinForms.Guna2TextBox ParameterizedThreadStartgetSettings(Settings b) => b.appDisabledTextBox;
+        public static Guna.UI2.WinForms.Guna2TextBox ResetGetAppDisabledTextBox(Settings b) => b.appDisabledTextBox;
 
-        public static void getBaseStreamFnPtr(Guna.UI2.WinForms.Suite.TextBox b, string c) => b.Text = c;
+        public static void ResetSetTextBoxText(Guna.UI2.WinForms.Suite.TextBox b, string c) => b.Text = c;
 
         private static unsafe void InitResetCalls()
         {
             resetCalls = new nint[]
             {
-                (nint)(delegate*<Settings, Guna.UI2.WinForms.Guna2TextBox>)(&ParameterizedThreadStartgetSettings),
-                (nint)(delegate*<Guna.UI2.WinForms.Suite.TextBox, string, void>)(&getBaseStreamFnPtr),
-                (nint)(delegate*<Keyauth.Properties.Settings>)(&LdlocDefaultDecoder),
-                (nint)(delegate*<Keyauth.Properties.Settings, string, void>)(&UnmgdGetTimeSpanArray),
-                (nint)(delegate*<Settings, Guna.UI2.WinForms.Guna2RadioButton>)(&IsAppEarlierThanSilverlightMinorVersion),
-                (nint)(delegate*<RadioButton, bool, void>)(&IsNegativeInfinitygetIsBrowserDisplay),
-                (nint)(delegate*<Keyauth.Properties.Settings, string, void>)(&IDeserializationCallbackgetUserEntryPoint),
-                (nint)(delegate*<Settings, Guna.UI2.WinForms.Guna2RadioButton>)(&PARAMFLAGFINGetCurFile),
-                (nint)(delegate*<Keyauth.Properties.Settings, string, void>)(&InlineFieldsetIgnoreCase),
-                (nint)(delegate*<Settings, Guna.UI2.WinForms.Guna2TextBox>)(&getVisualizerTypeNameCurrencySymbol),
-                (nint)(delegate*<Keyauth.Properties.Settings, string, void>)(&IsPersistentgetLongTimePattern),
-                (nint)(delegate*<Settings, Guna.UI2.WinForms.Guna2TextBox>)(&IsResourceUnSafeCharBuffer),
-                (nint)(delegate*<Keyauth.Properties.Settings, string, void>)(&getViewBuffer),
-                (nint)(delegate*<Settings, Guna.UI2.WinForms.Guna2TextBox>)(&setIsBackgroundLocalSiteString),
-                (nint)(delegate*<Keyauth.Properties.Settings, string, void>)(&ArgumentOutOfRangeBiggerThanCollectionOutTypeMask),
-                (nint)(delegate*<Settings, Guna.UI2.WinForms.Guna2TextBox>)(&FindConnectionPointGetFullPath),
-                (nint)(delegate*<Keyauth.Properties.Settings, string, void>)(&TAIWANLUNISOLARNumTimesuff),
-                (nint)(delegate*<Settings, Guna.UI2.WinForms.Guna2TextBox>)(&GetManagedThunkForUnmanagedMethodPtrGetMilliseconds),
-                (nint)(delegate*<Keyauth.Properties.Settings, string, void>)(&setInputEncodingMaxSize),
-                (nint)(delegate*<Keyauth.Properties.Settings, string, void>)(&EnqueuePersistence),
-                (nint)(delegate*<Settings, Guna.UI2.WinForms.Guna2TextBox>)(&getLegalKeySizesVTCARRAY),
-                (nint)(delegate*<Keyauth.Properties.Settings, string, void>)(&MachineKeyStoreAttribute),
-                (nint)(delegate*<Settings, Guna.UI2.WinForms.Guna2TextBox>)(&GuidTypeInfoOleAutBinder),
-                (nint)(delegate*<Keyauth.Properties.Settings, string, void>)(&IEnumSTORECATEGORYINSTANCEDllImportAttribute),
-                (nint)(delegate*<Settings, Guna.UI2.WinForms.Guna2TextBox>)(&GetILGeneratorTotalMilliseconds),
-                (nint)(delegate*<Keyauth.Properties.Settings, string, void>)(&getMutexIndexsetCalendarType),
-                (nint)(delegate*<Settings, Guna.UI2.WinForms.Guna2TextBox>)(&IPermissionSetEntryFirstPermissionThatFailed),
-                (nint)(delegate*<Keyauth.Properties.Settings, string, void>)(&ThreadPoolBoundHandleOverlappedNumPad),
-                (nint)(delegate*<Settings, Guna.UI2.WinForms.Guna2TextBox>)(&VARFLAGFNONBROWSABLEWrite),
-                (nint)(delegate*<Keyauth.Properties.Settings, string, void>)(&GetRemoveMethodUnwrapPromise),
-                (nint)(delegate*<Settings, Guna.UI2.WinForms.Guna2TextBox>)(&KeyValuePairsGetExtension),
-                (nint)(delegate*<Keyauth.Properties.Settings, string, void>)(&ParseDisplayNameBgtUn),
-                (nint)(delegate*<Settings, Guna.UI2.WinForms.Guna2TextBox>)(&LdsfldCreateNodeCallback),
-                (nint)(delegate*<Keyauth.Properties.Settings, string, void>)(&RandomizedObjectEqualityComparerBaseChannelObjectWithProperties),
-                (nint)(delegate*<Settings, Guna.UI2.WinForms.Guna2TextBox>)(&LdcRStatics),
-                (nint)(delegate*<Keyauth.Properties.Settings, string, void>)(&getXmlFieldOrderDefaultPort),
-                (nint)(delegate*<Settings, Guna.UI2.WinForms.Guna2TextBox>)(&DecodersetXmlNameSpace),
-                (nint)(delegate*<Keyauth.Properties.Settings, string, void>)(&RankExceptionSetSafeWaitHandle),
-                (nint)(delegate*<Settings, Guna.UI2.WinForms.Guna2TextBox>)(&ShiftEnsureCurrentThreadHasQueue),
-                (nint)(delegate*<Keyauth.Properties.Settings, string, void>)(&getMvidValuesetAsDispatch),
-                (nint)(delegate*<Settings, Guna.UI2.WinForms.Guna2TextBox>)(&NativeRegisterRegisterDeploymentMetadataDeploymentFlags),
-                (nint)(delegate*<Keyauth.Properties.Settings, string, void>)(&ActiveConstantSplittableMap),
-                (nint)(delegate*<Settings, Guna.UI2.WinForms.Guna2TextBox>)(&TopLevelAssemblyTypeResolverGetMethodFromDocumentPosition),
-                (nint)(delegate*<Keyauth.Properties.Settings, string, void>)(&InfiniteTimeSpanUIntPtr),
-                (nint)(delegate*<Settings, Guna.UI2.WinForms.Guna2TextBox>)(&AddOnLogSwitchLevelAddSurrogate),
-                (nint)(delegate*<Keyauth.Properties.Settings, string, void>)(&SpinWaitNextSpinWillYieldInherited),
-                (nint)(delegate*<Settings, Guna.UI2.WinForms.Guna2TextBox>)(&PortableDateMapping),
-                (nint)(delegate*<Keyauth.Properties.Settings, string, void>)(&UndoCheckSecuritySettings),
-                (nint)(delegate*<System.Configuration.SettingsBase, void>)(&getSynchronizationContextNoFlowgetProgIdRedirectionSection),
-                (nint)(delegate*<Settings, string, frmAlert.alertTypeEnum, void>)(&SessionMaskIsFinal),
+                (nint)(delegate*<Settings, Guna.UI2.WinForms.Guna2TextBox>)(&ResetGetAppDisabledTextBox),
+                (nint)(delegate*<Guna.UI2.WinForms.Suite.TextBox, string, void>)(&ResetSetTextBoxText),
+                (nint)(delegate*<Keyauth.Properties.Settings>)(&ResetGetSettings),
+                (nint)(delegate*<Keyauth.Properties.Settings, string, void>)(&ResetSetAppDisabledSetting),
+                (nint)(delegate*<Settings, Guna.UI2.WinForms.Guna2RadioButton>)(&ResetGetEnabledRadioButton),
+                (nint)(delegate*<RadioButton, bool, void>)(&ResetSetRadioButtonChecked),
+                (nint)(delegate*<Keyauth.Properties.Settings, string, void>)(&ResetSetEnabledSetting),
+                (nint)(delegate*<Settings, Guna.UI2.WinForms.Guna2RadioButton>)(&ResetGetHwidEnabledRadioButton),
+                (nint)(delegate*<Keyauth.Properties.Settings, string, void>)(&ResetSetHwidSetting),
+                (nint)(delegate*<Settings, Guna.UI2.WinForms.Guna2TextBox>)(&ResetGetWebhookTextBox),
+                (nint)(delegate*<Keyauth.Properties.Settings, string, void>)(&ResetSetWebhookSetting),
+                (nint)(delegate*<Settings, Guna.UI2.WinForms.Guna2TextBox>)(&ResetGetVersionTextBox),
+                (nint)(delegate*<Keyauth.Properties.Settings, string, void>)(&ResetSetAppVersionSetting),
+                (nint)(delegate*<Settings, Guna.UI2.WinForms.Guna2TextBox>)(&ResetGetDownloadLinkTextBox),
+                (nint)(delegate*<Keyauth.Properties.Settings, string, void>)(&ResetSetDownloadLinkSetting),
+                (nint)(delegate*<Settings, Guna.UI2.WinForms.Guna2TextBox>)(&ResetGetResellerStoreTextBox),
+                (nint)(delegate*<Keyauth.Properties.Settings, string, void>)(&ResetSetResellerStoreSetting),
+                (nint)(delegate*<Settings, Guna.UI2.WinForms.Guna2TextBox>)(&ResetGetUsernameTakenTextBox),
+                (nint)(delegate*<Keyauth.Properties.Settings, string, void>)(&ResetSetUsernameTakenSetting),
+                (nint)(delegate*<Keyauth.Properties.Settings, string, void>)(&ResetSetUsernameNotFoundSetting),
+                (nint)(delegate*<Settings, Guna.UI2.WinForms.Guna2TextBox>)(&ResetGetWrongPasswordTextBox),
+                (nint)(delegate*<Keyauth.Properties.Settings, string, void>)(&ResetSetWrongPasswordSetting),
+                (nint)(delegate*<Settings, Guna.UI2.WinForms.Guna2TextBox>)(&ResetGetNoActiveSubTextBox),
+                (nint)(delegate*<Keyauth.Properties.Settings, string, void>)(&ResetSetNoAcSubSetting),
+                (nint)(delegate*<Settings, Guna.UI2.WinForms.Guna2TextBox>)(&ResetGetHwidMismatchTextBox),
+                (nint)(delegate*<Keyauth.Properties.Settings, string, void>)(&ResetSetHwidNoMatchSetting),
+                (nint)(delegate*<Settings, Guna.UI2.WinForms.Guna2TextBox>)(&ResetGetKeyNotFoundTextBox),
+                (nint)(delegate*<Keyauth.Properties.Settings, string, void>)(&ResetSetKeyNotFoundSetting),
+                (nint)(delegate*<Settings, Guna.UI2.WinForms.Guna2TextBox>)(&ResetGetUsedKeyTextBox),
+                (nint)(delegate*<Keyauth.Properties.Settings, string, void>)(&ResetSetUsedKeySetting),
+                (nint)(delegate*<Settings, Guna.UI2.WinForms.Guna2TextBox>)(&ResetGetNoSubFoundTextBox),
+                (nint)(delegate*<Keyauth.Properties.Settings, string, void>)(&ResetSetNoSubFoundSetting),
+                (nint)(delegate*<Settings, Guna.UI2.WinForms.Guna2TextBox>)(&ResetGetBlacklistedTextBox),
+                (nint)(delegate*<Keyauth.Properties.Settings, string, void>)(&ResetSetBlacklistedSetting),
+                (nint)(delegate*<Settings, Guna.UI2.WinForms.Guna2TextBox>)(&ResetGetPausedTextBox),
+                (nint)(delegate*<Keyauth.Properties.Settings, string, void>)(&ResetSetPausedSetting),
+                (nint)(delegate*<Settings, Guna.UI2.WinForms.Guna2TextBox>)(&ResetGetKeyExpiredTextBox),
+                (nint)(delegate*<Keyauth.Properties.Settings, string, void>)(&ResetSetKeyExpiredSetting),
+                (nint)(delegate*<Settings, Guna.UI2.WinForms.Guna2TextBox>)(&ResetGetWebSecretTextBox),
+                (nint)(delegate*<Keyauth.Properties.Settings, string, void>)(&ResetSetWebSecretSetting),
+                (nint)(delegate*<Settings, Guna.UI2.WinForms.Guna2TextBox>)(&ResetGetDayIdTextBox),
+                (nint)(delegate*<Keyauth.Properties.Settings, string, void>)(&ResetSetDayIdSetting),
+                (nint)(delegate*<Settings, Guna.UI2.WinForms.Guna2TextBox>)(&ResetGetWeekIdTextBox),
+                (nint)(delegate*<Keyauth.Properties.Settings, string, void>)(&ResetSetWeekIdSetting),
+                (nint)(delegate*<Settings, Guna.UI2.WinForms.Guna2TextBox>)(&ResetGetMonthIdTextBox),
+                (nint)(delegate*<Keyauth.Properties.Settings, string, void>)(&ResetSetMonthIdSetting),
+                (nint)(delegate*<Settings, Guna.UI2.WinForms.Guna2TextBox>)(&ResetGetLifeIdTextBox),
+                (nint)(delegate*<Keyauth.Properties.Settings, string, void>)(&ResetSetLifeIdSetting),
+                (nint)(delegate*<System.Configuration.SettingsBase, void>)(&ResetSaveSettings),
+                (nint)(delegate*<Settings, string, frmAlert.alertTypeEnum, void>)(&ResetShowAlert),
             };
         }
 
@@ -741,169 +741,169 @@ namespace Keyauth
             ((delegate*<Settings, string, frmAlert.alertTypeEnum, void>)resetCalls[49])(this, "Settings reset to defaults", frmAlert.alertTypeEnum.Info);
         }
 
-        public static Guna.UI2.WinForms.Guna2TextBox ConfigNodeSubTypeCheckedOneWay(Settings b) => b.appDisabledTextBox;
+        public static Guna.UI2.WinForms.Guna2TextBox LoadGetAppDisabledTextBox(Settings b) => b.appDisabledTextBox;
 
-        public static Keyauth.Properties.Settings EnablePropertysetApplicationEvidence() => Keyauth.Properties.Settings.Default;
+        public static Keyauth.Properties.Settings LoadGetSettings() => Keyauth.Properties.Settings.Default;
 
-        public static string setXCertificategetBuildNumber(Keyauth.Properties.Settings b) => b.appdisabled;
+        public static string LoadGetAppDisabledSetting(Keyauth.Properties.Settings b) => b.appdisabled;
 
-        public static void EncodingElementType(Guna.UI2.WinForms.Suite.TextBox b, string c) => b.Text = c;
+        public static void LoadSetTextBoxText(Guna.UI2.WinForms.Suite.TextBox b, string c) => b.Text = c;
 
-        public static Keyauth.Properties.Settings LanguageVendorpartitionerSource() => Keyauth.Properties.Settings.Default;
+        public static Keyauth.Properties.Settings LoadGetSettings2() => Keyauth.Properties.Settings.Default;
 
-        public static string AddInterfaceImplementationsetWriteTimeout(Keyauth.Properties.Settings b) => b.enabled;
+        public static string LoadGetEnabledSetting(Keyauth.Properties.Settings b) => b.enabled;
 
-        public static bool DeltagetOriginalIssuer(string b, string c) => b == c;
+        public static bool LoadStringEquals(string b, string c) => b == c;
 
-        public static Guna.UI2.WinForms.Guna2RadioButton BuiltinGuestsSidgetASCII(Settings b) => b.enabledRadioButton;
+        public static Guna.UI2.WinForms.Guna2RadioButton LoadGetEnabledRadioButton(Settings b) => b.enabledRadioButton;
 
-        public static void OverideEventProviderIMuiResourceTypeIdStringEntry(RadioButton b, bool c) => b.Checked = c;
+        public static void LoadSetRadioButtonChecked(RadioButton b, bool c) => b.Checked = c;
 
-        public static Guna.UI2.WinForms.Guna2RadioButton CMSSECTIONIDENTRYPOINTSECTIONOk(Settings b) => b.disabledRadioButton;
+        public static Guna.UI2.WinForms.Guna2RadioButton LoadGetDisabledRadioButton(Settings b) => b.disabledRadioButton;
 
-        public static string NullableComparergetValue(Keyauth.Properties.Settings b) => b.hwid;
+        public static string LoadGetHwidSetting(Keyauth.Properties.Settings b) => b.hwid;
 
-        public static Guna.UI2.WinForms.Guna2RadioButton GetAssemblyNameUserMessage(Settings b) => b.hwidEnabledRadioButton;
+        public static Guna.UI2.WinForms.Guna2RadioButton LoadGetHwidEnabledRadioButton(Settings b) => b.hwidEnabledRadioButton;
 
-        public static Guna.UI2.WinForms.Guna2RadioButton MinuteWinS(Settings b) => b.hwidDisabledRadioButton;
+        public static Guna.UI2.WinForms.Guna2RadioButton LoadGetHwidDisabledRadioButton(Settings b) => b.hwidDisabledRadioButton;
 
-        public static Guna.UI2.WinForms.Guna2TextBox GetHostSuppliedAppDomainEvidenceTypesFieldDef(Settings b) => b.webhookTextBox;
+        public static Guna.UI2.WinForms.Guna2TextBox LoadGetWebhookTextBox(Settings b) => b.webhookTextBox;
 
-        public static string getKeysOrderedInEachPartitionSectionID(Keyauth.Properties.Settings b) => b.webhook;
+        public static string LoadGetWebhookSetting(Keyauth.Properties.Settings b) => b.webhook;
 
-        public static Guna.UI2.WinForms.Guna2TextBox metwSessionIdmemid(Settings b) => b.versionTextBox;
+        public static Guna.UI2.WinForms.Guna2TextBox LoadGetVersionTextBox(Settings b) => b.versionTextBox;
 
-        public static string ruleExportedTypes(Keyauth.Properties.Settings b) => b.appversion;
+        public static string LoadGetAppVersionSetting(Keyauth.Properties.Settings b) => b.appversion;
 
-        public static Guna.UI2.WinForms.Guna2TextBox FileNameContractFailureKind(Settings b) => b.downloadLinkTextBox;
+        public static Guna.UI2.WinForms.Guna2TextBox LoadGetDownloadLinkTextBox(Settings b) => b.downloadLinkTextBox;
 
-        public static string InternalRMFromSerializedString(Keyauth.Properties.Settings b) => b.downloadlink;
+        public static string LoadGetDownloadLinkSetting(Keyauth.Properties.Settings b) => b.downloadlink;
 
-        public static Guna.UI2.WinForms.Guna2TextBox getInitialLeaseTimeMultiString(Settings b) => b.resellerStoreTextBox;
+        public static Guna.UI2.WinForms.Guna2TextBox LoadGetResellerStoreTextBox(Settings b) => b.resellerStoreTextBox;
 
-        public static string FUNCFLAGFIMMEDIATEBINDISymbolBinder(Keyauth.Properties.Settings b) => b.resellerstore;
+        public static string LoadGetResellerStoreSetting(Keyauth.Properties.Settings b) => b.resellerstore;
 
-        public static Guna.UI2.WinForms.Guna2TextBox SignatureTokenEVENTACTIVITYCTRLSETID(Settings b) => b.usernameTakenTextBox;
+        public static Guna.UI2.WinForms.Guna2TextBox LoadGetUsernameTakenTextBox(Settings b) => b.usernameTakenTextBox;
 
-        public static string SortSeed(Keyauth.Properties.Settings b) => b.usernametaken;
+        public static string LoadGetUsernameTakenSetting(Keyauth.Properties.Settings b) => b.usernametaken;
 
-        public static Guna.UI2.WinForms.Guna2TextBox StructLayoutAttributeWindowsFqbnVersion(Settings b) => b.keyNotFoundTextBox;
+        public static Guna.UI2.WinForms.Guna2TextBox LoadGetKeyNotFoundTextBox(Settings b) => b.keyNotFoundTextBox;
 
-        public static string getNoneZoneIdentityPermission(Keyauth.Properties.Settings b) => b.keynotfound;
+        public static string LoadGetKeyNotFoundSetting(Keyauth.Properties.Settings b) => b.keynotfound;
 
-        public static Guna.UI2.WinForms.Guna2TextBox HasValueIsMethodOverloaded(Settings b) => b.usedKeyTextBox;
+        public static Guna.UI2.WinForms.Guna2TextBox LoadGetUsedKeyTextBox(Settings b) => b.usedKeyTextBox;
 
-        public static string BooleanArrayTypeInfoGetOptionalCustomModifiers(Keyauth.Properties.Settings b) => b.usedkey;
+        public static string LoadGetUsedKeySetting(Keyauth.Properties.Settings b) => b.usedkey;
 
-        public static Guna.UI2.WinForms.Guna2TextBox CaseInsensitiveHashCodeProviderSafeViewOfFileHandle(Settings b) => b.noSubFoundTextBox;
+        public static Guna.UI2.WinForms.Guna2TextBox LoadGetNoSubFoundTextBox(Settings b) => b.noSubFoundTextBox;
 
-        public static string getLanguageVendorDelaySign(Keyauth.Properties.Settings b) => b.nosubfound;
+        public static string LoadGetNoSubFoundSetting(Keyauth.Properties.Settings b) => b.nosubfound;
 
-        public static Guna.UI2.WinForms.Guna2TextBox getExternalProcessMgmtHaveYear(Settings b) => b.blacklistedTextBox;
+        public static Guna.UI2.WinForms.Guna2TextBox LoadGetBlacklistedTextBox(Settings b) => b.blacklistedTextBox;
 
-        public static string EventSourceActivityWaitSleepJoin(Keyauth.Properties.Settings b) => b.blacklisted;
+        public static string LoadGetBlacklistedSetting(Keyauth.Properties.Settings b) => b.blacklisted;
 
-        public static Guna.UI2.WinForms.Guna2TextBox SecurityAttributeDestination(Settings b) => b.pausedTextBox;
+        public static Guna.UI2.WinForms.Guna2TextBox LoadGetPausedTextBox(Settings b) => b.pausedTextBox;
 
-        public static string UnsafeQueueNativeOverlappedGetCallType(Keyauth.Properties.Settings b) => b.paused;
+        public static string LoadGetPausedSetting(Keyauth.Properties.Settings b) => b.paused;
 
-        public static Guna.UI2.WinForms.Guna2TextBox ObjectSecuritydwHelpContext(Settings b) => b.keyExpiredTextBox;
+        public static Guna.UI2.WinForms.Guna2TextBox LoadGetKeyExpiredTextBox(Settings b) => b.keyExpiredTextBox;
 
-        public static string GenericAceUTF(Keyauth.Properties.Settings b) => b.keyexpired;
+        public static string LoadGetKeyExpiredSetting(Keyauth.Properties.Settings b) => b.keyexpired;
 
-        public static Guna.UI2.WinForms.Guna2TextBox NullReferenceExceptionOnAVNextActivator(Settings b) => b.webSecretTextBox;
+        public static Guna.UI2.WinForms.Guna2TextBox LoadGetWebSecretTextBox(Settings b) => b.webSecretTextBox;
 
-        public static string LSAREFERENCEDDOMAINLISTSourceFilePath(Keyauth.Properties.Settings b) => b.websecret;
+        public static string LoadGetWebSecretSetting(Keyauth.Properties.Settings b) => b.websecret;
 
-        public static Guna.UI2.WinForms.Guna2TextBox CharPanic(Settings b) => b.dayIdTextBox;
+        public static Guna.UI2.WinForms.Guna2TextBox LoadGetDayIdTextBox(Settings b) => b.dayIdTextBox;
 
-        public static string getTypeContractsAreForIsGenericMethod(Keyauth.Properties.Settings b) => b.dayid;
+        public static string LoadGetDayIdSetting(Keyauth.Properties.Settings b) => b.dayid;
 
-        public static Guna.UI2.WinForms.Guna2TextBox setNumberNegativePatternsetChannelUris(Settings b) => b.weekIdTextBox;
+        public static Guna.UI2.WinForms.Guna2TextBox LoadGetWeekIdTextBox(Settings b) => b.weekIdTextBox;
 
-        public static string WaitingMovePrevious(Keyauth.Properties.Settings b) => b.weekid;
+        public static string LoadGetWeekIdSetting(Keyauth.Properties.Settings b) => b.weekid;
 
-        public static Guna.UI2.WinForms.Guna2TextBox StackOverflowExceptionNull(Settings b) => b.monthIdTextBox;
+        public static Guna.UI2.WinForms.Guna2TextBox LoadGetMonthIdTextBox(Settings b) => b.monthIdTextBox;
 
-        public static string ResourceManagerCaseInsensitiveResourceStreamLookupFailedRaiseOnDeserializingEvent(Keyauth.Properties.Settings b) => b.monthid;
+        public static string LoadGetMonthIdSetting(Keyauth.Properties.Settings b) => b.monthid;
 
-        public static Guna.UI2.WinForms.Guna2TextBox GetMonthScheme(Settings b) => b.lifeIdTextBox;
+        public static Guna.UI2.WinForms.Guna2TextBox LoadGetLifeIdTextBox(Settings b) => b.lifeIdTextBox;
 
-        public static string ApplicationTrustPausing(Keyauth.Properties.Settings b) => b.lifeid;
+        public static string LoadGetLifeIdSetting(Keyauth.Properties.Settings b) => b.lifeid;
 
-        public static Guna.UI2.WinForms.Guna2TextBox BinaryUnhandledExceptionEventArgs(Settings b) => b.usernameNotFoundTextBox;
+        public static Guna.UI2.WinForms.Guna2TextBox LoadGetUsernameNotFoundTextBox(Settings b) => b.usernameNotFoundTextBox;
 
-        public static string ComEventsSinkgetStripAfterObfuscation(Keyauth.Properties.Settings b) => b.usernamenotfound;
+        public static string LoadGetUsernameNotFoundSetting(Keyauth.Properties.Settings b) => b.usernamenotfound;
 
-        public static Guna.UI2.WinForms.Guna2TextBox GetAssemblyAccountRasAndIasServersSid(Settings b) => b.wrongPasswordTextBox;
+        public static Guna.UI2.WinForms.Guna2TextBox LoadGetWrongPasswordTextBox(Settings b) => b.wrongPasswordTextBox;
 
-        public static string getAsyncWaitHandlePropGet(Keyauth.Properties.Settings b) => b.wrongpassword;
+        public static string LoadGetWrongPasswordSetting(Keyauth.Properties.Settings b) => b.wrongpassword;
 
-        public static Guna.UI2.WinForms.Guna2TextBox AndAccessRightType(Settings b) => b.noActiveSubTextBox;
+        public static Guna.UI2.WinForms.Guna2TextBox LoadGetNoActiveSubTextBox(Settings b) => b.noActiveSubTextBox;
 
-        public static string getMessagegetAccess(Keyauth.Properties.Settings b) => b.noacsub;
+        public static string LoadGetNoAcSubSetting(Keyauth.Properties.Settings b) => b.noacsub;
 
-        public static Guna.UI2.WinForms.Guna2TextBox ElementDeclStelem(Settings b) => b.hwidMismatchTextBox;
+        public static Guna.UI2.WinForms.Guna2TextBox LoadGetHwidMismatchTextBox(Settings b) => b.hwidMismatchTextBox;
 
-        public static string CurrentDirectorygetKeyboardLayoutId(Keyauth.Properties.Settings b) => b.hwidnomatch;
+        public static string LoadGetHwidNoMatchSetting(Keyauth.Properties.Settings b) => b.hwidnomatch;
 
         private static unsafe void InitLoadCalls()
         {
             loadCalls = new nint[]
             {
-                (nint)(delegate*<Settings, Guna.UI2.WinForms.Guna2TextBox>)(&ConfigNodeSubTypeCheckedOneWay),
-                (nint)(delegate*<Keyauth.Properties.Settings>)(&EnablePropertysetApplicationEvidence),
-                (nint)(delegate*<Keyauth.Properties.Settings, string>)(&setXCertificategetBuildNumber),
-                (nint)(delegate*<Guna.UI2.WinForms.Suite.TextBox, string, void>)(&EncodingElementType),
-                (nint)(delegate*<Keyauth.Properties.Settings>)(&LanguageVendorpartitionerSource),
-                (nint)(delegate*<Keyauth.Properties.Settings, string>)(&AddInterfaceImplementationsetWriteTimeout),
-                (nint)(delegate*<string, string, bool>)(&DeltagetOriginalIssuer),
-                (nint)(delegate*<Settings, Guna.UI2.WinForms.Guna2RadioButton>)(&BuiltinGuestsSidgetASCII),
-                (nint)(delegate*<RadioButton, bool, void>)(&OverideEventProviderIMuiResourceTypeIdStringEntry),
-                (nint)(delegate*<Settings, Guna.UI2.WinForms.Guna2RadioButton>)(&CMSSECTIONIDENTRYPOINTSECTIONOk),
-                (nint)(delegate*<Keyauth.Properties.Settings, string>)(&NullableComparergetValue),
-                (nint)(delegate*<Settings, Guna.UI2.WinForms.Guna2RadioButton>)(&GetAssemblyNameUserMessage),
-                (nint)(delegate*<Settings, Guna.UI2.WinForms.Guna2RadioButton>)(&MinuteWinS),
-                (nint)(delegate*<Settings, Guna.UI2.WinForms.Guna2TextBox>)(&GetHostSuppliedAppDomainEvidenceTypesFieldDef),
-                (nint)(delegate*<Keyauth.Properties.Settings, string>)(&getKeysOrderedInEachPartitionSectionID),
-                (nint)(delegate*<Settings, Guna.UI2.WinForms.Guna2TextBox>)(&metwSessionIdmemid),
-                (nint)(delegate*<Keyauth.Properties.Settings, string>)(&ruleExportedTypes),
-                (nint)(delegate*<Settings, Guna.UI2.WinForms.Guna2TextBox>)(&FileNameContractFailureKind),
-                (nint)(delegate*<Keyauth.Properties.Settings, string>)(&InternalRMFromSerializedString),
-                (nint)(delegate*<Settings, Guna.UI2.WinForms.Guna2TextBox>)(&getInitialLeaseTimeMultiString),
-                (nint)(delegate*<Keyauth.Properties.Settings, string>)(&FUNCFLAGFIMMEDIATEBINDISymbolBinder),
-                (nint)(delegate*<Settings, Guna.UI2.WinForms.Guna2TextBox>)(&SignatureTokenEVENTACTIVITYCTRLSETID),
-                (nint)(delegate*<Keyauth.Properties.Settings, string>)(&SortSeed),
-                (nint)(delegate*<Settings, Guna.UI2.WinForms.Guna2TextBox>)(&StructLayoutAttributeWindowsFqbnVersion),
-                (nint)(delegate*<Keyauth.Properties.Settings, string>)(&getNoneZoneIdentityPermission),
-                (nint)(delegate*<Settings, Guna.UI2.WinForms.Guna2TextBox>)(&HasValueIsMethodOverloaded),
-                (nint)(delegate*<Keyauth.Properties.Settings, string>)(&BooleanArrayTypeInfoGetOptionalCustomModifiers),
-                (nint)(delegate*<Settings, Guna.UI2.WinForms.Guna2TextBox>)(&CaseInsensitiveHashCodeProviderSafeViewOfFileHandle),
-                (nint)(delegate*<Keyauth.Properties.Settings, string>)(&getLanguageVendorDelaySign),
-                (nint)(delegate*<Settings, Guna.UI2.WinForms.Guna2TextBox>)(&getExternalProcessMgmtHaveYear),
-                (nint)(delegate*<Keyauth.Properties.Settings, string>)(&EventSourceActivityWaitSleepJoin),
-                (nint)(delegate*<Settings, Guna.UI2.WinForms.Guna2TextBox>)(&SecurityAttributeDestination),
-                (nint)(delegate*<Keyauth.Properties.Settings, string>)(&UnsafeQueueNativeOverlappedGetCallType),
-                (nint)(delegate*<Settings, Guna.UI2.WinForms.Guna2TextBox>)(&ObjectSecuritydwHelpContext),
-                (nint)(delegate*<Keyauth.Properties.Settings, string>)(&GenericAceUTF),
-                (nint)(delegate*<Settings, Guna.UI2.WinForms.Guna2TextBox>)(&NullReferenceExceptionOnAVNextActivator),
-                (nint)(delegate*<Keyauth.Properties.Settings, string>)(&LSAREFERENCEDDOMAINLISTSourceFilePath),
-                (nint)(delegate*<Settings, Guna.UI2.WinForms.Guna2TextBox>)(&CharPanic),
-                (nint)(delegate*<Keyauth.Properties.Settings, string>)(&getTypeContractsAreForIsGenericMethod),
-                (nint)(delegate*<Settings, Guna.UI2.WinForms.Guna2TextBox>)(&setNumberNegativePatternsetChannelUris),
-                (nint)(delegate*<Keyauth.Properties.Settings, string>)(&WaitingMovePrevious),
-                (nint)(delegate*<Settings, Guna.UI2.WinForms.Guna2TextBox>)(&StackOverflowExceptionNull),
-                (nint)(delegate*<Keyauth.Properties.Settings, string>)(&ResourceManagerCaseInsensitiveResourceStreamLookupFailedRaiseOnDeserializingEvent),
-                (nint)(delegate*<Settings, Guna.UI2.WinForms.Guna2TextBox>)(&GetMonthScheme),
-                (nint)(delegate*<Keyauth.Properties.Settings, string>)(&ApplicationTrustPausing),
-                (nint)(delegate*<Settings, Guna.UI2.WinForms.Guna2TextBox>)(&BinaryUnhandledExceptionEventArgs),
-                (nint)(delegate*<Keyauth.Properties.Settings, string>)(&ComEventsSinkgetStripAfterObfuscation),
-                (nint)(delegate*<Settings, Guna.UI2.WinForms.Guna2TextBox>)(&GetAssemblyAccountRasAndIasServersSid),
-                (nint)(delegate*<Keyauth.Properties.Settings, string>)(&getAsyncWaitHandlePropGet),
-                (nint)(delegate*<Settings, Guna.UI2.WinForms.Guna2TextBox>)(&AndAccessRightType),
-                (nint)(delegate*<Keyauth.Properties.Settings, string>)(&getMessagegetAccess),
-                (nint)(delegate*<Settings, Guna.UI2.WinForms.Guna2TextBox>)(&ElementDeclStelem),
-                (nint)(delegate*<Keyauth.Properties.Settings, string>)(&CurrentDirectorygetKeyboardLayoutId),
+                (nint)(delegate*<Settings, Guna.UI2.WinForms.Guna2TextBox>)(&LoadGetAppDisabledTextBox),
+                (nint)(delegate*<Keyauth.Properties.Settings>)(&LoadGetSettings),
+                (nint)(delegate*<Keyauth.Properties.Settings, string>)(&LoadGetAppDisabledSetting),
+                (nint)(delegate*<Guna.UI2.WinForms.Suite.TextBox, string, void>)(&LoadSetTextBoxText),
+                (nint)(delegate*<Keyauth.Properties.Settings>)(&LoadGetSettings2),
+                (nint)(delegate*<Keyauth.Properties.Settings, string>)(&LoadGetEnabledSetting),
+                (nint)(delegate*<string, string, bool>)(&LoadStringEquals),
+                (nint)(delegate*<Settings, Guna.UI2.WinForms.Guna2RadioButton>)(&LoadGetEnabledRadioButton),
+                (nint)(delegate*<RadioButton, bool, void>)(&LoadSetRadioButtonChecked),
+                (nint)(delegate*<Settings, Guna.UI2.WinForms.Guna2RadioButton>)(&LoadGetDisabledRadioButton),
+                (nint)(delegate*<Keyauth.Properties.Settings, string>)(&LoadGetHwidSetting),
+                (nint)(delegate*<Settings, Guna.UI2.WinForms.Guna2RadioButton>)(&LoadGetHwidEnabledRadioButton),
+                (nint)(delegate*<Settings, Guna.UI2.WinForms.Guna2RadioButton>)(&LoadGetHwidDisabledRadioButton),
+                (nint)(delegate*<Settings, Guna.UI2.WinForms.Guna2TextBox>)(&LoadGetWebhookTextBox),
+                (nint)(delegate*<Keyauth.Properties.Settings, string>)(&LoadGetWebhookSetting),
+                (nint)(delegate*<Settings, Guna.UI2.WinForms.Guna2TextBox>)(&LoadGetVersionTextBox),
+                (nint)(delegate*<Keyauth.Properties.Settings, string>)(&LoadGetAppVersionSetting),
+                (nint)(delegate*<Settings, Guna.UI2.WinForms.Guna2TextBox>)(&LoadGetDownloadLinkTextBox),
+                (nint)(delegate*<Keyauth.Properties.Settings, string>)(&LoadGetDownloadLinkSetting),
+                (nint)(delegate*<Settings, Guna.UI2.WinForms.Guna2TextBox>)(&LoadGetResellerStoreTextBox),
+                (nint)(delegate*<Keyauth.Properties.Settings, string>)(&LoadGetResellerStoreSetting),
+                (nint)(delegate*<Settings, Guna.UI2.WinForms.Guna2TextBox>)(&LoadGetUsernameTakenTextBox),
+                (nint)(delegate*<Keyauth.Properties.Settings, string>)(&LoadGetUsernameTakenSetting),
+                (nint)(delegate*<Settings, Guna.UI2.WinForms.Guna2TextBox>)(&LoadGetKeyNotFoundTextBox),
+                (nint)(delegate*<Keyauth.Properties.Settings, string>)(&LoadGetKeyNotFoundSetting),
+                (nint)(delegate*<Settings, Guna.UI2.WinForms.Guna2TextBox>)(&LoadGetUsedKeyTextBox),
+                (nint)(delegate*<Keyauth.Properties.Settings, string>)(&LoadGetUsedKeySetting),
+                (nint)(delegate*<Settings, Guna.UI2.WinForms.Guna2TextBox>)(&LoadGetNoSubFoundTextBox),
+                (nint)(delegate*<Keyauth.Properties.Settings, string>)(&LoadGetNoSubFoundSetting),
+                (nint)(delegate*<Settings, Guna.UI2.WinForms.Guna2TextBox>)(&LoadGetBlacklistedTextBox),
+                (nint)(delegate*<Keyauth.Properties.Settings, string>)(&LoadGetBlacklistedSetting),
+                (nint)(delegate*<Settings, Guna.UI2.WinForms.Guna2TextBox>)(&LoadGetPausedTextBox),
+                (nint)(delegate*<Keyauth.Properties.Settings, string>)(&LoadGetPausedSetting),
+                (nint)(delegate*<Settings, Guna.UI2.WinForms.Guna2TextBox>)(&LoadGetKeyExpiredTextBox),
+                (nint)(delegate*<Keyauth.Properties.Settings, string>)(&LoadGetKeyExpiredSetting),
+                (nint)(delegate*<Settings, Guna.UI2.WinForms.Guna2TextBox>)(&LoadGetWebSecretTextBox),
+                (nint)(delegate*<Keyauth.Properties.Settings, string>)(&LoadGetWebSecretSetting),
+                (nint)(delegate*<Settings, Guna.UI2.WinForms.Guna2TextBox>)(&LoadGetDayIdTextBox),
+                (nint)(delegate*<Keyauth.Properties.Settings, string>)(&LoadGetDayIdSetting),
+                (nint)(delegate*<Settings, Guna.UI2.WinForms.Guna2TextBox>)(&LoadGetWeekIdTextBox),
+                (nint)(delegate*<Keyauth.Properties.Settings, string>)(&LoadGetWeekIdSetting),
+                (nint)(delegate*<Settings, Guna.UI2.WinForms.Guna2TextBox>)(&LoadGetMonthIdTextBox),
+                (nint)(delegate*<Keyauth.Properties.Settings, string>)(&LoadGetMonthIdSetting),
+                (nint)(delegate*<Settings, Guna.UI2.WinForms.Guna2TextBox>)(&LoadGetLifeIdTextBox),
+                (nint)(delegate*<Keyauth.Properties.Settings, string>)(&LoadGetLifeIdSetting),
+                (nint)(delegate*<Settings, Guna.UI2.WinForms.Guna2TextBox>)(&LoadGetUsernameNotFoundTextBox),
+                (nint)(delegate*<Keyauth.Properties.Settings, string>)(&LoadGetUsernameNotFoundSetting),
+                (nint)(delegate*<Settings, Guna.UI2.WinForms.Guna2TextBox>)(&LoadGetWrongPasswordTextBox),
+                (nint)(delegate*<Keyauth.Properties.Settings, string>)(&LoadGetWrongPasswordSetting),
+                (nint)(delegate*<Settings, Guna.UI2.WinForms.Guna2TextBox>)(&LoadGetNoActiveSubTextBox),
+                (nint)(delegate*<Keyauth.Properties.Settings, string>)(&LoadGetNoAcSubSetting),
+                (nint)(delegate*<Settings, Guna.UI2.WinForms.Guna2TextBox>)(&LoadGetHwidMismatchTextBox),
+                (nint)(delegate*<Keyauth.Properties.Settings, string>)(&LoadGetHwidNoMatchSetting),
             };
         }
 
@@ -949,11 +949,11 @@ namespace Keyauth
             ((delegate*<Suite.TextBox, string, void>)loadCalls[3])(((delegate*<Settings, Guna2TextBox>)loadCalls[51])(this), ((delegate*<Keyauth.Properties.Settings, string>)loadCalls[52])(settings));
         }
 
-        public static System.ComponentModel.IContainer getLastWriteTimeGetter(Settings b) => b.components;
+        public static System.ComponentModel.IContainer GetComponents(Settings b) => b.components;
 
-        public static void EventManifestOptionsGetNames(IDisposable b) => b.Dispose();
+        public static void DisposeComponents(IDisposable b) => b.Dispose();
 
-        public static void DeviceClaimsWrappedException(ContainerControl b, bool c) => ((Settings)b).DisposeBase(c);
+        public static void CallDisposeBase(ContainerControl b, bool c) => ((Settings)b).DisposeBase(c);
 
         private void DisposeBase(bool disposing) => base.Dispose(disposing);
 
@@ -961,9 +961,9 @@ namespace Keyauth
         {
             disposeCalls = new nint[]
             {
-                (nint)(delegate*<Settings, IContainer>)(&getLastWriteTimeGetter),
-                (nint)(delegate*<IDisposable, void>)(&EventManifestOptionsGetNames),
-                (nint)(delegate*<ContainerControl, bool, void>)(&DeviceClaimsWrappedException),
+                (nint)(delegate*<Settings, IContainer>)(&GetComponents),
+                (nint)(delegate*<IDisposable, void>)(&DisposeComponents),
+                (nint)(delegate*<ContainerControl, bool, void>)(&CallDisposeBase),
             };
         }
 
@@ -976,805 +976,805 @@ namespace Keyauth
             ((delegate*<ContainerControl, bool, void>)disposeCalls[2])(this, disposing);
         }
 
-        public static Label FSingleCall() => new();
+        public static Label NewLabel() => new();
 
-        public static Guna.UI2.WinForms.Guna2Separator mreadOnlySystemTimeZonesSymbolMethod() => new();
+        public static Guna.UI2.WinForms.Guna2Separator NewSeparator() => new();
 
-        public static Guna.UI2.WinForms.Guna2GroupBox IsDefaultAttributeDays() => new();
+        public static Guna.UI2.WinForms.Guna2GroupBox NewGroupBox() => new();
 
-        public static Guna.UI2.WinForms.Guna2NumericUpDown IsInteropXmlElementgetpermissionSetID() => new();
+        public static Guna.UI2.WinForms.Guna2NumericUpDown NewUpDown() => new();
 
-        public static Guna.UI2.WinForms.Guna2Button VTEMPTYGetNumberOfFrames() => new();
+        public static Guna.UI2.WinForms.Guna2Button NewButton() => new();
 
-        public static Guna.UI2.WinForms.Guna2TextBox getPermissionSetParamName() => new();
+        public static Guna.UI2.WinForms.Guna2TextBox NewTextBox() => new();
 
-        public static LinkLabel InterfaceImplementedInVersionAttributegetIsVirtual() => new();
+        public static LinkLabel NewLinkLabel() => new();
 
-        public static Guna.UI2.WinForms.Guna2RadioButton ResolvedAssembliesIEnumSTORECATEGORY() => new();
+        public static Guna.UI2.WinForms.Guna2RadioButton NewRadioButton() => new();
 
-        public static Guna.UI2.WinForms.Guna2GroupBox DecrementLocalDataStore(Settings b) => b.groupBox1;
+        public static Guna.UI2.WinForms.Guna2GroupBox GetGroupBox1(Settings b) => b.groupBox1;
 
-        public static void NotSupportedReadOnlyCollectionResourceManagerAuthority(Control b) => b.SuspendLayout();
+        public static void SuspendGroupBoxLayout(Control b) => b.SuspendLayout();
 
-        public static Guna.UI2.WinForms.Guna2NumericUpDown GREGORIANARABICLocalFindAndPop(Settings b) => b.keyAmountNumericUpDown;
+        public static Guna.UI2.WinForms.Guna2NumericUpDown GetKeyAmountNumericUpDown(Settings b) => b.keyAmountNumericUpDown;
 
-        public static void IConnectionPointInitializeLifetimeService(ISupportInitialize b) => b.BeginInit();
+        public static void BeginInitUpDown(ISupportInitialize b) => b.BeginInit();
 
-        public static Guna.UI2.WinForms.Guna2GroupBox PulseCLRSurrogateClassName(Settings b) => b.groupBox2;
+        public static Guna.UI2.WinForms.Guna2GroupBox GetGroupBox2(Settings b) => b.groupBox2;
 
-        public static Guna.UI2.WinForms.Guna2GroupBox typekindOnError(Settings b) => b.groupBox20;
+        public static Guna.UI2.WinForms.Guna2GroupBox GetGroupBox20(Settings b) => b.groupBox20;
 
-        public static Guna.UI2.WinForms.Guna2GroupBox IsWriterLockHeldLoaderMaximum(Settings b) => b.groupBox21;
+        public static Guna.UI2.WinForms.Guna2GroupBox GetGroupBox21(Settings b) => b.groupBox21;
 
-        public static Guna.UI2.WinForms.Guna2GroupBox IntSizedArrayFromBaseCharArray(Settings b) => b.groupBox22;
+        public static Guna.UI2.WinForms.Guna2GroupBox GetGroupBox22(Settings b) => b.groupBox22;
 
-        public static Guna.UI2.WinForms.Guna2GroupBox ResourceManagerAddingCultureFromConfigFileFromResult(Settings b) => b.groupBox18;
+        public static Guna.UI2.WinForms.Guna2GroupBox GetGroupBox18(Settings b) => b.groupBox18;
 
-        public static Guna.UI2.WinForms.Guna2GroupBox SoapCheckEnabledExecuteMessage(Settings b) => b.groupBox23;
+        public static Guna.UI2.WinForms.Guna2GroupBox GetGroupBox23(Settings b) => b.groupBox23;
 
-        public static Guna.UI2.WinForms.Guna2GroupBox ManualResetnext(Settings b) => b.groupBox16;
+        public static Guna.UI2.WinForms.Guna2GroupBox GetGroupBox16(Settings b) => b.groupBox16;
 
-        public static Guna.UI2.WinForms.Guna2GroupBox UnmanagedFunctionPointerAttributegetOwnerThreadID(Settings b) => b.groupBox19;
+        public static Guna.UI2.WinForms.Guna2GroupBox GetGroupBox19(Settings b) => b.groupBox19;
 
-        public static Guna.UI2.WinForms.Guna2GroupBox getNextPinnableBufferCache(Settings b) => b.groupBox14;
+        public static Guna.UI2.WinForms.Guna2GroupBox GetGroupBox14(Settings b) => b.groupBox14;
 
-        public static Guna.UI2.WinForms.Guna2GroupBox CurrentStateUseNetCoreTimer(Settings b) => b.groupBox17;
+        public static Guna.UI2.WinForms.Guna2GroupBox GetGroupBox17(Settings b) => b.groupBox17;
 
-        public static Guna.UI2.WinForms.Guna2GroupBox PanicSyncAgent(Settings b) => b.groupBox12;
+        public static Guna.UI2.WinForms.Guna2GroupBox GetGroupBox12(Settings b) => b.groupBox12;
 
-        public static Guna.UI2.WinForms.Guna2GroupBox RecordGetSizeMax(Settings b) => b.groupBox15;
+        public static Guna.UI2.WinForms.Guna2GroupBox GetGroupBox15(Settings b) => b.groupBox15;
 
-        public static Guna.UI2.WinForms.Guna2GroupBox RegistryValueKindgetIsNestedFamORAssem(Settings b) => b.groupBox10;
+        public static Guna.UI2.WinForms.Guna2GroupBox GetGroupBox10(Settings b) => b.groupBox10;
 
-        public static Guna.UI2.WinForms.Guna2GroupBox FileHashValueSizeSoapHexBinary(Settings b) => b.groupBox13;
+        public static Guna.UI2.WinForms.Guna2GroupBox GetGroupBox13(Settings b) => b.groupBox13;
 
-        public static Guna.UI2.WinForms.Guna2GroupBox bodyWithEverythingEnumNestedTypes(Settings b) => b.groupBox8;
+        public static Guna.UI2.WinForms.Guna2GroupBox GetGroupBox8(Settings b) => b.groupBox8;
 
-        public static Guna.UI2.WinForms.Guna2GroupBox LoaderInformationPlatform(Settings b) => b.groupBox11;
+        public static Guna.UI2.WinForms.Guna2GroupBox GetGroupBox11(Settings b) => b.groupBox11;
 
-        public static Guna.UI2.WinForms.Guna2GroupBox TKINDUNIONDelegateEntry(Settings b) => b.groupBox9;
+        public static Guna.UI2.WinForms.Guna2GroupBox GetGroupBox9(Settings b) => b.groupBox9;
 
-        public static Guna.UI2.WinForms.Guna2GroupBox ModifierssetFullDateTimePattern(Settings b) => b.groupBox7;
+        public static Guna.UI2.WinForms.Guna2GroupBox GetGroupBox7(Settings b) => b.groupBox7;
 
-        public static Guna.UI2.WinForms.Guna2GroupBox getBindingRedirectsLeave(Settings b) => b.groupBox6;
+        public static Guna.UI2.WinForms.Guna2GroupBox GetGroupBox6(Settings b) => b.groupBox6;
 
-        public static Guna.UI2.WinForms.Guna2GroupBox CanReadsetDecoderFallback(Settings b) => b.groupBox3;
+        public static Guna.UI2.WinForms.Guna2GroupBox GetGroupBox3(Settings b) => b.groupBox3;
 
-        public static Guna.UI2.WinForms.Guna2GroupBox setLargeObjectHeapCompactionModeUnicodeDataHeader(Settings b) => b.groupBox4;
+        public static Guna.UI2.WinForms.Guna2GroupBox GetGroupBox4(Settings b) => b.groupBox4;
 
-        public static Guna.UI2.WinForms.Guna2GroupBox LdnullBuiltinPreWindowsCompatibleAccessSid(Settings b) => b.groupBox5;
+        public static Guna.UI2.WinForms.Guna2GroupBox GetGroupBox5(Settings b) => b.groupBox5;
 
-        public static void NoDefineVersionResourceIEEERemainder(Control b) => b.SuspendLayout();
+        public static void SuspendOwnLayout(Control b) => b.SuspendLayout();
 
-        public static Label IsAssignableFromBeginEndAwaitableAdapter(Settings b) => b.label1;
+        public static Label GetLabel1(Settings b) => b.label1;
 
-        public static void GenericPrincipalgetDisallowCodeDownload(Control b, bool c) => b.AutoSize = c;
+        public static void SetLabelAutoSize(Control b, bool c) => b.AutoSize = c;
 
-        public static Font ResourceLocationEncoderReplacementFallback(string b, float c, FontStyle d, GraphicsUnit e, byte f) => new(b, c, d, e, f);
+        public static Font NewLabelFont(string b, float c, FontStyle d, GraphicsUnit e, byte f) => new(b, c, d, e, f);
 
-        public static void LongPathHelperFUNCFLAGFHIDDEN(Control b, Font c) => b.Font = c;
+        public static void SetLabelFont(Control b, Font c) => b.Font = c;
 
-        public static Color DebuggingModesKnownAce() => Color.White;
+        public static Color GetWhite() => Color.White;
 
-        public static void SoapNonNegativeIntegerCreateSubKey(Control b, Color c) => b.ForeColor = c;
+        public static void SetForeColor(Control b, Color c) => b.ForeColor = c;
 
-        public static object ToObjectsetExtraInfo(int b, int c) => new Point(b, c);
+        public static object NewLabelLocation(int b, int c) => new Point(b, c);
 
-        public static void KnownAcesmallResulteFixedBuffer(Control b, Point c) => b.Location = c;
+        public static void SetLabelLocation(Control b, Point c) => b.Location = c;
 
-        public static void FormatSignatureGetIndexedProperty(Control b, string c) => b.Name = c;
+        public static void SetLabelName(Control b, string c) => b.Name = c;
 
-        public static object NopGetEventProps(int b, int c) => new Size(b, c);
+        public static object NewLabelSize(int b, int c) => new Size(b, c);
 
-        public static void getIndexIsFieldDef(Control b, Size c) => b.Size = c;
+        public static void SetLabelSize(Control b, Size c) => b.Size = c;
 
-        public static void TKINDINTERFACEgetThreeLetterISORegionName(Control b, int c) => b.TabIndex = c;
+        public static void SetLabelTabIndex(Control b, int c) => b.TabIndex = c;
 
-        public static void IIDIEnumSTOREDEPLOYMENTMETADATAPROPERTYgetDeclaredConstructors(Control b, string c) => b.Text = c;
+        public static void SetLabelText(Control b, string c) => b.Text = c;
 
-        public static Guna.UI2.WinForms.Guna2Separator StrongNamePublicKeyBlobReadOnlyArrayAttribute(Settings b) => b.separator1;
+        public static Guna.UI2.WinForms.Guna2Separator GetSeparator1(Settings b) => b.separator1;
 
-        public static void DenyOnlySidS(Control b, AnchorStyles c) => b.Anchor = c;
+        public static void SetSeparatorAnchor(Control b, AnchorStyles c) => b.Anchor = c;
 
-        public static Color IIDENTITYAUTHORITYDOESDEFINITIONMATCHREFERENCEFLAGEXACTMATCHREQUIREDGetSignatureFromToken(int b, int c, int d) => Color.FromArgb(b, c, d);
+        public static Color NewSeparatorColor(int b, int c, int d) => Color.FromArgb(b, c, d);
 
-        public static void CloseGetAt(Guna.UI2.WinForms.Guna2Separator b, Color c) => b.FillColor= c;
+        public static void SetSeparatorFillColor(Guna.UI2.WinForms.Guna2Separator b, Color c) => b.FillColor= c;
 
-        public static object GetValueObsoleteAttribute(int b, int c) => new Point(b, c);
+        public static object NewSeparatorLocation(int b, int c) => new Point(b, c);
 
-        public static void FinalQuotePunctuationFormKDDisallowUnassigned(Control b, Point c) => b.Location = c;
+        public static void SetSeparatorLocation(Control b, Point c) => b.Location = c;
 
-        public static void SetAccessControlStrongNameHelpers(Control b, string c) => b.Name = c;
+        public static void SetSeparatorName(Control b, string c) => b.Name = c;
 
-        public static object WriteAsyncInternaldResolveEvent(int b, int c) => new Size(b, c);
+        public static object NewSeparatorSize(int b, int c) => new Size(b, c);
 
-        public static void CompressedStackRunDataPerform(Control b, Size c) => b.Size = c;
+        public static void SetSeparatorSize(Control b, Size c) => b.Size = c;
 
-        public static void GetRootSectionRequestOptional(Control b, int c) => b.TabIndex = c;
+        public static void SetSeparatorTabIndex(Control b, int c) => b.TabIndex = c;
 
-        public static void ReaderWriterLockBestFitUseAsm(Control b, AnchorStyles c) => b.Anchor = c;
+        public static void SetGroupBoxAnchor(Control b, AnchorStyles c) => b.Anchor = c;
 
-        public static Color EnumInstallerDeploymentssetExceptionType(int b, int c, int d) => Color.FromArgb(b, c, d);
+        public static Color NewGroupBoxColor(int b, int c, int d) => Color.FromArgb(b, c, d);
 
-        public static void FReplaceableSchemaType(Guna.UI2.WinForms.Guna2GroupBox b, Color c) => b.BorderColor= c;
+        public static void SetGroupBoxBorderColor(Guna.UI2.WinForms.Guna2GroupBox b, Color c) => b.BorderColor= c;
 
-        public static Control.ControlCollection ObjectProgressSecurity(Control b) => b.Controls;
+        public static Control.ControlCollection GetGroupBoxControls(Control b) => b.Controls;
 
-        public static void AceFlagsVarianceMask(Control.ControlCollection b, Control c) => b.Add(c);
+        public static void AddToGroupBox(Control.ControlCollection b, Control c) => b.Add(c);
 
-        public static Label permissionSetIDCommonPrograms(Settings b) => b.label2;
+        public static Label GetLabel2(Settings b) => b.label2;
 
-        public static void getNumberGroupSizesPercentDecimalDigits(Control.ControlCollection b, Control c) => b.Add(c);
+        public static void AddLabelToGroupBox(Control.ControlCollection b, Control c) => b.Add(c);
 
-        public static Label GetPropertyPropsEmail(Settings b) => b.label3;
+        public static Label GetLabel3(Settings b) => b.label3;
 
-        public static Guna.UI2.WinForms.Guna2Button ConcurrentExclusiveSchedulerPairclsid(Settings b) => b.generateButton;
+        public static Guna.UI2.WinForms.Guna2Button GetGenerateButton(Settings b) => b.generateButton;
 
-        public static void RuntimeParameterInfoOther(Control.ControlCollection b, Control c) => b.Add(c);
+        public static void AddButtonToGroupBox(Control.ControlCollection b, Control c) => b.Add(c);
 
-        public static Guna.UI2.WinForms.Guna2TextBox EqualsAceEnumerator(Settings b) => b.keyMaskTextBox;
+        public static Guna.UI2.WinForms.Guna2TextBox GetKeyMaskTextBox(Settings b) => b.keyMaskTextBox;
 
-        public static void AccountPolicyAdminsSidSpecialKey(Control.ControlCollection b, Control c) => b.Add(c);
+        public static void AddTextBoxToGroupBox(Control.ControlCollection b, Control c) => b.Add(c);
 
-        public static void ExplicitThisOpaqueLength(Guna.UI2.WinForms.Guna2GroupBox b, Color c) => b.CustomBorderColor= c;
+        public static void SetGroupBoxCustomBorderColor(Guna.UI2.WinForms.Guna2GroupBox b, Color c) => b.CustomBorderColor= c;
 
-        public static void BindableVectorToListAdapterGetAccessors(Guna.UI2.WinForms.Guna2GroupBox b, Color c) => b.FillColor= c;
+        public static void SetGroupBoxFillColor(Guna.UI2.WinForms.Guna2GroupBox b, Color c) => b.FillColor= c;
 
-        public static Font IEnumSTORECATEGORYINSTANCESECURITYIMPERSONATIONLEVEL(string b, float c) => new(b, c);
+        public static Font NewFont(string b, float c) => new(b, c);
 
-        public static void LdlocSASSEMBLYFLAGS(Control b, Font c) => b.Font = c;
+        public static void SetGroupBoxFont(Control b, Font c) => b.Font = c;
 
-        public static void StopListeningCheck(Control b, Color c) => b.ForeColor = c;
+        public static void SetGroupBoxForeColor(Control b, Color c) => b.ForeColor = c;
 
-        public static object IAppIdAuthoritySupportsDynamicPartitions(int b, int c) => new Point(b, c);
+        public static object NewGroupBoxLocation(int b, int c) => new Point(b, c);
 
-        public static void IPermissionDynamicILInfo(Control b, Point c) => b.Location = c;
+        public static void SetGroupBoxLocation(Control b, Point c) => b.Location = c;
 
-        public static void getExternalThreadingPrivateBinPathValue(Control b, string c) => b.Name = c;
+        public static void SetGroupBoxName(Control b, string c) => b.Name = c;
 
-        public static Guna.UI2.WinForms.Suite.ShadowDecoration UCOMITypeCompXmlFieldOrder(Guna.UI2.WinForms.Guna2GroupBox b) => b.ShadowDecoration;
+        public static Guna.UI2.WinForms.Suite.ShadowDecoration GetGroupBoxShadow(Guna.UI2.WinForms.Guna2GroupBox b) => b.ShadowDecoration;
 
-        public static void GetApplicationManifestBytesCloseMethod(Guna.UI2.WinForms.Suite.ShadowDecoration b, Control c) => b.Parent = c;
+        public static void SetGroupBoxShadowParent(Guna.UI2.WinForms.Suite.ShadowDecoration b, Control c) => b.Parent = c;
 
-        public static object SendManifestAllocateBufferCreatingNewBuffers(int b, int c) => new Size(b, c);
+        public static object NewGroupBoxSize(int b, int c) => new Size(b, c);
 
-        public static void TryPeekResolveSignature(Control b, Size c) => b.Size = c;
+        public static void SetGroupBoxSize(Control b, Size c) => b.Size = c;
 
-        public static void URLDefineManifestResource(Control b, int c) => b.TabIndex = c;
+        public static void SetGroupBoxTabIndex(Control b, int c) => b.TabIndex = c;
 
-        public static void setLocalizationResourcesIsPositiveInfinity(Control b, string c) => b.Text = c;
+        public static void SetGroupBoxText(Control b, string c) => b.Text = c;
 
-        public static void ProviderNameResourceManagerReleasingResources(Control b, AnchorStyles c) => b.Anchor = c;
+        public static void SetUpDownAnchor(Control b, AnchorStyles c) => b.Anchor = c;
 
-        public static Color LinkDemandgetObjectType() => Color.Transparent;
+        public static Color GetTransparent() => Color.Transparent;
 
-        public static void sUseRandomizedStringHashingGetAssemblyName(Control b, Color c) => b.BackColor = c;
+        public static void SetUpDownBackColor(Control b, Color c) => b.BackColor = c;
 
-        public static Color FromSerializedStringFieldInfo(int b, int c, int d) => Color.FromArgb(b, c, d);
+        public static Color NewUpDownColor(int b, int c, int d) => Color.FromArgb(b, c, d);
 
-        public static void IDLFLAGFINSqrt(Guna.UI2.WinForms.Guna2NumericUpDown b, Color c) => b.BorderColor= c;
+        public static void SetUpDownBorderColor(Guna.UI2.WinForms.Guna2NumericUpDown b, Color c) => b.BorderColor= c;
 
-        public static Cursor CalliAssignPrimary() => Cursors.IBeam;
+        public static Cursor GetUpDownCursor() => Cursors.IBeam;
 
-        public static void DisableOptimizationsGetBoolean(Control b, Cursor c) => b.Cursor = c;
+        public static void SetUpDownCursor(Control b, Cursor c) => b.Cursor = c;
 
-        public static Guna.UI2.WinForms.Suite.NumericUpDownState FindMembersShadowCopyFiles(Guna.UI2.WinForms.Guna2NumericUpDown b) => b.DisabledState;
+        public static Guna.UI2.WinForms.Suite.NumericUpDownState GetUpDownDisabledState(Guna.UI2.WinForms.Guna2NumericUpDown b) => b.DisabledState;
 
-        public static Color getChannelUrisConfigNode(int b, int c, int d) => Color.FromArgb(b, c, d);
+        public static Color NewUpDownStateColor(int b, int c, int d) => Color.FromArgb(b, c, d);
 
-        public static void RTimeZoneInfoResult(Guna.UI2.WinForms.Suite.NumericUpDownState b, Color c) => b.BorderColor= c;
+        public static void SetUpDownStateBorderColor(Guna.UI2.WinForms.Suite.NumericUpDownState b, Color c) => b.BorderColor= c;
 
-        public static void CopyrightSupportUrl(Guna.UI2.WinForms.Suite.NumericUpDownState b, Color c) => b.FillColor= c;
+        public static void SetUpDownStateFillColor(Guna.UI2.WinForms.Suite.NumericUpDownState b, Color c) => b.FillColor= c;
 
-        public static void WindowsAccountNameRemoveAccessRuleSpecific(Guna.UI2.WinForms.Suite.NumericUpDownState b, Color c) => b.ForeColor= c;
+        public static void SetUpDownStateForeColor(Guna.UI2.WinForms.Suite.NumericUpDownState b, Color c) => b.ForeColor= c;
 
-        public static void SetRemoveOnMethodSECURITYIMPERSONATIONLEVEL(Guna.UI2.WinForms.Suite.NumericUpDownState b, Guna.UI2.WinForms.Suite.NumericUpDown c) => b.Parent = c;
+        public static void SetUpDownStateParent(Guna.UI2.WinForms.Suite.NumericUpDownState b, Guna.UI2.WinForms.Suite.NumericUpDown c) => b.Parent = c;
 
-        public static void GetAssemblyIdentityUtcNow(Guna.UI2.WinForms.Suite.NumericUpDownState b, Color c) => b.UpDownButtonFillColor= c;
+        public static void SetUpDownStateUpDownButtonFillColor(Guna.UI2.WinForms.Suite.NumericUpDownState b, Color c) => b.UpDownButtonFillColor= c;
 
-        public static void SoapNegativeIntegerOaepHashAlgorithm(Guna.UI2.WinForms.Suite.NumericUpDownState b, Color c) => b.UpDownButtonForeColor= c;
+        public static void SetUpDownStateUpDownButtonForeColor(Guna.UI2.WinForms.Suite.NumericUpDownState b, Color c) => b.UpDownButtonForeColor= c;
 
-        public static void getDaysExists(Guna.UI2.WinForms.Guna2NumericUpDown b, Color c) => b.FillColor= c;
+        public static void SetUpDownFillColor(Guna.UI2.WinForms.Guna2NumericUpDown b, Color c) => b.FillColor= c;
 
-        public static Guna.UI2.WinForms.Suite.NumericUpDownState removeEventCommandExecutedIsWaitNotificationRequired(Guna.UI2.WinForms.Guna2NumericUpDown b) => b.FocusedState;
+        public static Guna.UI2.WinForms.Suite.NumericUpDownState GetUpDownFocusedState(Guna.UI2.WinForms.Guna2NumericUpDown b) => b.FocusedState;
 
-        public static Font TargetFrameworkAttributegetKeyStore(string b, float c) => new(b, c);
+        public static Font NewUpDownFont(string b, float c) => new(b, c);
 
-        public static void GetEqualityComparerForSerializationgetTextInfo(Guna.UI2.WinForms.Suite.NumericUpDown b, Font c) => b.Font = c;
+        public static void SetUpDownFont(Guna.UI2.WinForms.Suite.NumericUpDown b, Font c) => b.Font = c;
 
-        public static void MAXPARAMSMuiResourceTypeIdIntIntegerIds(Guna.UI2.WinForms.Suite.NumericUpDown b, Color c) => b.ForeColor = c;
+        public static void SetUpDownForeColor(Guna.UI2.WinForms.Suite.NumericUpDown b, Color c) => b.ForeColor = c;
 
-        public static object ISymbolWritergetReturnValue(int b, int c) => new Point(b, c);
+        public static object NewUpDownLocation(int b, int c) => new Point(b, c);
 
-        public static void ReflectionOnlyGetAssembliesObjectManager(Control b, Point c) => b.Location = c;
+        public static void SetUpDownLocation(Control b, Point c) => b.Location = c;
 
-        public static object NonSerializedAttributeRequestMinimum(int[] b) => new decimal(b);
+        public static object NewDecimal(int[] b) => new decimal(b);
 
-        public static void getIsEmptygetCustomErrorsMode(Guna.UI2.WinForms.Suite.NumericUpDown b, decimal c) => b.Minimum = c;
+        public static void SetUpDownMinimum(Guna.UI2.WinForms.Suite.NumericUpDown b, decimal c) => b.Minimum = c;
 
-        public static void getApplicationTrustManagerAllowDecimalPoint(Control b, string c) => b.Name = c;
+        public static void SetUpDownName(Control b, string c) => b.Name = c;
 
-        public static Guna.UI2.WinForms.Suite.ShadowDecoration MarshalAsAttributeCreatorGroupSid(Guna.UI2.WinForms.Guna2NumericUpDown b) => b.ShadowDecoration;
+        public static Guna.UI2.WinForms.Suite.ShadowDecoration GetUpDownShadow(Guna.UI2.WinForms.Guna2NumericUpDown b) => b.ShadowDecoration;
 
-        public static void UpgradeToWriterLockChildReplica(Guna.UI2.WinForms.Suite.ShadowDecoration b, Control c) => b.Parent = c;
+        public static void SetUpDownShadowParent(Guna.UI2.WinForms.Suite.ShadowDecoration b, Control c) => b.Parent = c;
 
-        public static object UnmgdgetHandlerOffset(int b, int c) => new Size(b, c);
+        public static object NewUpDownSize(int b, int c) => new Size(b, c);
 
-        public static void OffendingNumberStatus(Control b, Size c) => b.Size = c;
+        public static void SetUpDownSize(Control b, Size c) => b.Size = c;
 
-        public static void EnumCategoryInstancesInterfaceImpl(Control b, int c) => b.TabIndex = c;
+        public static void SetUpDownTabIndex(Control b, int c) => b.TabIndex = c;
 
-        public static void getUnicodeThursday(Guna.UI2.WinForms.Guna2NumericUpDown b, Color c) => b.UpDownButtonFillColor= c;
+        public static void SetUpDownUpDownButtonFillColor(Guna.UI2.WinForms.Guna2NumericUpDown b, Color c) => b.UpDownButtonFillColor= c;
 
-        public static void VTINTIntrospectionExtensions(Guna.UI2.WinForms.Suite.NumericUpDown b, decimal c) => b.Value = c;
+        public static void SetUpDownValue(Guna.UI2.WinForms.Suite.NumericUpDown b, decimal c) => b.Value = c;
 
-        public static void actionINVOCATIONFLAGSNOCTORINVOKE(Control b, AnchorStyles c) => b.Anchor = c;
+        public static void SetLabelAnchor(Control b, AnchorStyles c) => b.Anchor = c;
 
-        public static void WindowsRuntimeMarshalIsCurrentActivityActive(Control b, AnchorStyles c) => b.Anchor = c;
+        public static void SetAnchor(Control b, AnchorStyles c) => b.Anchor = c;
 
-        public static void GetTypeCodeUCOMIEnumConnectionPoints(Guna.UI2.WinForms.Guna2Button b, int c) => b.BorderRadius = c;
+        public static void SetButtonBorderRadius(Guna.UI2.WinForms.Guna2Button b, int c) => b.BorderRadius = c;
 
-        public static Guna.UI2.WinForms.Suite.ButtonState removeTracingStatusChangedOptionalCalendars(Guna.UI2.WinForms.Guna2Button b) => b.CheckedState;
+        public static Guna.UI2.WinForms.Suite.ButtonState GetButtonCheckedState(Guna.UI2.WinForms.Guna2Button b) => b.CheckedState;
 
-        public static void ConfigNodeTypeSequencePointCount(Guna.UI2.WinForms.Suite.ButtonState b, Guna.UI2.WinForms.Suite.CustomButtonBase c) => b.Parent = c;
+        public static void SetButtonStateParent(Guna.UI2.WinForms.Suite.ButtonState b, Guna.UI2.WinForms.Suite.CustomButtonBase c) => b.Parent = c;
 
-        public static Guna.UI2.WinForms.Suite.ButtonImages PartitionerVTFILETIME(Guna.UI2.WinForms.Guna2Button b) => b.CustomImages;
+        public static Guna.UI2.WinForms.Suite.ButtonImages GetButtonCustomImages(Guna.UI2.WinForms.Guna2Button b) => b.CustomImages;
 
-        public static void AddOvfUnStargS(Guna.UI2.WinForms.Suite.ButtonImages b, Guna.UI2.WinForms.Suite.CustomButtonBase c) => b.Parent = c;
+        public static void SetCustomImagesParent(Guna.UI2.WinForms.Suite.ButtonImages b, Guna.UI2.WinForms.Suite.CustomButtonBase c) => b.Parent = c;
 
-        public static Font KeyCharStrongNameIdentityPermission(string b, float c) => new(b, c);
+        public static Font NewButtonFont(string b, float c) => new(b, c);
 
-        public static void AllowThousandsHasFalseValue(Control b, Font c) => b.Font = c;
+        public static void SetButtonFont(Control b, Font c) => b.Font = c;
 
-        public static Color getIsServerGCgetIsAnonymous() => Color.White;
+        public static Color GetButtonWhite() => Color.White;
 
-        public static void UIntArrayTypeInfoAddrOfPinnedObject(Control b, Color c) => b.ForeColor = c;
+        public static void SetButtonForeColor(Control b, Color c) => b.ForeColor = c;
 
-        public static Guna.UI2.WinForms.Suite.ButtonState RanToCompletionGuidStyles(Guna.UI2.WinForms.Guna2Button b) => b.HoverState;
+        public static Guna.UI2.WinForms.Suite.ButtonState GetButtonHoverState(Guna.UI2.WinForms.Guna2Button b) => b.HoverState;
 
-        public static object AlreadyInProgressZoom(int b, int c) => new Point(b, c);
+        public static object NewButtonLocation(int b, int c) => new Point(b, c);
 
-        public static void TypeLoadExceptionsetDelegate(Control b, Point c) => b.Location = c;
+        public static void SetButtonLocation(Control b, Point c) => b.Location = c;
 
-        public static void ObjectWriterVisualizerTypeName(Control b, string c) => b.Name = c;
+        public static void SetButtonName(Control b, string c) => b.Name = c;
 
-        public static Guna.UI2.WinForms.Suite.ShadowDecoration StartListeningLabel(Guna.UI2.WinForms.Guna2Button b) => b.ShadowDecoration;
+        public static Guna.UI2.WinForms.Suite.ShadowDecoration GetButtonShadow(Guna.UI2.WinForms.Guna2Button b) => b.ShadowDecoration;
 
-        public static void NumberBufferBytesArraySortHelper(Guna.UI2.WinForms.Suite.ShadowDecoration b, Control c) => b.Parent = c;
+        public static void SetButtonShadowParent(Guna.UI2.WinForms.Suite.ShadowDecoration b, Control c) => b.Parent = c;
 
-        public static object getCustomErrorsModeStatic(int b, int c) => new Size(b, c);
+        public static object NewButtonSize(int b, int c) => new Size(b, c);
 
-        public static void getSortIdDynamicInvoke(Control b, Size c) => b.Size = c;
+        public static void SetButtonSize(Control b, Size c) => b.Size = c;
 
-        public static void SerStackLookForThread(Control b, int c) => b.TabIndex = c;
+        public static void SetButtonTabIndex(Control b, int c) => b.TabIndex = c;
 
-        public static void CodePageDataItemgetFullVersion(Control b, string c) => b.Text = c;
+        public static void SetButtonText(Control b, string c) => b.Text = c;
 
-        public static EventHandler SystemTimeAppDomainPauseManager(object b, nint c) => (EventHandler)Activator.CreateInstance(typeof(EventHandler), b, c);
+        public static EventHandler NewClickHandler(object b, nint c) => (EventHandler)Activator.CreateInstance(typeof(EventHandler), b, c);
 
-        public static void DeconstructDeliverClientContextToServerContext(Control b, EventHandler c) => b.Click += c;
+        public static void AddButtonClick(Control b, EventHandler c) => b.Click += c;
 
-        public static void actionsCopyParallelOptions(Control b, AnchorStyles c) => b.Anchor = c;
+        public static void SetTextBoxAnchor(Control b, AnchorStyles c) => b.Anchor = c;
 
-        public static Color VerifyContextPOLICYLOOKUPNAMES(int b, int c, int d) => Color.FromArgb(b, c, d);
+        public static Color NewTextBoxColor(int b, int c, int d) => Color.FromArgb(b, c, d);
 
-        public static void TypeHandletask(Guna.UI2.WinForms.Guna2TextBox b, Color c) => b.BorderColor= c;
+        public static void SetTextBoxBorderColor(Guna.UI2.WinForms.Guna2TextBox b, Color c) => b.BorderColor= c;
 
-        public static Cursor getCurrencyNegativePatternDefaultLevel() => Cursors.IBeam;
+        public static Cursor GetTextBoxCursor() => Cursors.IBeam;
 
-        public static void getForegroundColorgetIsPrimitive(Control b, Cursor c) => b.Cursor = c;
+        public static void SetTextBoxCursor(Control b, Cursor c) => b.Cursor = c;
 
-        public static void RequestingAssemblyEnabledForETW(Guna.UI2.WinForms.Suite.TextBox b, string c) => b.DefaultText = c;
+        public static void SetTextBoxDefaultText(Guna.UI2.WinForms.Suite.TextBox b, string c) => b.DefaultText = c;
 
-        public static Guna.UI2.WinForms.Suite.TextBoxState TaskCompletedBytesUnknown(Guna.UI2.WinForms.Guna2TextBox b) => b.DisabledState;
+        public static Guna.UI2.WinForms.Suite.TextBoxState GetTextBoxDisabledState(Guna.UI2.WinForms.Guna2TextBox b) => b.DisabledState;
 
-        public static Color HashElementTransformMetadataSizeGetLength(int b, int c, int d) => Color.FromArgb(b, c, d);
+        public static Color NewTextBoxStateColor(int b, int c, int d) => Color.FromArgb(b, c, d);
 
-        public static void IIDIEnumSTOREASSEMBLYFindReferenceInContext(Guna.UI2.WinForms.Suite.TextBoxState b, Color c) => b.BorderColor= c;
+        public static void SetTextBoxStateBorderColor(Guna.UI2.WinForms.Suite.TextBoxState b, Color c) => b.BorderColor= c;
 
-        public static void getFileAssociationSectionTicksPerHour(Guna.UI2.WinForms.Suite.TextBoxState b, Color c) => b.FillColor= c;
+        public static void SetTextBoxStateFillColor(Guna.UI2.WinForms.Suite.TextBoxState b, Color c) => b.FillColor= c;
 
-        public static void IBindableVectorIFormattable(Guna.UI2.WinForms.Suite.TextBoxState b, Color c) => b.ForeColor= c;
+        public static void SetTextBoxStateForeColor(Guna.UI2.WinForms.Suite.TextBoxState b, Color c) => b.ForeColor= c;
 
-        public static void ReadOnlyArrayAttributeMemberInfo(Guna.UI2.WinForms.Suite.TextBoxState b, Guna.UI2.WinForms.Suite.TextBox c) => b.Parent = c;
+        public static void SetTextBoxStateParent(Guna.UI2.WinForms.Suite.TextBoxState b, Guna.UI2.WinForms.Suite.TextBox c) => b.Parent = c;
 
-        public static void IReadOnlyDictionaryToIMapViewAdaptersetMonthDayPattern(Guna.UI2.WinForms.Suite.TextBoxState b, Color c) => b.PlaceholderForeColor= c;
+        public static void SetTextBoxStatePlaceholderForeColor(Guna.UI2.WinForms.Suite.TextBoxState b, Color c) => b.PlaceholderForeColor= c;
 
-        public static void IgnorableSymbolRoot(Guna.UI2.WinForms.Guna2TextBox b, Color c) => b.FillColor= c;
+        public static void SetTextBoxFillColor(Guna.UI2.WinForms.Guna2TextBox b, Color c) => b.FillColor= c;
 
-        public static Guna.UI2.WinForms.Suite.TextBoxState YearDateSepgetDate(Guna.UI2.WinForms.Guna2TextBox b) => b.FocusedState;
+        public static Guna.UI2.WinForms.Suite.TextBoxState GetTextBoxFocusedState(Guna.UI2.WinForms.Guna2TextBox b) => b.FocusedState;
 
-        public static Font AddMethodIsEqualOrSupersetOf(string b, float c) => new(b, c);
+        public static Font NewTextBoxFont(string b, float c) => new(b, c);
 
-        public static void GetCharArrayEmptyHandle(Guna.UI2.WinForms.Suite.TextBox b, Font c) => b.Font = c;
+        public static void SetTextBoxFont(Guna.UI2.WinForms.Suite.TextBox b, Font c) => b.Font = c;
 
-        public static void ProgressISTOREENUMFILESFLAGINCLUDEINSTALLEDFILES(Guna.UI2.WinForms.Suite.TextBox b, Color c) => b.ForeColor= c;
+        public static void SetTextBoxForeColor(Guna.UI2.WinForms.Suite.TextBox b, Color c) => b.ForeColor= c;
 
-        public static Guna.UI2.WinForms.Suite.TextBoxState OrdinalRandomizedComparerIsSortable(Guna.UI2.WinForms.Guna2TextBox b) => b.HoverState;
+        public static Guna.UI2.WinForms.Suite.TextBoxState GetTextBoxHoverState(Guna.UI2.WinForms.Guna2TextBox b) => b.HoverState;
 
-        public static object DeriveBytesReturnMessage(int b, int c) => new Point(b, c);
+        public static object NewTextBoxLocation(int b, int c) => new Point(b, c);
 
-        public static void AttributeCountgetKeywords(Control b, Point c) => b.Location = c;
+        public static void SetTextBoxLocation(Control b, Point c) => b.Location = c;
 
-        public static void LongDatePatternPortableExecutableKinds(Control b, string c) => b.Name = c;
+        public static void SetTextBoxName(Control b, string c) => b.Name = c;
 
-        public static void CompressedStackSwitcherJson(Guna.UI2.WinForms.Suite.TextBox b, char c) => b.PasswordChar = c;
+        public static void SetTextBoxPasswordChar(Guna.UI2.WinForms.Suite.TextBox b, char c) => b.PasswordChar = c;
 
-        public static void AbandonedMutexExceptionOnlyReferenceRegistered(Guna.UI2.WinForms.Guna2TextBox b, string c) => b.PlaceholderText = c;
+        public static void SetTextBoxPlaceholderText(Guna.UI2.WinForms.Guna2TextBox b, string c) => b.PlaceholderText = c;
 
-        public static void ExportAsBitMissingSatelliteAssemblyException(Guna.UI2.WinForms.Suite.TextBox b, string c) => b.SelectedText = c;
+        public static void SetTextBoxSelectedText(Guna.UI2.WinForms.Suite.TextBox b, string c) => b.SelectedText = c;
 
-        public static Guna.UI2.WinForms.Suite.ShadowDecoration AsyncWorkItemVisibilityMask(Guna.UI2.WinForms.Guna2TextBox b) => b.ShadowDecoration;
+        public static Guna.UI2.WinForms.Suite.ShadowDecoration GetTextBoxShadow(Guna.UI2.WinForms.Guna2TextBox b) => b.ShadowDecoration;
 
-        public static void getStartActivateInstance(Guna.UI2.WinForms.Suite.ShadowDecoration b, Control c) => b.Parent = c;
+        public static void SetTextBoxShadowParent(Guna.UI2.WinForms.Suite.ShadowDecoration b, Control c) => b.Parent = c;
 
-        public static object ReadOnlyDictionaryValueCollectiongrfFlags(int b, int c) => new Size(b, c);
+        public static object NewTextBoxSize(int b, int c) => new Size(b, c);
 
-        public static void StoreTransactionDatagetNativeName(Control b, Size c) => b.Size = c;
+        public static void SetTextBoxSize(Control b, Size c) => b.Size = c;
 
-        public static void IntArrayTypeInfoUnregisterTrackingHandler(Control b, int c) => b.TabIndex = c;
+        public static void SetTextBoxTabIndex(Control b, int c) => b.TabIndex = c;
 
-        public static LinkLabel VTPTRFindToken(Settings b) => b.linkLabel1;
+        public static LinkLabel GetLinkLabel1(Settings b) => b.linkLabel1;
 
-        public static void EntryPointgetHour(Control.ControlCollection b, Control c) => b.Add(c);
+        public static void AddLinkToGroupBox(Control.ControlCollection b, Control c) => b.Add(c);
 
-        public static LinkLabel ScopeNameGetTypeForObject(Settings b) => b.linkLabel2;
+        public static LinkLabel GetLinkLabel2(Settings b) => b.linkLabel2;
 
-        public static LinkLabel DisallowCodeDownloadSetGlobalResourceContextDefaultCulture(Settings b) => b.linkLabel3;
+        public static LinkLabel GetLinkLabel3(Settings b) => b.linkLabel3;
 
-        public static void SoapNonPositiveIntegerNoAsyncCurrentCulture(Control.ControlCollection b, Control c) => b.Add(c);
+        public static void AddLinkToGroupBox2(Control.ControlCollection b, Control c) => b.Add(c);
 
-        public static Color AddXmlAttributeSignatureAlgorithm(int b, int c, int d) => Color.FromArgb(b, c, d);
+        public static Color NewLinkColor(int b, int c, int d) => Color.FromArgb(b, c, d);
 
-        public static void getErasGetSingleArray(LinkLabel b, Color c) => b.ActiveLinkColor = c;
+        public static void SetActiveLinkColor(LinkLabel b, Color c) => b.ActiveLinkColor = c;
 
-        public static void SystemTimegetSourceLength(Control b, AnchorStyles c) => b.Anchor = c;
+        public static void SetLinkAnchor(Control b, AnchorStyles c) => b.Anchor = c;
 
-        public static void BinaryCrossAppDomainMapPss(Control b, bool c) => b.AutoSize = c;
+        public static void SetLinkAutoSize(Control b, bool c) => b.AutoSize = c;
 
-        public static void getIsHomogenousIdnMapping(Control b, Color c) => b.BackColor = c;
+        public static void SetLinkBackColor(Control b, Color c) => b.BackColor = c;
 
-        public static Font FormIdnaDisallowUnassignedLocalAuthority(string b, float c, FontStyle d) => new(b, c, d);
+        public static Font NewLinkFont(string b, float c, FontStyle d) => new(b, c, d);
 
-        public static void IsApplicationTrustedToRunNamedArguments(Control b, Font c) => b.Font = c;
+        public static void SetLinkFont(Control b, Font c) => b.Font = c;
 
-        public static Color VerifyDataStaticIndexRangePartitionerForArray() => Color.White;
+        public static Color GetLinkWhite() => Color.White;
 
-        public static void ApplicationExceptionLocalMachine(Control b, Color c) => b.ForeColor = c;
+        public static void SetLinkForeColor(Control b, Color c) => b.ForeColor = c;
 
-        public static void RIPEMDgetMayLeakOnAbort(LinkLabel b, Color c) => b.LinkColor = c;
+        public static void SetLinkColor(LinkLabel b, Color c) => b.LinkColor = c;
 
-        public static object LoggerIdCMSASSEMBLYDEPLOYMENTFLAG(int b, int c) => new Point(b, c);
+        public static object NewLinkLocation(int b, int c) => new Point(b, c);
 
-        public static void SZArrayEnumeratorIsHeldByCurrentThread(Control b, Point c) => b.Location = c;
+        public static void SetLinkLocation(Control b, Point c) => b.Location = c;
 
-        public static void FilterTasksFromWorkItemsdAssemblyReferenceDependentAssemblySize(Control b, string c) => b.Name = c;
+        public static void SetLinkName(Control b, string c) => b.Name = c;
 
-        public static object WINFINDDATAPOLICYSERVERADMIN(int b, int c) => new Size(b, c);
+        public static object NewLinkSize(int b, int c) => new Size(b, c);
 
-        public static void LastImmediateValueDecoderReplacementFallback(Control b, Size c) => b.Size = c;
+        public static void SetLinkSize(Control b, Size c) => b.Size = c;
 
-        public static void GetShortestDayNameNaN(Control b, int c) => b.TabIndex = c;
+        public static void SetLinkTabIndex(Control b, int c) => b.TabIndex = c;
 
-        public static void getFusionLogVTSTREAMEDOBJECT(LinkLabel b, bool c) => b.TabStop = c;
+        public static void SetLinkTabStop(LinkLabel b, bool c) => b.TabStop = c;
 
-        public static void getInvalidCultureIdgetOffsetHigh(Control b, string c) => b.Text = c;
+        public static void SetLinkText(Control b, string c) => b.Text = c;
 
-        public static LinkLabelLinkClickedEventHandler ReflectionMemberAccessThreadLocal(object b, nint c) => (LinkLabelLinkClickedEventHandler)Activator.CreateInstance(typeof(LinkLabelLinkClickedEventHandler), b, c);
+        public static LinkLabelLinkClickedEventHandler NewLinkClickedHandler(object b, nint c) => (LinkLabelLinkClickedEventHandler)Activator.CreateInstance(typeof(LinkLabelLinkClickedEventHandler), b, c);
 
-        public static void LdsfldJava(LinkLabel b, LinkLabelLinkClickedEventHandler c) => b.LinkClicked += c;
+        public static void AddLinkClicked(LinkLabel b, LinkLabelLinkClickedEventHandler c) => b.LinkClicked += c;
 
-        public static Guna.UI2.WinForms.Guna2TextBox ApplicationsCreateAppDomainLevel(Settings b) => b.lifeIdTextBox;
+        public static Guna.UI2.WinForms.Guna2TextBox GetLifeIdTextBox(Settings b) => b.lifeIdTextBox;
 
-        public static void TryRemoveClaimActivationContext(Guna.UI2.WinForms.Suite.TextBox b, int c) => b.SelectionStart = c;
+        public static void SetTextBoxSelectionStart(Guna.UI2.WinForms.Suite.TextBox b, int c) => b.SelectionStart = c;
 
-        public static Guna.UI2.WinForms.Guna2TextBox INVOKEPROPERTYPUTEnumerableTypeInfo(Settings b) => b.weekIdTextBox;
+        public static Guna.UI2.WinForms.Guna2TextBox GetWeekIdTextBox(Settings b) => b.weekIdTextBox;
 
-        public static Guna.UI2.WinForms.Guna2TextBox EventItfInfoPrincipal(Settings b) => b.monthIdTextBox;
+        public static Guna.UI2.WinForms.Guna2TextBox GetMonthIdTextBox(Settings b) => b.monthIdTextBox;
 
-        public static Guna.UI2.WinForms.Guna2TextBox getChannelPriorityStackBehaviourPush(Settings b) => b.webSecretTextBox;
+        public static Guna.UI2.WinForms.Guna2TextBox GetWebSecretTextBox(Settings b) => b.webSecretTextBox;
 
-        public static Guna.UI2.WinForms.Guna2TextBox ReflectionOnlyLoadFromgetHostSecurityManager(Settings b) => b.dayIdTextBox;
+        public static Guna.UI2.WinForms.Guna2TextBox GetDayIdTextBox(Settings b) => b.dayIdTextBox;
 
-        public static Guna.UI2.WinForms.Guna2TextBox NDatagetEventSource(Settings b) => b.pausedTextBox;
+        public static Guna.UI2.WinForms.Guna2TextBox GetPausedTextBox(Settings b) => b.pausedTextBox;
 
-        public static Guna.UI2.WinForms.Guna2TextBox getIsSynchronizedPrimaryIdentitySelector(Settings b) => b.keyExpiredTextBox;
+        public static Guna.UI2.WinForms.Guna2TextBox GetKeyExpiredTextBox(Settings b) => b.keyExpiredTextBox;
 
-        public static Guna.UI2.WinForms.Guna2TextBox FirstMatchCodeGroupSYSMAC(Settings b) => b.noActiveSubTextBox;
+        public static Guna.UI2.WinForms.Guna2TextBox GetNoActiveSubTextBox(Settings b) => b.noActiveSubTextBox;
 
-        public static Guna.UI2.WinForms.Guna2TextBox ProcessorArchitectureUNKNOWNThrowOnUnmappableCharEnabled(Settings b) => b.blacklistedTextBox;
+        public static Guna.UI2.WinForms.Guna2TextBox GetBlacklistedTextBox(Settings b) => b.blacklistedTextBox;
 
-        public static Guna.UI2.WinForms.Guna2TextBox NotOnRanToCompletionLunisolarCalendar(Settings b) => b.wrongPasswordTextBox;
+        public static Guna.UI2.WinForms.Guna2TextBox GetWrongPasswordTextBox(Settings b) => b.wrongPasswordTextBox;
 
-        public static Guna.UI2.WinForms.Guna2TextBox RijndaelgetSupportsDaylightSavingTime(Settings b) => b.hwidMismatchTextBox;
+        public static Guna.UI2.WinForms.Guna2TextBox GetHwidMismatchTextBox(Settings b) => b.hwidMismatchTextBox;
 
-        public static Guna.UI2.WinForms.Guna2TextBox SafeLibraryHandleMCMDictionary(Settings b) => b.noSubFoundTextBox;
+        public static Guna.UI2.WinForms.Guna2TextBox GetNoSubFoundTextBox(Settings b) => b.noSubFoundTextBox;
 
-        public static Guna.UI2.WinForms.Guna2TextBox ObjectFlagsGetTypes(Settings b) => b.usernameNotFoundTextBox;
+        public static Guna.UI2.WinForms.Guna2TextBox GetUsernameNotFoundTextBox(Settings b) => b.usernameNotFoundTextBox;
 
-        public static Guna.UI2.WinForms.Guna2TextBox EmptyTypessetServerIdentityObject(Settings b) => b.keyNotFoundTextBox;
+        public static Guna.UI2.WinForms.Guna2TextBox GetKeyNotFoundTextBox(Settings b) => b.keyNotFoundTextBox;
 
-        public static Guna.UI2.WinForms.Guna2TextBox GetSessionIdForMethodMessageUniversalTime(Settings b) => b.usedKeyTextBox;
+        public static Guna.UI2.WinForms.Guna2TextBox GetUsedKeyTextBox(Settings b) => b.usedKeyTextBox;
 
-        public static Guna.UI2.WinForms.Guna2TextBox setDateTimeFormatUCOMIEnumMoniker(Settings b) => b.usernameTakenTextBox;
+        public static Guna.UI2.WinForms.Guna2TextBox GetUsernameTakenTextBox(Settings b) => b.usernameTakenTextBox;
 
-        public static Guna.UI2.WinForms.Guna2TextBox AvailableFreeSpaceSetGetMethod(Settings b) => b.resellerStoreTextBox;
+        public static Guna.UI2.WinForms.Guna2TextBox GetResellerStoreTextBox(Settings b) => b.resellerStoreTextBox;
 
-        public static Guna.UI2.WinForms.Guna2TextBox TokenOwnerUnlockRegion(Settings b) => b.webhookTextBox;
+        public static Guna.UI2.WinForms.Guna2TextBox GetWebhookTextBox(Settings b) => b.webhookTextBox;
 
-        public static Label CMSSECTIONIDCOMREDIRECTIONSECTIONAnyWritersSince(Settings b) => b.label5;
+        public static Label GetLabel5(Settings b) => b.label5;
 
-        public static Guna.UI2.WinForms.Guna2TextBox VTCFCookies(Settings b) => b.versionTextBox;
+        public static Guna.UI2.WinForms.Guna2TextBox GetVersionTextBox(Settings b) => b.versionTextBox;
 
-        public static Label IsMethodSpecRecycle(Settings b) => b.label6;
+        public static Label GetLabel6(Settings b) => b.label6;
 
-        public static Guna.UI2.WinForms.Guna2TextBox PolicyStatementBaseOctet(Settings b) => b.downloadLinkTextBox;
+        public static Guna.UI2.WinForms.Guna2TextBox GetDownloadLinkTextBox(Settings b) => b.downloadLinkTextBox;
 
-        public static Guna.UI2.WinForms.Guna2RadioButton getLongLengthPopref(Settings b) => b.hwidEnabledRadioButton;
+        public static Guna.UI2.WinForms.Guna2RadioButton GetHwidEnabledRadioButton(Settings b) => b.hwidEnabledRadioButton;
 
-        public static void setUriCurrentDomain(Control.ControlCollection b, Control c) => b.Add(c);
+        public static void AddRadioButtonToGroupBox(Control.ControlCollection b, Control c) => b.Add(c);
 
-        public static Guna.UI2.WinForms.Guna2RadioButton UnixMembershipCondition(Settings b) => b.hwidDisabledRadioButton;
+        public static Guna.UI2.WinForms.Guna2RadioButton GetHwidDisabledRadioButton(Settings b) => b.hwidDisabledRadioButton;
 
-        public static void getExceptionTypeTokenAddMonths(Control b, bool c) => b.AutoSize = c;
+        public static void SetRadioButtonAutoSize(Control b, bool c) => b.AutoSize = c;
 
-        public static void TargetTypeAssemblySerializedStreamHeaderEnd(RadioButton b, bool c) => b.Checked = c;
+        public static void SetRadioButtonChecked(RadioButton b, bool c) => b.Checked = c;
 
-        public static Guna.UI2.WinForms.Suite.CustomRadionButtonState PublicKeyTokenIsNested(Guna.UI2.WinForms.Guna2RadioButton b) => b.CheckedState;
+        public static Guna.UI2.WinForms.Suite.CustomRadionButtonState GetRadioButtonCheckedState(Guna.UI2.WinForms.Guna2RadioButton b) => b.CheckedState;
 
-        public static Color getDateTimegetFullName(int b, int c, int d) => Color.FromArgb(b, c, d);
+        public static Color NewRadioStateColor(int b, int c, int d) => Color.FromArgb(b, c, d);
 
-        public static void QuotaUri(Guna.UI2.WinForms.Suite.CustomRadionButtonState b, Color c) => b.BorderColor = c;
+        public static void SetRadioStateBorderColor(Guna.UI2.WinForms.Suite.CustomRadionButtonState b, Color c) => b.BorderColor = c;
 
-        public static void SourceInterfaceEVENTACTIVITYCTRLGETID(Guna.UI2.WinForms.Suite.CustomRadionButtonState b, int c) => b.BorderThickness = c;
+        public static void SetRadioStateBorderThickness(Guna.UI2.WinForms.Suite.CustomRadionButtonState b, int c) => b.BorderThickness = c;
 
-        public static void GetInspectableASMNAME(Guna.UI2.WinForms.Suite.CustomRadionButtonState b, Color c) => b.FillColor = c;
+        public static void SetRadioStateFillColor(Guna.UI2.WinForms.Suite.CustomRadionButtonState b, Color c) => b.FillColor = c;
 
-        public static Color COMServerHostFileGenericExecute() => Color.White;
+        public static Color GetRadioStateWhite() => Color.White;
 
-        public static void DiscretionaryAclDefaultedCalendarId(Guna.UI2.WinForms.Suite.CustomRadionButtonState b, Color c) => b.InnerColor = c;
+        public static void SetRadioStateInnerColor(Guna.UI2.WinForms.Suite.CustomRadionButtonState b, Color c) => b.InnerColor = c;
 
-        public static void depHndSetMinThreads(Guna.UI2.WinForms.Suite.CustomRadionButtonState b, int c) => b.InnerOffset = c;
+        public static void SetRadioStateInnerOffset(Guna.UI2.WinForms.Suite.CustomRadionButtonState b, int c) => b.InnerOffset = c;
 
-        public static object AutoFlushEraInfo(int b, int c) => new Point(b, c);
+        public static object NewRadioButtonLocation(int b, int c) => new Point(b, c);
 
-        public static void GetClientContextSinkMethodRental(Control b, Point c) => b.Location = c;
+        public static void SetRadioButtonLocation(Control b, Point c) => b.Location = c;
 
-        public static void InterfaceTypeAttributeErrorCallback(Control b, string c) => b.Name = c;
+        public static void SetRadioButtonName(Control b, string c) => b.Name = c;
 
-        public static object VTFILETIMEAssemblyReferenceDependentAssemblyEntryFieldId(int b, int c) => new Size(b, c);
+        public static object NewRadioButtonSize(int b, int c) => new Size(b, c);
 
-        public static void getOrderDefineEvent(Control b, Size c) => b.Size = c;
+        public static void SetRadioButtonSize(Control b, Size c) => b.Size = c;
 
-        public static void DeliverServerContextToClientContextPrintScreen(Control b, int c) => b.TabIndex = c;
+        public static void SetRadioButtonTabIndex(Control b, int c) => b.TabIndex = c;
 
-        public static void PrepareForExecutionCultureNotFoundException(RadioButton b, bool c) => b.TabStop = c;
+        public static void SetRadioButtonTabStop(RadioButton b, bool c) => b.TabStop = c;
 
-        public static void getDaylightTransitionStartAccountOperator(Control b, string c) => b.Text = c;
+        public static void SetRadioButtonText(Control b, string c) => b.Text = c;
 
-        public static Guna.UI2.WinForms.Suite.CustomRadionButtonState StringSerializerConcurrentSet(Guna.UI2.WinForms.Guna2RadioButton b) => b.UncheckedState;
+        public static Guna.UI2.WinForms.Suite.CustomRadionButtonState GetRadioButtonUncheckedState(Guna.UI2.WinForms.Guna2RadioButton b) => b.UncheckedState;
 
-        public static Color SuppressChangeTypeAssemblyHashAlgorithm() => Color.Transparent;
+        public static Color GetRadioStateTransparent() => Color.Transparent;
 
-        public static EventHandler setAllInternalsVisibleIsValidToken(object b, nint c) => (EventHandler)Activator.CreateInstance(typeof(EventHandler), b, c);
+        public static EventHandler NewCheckedChangedHandler(object b, nint c) => (EventHandler)Activator.CreateInstance(typeof(EventHandler), b, c);
 
-        public static void SubjectHashtable(RadioButton b, EventHandler c) => b.CheckedChanged += c;
+        public static void AddRadioButtonCheckedChanged(RadioButton b, EventHandler c) => b.CheckedChanged += c;
 
-        public static Guna.UI2.WinForms.Guna2RadioButton SpecialKeyGetMethodFromHandle(Settings b) => b.disabledRadioButton;
+        public static Guna.UI2.WinForms.Guna2RadioButton GetDisabledRadioButton(Settings b) => b.disabledRadioButton;
 
-        public static Label ReadOnlyDictionaryApplicationTrustManager(Settings b) => b.label4;
+        public static Label GetLabel4(Settings b) => b.label4;
 
-        public static Guna.UI2.WinForms.Guna2RadioButton ExportsFilePathCRMkeysFault(Settings b) => b.enabledRadioButton;
+        public static Guna.UI2.WinForms.Guna2RadioButton GetEnabledRadioButton(Settings b) => b.enabledRadioButton;
 
-        public static Guna.UI2.WinForms.Guna2TextBox CodeGroupStackgetTwoDigitYearMax(Settings b) => b.appDisabledTextBox;
+        public static Guna.UI2.WinForms.Guna2TextBox GetAppDisabledTextBox(Settings b) => b.appDisabledTextBox;
 
-        public static Label FullNameInlineMethod(Settings b) => b.label7;
+        public static Label GetLabel7(Settings b) => b.label7;
 
-        public static object getDeclaredFieldsReadBlock(float b, float c) => new SizeF(b, c);
+        public static object NewSizeF(float b, float c) => new SizeF(b, c);
 
-        public static void RCCryptoServiceProviderStrongNameIdentityPermission(ContainerControl b, SizeF c) => b.AutoScaleDimensions = c;
+        public static void SetOwnAutoScaleDimensions(ContainerControl b, SizeF c) => b.AutoScaleDimensions = c;
 
-        public static void CommonStartMenuGetRuntimeTypeHandleFromMetadataToken(ContainerControl b, AutoScaleMode c) => b.AutoScaleMode = c;
+        public static void SetOwnAutoScaleMode(ContainerControl b, AutoScaleMode c) => b.AutoScaleMode = c;
 
-        public static void BuiltinReplicatorSidHost(ScrollableControl b, bool c) => b.AutoScroll = c;
+        public static void SetOwnAutoScroll(ScrollableControl b, bool c) => b.AutoScroll = c;
 
-        public static Color ActorPermission(int b, int c, int d) => Color.FromArgb(b, c, d);
+        public static Color NewOwnColor(int b, int c, int d) => Color.FromArgb(b, c, d);
 
-        public static void CovariantCrossMachine(Control b, Color c) => b.BackColor = c;
+        public static void SetOwnBackColor(Control b, Color c) => b.BackColor = c;
 
-        public static Control.ControlCollection LegacyEvidenceListMutexIndex(Control b) => b.Controls;
+        public static Control.ControlCollection GetOwnControls(Control b) => b.Controls;
 
-        public static void getValueTokenDeviceGroups(Control.ControlCollection b, Control c) => b.Add(c);
+        public static void AddToOwn(Control.ControlCollection b, Control c) => b.Add(c);
 
-        public static void XMLDecimalConstantAttribute(Control b, string c) => b.Name = c;
+        public static void SetOwnName(Control b, string c) => b.Name = c;
 
-        public static object typeFSource(int b, int c) => new Size(b, c);
+        public static object NewOwnSize(int b, int c) => new Size(b, c);
 
-        public static void setHeadersTail(Control b, Size c) => b.Size = c;
+        public static void SetOwnSize(Control b, Size c) => b.Size = c;
 
-        public static EventHandler BrowserStopHashAlgorithmName(object b, nint c) => (EventHandler)Activator.CreateInstance(typeof(EventHandler), b, c);
+        public static EventHandler NewLoadHandler(object b, nint c) => (EventHandler)Activator.CreateInstance(typeof(EventHandler), b, c);
 
-        public static void ManagedThreadIdSecuritySkipVerification(UserControl b, EventHandler c) => b.Load += c;
+        public static void AddLoadHandler(UserControl b, EventHandler c) => b.Load += c;
 
-        public static void BreakEtwSession(Control b, bool c) => b.ResumeLayout(c);
+        public static void ResumeGroupBoxLayout(Control b, bool c) => b.ResumeLayout(c);
 
-        public static void ThrowHelperlocalFinally(Control b) => b.PerformLayout();
+        public static void PerformGroupBoxLayout(Control b) => b.PerformLayout();
 
-        public static void CryptographicUnexpectedOperationExceptionGetMilliseconds(ISupportInitialize b) => b.EndInit();
+        public static void EndInitUpDown(ISupportInitialize b) => b.EndInit();
 
-        public static void Predicatevalue(Control b, bool c) => b.ResumeLayout(c);
+        public static void ResumeOwnLayout(Control b, bool c) => b.ResumeLayout(c);
 
-        public static void FailedAccessBinaryTypeEnum(Control b) => b.PerformLayout();
+        public static void PerformOwnLayout(Control b) => b.PerformLayout();
 
         private static unsafe void InitLayoutCalls()
         {
             layoutCalls = new nint[]
             {
-                (nint)(delegate*<Label>)(&FSingleCall),
-                (nint)(delegate*<Guna.UI2.WinForms.Guna2Separator>)(&mreadOnlySystemTimeZonesSymbolMethod),
-                (nint)(delegate*<Guna.UI2.WinForms.Guna2GroupBox>)(&IsDefaultAttributeDays),
-                (nint)(delegate*<Guna.UI2.WinForms.Guna2NumericUpDown>)(&IsInteropXmlElementgetpermissionSetID),
-                (nint)(delegate*<Guna.UI2.WinForms.Guna2Button>)(&VTEMPTYGetNumberOfFrames),
-                (nint)(delegate*<Guna.UI2.WinForms.Guna2TextBox>)(&getPermissionSetParamName),
-                (nint)(delegate*<LinkLabel>)(&InterfaceImplementedInVersionAttributegetIsVirtual),
-                (nint)(delegate*<Guna.UI2.WinForms.Guna2RadioButton>)(&ResolvedAssembliesIEnumSTORECATEGORY),
-                (nint)(delegate*<Settings, Guna.UI2.WinForms.Guna2GroupBox>)(&DecrementLocalDataStore),
-                (nint)(delegate*<Control, void>)(&NotSupportedReadOnlyCollectionResourceManagerAuthority),
-                (nint)(delegate*<Settings, Guna.UI2.WinForms.Guna2NumericUpDown>)(&GREGORIANARABICLocalFindAndPop),
-                (nint)(delegate*<ISupportInitialize, void>)(&IConnectionPointInitializeLifetimeService),
-                (nint)(delegate*<Settings, Guna.UI2.WinForms.Guna2GroupBox>)(&PulseCLRSurrogateClassName),
-                (nint)(delegate*<Settings, Guna.UI2.WinForms.Guna2GroupBox>)(&typekindOnError),
-                (nint)(delegate*<Settings, Guna.UI2.WinForms.Guna2GroupBox>)(&IsWriterLockHeldLoaderMaximum),
-                (nint)(delegate*<Settings, Guna.UI2.WinForms.Guna2GroupBox>)(&IntSizedArrayFromBaseCharArray),
-                (nint)(delegate*<Settings, Guna.UI2.WinForms.Guna2GroupBox>)(&ResourceManagerAddingCultureFromConfigFileFromResult),
-                (nint)(delegate*<Settings, Guna.UI2.WinForms.Guna2GroupBox>)(&SoapCheckEnabledExecuteMessage),
-                (nint)(delegate*<Settings, Guna.UI2.WinForms.Guna2GroupBox>)(&ManualResetnext),
-                (nint)(delegate*<Settings, Guna.UI2.WinForms.Guna2GroupBox>)(&UnmanagedFunctionPointerAttributegetOwnerThreadID),
-                (nint)(delegate*<Settings, Guna.UI2.WinForms.Guna2GroupBox>)(&getNextPinnableBufferCache),
-                (nint)(delegate*<Settings, Guna.UI2.WinForms.Guna2GroupBox>)(&CurrentStateUseNetCoreTimer),
-                (nint)(delegate*<Settings, Guna.UI2.WinForms.Guna2GroupBox>)(&PanicSyncAgent),
-                (nint)(delegate*<Settings, Guna.UI2.WinForms.Guna2GroupBox>)(&RecordGetSizeMax),
-                (nint)(delegate*<Settings, Guna.UI2.WinForms.Guna2GroupBox>)(&RegistryValueKindgetIsNestedFamORAssem),
-                (nint)(delegate*<Settings, Guna.UI2.WinForms.Guna2GroupBox>)(&FileHashValueSizeSoapHexBinary),
-                (nint)(delegate*<Settings, Guna.UI2.WinForms.Guna2GroupBox>)(&bodyWithEverythingEnumNestedTypes),
-                (nint)(delegate*<Settings, Guna.UI2.WinForms.Guna2GroupBox>)(&LoaderInformationPlatform),
-                (nint)(delegate*<Settings, Guna.UI2.WinForms.Guna2GroupBox>)(&TKINDUNIONDelegateEntry),
-                (nint)(delegate*<Settings, Guna.UI2.WinForms.Guna2GroupBox>)(&ModifierssetFullDateTimePattern),
-                (nint)(delegate*<Settings, Guna.UI2.WinForms.Guna2GroupBox>)(&getBindingRedirectsLeave),
-                (nint)(delegate*<Settings, Guna.UI2.WinForms.Guna2GroupBox>)(&CanReadsetDecoderFallback),
-                (nint)(delegate*<Settings, Guna.UI2.WinForms.Guna2GroupBox>)(&setLargeObjectHeapCompactionModeUnicodeDataHeader),
-                (nint)(delegate*<Settings, Guna.UI2.WinForms.Guna2GroupBox>)(&LdnullBuiltinPreWindowsCompatibleAccessSid),
-                (nint)(delegate*<Control, void>)(&NoDefineVersionResourceIEEERemainder),
-                (nint)(delegate*<Settings, Label>)(&IsAssignableFromBeginEndAwaitableAdapter),
-                (nint)(delegate*<Control, bool, void>)(&GenericPrincipalgetDisallowCodeDownload),
-                (nint)(delegate*<string, float, FontStyle, GraphicsUnit, byte, Font>)(&ResourceLocationEncoderReplacementFallback),
-                (nint)(delegate*<Control, Font, void>)(&LongPathHelperFUNCFLAGFHIDDEN),
-                (nint)(delegate*<Color>)(&DebuggingModesKnownAce),
-                (nint)(delegate*<Control, Color, void>)(&SoapNonNegativeIntegerCreateSubKey),
-                (nint)(delegate*<int, int, object>)(&ToObjectsetExtraInfo),
-                (nint)(delegate*<Control, Point, void>)(&KnownAcesmallResulteFixedBuffer),
-                (nint)(delegate*<Control, string, void>)(&FormatSignatureGetIndexedProperty),
-                (nint)(delegate*<int, int, object>)(&NopGetEventProps),
-                (nint)(delegate*<Control, Size, void>)(&getIndexIsFieldDef),
-                (nint)(delegate*<Control, int, void>)(&TKINDINTERFACEgetThreeLetterISORegionName),
-                (nint)(delegate*<Control, string, void>)(&IIDIEnumSTOREDEPLOYMENTMETADATAPROPERTYgetDeclaredConstructors),
-                (nint)(delegate*<Settings, Guna.UI2.WinForms.Guna2Separator>)(&StrongNamePublicKeyBlobReadOnlyArrayAttribute),
-                (nint)(delegate*<Control, AnchorStyles, void>)(&DenyOnlySidS),
-                (nint)(delegate*<int, int, int, Color>)(&IIDENTITYAUTHORITYDOESDEFINITIONMATCHREFERENCEFLAGEXACTMATCHREQUIREDGetSignatureFromToken),
-                (nint)(delegate*<Guna.UI2.WinForms.Guna2Separator, Color, void>)(&CloseGetAt),
-                (nint)(delegate*<int, int, object>)(&GetValueObsoleteAttribute),
-                (nint)(delegate*<Control, Point, void>)(&FinalQuotePunctuationFormKDDisallowUnassigned),
-                (nint)(delegate*<Control, string, void>)(&SetAccessControlStrongNameHelpers),
-                (nint)(delegate*<int, int, object>)(&WriteAsyncInternaldResolveEvent),
-                (nint)(delegate*<Control, Size, void>)(&CompressedStackRunDataPerform),
-                (nint)(delegate*<Control, int, void>)(&GetRootSectionRequestOptional),
-                (nint)(delegate*<Control, AnchorStyles, void>)(&ReaderWriterLockBestFitUseAsm),
-                (nint)(delegate*<int, int, int, Color>)(&EnumInstallerDeploymentssetExceptionType),
-                (nint)(delegate*<Guna.UI2.WinForms.Guna2GroupBox, Color, void>)(&FReplaceableSchemaType),
-                (nint)(delegate*<Control, Control.ControlCollection>)(&ObjectProgressSecurity),
-                (nint)(delegate*<Control.ControlCollection, Control, void>)(&AceFlagsVarianceMask),
-                (nint)(delegate*<Settings, Label>)(&permissionSetIDCommonPrograms),
-                (nint)(delegate*<Control.ControlCollection, Control, void>)(&getNumberGroupSizesPercentDecimalDigits),
-                (nint)(delegate*<Settings, Label>)(&GetPropertyPropsEmail),
-                (nint)(delegate*<Settings, Guna.UI2.WinForms.Guna2Button>)(&ConcurrentExclusiveSchedulerPairclsid),
-                (nint)(delegate*<Control.ControlCollection, Control, void>)(&RuntimeParameterInfoOther),
-                (nint)(delegate*<Settings, Guna.UI2.WinForms.Guna2TextBox>)(&EqualsAceEnumerator),
-                (nint)(delegate*<Control.ControlCollection, Control, void>)(&AccountPolicyAdminsSidSpecialKey),
-                (nint)(delegate*<Guna.UI2.WinForms.Guna2GroupBox, Color, void>)(&ExplicitThisOpaqueLength),
-                (nint)(delegate*<Guna.UI2.WinForms.Guna2GroupBox, Color, void>)(&BindableVectorToListAdapterGetAccessors),
-                (nint)(delegate*<string, float, Font>)(&IEnumSTORECATEGORYINSTANCESECURITYIMPERSONATIONLEVEL),
-                (nint)(delegate*<Control, Font, void>)(&LdlocSASSEMBLYFLAGS),
-                (nint)(delegate*<Control, Color, void>)(&StopListeningCheck),
-                (nint)(delegate*<int, int, object>)(&IAppIdAuthoritySupportsDynamicPartitions),
-                (nint)(delegate*<Control, Point, void>)(&IPermissionDynamicILInfo),
-                (nint)(delegate*<Control, string, void>)(&getExternalThreadingPrivateBinPathValue),
-                (nint)(delegate*<Guna.UI2.WinForms.Guna2GroupBox, Guna.UI2.WinForms.Suite.ShadowDecoration>)(&UCOMITypeCompXmlFieldOrder),
-                (nint)(delegate*<Guna.UI2.WinForms.Suite.ShadowDecoration, Control, void>)(&GetApplicationManifestBytesCloseMethod),
-                (nint)(delegate*<int, int, object>)(&SendManifestAllocateBufferCreatingNewBuffers),
-                (nint)(delegate*<Control, Size, void>)(&TryPeekResolveSignature),
-                (nint)(delegate*<Control, int, void>)(&URLDefineManifestResource),
-                (nint)(delegate*<Control, string, void>)(&setLocalizationResourcesIsPositiveInfinity),
-                (nint)(delegate*<Control, AnchorStyles, void>)(&ProviderNameResourceManagerReleasingResources),
-                (nint)(delegate*<Color>)(&LinkDemandgetObjectType),
-                (nint)(delegate*<Control, Color, void>)(&sUseRandomizedStringHashingGetAssemblyName),
-                (nint)(delegate*<int, int, int, Color>)(&FromSerializedStringFieldInfo),
-                (nint)(delegate*<Guna.UI2.WinForms.Guna2NumericUpDown, Color, void>)(&IDLFLAGFINSqrt),
-                (nint)(delegate*<Cursor>)(&CalliAssignPrimary),
-                (nint)(delegate*<Control, Cursor, void>)(&DisableOptimizationsGetBoolean),
-                (nint)(delegate*<Guna.UI2.WinForms.Guna2NumericUpDown, Guna.UI2.WinForms.Suite.NumericUpDownState>)(&FindMembersShadowCopyFiles),
-                (nint)(delegate*<int, int, int, Color>)(&getChannelUrisConfigNode),
-                (nint)(delegate*<Guna.UI2.WinForms.Suite.NumericUpDownState, Color, void>)(&RTimeZoneInfoResult),
-                (nint)(delegate*<Guna.UI2.WinForms.Suite.NumericUpDownState, Color, void>)(&CopyrightSupportUrl),
-                (nint)(delegate*<Guna.UI2.WinForms.Suite.NumericUpDownState, Color, void>)(&WindowsAccountNameRemoveAccessRuleSpecific),
-                (nint)(delegate*<Guna.UI2.WinForms.Suite.NumericUpDownState, Guna.UI2.WinForms.Suite.NumericUpDown, void>)(&SetRemoveOnMethodSECURITYIMPERSONATIONLEVEL),
-                (nint)(delegate*<Guna.UI2.WinForms.Suite.NumericUpDownState, Color, void>)(&GetAssemblyIdentityUtcNow),
-                (nint)(delegate*<Guna.UI2.WinForms.Suite.NumericUpDownState, Color, void>)(&SoapNegativeIntegerOaepHashAlgorithm),
-                (nint)(delegate*<Guna.UI2.WinForms.Guna2NumericUpDown, Color, void>)(&getDaysExists),
-                (nint)(delegate*<Guna.UI2.WinForms.Guna2NumericUpDown, Guna.UI2.WinForms.Suite.NumericUpDownState>)(&removeEventCommandExecutedIsWaitNotificationRequired),
-                (nint)(delegate*<string, float, Font>)(&TargetFrameworkAttributegetKeyStore),
-                (nint)(delegate*<Guna.UI2.WinForms.Suite.NumericUpDown, Font, void>)(&GetEqualityComparerForSerializationgetTextInfo),
-                (nint)(delegate*<Guna.UI2.WinForms.Suite.NumericUpDown, Color, void>)(&MAXPARAMSMuiResourceTypeIdIntIntegerIds),
-                (nint)(delegate*<int, int, object>)(&ISymbolWritergetReturnValue),
-                (nint)(delegate*<Control, Point, void>)(&ReflectionOnlyGetAssembliesObjectManager),
-                (nint)(delegate*<int[], object>)(&NonSerializedAttributeRequestMinimum),
-                (nint)(delegate*<Guna.UI2.WinForms.Suite.NumericUpDown, decimal, void>)(&getIsEmptygetCustomErrorsMode),
-                (nint)(delegate*<Control, string, void>)(&getApplicationTrustManagerAllowDecimalPoint),
-                (nint)(delegate*<Guna.UI2.WinForms.Guna2NumericUpDown, Guna.UI2.WinForms.Suite.ShadowDecoration>)(&MarshalAsAttributeCreatorGroupSid),
-                (nint)(delegate*<Guna.UI2.WinForms.Suite.ShadowDecoration, Control, void>)(&UpgradeToWriterLockChildReplica),
-                (nint)(delegate*<int, int, object>)(&UnmgdgetHandlerOffset),
-                (nint)(delegate*<Control, Size, void>)(&OffendingNumberStatus),
-                (nint)(delegate*<Control, int, void>)(&EnumCategoryInstancesInterfaceImpl),
-                (nint)(delegate*<Guna.UI2.WinForms.Guna2NumericUpDown, Color, void>)(&getUnicodeThursday),
-                (nint)(delegate*<Guna.UI2.WinForms.Suite.NumericUpDown, decimal, void>)(&VTINTIntrospectionExtensions),
-                (nint)(delegate*<Control, AnchorStyles, void>)(&actionINVOCATIONFLAGSNOCTORINVOKE),
-                (nint)(delegate*<Control, AnchorStyles, void>)(&WindowsRuntimeMarshalIsCurrentActivityActive),
-                (nint)(delegate*<Guna.UI2.WinForms.Guna2Button, int, void>)(&GetTypeCodeUCOMIEnumConnectionPoints),
-                (nint)(delegate*<Guna.UI2.WinForms.Guna2Button, Guna.UI2.WinForms.Suite.ButtonState>)(&removeTracingStatusChangedOptionalCalendars),
-                (nint)(delegate*<Guna.UI2.WinForms.Suite.ButtonState, Guna.UI2.WinForms.Suite.CustomButtonBase, void>)(&ConfigNodeTypeSequencePointCount),
-                (nint)(delegate*<Guna.UI2.WinForms.Guna2Button, Guna.UI2.WinForms.Suite.ButtonImages>)(&PartitionerVTFILETIME),
-                (nint)(delegate*<Guna.UI2.WinForms.Suite.ButtonImages, Guna.UI2.WinForms.Suite.CustomButtonBase, void>)(&AddOvfUnStargS),
-                (nint)(delegate*<string, float, Font>)(&KeyCharStrongNameIdentityPermission),
-                (nint)(delegate*<Control, Font, void>)(&AllowThousandsHasFalseValue),
-                (nint)(delegate*<Color>)(&getIsServerGCgetIsAnonymous),
-                (nint)(delegate*<Control, Color, void>)(&UIntArrayTypeInfoAddrOfPinnedObject),
-                (nint)(delegate*<Guna.UI2.WinForms.Guna2Button, Guna.UI2.WinForms.Suite.ButtonState>)(&RanToCompletionGuidStyles),
-                (nint)(delegate*<int, int, object>)(&AlreadyInProgressZoom),
-                (nint)(delegate*<Control, Point, void>)(&TypeLoadExceptionsetDelegate),
-                (nint)(delegate*<Control, string, void>)(&ObjectWriterVisualizerTypeName),
-                (nint)(delegate*<Guna.UI2.WinForms.Guna2Button, Guna.UI2.WinForms.Suite.ShadowDecoration>)(&StartListeningLabel),
-                (nint)(delegate*<Guna.UI2.WinForms.Suite.ShadowDecoration, Control, void>)(&NumberBufferBytesArraySortHelper),
-                (nint)(delegate*<int, int, object>)(&getCustomErrorsModeStatic),
-                (nint)(delegate*<Control, Size, void>)(&getSortIdDynamicInvoke),
-                (nint)(delegate*<Control, int, void>)(&SerStackLookForThread),
-                (nint)(delegate*<Control, string, void>)(&CodePageDataItemgetFullVersion),
-                (nint)(delegate*<object, nint, EventHandler>)(&SystemTimeAppDomainPauseManager),
-                (nint)(delegate*<Control, EventHandler, void>)(&DeconstructDeliverClientContextToServerContext),
-                (nint)(delegate*<Control, AnchorStyles, void>)(&actionsCopyParallelOptions),
-                (nint)(delegate*<int, int, int, Color>)(&VerifyContextPOLICYLOOKUPNAMES),
-                (nint)(delegate*<Guna.UI2.WinForms.Guna2TextBox, Color, void>)(&TypeHandletask),
-                (nint)(delegate*<Cursor>)(&getCurrencyNegativePatternDefaultLevel),
-                (nint)(delegate*<Control, Cursor, void>)(&getForegroundColorgetIsPrimitive),
-                (nint)(delegate*<Guna.UI2.WinForms.Suite.TextBox, string, void>)(&RequestingAssemblyEnabledForETW),
-                (nint)(delegate*<Guna.UI2.WinForms.Guna2TextBox, Guna.UI2.WinForms.Suite.TextBoxState>)(&TaskCompletedBytesUnknown),
-                (nint)(delegate*<int, int, int, Color>)(&HashElementTransformMetadataSizeGetLength),
-                (nint)(delegate*<Guna.UI2.WinForms.Suite.TextBoxState, Color, void>)(&IIDIEnumSTOREASSEMBLYFindReferenceInContext),
-                (nint)(delegate*<Guna.UI2.WinForms.Suite.TextBoxState, Color, void>)(&getFileAssociationSectionTicksPerHour),
-                (nint)(delegate*<Guna.UI2.WinForms.Suite.TextBoxState, Color, void>)(&IBindableVectorIFormattable),
-                (nint)(delegate*<Guna.UI2.WinForms.Suite.TextBoxState, Guna.UI2.WinForms.Suite.TextBox, void>)(&ReadOnlyArrayAttributeMemberInfo),
-                (nint)(delegate*<Guna.UI2.WinForms.Suite.TextBoxState, Color, void>)(&IReadOnlyDictionaryToIMapViewAdaptersetMonthDayPattern),
-                (nint)(delegate*<Guna.UI2.WinForms.Guna2TextBox, Color, void>)(&IgnorableSymbolRoot),
-                (nint)(delegate*<Guna.UI2.WinForms.Guna2TextBox, Guna.UI2.WinForms.Suite.TextBoxState>)(&YearDateSepgetDate),
-                (nint)(delegate*<string, float, Font>)(&AddMethodIsEqualOrSupersetOf),
-                (nint)(delegate*<Guna.UI2.WinForms.Suite.TextBox, Font, void>)(&GetCharArrayEmptyHandle),
-                (nint)(delegate*<Guna.UI2.WinForms.Suite.TextBox, Color, void>)(&ProgressISTOREENUMFILESFLAGINCLUDEINSTALLEDFILES),
-                (nint)(delegate*<Guna.UI2.WinForms.Guna2TextBox, Guna.UI2.WinForms.Suite.TextBoxState>)(&OrdinalRandomizedComparerIsSortable),
-                (nint)(delegate*<int, int, object>)(&DeriveBytesReturnMessage),
-                (nint)(delegate*<Control, Point, void>)(&AttributeCountgetKeywords),
-                (nint)(delegate*<Control, string, void>)(&LongDatePatternPortableExecutableKinds),
-                (nint)(delegate*<Guna.UI2.WinForms.Suite.TextBox, char, void>)(&CompressedStackSwitcherJson),
-                (nint)(delegate*<Guna.UI2.WinForms.Guna2TextBox, string, void>)(&AbandonedMutexExceptionOnlyReferenceRegistered),
-                (nint)(delegate*<Guna.UI2.WinForms.Suite.TextBox, string, void>)(&ExportAsBitMissingSatelliteAssemblyException),
-                (nint)(delegate*<Guna.UI2.WinForms.Guna2TextBox, Guna.UI2.WinForms.Suite.ShadowDecoration>)(&AsyncWorkItemVisibilityMask),
-                (nint)(delegate*<Guna.UI2.WinForms.Suite.ShadowDecoration, Control, void>)(&getStartActivateInstance),
-                (nint)(delegate*<int, int, object>)(&ReadOnlyDictionaryValueCollectiongrfFlags),
-                (nint)(delegate*<Control, Size, void>)(&StoreTransactionDatagetNativeName),
-                (nint)(delegate*<Control, int, void>)(&IntArrayTypeInfoUnregisterTrackingHandler),
-                (nint)(delegate*<Settings, LinkLabel>)(&VTPTRFindToken),
-                (nint)(delegate*<Control.ControlCollection, Control, void>)(&EntryPointgetHour),
-                (nint)(delegate*<Settings, LinkLabel>)(&ScopeNameGetTypeForObject),
-                (nint)(delegate*<Settings, LinkLabel>)(&DisallowCodeDownloadSetGlobalResourceContextDefaultCulture),
-                (nint)(delegate*<Control.ControlCollection, Control, void>)(&SoapNonPositiveIntegerNoAsyncCurrentCulture),
-                (nint)(delegate*<int, int, int, Color>)(&AddXmlAttributeSignatureAlgorithm),
-                (nint)(delegate*<LinkLabel, Color, void>)(&getErasGetSingleArray),
-                (nint)(delegate*<Control, AnchorStyles, void>)(&SystemTimegetSourceLength),
-                (nint)(delegate*<Control, bool, void>)(&BinaryCrossAppDomainMapPss),
-                (nint)(delegate*<Control, Color, void>)(&getIsHomogenousIdnMapping),
-                (nint)(delegate*<string, float, FontStyle, Font>)(&FormIdnaDisallowUnassignedLocalAuthority),
-                (nint)(delegate*<Control, Font, void>)(&IsApplicationTrustedToRunNamedArguments),
-                (nint)(delegate*<Color>)(&VerifyDataStaticIndexRangePartitionerForArray),
-                (nint)(delegate*<Control, Color, void>)(&ApplicationExceptionLocalMachine),
-                (nint)(delegate*<LinkLabel, Color, void>)(&RIPEMDgetMayLeakOnAbort),
-                (nint)(delegate*<int, int, object>)(&LoggerIdCMSASSEMBLYDEPLOYMENTFLAG),
-                (nint)(delegate*<Control, Point, void>)(&SZArrayEnumeratorIsHeldByCurrentThread),
-                (nint)(delegate*<Control, string, void>)(&FilterTasksFromWorkItemsdAssemblyReferenceDependentAssemblySize),
-                (nint)(delegate*<int, int, object>)(&WINFINDDATAPOLICYSERVERADMIN),
-                (nint)(delegate*<Control, Size, void>)(&LastImmediateValueDecoderReplacementFallback),
-                (nint)(delegate*<Control, int, void>)(&GetShortestDayNameNaN),
-                (nint)(delegate*<LinkLabel, bool, void>)(&getFusionLogVTSTREAMEDOBJECT),
-                (nint)(delegate*<Control, string, void>)(&getInvalidCultureIdgetOffsetHigh),
-                (nint)(delegate*<object, nint, LinkLabelLinkClickedEventHandler>)(&ReflectionMemberAccessThreadLocal),
-                (nint)(delegate*<LinkLabel, LinkLabelLinkClickedEventHandler, void>)(&LdsfldJava),
-                (nint)(delegate*<Settings, Guna.UI2.WinForms.Guna2TextBox>)(&ApplicationsCreateAppDomainLevel),
-                (nint)(delegate*<Guna.UI2.WinForms.Suite.TextBox, int, void>)(&TryRemoveClaimActivationContext),
-                (nint)(delegate*<Settings, Guna.UI2.WinForms.Guna2TextBox>)(&INVOKEPROPERTYPUTEnumerableTypeInfo),
-                (nint)(delegate*<Settings, Guna.UI2.WinForms.Guna2TextBox>)(&EventItfInfoPrincipal),
-                (nint)(delegate*<Settings, Guna.UI2.WinForms.Guna2TextBox>)(&getChannelPriorityStackBehaviourPush),
-                (nint)(delegate*<Settings, Guna.UI2.WinForms.Guna2TextBox>)(&ReflectionOnlyLoadFromgetHostSecurityManager),
-                (nint)(delegate*<Settings, Guna.UI2.WinForms.Guna2TextBox>)(&NDatagetEventSource),
-                (nint)(delegate*<Settings, Guna.UI2.WinForms.Guna2TextBox>)(&getIsSynchronizedPrimaryIdentitySelector),
-                (nint)(delegate*<Settings, Guna.UI2.WinForms.Guna2TextBox>)(&FirstMatchCodeGroupSYSMAC),
-                (nint)(delegate*<Settings, Guna.UI2.WinForms.Guna2TextBox>)(&ProcessorArchitectureUNKNOWNThrowOnUnmappableCharEnabled),
-                (nint)(delegate*<Settings, Guna.UI2.WinForms.Guna2TextBox>)(&NotOnRanToCompletionLunisolarCalendar),
-                (nint)(delegate*<Settings, Guna.UI2.WinForms.Guna2TextBox>)(&RijndaelgetSupportsDaylightSavingTime),
-                (nint)(delegate*<Settings, Guna.UI2.WinForms.Guna2TextBox>)(&SafeLibraryHandleMCMDictionary),
-                (nint)(delegate*<Settings, Guna.UI2.WinForms.Guna2TextBox>)(&ObjectFlagsGetTypes),
-                (nint)(delegate*<Settings, Guna.UI2.WinForms.Guna2TextBox>)(&EmptyTypessetServerIdentityObject),
-                (nint)(delegate*<Settings, Guna.UI2.WinForms.Guna2TextBox>)(&GetSessionIdForMethodMessageUniversalTime),
-                (nint)(delegate*<Settings, Guna.UI2.WinForms.Guna2TextBox>)(&setDateTimeFormatUCOMIEnumMoniker),
-                (nint)(delegate*<Settings, Guna.UI2.WinForms.Guna2TextBox>)(&AvailableFreeSpaceSetGetMethod),
-                (nint)(delegate*<Settings, Guna.UI2.WinForms.Guna2TextBox>)(&TokenOwnerUnlockRegion),
-                (nint)(delegate*<Settings, Label>)(&CMSSECTIONIDCOMREDIRECTIONSECTIONAnyWritersSince),
-                (nint)(delegate*<Settings, Guna.UI2.WinForms.Guna2TextBox>)(&VTCFCookies),
-                (nint)(delegate*<Settings, Label>)(&IsMethodSpecRecycle),
-                (nint)(delegate*<Settings, Guna.UI2.WinForms.Guna2TextBox>)(&PolicyStatementBaseOctet),
-                (nint)(delegate*<Settings, Guna.UI2.WinForms.Guna2RadioButton>)(&getLongLengthPopref),
-                (nint)(delegate*<Control.ControlCollection, Control, void>)(&setUriCurrentDomain),
-                (nint)(delegate*<Settings, Guna.UI2.WinForms.Guna2RadioButton>)(&UnixMembershipCondition),
-                (nint)(delegate*<Control, bool, void>)(&getExceptionTypeTokenAddMonths),
-                (nint)(delegate*<RadioButton, bool, void>)(&TargetTypeAssemblySerializedStreamHeaderEnd),
-                (nint)(delegate*<Guna.UI2.WinForms.Guna2RadioButton, Guna.UI2.WinForms.Suite.CustomRadionButtonState>)(&PublicKeyTokenIsNested),
-                (nint)(delegate*<int, int, int, Color>)(&getDateTimegetFullName),
-                (nint)(delegate*<Guna.UI2.WinForms.Suite.CustomRadionButtonState, Color, void>)(&QuotaUri),
-                (nint)(delegate*<Guna.UI2.WinForms.Suite.CustomRadionButtonState, int, void>)(&SourceInterfaceEVENTACTIVITYCTRLGETID),
-                (nint)(delegate*<Guna.UI2.WinForms.Suite.CustomRadionButtonState, Color, void>)(&GetInspectableASMNAME),
-                (nint)(delegate*<Color>)(&COMServerHostFileGenericExecute),
-                (nint)(delegate*<Guna.UI2.WinForms.Suite.CustomRadionButtonState, Color, void>)(&DiscretionaryAclDefaultedCalendarId),
-                (nint)(delegate*<Guna.UI2.WinForms.Suite.CustomRadionButtonState, int, void>)(&depHndSetMinThreads),
-                (nint)(delegate*<int, int, object>)(&AutoFlushEraInfo),
-                (nint)(delegate*<Control, Point, void>)(&GetClientContextSinkMethodRental),
-                (nint)(delegate*<Control, string, void>)(&InterfaceTypeAttributeErrorCallback),
-                (nint)(delegate*<int, int, object>)(&VTFILETIMEAssemblyReferenceDependentAssemblyEntryFieldId),
-                (nint)(delegate*<Control, Size, void>)(&getOrderDefineEvent),
-                (nint)(delegate*<Control, int, void>)(&DeliverServerContextToClientContextPrintScreen),
-                (nint)(delegate*<RadioButton, bool, void>)(&PrepareForExecutionCultureNotFoundException),
-                (nint)(delegate*<Control, string, void>)(&getDaylightTransitionStartAccountOperator),
-                (nint)(delegate*<Guna.UI2.WinForms.Guna2RadioButton, Guna.UI2.WinForms.Suite.CustomRadionButtonState>)(&StringSerializerConcurrentSet),
-                (nint)(delegate*<Color>)(&SuppressChangeTypeAssemblyHashAlgorithm),
-                (nint)(delegate*<object, nint, EventHandler>)(&setAllInternalsVisibleIsValidToken),
-                (nint)(delegate*<RadioButton, EventHandler, void>)(&SubjectHashtable),
-                (nint)(delegate*<Settings, Guna.UI2.WinForms.Guna2RadioButton>)(&SpecialKeyGetMethodFromHandle),
-                (nint)(delegate*<Settings, Label>)(&ReadOnlyDictionaryApplicationTrustManager),
-                (nint)(delegate*<Settings, Guna.UI2.WinForms.Guna2RadioButton>)(&ExportsFilePathCRMkeysFault),
-                (nint)(delegate*<Settings, Guna.UI2.WinForms.Guna2TextBox>)(&CodeGroupStackgetTwoDigitYearMax),
-                (nint)(delegate*<Settings, Label>)(&FullNameInlineMethod),
-                (nint)(delegate*<float, float, object>)(&getDeclaredFieldsReadBlock),
-                (nint)(delegate*<ContainerControl, SizeF, void>)(&RCCryptoServiceProviderStrongNameIdentityPermission),
-                (nint)(delegate*<ContainerControl, AutoScaleMode, void>)(&CommonStartMenuGetRuntimeTypeHandleFromMetadataToken),
-                (nint)(delegate*<ScrollableControl, bool, void>)(&BuiltinReplicatorSidHost),
-                (nint)(delegate*<int, int, int, Color>)(&ActorPermission),
-                (nint)(delegate*<Control, Color, void>)(&CovariantCrossMachine),
-                (nint)(delegate*<Control, Control.ControlCollection>)(&LegacyEvidenceListMutexIndex),
-                (nint)(delegate*<Control.ControlCollection, Control, void>)(&getValueTokenDeviceGroups),
-                (nint)(delegate*<Control, string, void>)(&XMLDecimalConstantAttribute),
-                (nint)(delegate*<int, int, object>)(&typeFSource),
-                (nint)(delegate*<Control, Size, void>)(&setHeadersTail),
-                (nint)(delegate*<object, nint, EventHandler>)(&BrowserStopHashAlgorithmName),
-                (nint)(delegate*<UserControl, EventHandler, void>)(&ManagedThreadIdSecuritySkipVerification),
-                (nint)(delegate*<Control, bool, void>)(&BreakEtwSession),
-                (nint)(delegate*<Control, void>)(&ThrowHelperlocalFinally),
-                (nint)(delegate*<ISupportInitialize, void>)(&CryptographicUnexpectedOperationExceptionGetMilliseconds),
-                (nint)(delegate*<Control, bool, void>)(&Predicatevalue),
-                (nint)(delegate*<Control, void>)(&FailedAccessBinaryTypeEnum),
+                (nint)(delegate*<Label>)(&NewLabel),
+                (nint)(delegate*<Guna.UI2.WinForms.Guna2Separator>)(&NewSeparator),
+                (nint)(delegate*<Guna.UI2.WinForms.Guna2GroupBox>)(&NewGroupBox),
+                (nint)(delegate*<Guna.UI2.WinForms.Guna2NumericUpDown>)(&NewUpDown),
+                (nint)(delegate*<Guna.UI2.WinForms.Guna2Button>)(&NewButton),
+                (nint)(delegate*<Guna.UI2.WinForms.Guna2TextBox>)(&NewTextBox),
+                (nint)(delegate*<LinkLabel>)(&NewLinkLabel),
+                (nint)(delegate*<Guna.UI2.WinForms.Guna2RadioButton>)(&NewRadioButton),
+                (nint)(delegate*<Settings, Guna.UI2.WinForms.Guna2GroupBox>)(&GetGroupBox1),
+                (nint)(delegate*<Control, void>)(&SuspendGroupBoxLayout),
+                (nint)(delegate*<Settings, Guna.UI2.WinForms.Guna2NumericUpDown>)(&GetKeyAmountNumericUpDown),
+                (nint)(delegate*<ISupportInitialize, void>)(&BeginInitUpDown),
+                (nint)(delegate*<Settings, Guna.UI2.WinForms.Guna2GroupBox>)(&GetGroupBox2),
+                (nint)(delegate*<Settings, Guna.UI2.WinForms.Guna2GroupBox>)(&GetGroupBox20),
+                (nint)(delegate*<Settings, Guna.UI2.WinForms.Guna2GroupBox>)(&GetGroupBox21),
+                (nint)(delegate*<Settings, Guna.UI2.WinForms.Guna2GroupBox>)(&GetGroupBox22),
+                (nint)(delegate*<Settings, Guna.UI2.WinForms.Guna2GroupBox>)(&GetGroupBox18),
+                (nint)(delegate*<Settings, Guna.UI2.WinForms.Guna2GroupBox>)(&GetGroupBox23),
+                (nint)(delegate*<Settings, Guna.UI2.WinForms.Guna2GroupBox>)(&GetGroupBox16),
+                (nint)(delegate*<Settings, Guna.UI2.WinForms.Guna2GroupBox>)(&GetGroupBox19),
+                (nint)(delegate*<Settings, Guna.UI2.WinForms.Guna2GroupBox>)(&GetGroupBox14),
+                (nint)(delegate*<Settings, Guna.UI2.WinForms.Guna2GroupBox>)(&GetGroupBox17),
+                (nint)(delegate*<Settings, Guna.UI2.WinForms.Guna2GroupBox>)(&GetGroupBox12),
+                (nint)(delegate*<Settings, Guna.UI2.WinForms.Guna2GroupBox>)(&GetGroupBox15),
+                (nint)(delegate*<Settings, Guna.UI2.WinForms.Guna2GroupBox>)(&GetGroupBox10),
+                (nint)(delegate*<Settings, Guna.UI2.WinForms.Guna2GroupBox>)(&GetGroupBox13),
+                (nint)(delegate*<Settings, Guna.UI2.WinForms.Guna2GroupBox>)(&GetGroupBox8),
+                (nint)(delegate*<Settings, Guna.UI2.WinForms.Guna2GroupBox>)(&GetGroupBox11),
+                (nint)(delegate*<Settings, Guna.UI2.WinForms.Guna2GroupBox>)(&GetGroupBox9),
+                (nint)(delegate*<Settings, Guna.UI2.WinForms.Guna2GroupBox>)(&GetGroupBox7),
+                (nint)(delegate*<Settings, Guna.UI2.WinForms.Guna2GroupBox>)(&GetGroupBox6),
+                (nint)(delegate*<Settings, Guna.UI2.WinForms.Guna2GroupBox>)(&GetGroupBox3),
+                (nint)(delegate*<Settings, Guna.UI2.WinForms.Guna2GroupBox>)(&GetGroupBox4),
+                (nint)(delegate*<Settings, Guna.UI2.WinForms.Guna2GroupBox>)(&GetGroupBox5),
+                (nint)(delegate*<Control, void>)(&SuspendOwnLayout),
+                (nint)(delegate*<Settings, Label>)(&GetLabel1),
+                (nint)(delegate*<Control, bool, void>)(&SetLabelAutoSize),
+                (nint)(delegate*<string, float, FontStyle, GraphicsUnit, byte, Font>)(&NewLabelFont),
+                (nint)(delegate*<Control, Font, void>)(&SetLabelFont),
+                (nint)(delegate*<Color>)(&GetWhite),
+                (nint)(delegate*<Control, Color, void>)(&SetForeColor),
+                (nint)(delegate*<int, int, object>)(&NewLabelLocation),
+                (nint)(delegate*<Control, Point, void>)(&SetLabelLocation),
+                (nint)(delegate*<Control, string, void>)(&SetLabelName),
+                (nint)(delegate*<int, int, object>)(&NewLabelSize),
+                (nint)(delegate*<Control, Size, void>)(&SetLabelSize),
+                (nint)(delegate*<Control, int, void>)(&SetLabelTabIndex),
+                (nint)(delegate*<Control, string, void>)(&SetLabelText),
+                (nint)(delegate*<Settings, Guna.UI2.WinForms.Guna2Separator>)(&GetSeparator1),
+                (nint)(delegate*<Control, AnchorStyles, void>)(&SetSeparatorAnchor),
+                (nint)(delegate*<int, int, int, Color>)(&NewSeparatorColor),
+                (nint)(delegate*<Guna.UI2.WinForms.Guna2Separator, Color, void>)(&SetSeparatorFillColor),
+                (nint)(delegate*<int, int, object>)(&NewSeparatorLocation),
+                (nint)(delegate*<Control, Point, void>)(&SetSeparatorLocation),
+                (nint)(delegate*<Control, string, void>)(&SetSeparatorName),
+                (nint)(delegate*<int, int, object>)(&NewSeparatorSize),
+                (nint)(delegate*<Control, Size, void>)(&SetSeparatorSize),
+                (nint)(delegate*<Control, int, void>)(&SetSeparatorTabIndex),
+                (nint)(delegate*<Control, AnchorStyles, void>)(&SetGroupBoxAnchor),
+                (nint)(delegate*<int, int, int, Color>)(&NewGroupBoxColor),
+                (nint)(delegate*<Guna.UI2.WinForms.Guna2GroupBox, Color, void>)(&SetGroupBoxBorderColor),
+                (nint)(delegate*<Control, Control.ControlCollection>)(&GetGroupBoxControls),
+                (nint)(delegate*<Control.ControlCollection, Control, void>)(&AddToGroupBox),
+                (nint)(delegate*<Settings, Label>)(&GetLabel2),
+                (nint)(delegate*<Control.ControlCollection, Control, void>)(&AddLabelToGroupBox),
+                (nint)(delegate*<Settings, Label>)(&GetLabel3),
+                (nint)(delegate*<Settings, Guna.UI2.WinForms.Guna2Button>)(&GetGenerateButton),
+                (nint)(delegate*<Control.ControlCollection, Control, void>)(&AddButtonToGroupBox),
+                (nint)(delegate*<Settings, Guna.UI2.WinForms.Guna2TextBox>)(&GetKeyMaskTextBox),
+                (nint)(delegate*<Control.ControlCollection, Control, void>)(&AddTextBoxToGroupBox),
+                (nint)(delegate*<Guna.UI2.WinForms.Guna2GroupBox, Color, void>)(&SetGroupBoxCustomBorderColor),
+                (nint)(delegate*<Guna.UI2.WinForms.Guna2GroupBox, Color, void>)(&SetGroupBoxFillColor),
+                (nint)(delegate*<string, float, Font>)(&NewFont),
+                (nint)(delegate*<Control, Font, void>)(&SetGroupBoxFont),
+                (nint)(delegate*<Control, Color, void>)(&SetGroupBoxForeColor),
+                (nint)(delegate*<int, int, object>)(&NewGroupBoxLocation),
+                (nint)(delegate*<Control, Point, void>)(&SetGroupBoxLocation),
+                (nint)(delegate*<Control, string, void>)(&SetGroupBoxName),
+                (nint)(delegate*<Guna.UI2.WinForms.Guna2GroupBox, Guna.UI2.WinForms.Suite.ShadowDecoration>)(&GetGroupBoxShadow),
+                (nint)(delegate*<Guna.UI2.WinForms.Suite.ShadowDecoration, Control, void>)(&SetGroupBoxShadowParent),
+                (nint)(delegate*<int, int, object>)(&NewGroupBoxSize),
+                (nint)(delegate*<Control, Size, void>)(&SetGroupBoxSize),
+                (nint)(delegate*<Control, int, void>)(&SetGroupBoxTabIndex),
+                (nint)(delegate*<Control, string, void>)(&SetGroupBoxText),
+                (nint)(delegate*<Control, AnchorStyles, void>)(&SetUpDownAnchor),
+                (nint)(delegate*<Color>)(&GetTransparent),
+                (nint)(delegate*<Control, Color, void>)(&SetUpDownBackColor),
+                (nint)(delegate*<int, int, int, Color>)(&NewUpDownColor),
+                (nint)(delegate*<Guna.UI2.WinForms.Guna2NumericUpDown, Color, void>)(&SetUpDownBorderColor),
+                (nint)(delegate*<Cursor>)(&GetUpDownCursor),
+                (nint)(delegate*<Control, Cursor, void>)(&SetUpDownCursor),
+                (nint)(delegate*<Guna.UI2.WinForms.Guna2NumericUpDown, Guna.UI2.WinForms.Suite.NumericUpDownState>)(&GetUpDownDisabledState),
+                (nint)(delegate*<int, int, int, Color>)(&NewUpDownStateColor),
+                (nint)(delegate*<Guna.UI2.WinForms.Suite.NumericUpDownState, Color, void>)(&SetUpDownStateBorderColor),
+                (nint)(delegate*<Guna.UI2.WinForms.Suite.NumericUpDownState, Color, void>)(&SetUpDownStateFillColor),
+                (nint)(delegate*<Guna.UI2.WinForms.Suite.NumericUpDownState, Color, void>)(&SetUpDownStateForeColor),
+                (nint)(delegate*<Guna.UI2.WinForms.Suite.NumericUpDownState, Guna.UI2.WinForms.Suite.NumericUpDown, void>)(&SetUpDownStateParent),
+                (nint)(delegate*<Guna.UI2.WinForms.Suite.NumericUpDownState, Color, void>)(&SetUpDownStateUpDownButtonFillColor),
+                (nint)(delegate*<Guna.UI2.WinForms.Suite.NumericUpDownState, Color, void>)(&SetUpDownStateUpDownButtonForeColor),
+                (nint)(delegate*<Guna.UI2.WinForms.Guna2NumericUpDown, Color, void>)(&SetUpDownFillColor),
+                (nint)(delegate*<Guna.UI2.WinForms.Guna2NumericUpDown, Guna.UI2.WinForms.Suite.NumericUpDownState>)(&GetUpDownFocusedState),
+                (nint)(delegate*<string, float, Font>)(&NewUpDownFont),
+                (nint)(delegate*<Guna.UI2.WinForms.Suite.NumericUpDown, Font, void>)(&SetUpDownFont),
+                (nint)(delegate*<Guna.UI2.WinForms.Suite.NumericUpDown, Color, void>)(&SetUpDownForeColor),
+                (nint)(delegate*<int, int, object>)(&NewUpDownLocation),
+                (nint)(delegate*<Control, Point, void>)(&SetUpDownLocation),
+                (nint)(delegate*<int[], object>)(&NewDecimal),
+                (nint)(delegate*<Guna.UI2.WinForms.Suite.NumericUpDown, decimal, void>)(&SetUpDownMinimum),
+                (nint)(delegate*<Control, string, void>)(&SetUpDownName),
+                (nint)(delegate*<Guna.UI2.WinForms.Guna2NumericUpDown, Guna.UI2.WinForms.Suite.ShadowDecoration>)(&GetUpDownShadow),
+                (nint)(delegate*<Guna.UI2.WinForms.Suite.ShadowDecoration, Control, void>)(&SetUpDownShadowParent),
+                (nint)(delegate*<int, int, object>)(&NewUpDownSize),
+                (nint)(delegate*<Control, Size, void>)(&SetUpDownSize),
+                (nint)(delegate*<Control, int, void>)(&SetUpDownTabIndex),
+                (nint)(delegate*<Guna.UI2.WinForms.Guna2NumericUpDown, Color, void>)(&SetUpDownUpDownButtonFillColor),
+                (nint)(delegate*<Guna.UI2.WinForms.Suite.NumericUpDown, decimal, void>)(&SetUpDownValue),
+                (nint)(delegate*<Control, AnchorStyles, void>)(&SetLabelAnchor),
+                (nint)(delegate*<Control, AnchorStyles, void>)(&SetAnchor),
+                (nint)(delegate*<Guna.UI2.WinForms.Guna2Button, int, void>)(&SetButtonBorderRadius),
+                (nint)(delegate*<Guna.UI2.WinForms.Guna2Button, Guna.UI2.WinForms.Suite.ButtonState>)(&GetButtonCheckedState),
+                (nint)(delegate*<Guna.UI2.WinForms.Suite.ButtonState, Guna.UI2.WinForms.Suite.CustomButtonBase, void>)(&SetButtonStateParent),
+                (nint)(delegate*<Guna.UI2.WinForms.Guna2Button, Guna.UI2.WinForms.Suite.ButtonImages>)(&GetButtonCustomImages),
+                (nint)(delegate*<Guna.UI2.WinForms.Suite.ButtonImages, Guna.UI2.WinForms.Suite.CustomButtonBase, void>)(&SetCustomImagesParent),
+                (nint)(delegate*<string, float, Font>)(&NewButtonFont),
+                (nint)(delegate*<Control, Font, void>)(&SetButtonFont),
+                (nint)(delegate*<Color>)(&GetButtonWhite),
+                (nint)(delegate*<Control, Color, void>)(&SetButtonForeColor),
+                (nint)(delegate*<Guna.UI2.WinForms.Guna2Button, Guna.UI2.WinForms.Suite.ButtonState>)(&GetButtonHoverState),
+                (nint)(delegate*<int, int, object>)(&NewButtonLocation),
+                (nint)(delegate*<Control, Point, void>)(&SetButtonLocation),
+                (nint)(delegate*<Control, string, void>)(&SetButtonName),
+                (nint)(delegate*<Guna.UI2.WinForms.Guna2Button, Guna.UI2.WinForms.Suite.ShadowDecoration>)(&GetButtonShadow),
+                (nint)(delegate*<Guna.UI2.WinForms.Suite.ShadowDecoration, Control, void>)(&SetButtonShadowParent),
+                (nint)(delegate*<int, int, object>)(&NewButtonSize),
+                (nint)(delegate*<Control, Size, void>)(&SetButtonSize),
+                (nint)(delegate*<Control, int, void>)(&SetButtonTabIndex),
+                (nint)(delegate*<Control, string, void>)(&SetButtonText),
+                (nint)(delegate*<object, nint, EventHandler>)(&NewClickHandler),
+                (nint)(delegate*<Control, EventHandler, void>)(&AddButtonClick),
+                (nint)(delegate*<Control, AnchorStyles, void>)(&SetTextBoxAnchor),
+                (nint)(delegate*<int, int, int, Color>)(&NewTextBoxColor),
+                (nint)(delegate*<Guna.UI2.WinForms.Guna2TextBox, Color, void>)(&SetTextBoxBorderColor),
+                (nint)(delegate*<Cursor>)(&GetTextBoxCursor),
+                (nint)(delegate*<Control, Cursor, void>)(&SetTextBoxCursor),
+                (nint)(delegate*<Guna.UI2.WinForms.Suite.TextBox, string, void>)(&SetTextBoxDefaultText),
+                (nint)(delegate*<Guna.UI2.WinForms.Guna2TextBox, Guna.UI2.WinForms.Suite.TextBoxState>)(&GetTextBoxDisabledState),
+                (nint)(delegate*<int, int, int, Color>)(&NewTextBoxStateColor),
+                (nint)(delegate*<Guna.UI2.WinForms.Suite.TextBoxState, Color, void>)(&SetTextBoxStateBorderColor),
+                (nint)(delegate*<Guna.UI2.WinForms.Suite.TextBoxState, Color, void>)(&SetTextBoxStateFillColor),
+                (nint)(delegate*<Guna.UI2.WinForms.Suite.TextBoxState, Color, void>)(&SetTextBoxStateForeColor),
+                (nint)(delegate*<Guna.UI2.WinForms.Suite.TextBoxState, Guna.UI2.WinForms.Suite.TextBox, void>)(&SetTextBoxStateParent),
+                (nint)(delegate*<Guna.UI2.WinForms.Suite.TextBoxState, Color, void>)(&SetTextBoxStatePlaceholderForeColor),
+                (nint)(delegate*<Guna.UI2.WinForms.Guna2TextBox, Color, void>)(&SetTextBoxFillColor),
+                (nint)(delegate*<Guna.UI2.WinForms.Guna2TextBox, Guna.UI2.WinForms.Suite.TextBoxState>)(&GetTextBoxFocusedState),
+                (nint)(delegate*<string, float, Font>)(&NewTextBoxFont),
+                (nint)(delegate*<Guna.UI2.WinForms.Suite.TextBox, Font, void>)(&SetTextBoxFont),
+                (nint)(delegate*<Guna.UI2.WinForms.Suite.TextBox, Color, void>)(&SetTextBoxForeColor),
+                (nint)(delegate*<Guna.UI2.WinForms.Guna2TextBox, Guna.UI2.WinForms.Suite.TextBoxState>)(&GetTextBoxHoverState),
+                (nint)(delegate*<int, int, object>)(&NewTextBoxLocation),
+                (nint)(delegate*<Control, Point, void>)(&SetTextBoxLocation),
+                (nint)(delegate*<Control, string, void>)(&SetTextBoxName),
+                (nint)(delegate*<Guna.UI2.WinForms.Suite.TextBox, char, void>)(&SetTextBoxPasswordChar),
+                (nint)(delegate*<Guna.UI2.WinForms.Guna2TextBox, string, void>)(&SetTextBoxPlaceholderText),
+                (nint)(delegate*<Guna.UI2.WinForms.Suite.TextBox, string, void>)(&SetTextBoxSelectedText),
+                (nint)(delegate*<Guna.UI2.WinForms.Guna2TextBox, Guna.UI2.WinForms.Suite.ShadowDecoration>)(&GetTextBoxShadow),
+                (nint)(delegate*<Guna.UI2.WinForms.Suite.ShadowDecoration, Control, void>)(&SetTextBoxShadowParent),
+                (nint)(delegate*<int, int, object>)(&NewTextBoxSize),
+                (nint)(delegate*<Control, Size, void>)(&SetTextBoxSize),
+                (nint)(delegate*<Control, int, void>)(&SetTextBoxTabIndex),
+                (nint)(delegate*<Settings, LinkLabel>)(&GetLinkLabel1),
+                (nint)(delegate*<Control.ControlCollection, Control, void>)(&AddLinkToGroupBox),
+                (nint)(delegate*<Settings, LinkLabel>)(&GetLinkLabel2),
+                (nint)(delegate*<Settings, LinkLabel>)(&GetLinkLabel3),
+                (nint)(delegate*<Control.ControlCollection, Control, void>)(&AddLinkToGroupBox2),
+                (nint)(delegate*<int, int, int, Color>)(&NewLinkColor),
+                (nint)(delegate*<LinkLabel, Color, void>)(&SetActiveLinkColor),
+                (nint)(delegate*<Control, AnchorStyles, void>)(&SetLinkAnchor),
+                (nint)(delegate*<Control, bool, void>)(&SetLinkAutoSize),
+                (nint)(delegate*<Control, Color, void>)(&SetLinkBackColor),
+                (nint)(delegate*<string, float, FontStyle, Font>)(&NewLinkFont),
+                (nint)(delegate*<Control, Font, void>)(&SetLinkFont),
+                (nint)(delegate*<Color>)(&GetLinkWhite),
+                (nint)(delegate*<Control, Color, void>)(&SetLinkForeColor),
+                (nint)(delegate*<LinkLabel, Color, void>)(&SetLinkColor),
+                (nint)(delegate*<int, int, object>)(&NewLinkLocation),
+                (nint)(delegate*<Control, Point, void>)(&SetLinkLocation),
+                (nint)(delegate*<Control, string, void>)(&SetLinkName),
+                (nint)(delegate*<int, int, object>)(&NewLinkSize),
+                (nint)(delegate*<Control, Size, void>)(&SetLinkSize),
+                (nint)(delegate*<Control, int, void>)(&SetLinkTabIndex),
+                (nint)(delegate*<LinkLabel, bool, void>)(&SetLinkTabStop),
+                (nint)(delegate*<Control, string, void>)(&SetLinkText),
+                (nint)(delegate*<object, nint, LinkLabelLinkClickedEventHandler>)(&NewLinkClickedHandler),
+                (nint)(delegate*<LinkLabel, LinkLabelLinkClickedEventHandler, void>)(&AddLinkClicked),
+                (nint)(delegate*<Settings, Guna.UI2.WinForms.Guna2TextBox>)(&GetLifeIdTextBox),
+                (nint)(delegate*<Guna.UI2.WinForms.Suite.TextBox, int, void>)(&SetTextBoxSelectionStart),
+                (nint)(delegate*<Settings, Guna.UI2.WinForms.Guna2TextBox>)(&GetWeekIdTextBox),
+                (nint)(delegate*<Settings, Guna.UI2.WinForms.Guna2TextBox>)(&GetMonthIdTextBox),
+                (nint)(delegate*<Settings, Guna.UI2.WinForms.Guna2TextBox>)(&GetWebSecretTextBox),
+                (nint)(delegate*<Settings, Guna.UI2.WinForms.Guna2TextBox>)(&GetDayIdTextBox),
+                (nint)(delegate*<Settings, Guna.UI2.WinForms.Guna2TextBox>)(&GetPausedTextBox),
+                (nint)(delegate*<Settings, Guna.UI2.WinForms.Guna2TextBox>)(&GetKeyExpiredTextBox),
+                (nint)(delegate*<Settings, Guna.UI2.WinForms.Guna2TextBox>)(&GetNoActiveSubTextBox),
+                (nint)(delegate*<Settings, Guna.UI2.WinForms.Guna2TextBox>)(&GetBlacklistedTextBox),
+                (nint)(delegate*<Settings, Guna.UI2.WinForms.Guna2TextBox>)(&GetWrongPasswordTextBox),
+                (nint)(delegate*<Settings, Guna.UI2.WinForms.Guna2TextBox>)(&GetHwidMismatchTextBox),
+                (nint)(delegate*<Settings, Guna.UI2.WinForms.Guna2TextBox>)(&GetNoSubFoundTextBox),
+                (nint)(delegate*<Settings, Guna.UI2.WinForms.Guna2TextBox>)(&GetUsernameNotFoundTextBox),
+                (nint)(delegate*<Settings, Guna.UI2.WinForms.Guna2TextBox>)(&GetKeyNotFoundTextBox),
+                (nint)(delegate*<Settings, Guna.UI2.WinForms.Guna2TextBox>)(&GetUsedKeyTextBox),
+                (nint)(delegate*<Settings, Guna.UI2.WinForms.Guna2TextBox>)(&GetUsernameTakenTextBox),
+                (nint)(delegate*<Settings, Guna.UI2.WinForms.Guna2TextBox>)(&GetResellerStoreTextBox),
+                (nint)(delegate*<Settings, Guna.UI2.WinForms.Guna2TextBox>)(&GetWebhookTextBox),
+                (nint)(delegate*<Settings, Label>)(&GetLabel5),
+                (nint)(delegate*<Settings, Guna.UI2.WinForms.Guna2TextBox>)(&GetVersionTextBox),
+                (nint)(delegate*<Settings, Label>)(&GetLabel6),
+                (nint)(delegate*<Settings, Guna.UI2.WinForms.Guna2TextBox>)(&GetDownloadLinkTextBox),
+                (nint)(delegate*<Settings, Guna.UI2.WinForms.Guna2RadioButton>)(&GetHwidEnabledRadioButton),
+                (nint)(delegate*<Control.ControlCollection, Control, void>)(&AddRadioButtonToGroupBox),
+                (nint)(delegate*<Settings, Guna.UI2.WinForms.Guna2RadioButton>)(&GetHwidDisabledRadioButton),
+                (nint)(delegate*<Control, bool, void>)(&SetRadioButtonAutoSize),
+                (nint)(delegate*<RadioButton, bool, void>)(&SetRadioButtonChecked),
+                (nint)(delegate*<Guna.UI2.WinForms.Guna2RadioButton, Guna.UI2.WinForms.Suite.CustomRadionButtonState>)(&GetRadioButtonCheckedState),
+                (nint)(delegate*<int, int, int, Color>)(&NewRadioStateColor),
+                (nint)(delegate*<Guna.UI2.WinForms.Suite.CustomRadionButtonState, Color, void>)(&SetRadioStateBorderColor),
+                (nint)(delegate*<Guna.UI2.WinForms.Suite.CustomRadionButtonState, int, void>)(&SetRadioStateBorderThickness),
+                (nint)(delegate*<Guna.UI2.WinForms.Suite.CustomRadionButtonState, Color, void>)(&SetRadioStateFillColor),
+                (nint)(delegate*<Color>)(&GetRadioStateWhite),
+                (nint)(delegate*<Guna.UI2.WinForms.Suite.CustomRadionButtonState, Color, void>)(&SetRadioStateInnerColor),
+                (nint)(delegate*<Guna.UI2.WinForms.Suite.CustomRadionButtonState, int, void>)(&SetRadioStateInnerOffset),
+                (nint)(delegate*<int, int, object>)(&NewRadioButtonLocation),
+                (nint)(delegate*<Control, Point, void>)(&SetRadioButtonLocation),
+                (nint)(delegate*<Control, string, void>)(&SetRadioButtonName),
+                (nint)(delegate*<int, int, object>)(&NewRadioButtonSize),
+                (nint)(delegate*<Control, Size, void>)(&SetRadioButtonSize),
+                (nint)(delegate*<Control, int, void>)(&SetRadioButtonTabIndex),
+                (nint)(delegate*<RadioButton, bool, void>)(&SetRadioButtonTabStop),
+                (nint)(delegate*<Control, string, void>)(&SetRadioButtonText),
+                (nint)(delegate*<Guna.UI2.WinForms.Guna2RadioButton, Guna.UI2.WinForms.Suite.CustomRadionButtonState>)(&GetRadioButtonUncheckedState),
+                (nint)(delegate*<Color>)(&GetRadioStateTransparent),
+                (nint)(delegate*<object, nint, EventHandler>)(&NewCheckedChangedHandler),
+                (nint)(delegate*<RadioButton, EventHandler, void>)(&AddRadioButtonCheckedChanged),
+                (nint)(delegate*<Settings, Guna.UI2.WinForms.Guna2RadioButton>)(&GetDisabledRadioButton),
+                (nint)(delegate*<Settings, Label>)(&GetLabel4),
+                (nint)(delegate*<Settings, Guna.UI2.WinForms.Guna2RadioButton>)(&GetEnabledRadioButton),
+                (nint)(delegate*<Settings, Guna.UI2.WinForms.Guna2TextBox>)(&GetAppDisabledTextBox),
+                (nint)(delegate*<Settings, Label>)(&GetLabel7),
+                (nint)(delegate*<float, float, object>)(&NewSizeF),
+                (nint)(delegate*<ContainerControl, SizeF, void>)(&SetOwnAutoScaleDimensions),
+                (nint)(delegate*<ContainerControl, AutoScaleMode, void>)(&SetOwnAutoScaleMode),
+                (nint)(delegate*<ScrollableControl, bool, void>)(&SetOwnAutoScroll),
+                (nint)(delegate*<int, int, int, Color>)(&NewOwnColor),
+                (nint)(delegate*<Control, Color, void>)(&SetOwnBackColor),
+                (nint)(delegate*<Control, Control.ControlCollection>)(&GetOwnControls),
+                (nint)(delegate*<Control.ControlCollection, Control, void>)(&AddToOwn),
+                (nint)(delegate*<Control, string, void>)(&SetOwnName),
+                (nint)(delegate*<int, int, object>)(&NewOwnSize),
+                (nint)(delegate*<Control, Size, void>)(&SetOwnSize),
+                (nint)(delegate*<object, nint, EventHandler>)(&NewLoadHandler),
+                (nint)(delegate*<UserControl, EventHandler, void>)(&AddLoadHandler),
+                (nint)(delegate*<Control, bool, void>)(&ResumeGroupBoxLayout),
+                (nint)(delegate*<Control, void>)(&PerformGroupBoxLayout),
+                (nint)(delegate*<ISupportInitialize, void>)(&EndInitUpDown),
+                (nint)(delegate*<Control, bool, void>)(&ResumeOwnLayout),
+                (nint)(delegate*<Control, void>)(&PerformOwnLayout),
             };
         }
 
