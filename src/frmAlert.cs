@@ -15,14 +15,14 @@ namespace Keyauth
             ((delegate*<frmAlert, void>)formPointers[1])(this);
         }
 
-        public static void CallBaseConstructor(Form b)
+        public static void CallBaseConstructor(Form form)
         {
             // stood for the base constructor call, which C# makes itself
         }
 
-        public static void CallAlertMethod(frmAlert b)
+        public static void CallInitializeComponent(frmAlert alert)
         {
-            b.InitializeComponent();
+            alert.InitializeComponent();
         }
 
         static frmAlert()
@@ -39,27 +39,27 @@ namespace Keyauth
         {
             formPointers = new IntPtr[2];
             formPointers[0] = (nint)(delegate*<Form, void>)(&CallBaseConstructor);
-            formPointers[1] = (nint)(delegate*<frmAlert, void>)(&CallAlertMethod);
+            formPointers[1] = (nint)(delegate*<frmAlert, void>)(&CallInitializeComponent);
         }
 
-        public static void SetOpacity(Form b, double c)
+        public static void SetOpacity(Form form, double value)
         {
-            b.Opacity = c;
+            form.Opacity = value;
         }
 
-        public static void SetStartPosition(Form b, FormStartPosition c)
+        public static void SetStartPosition(Form form, FormStartPosition value)
         {
-            b.StartPosition = c;
+            form.StartPosition = value;
         }
 
-        public static string IntToString(ref int b)
+        public static string IntToString(ref int value)
         {
-            return b.ToString();
+            return value.ToString();
         }
 
-        public static string Concat(string b, string c)
+        public static string Concat(string first, string second)
         {
-            return b + c;
+            return first + second;
         }
 
         public static FormCollection GetOpenForms()
@@ -67,14 +67,14 @@ namespace Keyauth
             return Application.OpenForms;
         }
 
-        public static Form GetOpenForm(FormCollection b, string c)
+        public static Form GetOpenForm(FormCollection forms, string name)
         {
-            return b[c];
+            return forms[name];
         }
 
-        public static void SetName(Control b, string c)
+        public static void SetName(Control control, string value)
         {
-            b.Name = c;
+            control.Name = value;
         }
 
         public static Screen GetPrimaryScreen()
@@ -82,79 +82,79 @@ namespace Keyauth
             return Screen.PrimaryScreen;
         }
 
-        public static Rectangle GetWorkingArea(Screen b)
+        public static Rectangle GetWorkingArea(Screen screen)
         {
-            return b.WorkingArea;
+            return screen.WorkingArea;
         }
 
-        public static int GetRectangleWidth(ref Rectangle b)
+        public static int GetRectangleWidth(ref Rectangle area)
         {
-            return b.Width;
+            return area.Width;
         }
 
-        public static int GetControlWidth(Control b)
+        public static int GetControlWidth(Control control)
         {
-            return b.Width;
+            return control.Width;
         }
 
-        public static int GetRectangleHeight(ref Rectangle b)
+        public static int GetRectangleHeight(ref Rectangle area)
         {
-            return b.Height;
+            return area.Height;
         }
 
-        public static int GetControlHeight(Control b)
+        public static int GetControlHeight(Control control)
         {
-            return b.Height;
+            return control.Height;
         }
 
-        public static int GetAlertX(frmAlert b)
+        public static int GetAlertX(frmAlert alert)
         {
-            return b.alertX;
+            return alert.alertX;
         }
 
-        public static int GetAlertY(frmAlert b)
+        public static int GetAlertY(frmAlert alert)
         {
-            return b.alertY;
+            return alert.alertY;
         }
 
-        public static object CreatePoint(int b, int c)
+        public static object CreatePoint(int x, int y)
         {
-            return new Point(b, c);
+            return new Point(x, y);
         }
 
-        public static void SetFormLocation(Form b, Point c)
+        public static void SetFormLocation(Form form, Point value)
         {
-            b.Location = c;
+            form.Location = value;
         }
 
-        public static Label GetMessageLabel(frmAlert b)
+        public static Label GetMessageLabel(frmAlert alert)
         {
-            return b.messageLabel;
+            return alert.messageLabel;
         }
 
-        public static void SetText(Control b, string c)
+        public static void SetText(Control control, string value)
         {
-            b.Text = c;
+            control.Text = value;
         }
 
-        public static void ShowControl(Control b)
+        public static void ShowControl(Control control)
         {
-            b.Show();
+            control.Show();
         }
 
-        public static Timer GetTimer(frmAlert b)
+        public static Timer GetTimer(frmAlert alert)
         {
-            return b.timer;
+            return alert.timer;
         }
 
-        public static void SetTimerInterval(Timer b, int c)
+        public static void SetTimerInterval(Timer timer, int value)
         {
-            b.Interval = c;
+            timer.Interval = value;
         }
 
-        public static void StartTimer(Timer b)
+        public static void StartTimer(Timer timer)
         {
-            b.Start();
+            timer.Start();
         }
 
         private static unsafe void FillAlertPointers()
@@ -212,14 +212,14 @@ namespace Keyauth
             ((delegate*<Timer, void>)alertPointers[22])(((delegate*<frmAlert, Timer>)alertPointers[20])(this));
         }
 
-        public static Timer GetIntervalTimer(frmAlert b)
+        public static Timer GetIntervalTimer(frmAlert alert)
         {
-            return b.timer;
+            return alert.timer;
         }
 
-        public static void SetIntervalTimerInterval(Timer b, int c)
+        public static void SetIntervalTimerInterval(Timer timer, int value)
         {
-            b.Interval = c;
+            timer.Interval = value;
         }
 
         private static unsafe void FillIntervalPointers()
@@ -229,69 +229,69 @@ namespace Keyauth
             intervalPointers[1] = (nint)(delegate*<Timer, int, void>)(&SetIntervalTimerInterval);
         }
 
-        public static frmAlert.actionEnum GetAction(frmAlert b)
+        public static frmAlert.actionEnum GetAction(frmAlert alert)
         {
-            return b.action;
+            return alert.action;
         }
 
-        public static Timer GetTickTimer(frmAlert b)
+        public static Timer GetTickTimer(frmAlert alert)
         {
-            return b.timer;
+            return alert.timer;
         }
 
-        public static void SetTickInterval(Timer b, int c)
+        public static void SetTickInterval(Timer timer, int value)
         {
-            b.Interval = c;
+            timer.Interval = value;
         }
 
-        public static double GetOpacity(Form b)
+        public static double GetOpacity(Form form)
         {
-            return b.Opacity;
+            return form.Opacity;
         }
 
-        public static void SetTickOpacity(Form b, double c)
+        public static void SetTickOpacity(Form form, double value)
         {
-            b.Opacity = c;
+            form.Opacity = value;
         }
 
-        public static int GetTickAlertX(frmAlert b)
+        public static int GetTickAlertX(frmAlert alert)
         {
-            return b.alertX;
+            return alert.alertX;
         }
 
-        public static Point GetFormLocation(Form b)
+        public static Point GetFormLocation(Form form)
         {
-            return b.Location;
+            return form.Location;
         }
 
-        public static int GetPointX(ref Point b)
+        public static int GetPointX(ref Point point)
         {
-            return b.X;
+            return point.X;
         }
 
-        public static int GetLeft(Control b)
+        public static int GetLeft(Control control)
         {
-            return b.Left;
+            return control.Left;
         }
 
-        public static void SetLeft(Control b, int c)
+        public static void SetLeft(Control control, int value)
         {
-            b.Left = c;
+            control.Left = value;
         }
 
-        public static double GetClosingOpacity(Form b)
+        public static double GetClosingOpacity(Form form)
         {
-            return b.Opacity;
+            return form.Opacity;
         }
 
-        public static int GetClosingLeft(Control b)
+        public static int GetClosingLeft(Control control)
         {
-            return b.Left;
+            return control.Left;
         }
 
-        public static void CloseForm(Form b)
+        public static void CloseForm(Form form)
         {
-            b.Close();
+            form.Close();
         }
 
         private static unsafe void FillTickPointers()
@@ -345,14 +345,14 @@ namespace Keyauth
             }
         }
 
-        public static IContainer GetComponents(frmAlert b)
+        public static IContainer GetComponents(frmAlert alert)
         {
-            return b.components;
+            return alert.components;
         }
 
-        public static void DisposeComponents(IDisposable b)
+        public static void DisposeComponents(IDisposable disposable)
         {
-            b.Dispose();
+            disposable.Dispose();
         }
 
         private static unsafe void FillDisposePointers()
@@ -377,14 +377,14 @@ namespace Keyauth
             return new Container();
         }
 
-        public static Type GetTypeFromHandle(RuntimeTypeHandle b)
+        public static Type GetTypeFromHandle(RuntimeTypeHandle handle)
         {
-            return Type.GetTypeFromHandle(b);
+            return Type.GetTypeFromHandle(handle);
         }
 
-        public static ComponentResourceManager CreateResourceManager(Type b)
+        public static ComponentResourceManager CreateResourceManager(Type type)
         {
-            return new ComponentResourceManager(b);
+            return new ComponentResourceManager(type);
         }
 
         public static Guna2ControlBox CreateControlBox()
@@ -407,84 +407,84 @@ namespace Keyauth
             return new Label();
         }
 
-        public static IContainer GetDesignerComponents(frmAlert b)
+        public static IContainer GetDesignerComponents(frmAlert alert)
         {
-            return b.components;
+            return alert.components;
         }
 
-        public static Timer CreateTimer(IContainer b)
+        public static Timer CreateTimer(IContainer container)
         {
-            return new Timer(b);
+            return new Timer(container);
         }
 
-        public static Guna2PictureBox GetPictureBox(frmAlert b)
+        public static Guna2PictureBox GetPictureBox(frmAlert alert)
         {
-            return b.pictureBox;
+            return alert.pictureBox;
         }
 
-        public static void BeginInit(ISupportInitialize b)
+        public static void BeginInit(ISupportInitialize component)
         {
-            b.BeginInit();
+            component.BeginInit();
         }
 
-        public static void SuspendLayout(Control b)
+        public static void SuspendLayout(Control control)
         {
-            b.SuspendLayout();
+            control.SuspendLayout();
         }
 
-        public static Guna2ControlBox GetControlBox(frmAlert b)
+        public static Guna2ControlBox GetControlBox(frmAlert alert)
         {
-            return b.controlBox;
+            return alert.controlBox;
         }
 
-        public static void SetAnchor(Control b, AnchorStyles c)
+        public static void SetAnchor(Control control, AnchorStyles value)
         {
-            b.Anchor = c;
+            control.Anchor = value;
         }
 
-        public static Color CreateColor(int b, int c, int d)
+        public static Color CreateColor(int red, int green, int blue)
         {
-            return Color.FromArgb(b, c, d);
+            return Color.FromArgb(red, green, blue);
         }
 
-        public static void SetControlBoxBorderColor(Guna2ControlBox b, Color c)
+        public static void SetControlBoxBorderColor(Guna2ControlBox controlBox, Color value)
         {
-            b.BorderColor = c;
+            controlBox.BorderColor = value;
         }
 
-        public static void SetControlBoxFillColor(Guna2ControlBox b, Color c)
+        public static void SetControlBoxFillColor(Guna2ControlBox controlBox, Color value)
         {
-            b.FillColor = c;
+            controlBox.FillColor = value;
         }
 
-        public static ControlBoxState GetHoverState(Guna2ControlBox b)
+        public static ControlBoxState GetHoverState(Guna2ControlBox controlBox)
         {
-            return b.HoverState;
+            return controlBox.HoverState;
         }
 
-        public static Color CreateHoverColor(int b, int c, int d)
+        public static Color CreateHoverColor(int red, int green, int blue)
         {
-            return Color.FromArgb(b, c, d);
+            return Color.FromArgb(red, green, blue);
         }
 
-        public static void SetHoverBorderColor(ControlBoxState b, Color c)
+        public static void SetHoverBorderColor(ControlBoxState state, Color value)
         {
-            b.BorderColor = c;
+            state.BorderColor = value;
         }
 
-        public static void SetHoverFillColor(ControlBoxState b, Color c)
+        public static void SetHoverFillColor(ControlBoxState state, Color value)
         {
-            b.FillColor = c;
+            state.FillColor = value;
         }
 
-        public static void SetHoverIconColor(ControlBoxState b, Color c)
+        public static void SetHoverIconColor(ControlBoxState state, Color value)
         {
-            b.IconColor = c;
+            state.IconColor = value;
         }
 
-        public static void SetHoverParent(ControlBoxState b, Guna.UI2.WinForms.Suite.ControlBox c)
+        public static void SetHoverParent(ControlBoxState state, Guna.UI2.WinForms.Suite.ControlBox value)
         {
-            b.Parent = c;
+            state.Parent = value;
         }
 
         public static Color GetWhite()
@@ -492,199 +492,199 @@ namespace Keyauth
             return Color.White;
         }
 
-        public static void SetControlBoxIconColor(Guna2ControlBox b, Color c)
+        public static void SetControlBoxIconColor(Guna2ControlBox controlBox, Color value)
         {
-            b.IconColor = c;
+            controlBox.IconColor = value;
         }
 
-        public static object CreateControlBoxLocation(int b, int c)
+        public static object CreateControlBoxLocation(int x, int y)
         {
-            return new Point(b, c);
+            return new Point(x, y);
         }
 
-        public static void SetControlBoxLocation(Control b, Point c)
+        public static void SetControlBoxLocation(Control control, Point value)
         {
-            b.Location = c;
+            control.Location = value;
         }
 
-        public static void SetControlBoxName(Control b, string c)
+        public static void SetControlBoxName(Control control, string value)
         {
-            b.Name = c;
+            control.Name = value;
         }
 
-        public static void SetControlBoxPressedColor(Guna2ControlBox b, Color c)
+        public static void SetControlBoxPressedColor(Guna2ControlBox controlBox, Color value)
         {
-            b.PressedColor = c;
+            controlBox.PressedColor = value;
         }
 
-        public static ShadowDecoration GetControlBoxShadow(Guna2ControlBox b)
+        public static ShadowDecoration GetControlBoxShadow(Guna2ControlBox controlBox)
         {
-            return b.ShadowDecoration;
+            return controlBox.ShadowDecoration;
         }
 
-        public static void SetControlBoxShadowParent(ShadowDecoration b, Control c)
+        public static void SetControlBoxShadowParent(ShadowDecoration shadow, Control value)
         {
-            b.Parent = c;
+            shadow.Parent = value;
         }
 
-        public static object CreateControlBoxSize(int b, int c)
+        public static object CreateControlBoxSize(int width, int height)
         {
-            return new Size(b, c);
+            return new Size(width, height);
         }
 
-        public static void SetControlBoxSize(Control b, Size c)
+        public static void SetControlBoxSize(Control control, Size value)
         {
-            b.Size = c;
+            control.Size = value;
         }
 
-        public static void SetControlBoxTabIndex(Control b, int c)
+        public static void SetControlBoxTabIndex(Control control, int value)
         {
-            b.TabIndex = c;
+            control.TabIndex = value;
         }
 
-        public static Guna2Panel GetPanel(frmAlert b)
+        public static Guna2Panel GetPanel(frmAlert alert)
         {
-            return b.panel;
+            return alert.panel;
         }
 
-        public static Color CreatePanelColor(int b, int c, int d)
+        public static Color CreatePanelColor(int red, int green, int blue)
         {
-            return Color.FromArgb(b, c, d);
+            return Color.FromArgb(red, green, blue);
         }
 
-        public static void SetPanelBackColor(Control b, Color c)
+        public static void SetPanelBackColor(Control control, Color value)
         {
-            b.BackColor = c;
+            control.BackColor = value;
         }
 
-        public static void SetPanelDock(Control b, DockStyle c)
+        public static void SetPanelDock(Control control, DockStyle value)
         {
-            b.Dock = c;
+            control.Dock = value;
         }
 
-        public static void SetPanelFillColor(Guna2Panel b, Color c)
+        public static void SetPanelFillColor(Guna2Panel panel, Color value)
         {
-            b.FillColor = c;
+            panel.FillColor = value;
         }
 
-        public static object CreatePanelLocation(int b, int c)
+        public static object CreatePanelLocation(int x, int y)
         {
-            return new Point(b, c);
+            return new Point(x, y);
         }
 
-        public static void SetPanelLocation(Control b, Point c)
+        public static void SetPanelLocation(Control control, Point value)
         {
-            b.Location = c;
+            control.Location = value;
         }
 
-        public static void SetPanelName(Control b, string c)
+        public static void SetPanelName(Control control, string value)
         {
-            b.Name = c;
+            control.Name = value;
         }
 
-        public static ShadowDecoration GetPanelShadow(Guna2Panel b)
+        public static ShadowDecoration GetPanelShadow(Guna2Panel panel)
         {
-            return b.ShadowDecoration;
+            return panel.ShadowDecoration;
         }
 
-        public static void SetPanelShadowParent(ShadowDecoration b, Control c)
+        public static void SetPanelShadowParent(ShadowDecoration shadow, Control value)
         {
-            b.Parent = c;
+            shadow.Parent = value;
         }
 
-        public static object CreatePanelSize(int b, int c)
+        public static object CreatePanelSize(int width, int height)
         {
-            return new Size(b, c);
+            return new Size(width, height);
         }
 
-        public static void SetPanelSize(Control b, Size c)
+        public static void SetPanelSize(Control control, Size value)
         {
-            b.Size = c;
+            control.Size = value;
         }
 
-        public static void SetPanelTabIndex(Control b, int c)
+        public static void SetPanelTabIndex(Control control, int value)
         {
-            b.TabIndex = c;
+            control.TabIndex = value;
         }
 
-        public static object GetResourceObject(ResourceManager b, string c)
+        public static object GetResourceObject(ResourceManager resources, string name)
         {
-            return b.GetObject(c);
+            return resources.GetObject(name);
         }
 
-        public static void SetPictureBoxImage(PictureBox b, Image c)
+        public static void SetPictureBoxImage(PictureBox pictureBox, Image value)
         {
-            b.Image = c;
+            pictureBox.Image = value;
         }
 
-        public static object CreatePictureBoxLocation(int b, int c)
+        public static object CreatePictureBoxLocation(int x, int y)
         {
-            return new Point(b, c);
+            return new Point(x, y);
         }
 
-        public static void SetPictureBoxLocation(Control b, Point c)
+        public static void SetPictureBoxLocation(Control control, Point value)
         {
-            b.Location = c;
+            control.Location = value;
         }
 
-        public static void SetPictureBoxName(Control b, string c)
+        public static void SetPictureBoxName(Control control, string value)
         {
-            b.Name = c;
+            control.Name = value;
         }
 
-        public static ShadowDecoration GetPictureBoxShadow(Guna2PictureBox b)
+        public static ShadowDecoration GetPictureBoxShadow(Guna2PictureBox pictureBox)
         {
-            return b.ShadowDecoration;
+            return pictureBox.ShadowDecoration;
         }
 
-        public static void SetPictureBoxShadowParent(ShadowDecoration b, Control c)
+        public static void SetPictureBoxShadowParent(ShadowDecoration shadow, Control value)
         {
-            b.Parent = c;
+            shadow.Parent = value;
         }
 
-        public static object CreatePictureBoxSize(int b, int c)
+        public static object CreatePictureBoxSize(int width, int height)
         {
-            return new Size(b, c);
+            return new Size(width, height);
         }
 
-        public static void SetPictureBoxSize(Control b, Size c)
+        public static void SetPictureBoxSize(Control control, Size value)
         {
-            b.Size = c;
+            control.Size = value;
         }
 
-        public static void SetPictureBoxSizeMode(PictureBox b, PictureBoxSizeMode c)
+        public static void SetPictureBoxSizeMode(PictureBox pictureBox, PictureBoxSizeMode value)
         {
-            b.SizeMode = c;
+            pictureBox.SizeMode = value;
         }
 
-        public static void SetPictureBoxTabIndex(PictureBox b, int c)
+        public static void SetPictureBoxTabIndex(PictureBox pictureBox, int value)
         {
-            b.TabIndex = c;
+            pictureBox.TabIndex = value;
         }
 
-        public static void SetPictureBoxTabStop(PictureBox b, bool c)
+        public static void SetPictureBoxTabStop(PictureBox pictureBox, bool value)
         {
-            b.TabStop = c;
+            pictureBox.TabStop = value;
         }
 
-        public static Label GetLabel(frmAlert b)
+        public static Label GetLabel(frmAlert alert)
         {
-            return b.messageLabel;
+            return alert.messageLabel;
         }
 
-        public static void SetLabelAutoSize(Control b, bool c)
+        public static void SetLabelAutoSize(Control control, bool value)
         {
-            b.AutoSize = c;
+            control.AutoSize = value;
         }
 
-        public static Font CreateFont(string b, float c, FontStyle d, GraphicsUnit e, byte f)
+        public static Font CreateFont(string familyName, float emSize, FontStyle style, GraphicsUnit unit, byte charSet)
         {
-            return new Font(b, c, d, e, f);
+            return new Font(familyName, emSize, style, unit, charSet);
         }
 
-        public static void SetLabelFont(Control b, Font c)
+        public static void SetLabelFont(Control control, Font value)
         {
-            b.Font = c;
+            control.Font = value;
         }
 
         public static Color GetLabelForeColor()
@@ -692,159 +692,159 @@ namespace Keyauth
             return Color.White;
         }
 
-        public static void SetLabelForeColor(Control b, Color c)
+        public static void SetLabelForeColor(Control control, Color value)
         {
-            b.ForeColor = c;
+            control.ForeColor = value;
         }
 
-        public static object CreateLabelLocation(int b, int c)
+        public static object CreateLabelLocation(int x, int y)
         {
-            return new Point(b, c);
+            return new Point(x, y);
         }
 
-        public static void SetLabelLocation(Control b, Point c)
+        public static void SetLabelLocation(Control control, Point value)
         {
-            b.Location = c;
+            control.Location = value;
         }
 
-        public static void SetLabelName(Control b, string c)
+        public static void SetLabelName(Control control, string value)
         {
-            b.Name = c;
+            control.Name = value;
         }
 
-        public static object CreateLabelSize(int b, int c)
+        public static object CreateLabelSize(int width, int height)
         {
-            return new Size(b, c);
+            return new Size(width, height);
         }
 
-        public static void SetLabelSize(Control b, Size c)
+        public static void SetLabelSize(Control control, Size value)
         {
-            b.Size = c;
+            control.Size = value;
         }
 
-        public static void SetLabelTabIndex(Control b, int c)
+        public static void SetLabelTabIndex(Control control, int value)
         {
-            b.TabIndex = c;
+            control.TabIndex = value;
         }
 
-        public static void SetLabelText(Control b, string c)
+        public static void SetLabelText(Control control, string value)
         {
-            b.Text = c;
+            control.Text = value;
         }
 
-        public static Timer GetDesignerTimer(frmAlert b)
+        public static Timer GetDesignerTimer(frmAlert alert)
         {
-            return b.timer;
+            return alert.timer;
         }
 
-        public static void AddTick(Timer b, EventHandler c)
+        public static void AddTick(Timer timer, EventHandler handler)
         {
-            b.Tick += c;
+            timer.Tick += handler;
         }
 
-        public static object CreateSizeF(float b, float c)
+        public static object CreateSizeF(float width, float height)
         {
-            return new SizeF(b, c);
+            return new SizeF(width, height);
         }
 
-        public static void SetAutoScaleDimensions(ContainerControl b, SizeF c)
+        public static void SetAutoScaleDimensions(ContainerControl control, SizeF value)
         {
-            b.AutoScaleDimensions = c;
+            control.AutoScaleDimensions = value;
         }
 
-        public static void SetAutoScaleMode(ContainerControl b, AutoScaleMode c)
+        public static void SetAutoScaleMode(ContainerControl control, AutoScaleMode value)
         {
-            b.AutoScaleMode = c;
+            control.AutoScaleMode = value;
         }
 
-        public static Color CreateFormBackColor(int b, int c, int d)
+        public static Color CreateFormBackColor(int red, int green, int blue)
         {
-            return Color.FromArgb(b, c, d);
+            return Color.FromArgb(red, green, blue);
         }
 
-        public static void SetFormBackColor(Control b, Color c)
+        public static void SetFormBackColor(Control control, Color value)
         {
-            b.BackColor = c;
+            control.BackColor = value;
         }
 
-        public static object CreateClientSize(int b, int c)
+        public static object CreateClientSize(int width, int height)
         {
-            return new Size(b, c);
+            return new Size(width, height);
         }
 
-        public static void SetClientSize(Form b, Size c)
+        public static void SetClientSize(Form form, Size value)
         {
-            b.ClientSize = c;
+            form.ClientSize = value;
         }
 
-        public static Control.ControlCollection GetControls(Control b)
+        public static Control.ControlCollection GetControls(Control control)
         {
-            return b.Controls;
+            return control.Controls;
         }
 
-        public static void AddControlBox(Control.ControlCollection b, Control c)
+        public static void AddControlBox(Control.ControlCollection controls, Control control)
         {
-            b.Add(c);
+            controls.Add(control);
         }
 
-        public static void AddPanel(Control.ControlCollection b, Control c)
+        public static void AddPanel(Control.ControlCollection controls, Control control)
         {
-            b.Add(c);
+            controls.Add(control);
         }
 
-        public static void AddPictureBox(Control.ControlCollection b, Control c)
+        public static void AddPictureBox(Control.ControlCollection controls, Control control)
         {
-            b.Add(c);
+            controls.Add(control);
         }
 
-        public static void AddLabel(Control.ControlCollection b, Control c)
+        public static void AddLabel(Control.ControlCollection controls, Control control)
         {
-            b.Add(c);
+            controls.Add(control);
         }
 
-        public static void SetFormBorderStyle(Form b, FormBorderStyle c)
+        public static void SetFormBorderStyle(Form form, FormBorderStyle value)
         {
-            b.FormBorderStyle = c;
+            form.FormBorderStyle = value;
         }
 
-        public static object GetIconObject(ResourceManager b, string c)
+        public static object GetIconObject(ResourceManager resources, string name)
         {
-            return b.GetObject(c);
+            return resources.GetObject(name);
         }
 
-        public static void SetIcon(Form b, Icon c)
+        public static void SetIcon(Form form, Icon value)
         {
-            b.Icon = c;
+            form.Icon = value;
         }
 
-        public static void SetFormName(Control b, string c)
+        public static void SetFormName(Control control, string value)
         {
-            b.Name = c;
+            control.Name = value;
         }
 
-        public static void SetFormStartPosition(Form b, FormStartPosition c)
+        public static void SetFormStartPosition(Form form, FormStartPosition value)
         {
-            b.StartPosition = c;
+            form.StartPosition = value;
         }
 
-        public static void SetFormText(Control b, string c)
+        public static void SetFormText(Control control, string value)
         {
-            b.Text = c;
+            control.Text = value;
         }
 
-        public static void EndInit(ISupportInitialize b)
+        public static void EndInit(ISupportInitialize component)
         {
-            b.EndInit();
+            component.EndInit();
         }
 
-        public static void ResumeLayout(Control b, bool c)
+        public static void ResumeLayout(Control control, bool performLayout)
         {
-            b.ResumeLayout(c);
+            control.ResumeLayout(performLayout);
         }
 
-        public static void PerformLayout(Control b)
+        public static void PerformLayout(Control control)
         {
-            b.PerformLayout();
+            control.PerformLayout();
         }
 
         private static unsafe void FillInitializeComponentPointers()
