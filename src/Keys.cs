@@ -65,7 +65,7 @@ namespace Keyauth
 
 		private static nint[] designerCalls;
 
-		public static void CallInitializeComponent(Keys keys) => keys.InitializeComponent();
+		public static void CallInitializeComponent(Keys b) => b.InitializeComponent();
 
 		static Keys()
 		{
@@ -90,14 +90,14 @@ namespace Keyauth
 			((delegate*<Keys, void>)constructorCalls[1])(this);
 		}
 
-		public static void CallBaseConstructor(UserControl control)
+		public static void CallBaseConstructor(UserControl b)
 		{
 			// Stood for the base constructor call, which C# makes itself.
 		}
 
 		public static frmAlert CreateAlertForm() => new frmAlert();
 
-		public static void SetAlertMessage(frmAlert alert, string message, frmAlert.alertTypeEnum type) => alert.setAlert(message, type);
+		public static void SetAlertMessage(frmAlert b, string c, frmAlert.alertTypeEnum d) => b.setAlert(c, d);
 
 		private static unsafe void InitAlertCalls()
 		{
@@ -113,7 +113,7 @@ namespace Keyauth
 
 		public static Form2 CreateMainForm() => new Form2();
 
-		public static void ShowControl(Control control) => control.Show();
+		public static void ShowControl(Control b) => b.Show();
 
 		private static unsafe void InitFormCalls()
 		{
@@ -127,37 +127,37 @@ namespace Keyauth
 			((delegate*<Control, void>)formCalls[1])(((delegate*<Form2>)formCalls[0])());
 		}
 
-		public static WebBrowser GetWebBrowser(Keys keys) => keys.webBrowser1;
+		public static WebBrowser GetWebBrowser(Keys b) => b.webBrowser1;
 
 		public static Properties.Settings GetDefaultSettings() => Properties.Settings.Default;
 
-		public static string GetSettingsKey(Properties.Settings settings) => settings.key;
+		public static string GetSettingsKey(Properties.Settings b) => b.key;
 
-		public static Guna2NumericUpDown GetFirstUpDown(Keys keys) => keys.guna2NumericUpDown1;
+		public static Guna2NumericUpDown GetFirstUpDown(Keys b) => b.guna2NumericUpDown1;
 
-		public static decimal GetUpDownValue(Guna.UI2.WinForms.Suite.NumericUpDown upDown) => upDown.Value;
+		public static decimal GetUpDownValue(Guna.UI2.WinForms.Suite.NumericUpDown b) => b.Value;
 
-		public static string DecimalToString(ref decimal value) => value.ToString();
+		public static string DecimalToString(ref decimal b) => b.ToString();
 
-		public static Guna2TextBox GetTextBox(Keys keys) => keys.guna2TextBox1;
+		public static Guna2TextBox GetTextBox(Keys b) => b.guna2TextBox1;
 
-		public static string GetTextBoxText(Guna.UI2.WinForms.Suite.TextBox textBox) => textBox.Text;
+		public static string GetTextBoxText(Guna.UI2.WinForms.Suite.TextBox b) => b.Text;
 
-		public static Guna2NumericUpDown GetSecondUpDown(Keys keys) => keys.guna2NumericUpDown2;
+		public static Guna2NumericUpDown GetSecondUpDown(Keys b) => b.guna2NumericUpDown2;
 
-		public static Guna2NumericUpDown GetThirdUpDown(Keys keys) => keys.guna2NumericUpDown3;
+		public static Guna2NumericUpDown GetThirdUpDown(Keys b) => b.guna2NumericUpDown3;
 
-		public static string ConcatStrings(string[] parts) => string.Concat(parts);
+		public static string ConcatStrings(string[] b) => string.Concat(b);
 
-		public static void NavigateBrowser(WebBrowser browser, string url) => browser.Navigate(url);
+		public static void NavigateBrowser(WebBrowser b, string c) => b.Navigate(c);
 
-		public static void ShowAlert(Keys keys, string message, frmAlert.alertTypeEnum type) => keys.Alert(message, type);
+		public static void ShowAlert(Keys b, string c, frmAlert.alertTypeEnum d) => b.Alert(c, d);
 
 		public static decimal GetOneAfterGenerate() => decimal.One;
 
-		public static void SetValueAfterGenerate(Guna.UI2.WinForms.Suite.NumericUpDown upDown, decimal value) => upDown.Value = value;
+		public static void SetValueAfterGenerate(Guna.UI2.WinForms.Suite.NumericUpDown b, decimal c) => b.Value = c;
 
-		public static void SetTextAfterGenerate(Guna.UI2.WinForms.Suite.TextBox textBox, string value) => textBox.Text = value;
+		public static void SetTextAfterGenerate(Guna.UI2.WinForms.Suite.TextBox b, string c) => b.Text = c;
 
 		private static unsafe void InitGenerateCalls()
 		{
@@ -201,21 +201,21 @@ namespace Keyauth
 			((delegate*<Guna.UI2.WinForms.Suite.TextBox, string, void>)generateCalls[15])(((delegate*<Keys, Guna2TextBox>)generateCalls[6])(this), "");
 		}
 
-		public static Guna2NumericUpDown GetThirdUpDownToClear(Keys keys) => keys.guna2NumericUpDown3;
+		public static Guna2NumericUpDown GetThirdUpDownToClear(Keys b) => b.guna2NumericUpDown3;
 
 		public static decimal GetClearValue() => decimal.One;
 
-		public static void ClearUpDownValue(Guna.UI2.WinForms.Suite.NumericUpDown upDown, decimal value) => upDown.Value = value;
+		public static void ClearUpDownValue(Guna.UI2.WinForms.Suite.NumericUpDown b, decimal c) => b.Value = c;
 
-		public static Guna2TextBox GetTextBoxToClear(Keys keys) => keys.guna2TextBox1;
+		public static Guna2TextBox GetTextBoxToClear(Keys b) => b.guna2TextBox1;
 
-		public static void ClearTextBoxText(Guna.UI2.WinForms.Suite.TextBox textBox, string value) => textBox.Text = value;
+		public static void ClearTextBoxText(Guna.UI2.WinForms.Suite.TextBox b, string c) => b.Text = c;
 
-		public static Guna2NumericUpDown GetSecondUpDownToClear(Keys keys) => keys.guna2NumericUpDown2;
+		public static Guna2NumericUpDown GetSecondUpDownToClear(Keys b) => b.guna2NumericUpDown2;
 
-		public static Guna2NumericUpDown GetFirstUpDownToClear(Keys keys) => keys.guna2NumericUpDown1;
+		public static Guna2NumericUpDown GetFirstUpDownToClear(Keys b) => b.guna2NumericUpDown1;
 
-		public static void ShowClearAlert(Keys keys, string message, frmAlert.alertTypeEnum type) => keys.Alert(message, type);
+		public static void ShowClearAlert(Keys b, string c, frmAlert.alertTypeEnum d) => b.Alert(c, d);
 
 		private static unsafe void InitClearCalls()
 		{
@@ -239,11 +239,11 @@ namespace Keyauth
 			((delegate*<Keys, string, frmAlert.alertTypeEnum, void>)clearCalls[7])(this, "Fields cleared", frmAlert.alertTypeEnum.Success);
 		}
 
-		public static IContainer GetComponents(Keys keys) => keys.components;
+		public static IContainer GetComponents(Keys b) => b.components;
 
-		public static void DisposeComponents(IDisposable disposable) => disposable.Dispose();
+		public static void DisposeComponents(IDisposable b) => b.Dispose();
 
-		public static void DisposeBase(Keys keys, bool disposing) => keys.DisposeBase(disposing);
+		public static void DisposeBase(Keys b, bool c) => b.DisposeBase(c);
 
 		private void DisposeBase(bool disposing) => base.Dispose(disposing);
 
@@ -282,415 +282,415 @@ namespace Keyauth
 
 		public static Guna2Separator NewSeparator() => new Guna2Separator();
 
-		public static Guna2Panel GetPanel(Keys keys) => keys.guna2Panel1;
+		public static Guna2Panel GetPanel(Keys b) => b.guna2Panel1;
 
-		public static void SuspendPanelLayout(Control control) => control.SuspendLayout();
+		public static void SuspendPanelLayout(Control b) => b.SuspendLayout();
 
-		public static Guna2NumericUpDown GetFirstUpDownForInit(Keys keys) => keys.guna2NumericUpDown1;
+		public static Guna2NumericUpDown GetFirstUpDownForInit(Keys b) => b.guna2NumericUpDown1;
 
-		public static void BeginInitUpDown(ISupportInitialize component) => component.BeginInit();
+		public static void BeginInitUpDown(ISupportInitialize b) => b.BeginInit();
 
-		public static Guna2NumericUpDown GetSecondUpDownForInit(Keys keys) => keys.guna2NumericUpDown2;
+		public static Guna2NumericUpDown GetSecondUpDownForInit(Keys b) => b.guna2NumericUpDown2;
 
-		public static Guna2NumericUpDown GetThirdUpDownForInit(Keys keys) => keys.guna2NumericUpDown3;
+		public static Guna2NumericUpDown GetThirdUpDownForInit(Keys b) => b.guna2NumericUpDown3;
 
-		public static void SuspendOwnLayout(Control control) => control.SuspendLayout();
+		public static void SuspendOwnLayout(Control b) => b.SuspendLayout();
 
-		public static Guna2Button GetButton(Keys keys) => keys.guna2Button1;
+		public static Guna2Button GetButton(Keys b) => b.guna2Button1;
 
-		public static void SetButtonAnchor(Control control, AnchorStyles value) => control.Anchor = value;
+		public static void SetButtonAnchor(Control b, AnchorStyles c) => b.Anchor = c;
 
-		public static void SetButtonBorderRadius(Guna2Button button, int value) => button.BorderRadius = value;
+		public static void SetButtonBorderRadius(Guna2Button b, int c) => b.BorderRadius = c;
 
-		public static Guna.UI2.WinForms.Suite.ButtonState GetButtonCheckedState(Guna2Button button) => button.CheckedState;
+		public static Guna.UI2.WinForms.Suite.ButtonState GetButtonCheckedState(Guna2Button b) => b.CheckedState;
 
-		public static void SetCheckedStateParent(Guna.UI2.WinForms.Suite.ButtonState state, Guna.UI2.WinForms.Suite.CustomButtonBase value) => state.Parent = value;
+		public static void SetCheckedStateParent(Guna.UI2.WinForms.Suite.ButtonState b, Guna.UI2.WinForms.Suite.CustomButtonBase c) => b.Parent = c;
 
-		public static Guna.UI2.WinForms.Suite.ButtonImages GetButtonCustomImages(Guna2Button button) => button.CustomImages;
+		public static Guna.UI2.WinForms.Suite.ButtonImages GetButtonCustomImages(Guna2Button b) => b.CustomImages;
 
-		public static void SetCustomImagesParent(Guna.UI2.WinForms.Suite.ButtonImages images, Guna.UI2.WinForms.Suite.CustomButtonBase value) => images.Parent = value;
+		public static void SetCustomImagesParent(Guna.UI2.WinForms.Suite.ButtonImages b, Guna.UI2.WinForms.Suite.CustomButtonBase c) => b.Parent = c;
 
-		public static Font NewButtonFont(string familyName, float emSize) => new Font(familyName, emSize);
+		public static Font NewButtonFont(string b, float c) => new Font(b, c);
 
-		public static void SetButtonFont(Control control, Font value) => control.Font = value;
+		public static void SetButtonFont(Control b, Font c) => b.Font = c;
 
 		public static Color GetButtonForeColor() => Color.White;
 
-		public static void SetButtonForeColor(Control control, Color value) => control.ForeColor = value;
+		public static void SetButtonForeColor(Control b, Color c) => b.ForeColor = c;
 
-		public static Guna.UI2.WinForms.Suite.ButtonState GetButtonHoverState(Guna2Button button) => button.HoverState;
+		public static Guna.UI2.WinForms.Suite.ButtonState GetButtonHoverState(Guna2Button b) => b.HoverState;
 
-		public static object NewButtonLocation(int x, int y) => new Point(x, y);
+		public static object NewButtonLocation(int b, int c) => new Point(b, c);
 
-		public static void SetButtonLocation(Control control, Point value) => control.Location = value;
+		public static void SetButtonLocation(Control b, Point c) => b.Location = c;
 
-		public static void SetButtonName(Control control, string value) => control.Name = value;
+		public static void SetButtonName(Control b, string c) => b.Name = c;
 
-		public static Guna.UI2.WinForms.Suite.ShadowDecoration GetButtonShadow(Guna2Button button) => button.ShadowDecoration;
+		public static Guna.UI2.WinForms.Suite.ShadowDecoration GetButtonShadow(Guna2Button b) => b.ShadowDecoration;
 
-		public static void SetButtonShadowParent(Guna.UI2.WinForms.Suite.ShadowDecoration shadow, Control value) => shadow.Parent = value;
+		public static void SetButtonShadowParent(Guna.UI2.WinForms.Suite.ShadowDecoration b, Control c) => b.Parent = c;
 
-		public static object NewButtonSize(int width, int height) => new Size(width, height);
+		public static object NewButtonSize(int b, int c) => new Size(b, c);
 
-		public static void SetButtonSize(Control control, Size value) => control.Size = value;
+		public static void SetButtonSize(Control b, Size c) => b.Size = c;
 
-		public static void SetButtonTabIndex(Control control, int value) => control.TabIndex = value;
+		public static void SetButtonTabIndex(Control b, int c) => b.TabIndex = c;
 
-		public static void SetButtonText(Control control, string value) => control.Text = value;
+		public static void SetButtonText(Control b, string c) => b.Text = c;
 
-		public static void AddButtonClick(Control control, EventHandler handler) => control.Click += handler;
+		public static void AddButtonClick(Control b, EventHandler c) => b.Click += c;
 
-		public static Label GetTitleLabel(Keys keys) => keys.label1;
+		public static Label GetTitleLabel(Keys b) => b.label1;
 
-		public static void SetTitleAnchor(Control control, AnchorStyles value) => control.Anchor = value;
+		public static void SetTitleAnchor(Control b, AnchorStyles c) => b.Anchor = c;
 
-		public static void SetTitleAutoSize(Control control, bool value) => control.AutoSize = value;
+		public static void SetTitleAutoSize(Control b, bool c) => b.AutoSize = c;
 
-		public static Font NewTitleFont(string familyName, float emSize, FontStyle style, GraphicsUnit unit, byte charSet) => new Font(familyName, emSize, style, unit, charSet);
+		public static Font NewTitleFont(string b, float c, FontStyle d, GraphicsUnit e, byte f) => new Font(b, c, d, e, f);
 
-		public static void SetTitleFont(Control control, Font value) => control.Font = value;
+		public static void SetTitleFont(Control b, Font c) => b.Font = c;
 
 		public static Color GetTitleForeColor() => Color.White;
 
-		public static void SetTitleForeColor(Control control, Color value) => control.ForeColor = value;
+		public static void SetTitleForeColor(Control b, Color c) => b.ForeColor = c;
 
-		public static object NewTitleLocation(int x, int y) => new Point(x, y);
+		public static object NewTitleLocation(int b, int c) => new Point(b, c);
 
-		public static void SetTitleLocation(Control control, Point value) => control.Location = value;
+		public static void SetTitleLocation(Control b, Point c) => b.Location = c;
 
-		public static void SetTitleName(Control control, string value) => control.Name = value;
+		public static void SetTitleName(Control b, string c) => b.Name = c;
 
-		public static object NewTitleSize(int width, int height) => new Size(width, height);
+		public static object NewTitleSize(int b, int c) => new Size(b, c);
 
-		public static void SetTitleSize(Control control, Size value) => control.Size = value;
+		public static void SetTitleSize(Control b, Size c) => b.Size = c;
 
-		public static void SetTitleTabIndex(Control control, int value) => control.TabIndex = value;
+		public static void SetTitleTabIndex(Control b, int c) => b.TabIndex = c;
 
-		public static void SetTitleText(Control control, string value) => control.Text = value;
+		public static void SetTitleText(Control b, string c) => b.Text = c;
 
-		public static LinkLabel GetLinkLabel(Keys keys) => keys.linkLabel1;
+		public static LinkLabel GetLinkLabel(Keys b) => b.linkLabel1;
 
-		public static Color NewActiveLinkColor(int red, int green, int blue) => Color.FromArgb(red, green, blue);
+		public static Color NewActiveLinkColor(int b, int c, int d) => Color.FromArgb(b, c, d);
 
-		public static void SetActiveLinkColor(LinkLabel link, Color value) => link.ActiveLinkColor = value;
+		public static void SetActiveLinkColor(LinkLabel b, Color c) => b.ActiveLinkColor = c;
 
-		public static void SetLinkAnchor(Control control, AnchorStyles value) => control.Anchor = value;
+		public static void SetLinkAnchor(Control b, AnchorStyles c) => b.Anchor = c;
 
-		public static void SetLinkAutoSize(Control control, bool value) => control.AutoSize = value;
+		public static void SetLinkAutoSize(Control b, bool c) => b.AutoSize = c;
 
-		public static Font NewLinkFont(string familyName, float emSize, FontStyle style) => new Font(familyName, emSize, style);
+		public static Font NewLinkFont(string b, float c, FontStyle d) => new Font(b, c, d);
 
-		public static void SetLinkFont(Control control, Font value) => control.Font = value;
+		public static void SetLinkFont(Control b, Font c) => b.Font = c;
 
 		public static Color GetLinkForeColor() => Color.White;
 
-		public static void SetLinkForeColor(Control control, Color value) => control.ForeColor = value;
+		public static void SetLinkForeColor(Control b, Color c) => b.ForeColor = c;
 
-		public static void SetLinkColor(LinkLabel link, Color value) => link.LinkColor = value;
+		public static void SetLinkColor(LinkLabel b, Color c) => b.LinkColor = c;
 
-		public static object NewLinkLocation(int x, int y) => new Point(x, y);
+		public static object NewLinkLocation(int b, int c) => new Point(b, c);
 
-		public static void SetLinkLocation(Control control, Point value) => control.Location = value;
+		public static void SetLinkLocation(Control b, Point c) => b.Location = c;
 
-		public static void SetLinkName(Control control, string value) => control.Name = value;
+		public static void SetLinkName(Control b, string c) => b.Name = c;
 
-		public static object NewLinkSize(int width, int height) => new Size(width, height);
+		public static object NewLinkSize(int b, int c) => new Size(b, c);
 
-		public static void SetLinkSize(Control control, Size value) => control.Size = value;
+		public static void SetLinkSize(Control b, Size c) => b.Size = c;
 
-		public static void SetLinkTabIndex(Control control, int value) => control.TabIndex = value;
+		public static void SetLinkTabIndex(Control b, int c) => b.TabIndex = c;
 
-		public static void SetLinkTabStop(LinkLabel link, bool value) => link.TabStop = value;
+		public static void SetLinkTabStop(LinkLabel b, bool c) => b.TabStop = c;
 
-		public static void SetLinkText(Control control, string value) => control.Text = value;
+		public static void SetLinkText(Control b, string c) => b.Text = c;
 
-		public static void AddLinkClicked(LinkLabel link, LinkLabelLinkClickedEventHandler handler) => link.LinkClicked += handler;
+		public static void AddLinkClicked(LinkLabel b, LinkLabelLinkClickedEventHandler c) => b.LinkClicked += c;
 
-		public static Label GetLabel2(Keys keys) => keys.label2;
+		public static Label GetLabel2(Keys b) => b.label2;
 
-		public static Label GetLabel3(Keys keys) => keys.label3;
+		public static Label GetLabel3(Keys b) => b.label3;
 
-		public static void SetPanelAnchor(Control control, AnchorStyles value) => control.Anchor = value;
+		public static void SetPanelAnchor(Control b, AnchorStyles c) => b.Anchor = c;
 
-		public static Control.ControlCollection GetPanelControls(Control control) => control.Controls;
+		public static Control.ControlCollection GetPanelControls(Control b) => b.Controls;
 
-		public static WebBrowser GetWebBrowserForPanel(Keys keys) => keys.webBrowser1;
+		public static WebBrowser GetWebBrowserForPanel(Keys b) => b.webBrowser1;
 
-		public static void AddToPanel(Control.ControlCollection controls, Control control) => controls.Add(control);
+		public static void AddToPanel(Control.ControlCollection b, Control c) => b.Add(c);
 
-		public static object NewPanelLocation(int x, int y) => new Point(x, y);
+		public static object NewPanelLocation(int b, int c) => new Point(b, c);
 
-		public static void SetPanelLocation(Control control, Point value) => control.Location = value;
+		public static void SetPanelLocation(Control b, Point c) => b.Location = c;
 
-		public static void SetPanelName(Control control, string value) => control.Name = value;
+		public static void SetPanelName(Control b, string c) => b.Name = c;
 
-		public static Guna.UI2.WinForms.Suite.ShadowDecoration GetPanelShadow(Guna2Panel panel) => panel.ShadowDecoration;
+		public static Guna.UI2.WinForms.Suite.ShadowDecoration GetPanelShadow(Guna2Panel b) => b.ShadowDecoration;
 
-		public static void SetPanelShadowParent(Guna.UI2.WinForms.Suite.ShadowDecoration shadow, Control value) => shadow.Parent = value;
+		public static void SetPanelShadowParent(Guna.UI2.WinForms.Suite.ShadowDecoration b, Control c) => b.Parent = c;
 
-		public static object NewPanelSize(int width, int height) => new Size(width, height);
+		public static object NewPanelSize(int b, int c) => new Size(b, c);
 
-		public static void SetPanelSize(Control control, Size value) => control.Size = value;
+		public static void SetPanelSize(Control b, Size c) => b.Size = c;
 
-		public static void SetPanelTabIndex(Control control, int value) => control.TabIndex = value;
+		public static void SetPanelTabIndex(Control b, int c) => b.TabIndex = c;
 
-		public static void SetBrowserDock(Control control, DockStyle value) => control.Dock = value;
+		public static void SetBrowserDock(Control b, DockStyle c) => b.Dock = c;
 
-		public static object NewBrowserLocation(int x, int y) => new Point(x, y);
+		public static object NewBrowserLocation(int b, int c) => new Point(b, c);
 
-		public static void SetBrowserLocation(Control control, Point value) => control.Location = value;
+		public static void SetBrowserLocation(Control b, Point c) => b.Location = c;
 
-		public static object NewBrowserMinimumSize(int width, int height) => new Size(width, height);
+		public static object NewBrowserMinimumSize(int b, int c) => new Size(b, c);
 
-		public static void SetBrowserMinimumSize(Control control, Size value) => control.MinimumSize = value;
+		public static void SetBrowserMinimumSize(Control b, Size c) => b.MinimumSize = c;
 
-		public static void SetBrowserName(Control control, string value) => control.Name = value;
+		public static void SetBrowserName(Control b, string c) => b.Name = c;
 
-		public static void SetBrowserSize(Control control, Size value) => control.Size = value;
+		public static void SetBrowserSize(Control b, Size c) => b.Size = c;
 
-		public static void SetBrowserTabIndex(Control control, int value) => control.TabIndex = value;
+		public static void SetBrowserTabIndex(Control b, int c) => b.TabIndex = c;
 
-		public static Guna2GroupBox GetGroupBox(Keys keys) => keys.guna2GroupBox1;
+		public static Guna2GroupBox GetGroupBox(Keys b) => b.guna2GroupBox1;
 
-		public static void SetGroupBoxAnchor(Control control, AnchorStyles value) => control.Anchor = value;
+		public static void SetGroupBoxAnchor(Control b, AnchorStyles c) => b.Anchor = c;
 
-		public static Color NewGroupBoxBorderColor(int red, int green, int blue) => Color.FromArgb(red, green, blue);
+		public static Color NewGroupBoxBorderColor(int b, int c, int d) => Color.FromArgb(b, c, d);
 
-		public static void SetGroupBoxBorderColor(Guna2GroupBox groupBox, Color value) => groupBox.BorderColor = value;
+		public static void SetGroupBoxBorderColor(Guna2GroupBox b, Color c) => b.BorderColor = c;
 
-		public static void SetGroupBoxCustomBorderColor(Guna2GroupBox groupBox, Color value) => groupBox.CustomBorderColor = value;
+		public static void SetGroupBoxCustomBorderColor(Guna2GroupBox b, Color c) => b.CustomBorderColor = c;
 
-		public static void SetGroupBoxFillColor(Guna2GroupBox groupBox, Color value) => groupBox.FillColor = value;
+		public static void SetGroupBoxFillColor(Guna2GroupBox b, Color c) => b.FillColor = c;
 
-		public static Font NewGroupBoxFont(string familyName, float emSize) => new Font(familyName, emSize);
+		public static Font NewGroupBoxFont(string b, float c) => new Font(b, c);
 
-		public static void SetGroupBoxFont(Control control, Font value) => control.Font = value;
+		public static void SetGroupBoxFont(Control b, Font c) => b.Font = c;
 
-		public static void SetGroupBoxForeColor(Control control, Color value) => control.ForeColor = value;
+		public static void SetGroupBoxForeColor(Control b, Color c) => b.ForeColor = c;
 
-		public static object NewGroupBoxLocation(int x, int y) => new Point(x, y);
+		public static object NewGroupBoxLocation(int b, int c) => new Point(b, c);
 
-		public static void SetGroupBoxLocation(Control control, Point value) => control.Location = value;
+		public static void SetGroupBoxLocation(Control b, Point c) => b.Location = c;
 
-		public static void SetGroupBoxName(Control control, string value) => control.Name = value;
+		public static void SetGroupBoxName(Control b, string c) => b.Name = c;
 
-		public static Guna.UI2.WinForms.Suite.ShadowDecoration GetGroupBoxShadow(Guna2GroupBox groupBox) => groupBox.ShadowDecoration;
+		public static Guna.UI2.WinForms.Suite.ShadowDecoration GetGroupBoxShadow(Guna2GroupBox b) => b.ShadowDecoration;
 
-		public static void SetGroupBoxShadowParent(Guna.UI2.WinForms.Suite.ShadowDecoration shadow, Control value) => shadow.Parent = value;
+		public static void SetGroupBoxShadowParent(Guna.UI2.WinForms.Suite.ShadowDecoration b, Control c) => b.Parent = c;
 
-		public static object NewGroupBoxSize(int width, int height) => new Size(width, height);
+		public static object NewGroupBoxSize(int b, int c) => new Size(b, c);
 
-		public static void SetGroupBoxSize(Control control, Size value) => control.Size = value;
+		public static void SetGroupBoxSize(Control b, Size c) => b.Size = c;
 
-		public static void SetGroupBoxTabIndex(Control control, int value) => control.TabIndex = value;
+		public static void SetGroupBoxTabIndex(Control b, int c) => b.TabIndex = c;
 
-		public static void SetGroupBoxText(Control control, string value) => control.Text = value;
+		public static void SetGroupBoxText(Control b, string c) => b.Text = c;
 
-		public static Guna2Button GetSecondButton(Keys keys) => keys.guna2Button2;
+		public static Guna2Button GetSecondButton(Keys b) => b.guna2Button2;
 
-		public static void SetSecondButtonAnchor(Control control, AnchorStyles value) => control.Anchor = value;
+		public static void SetSecondButtonAnchor(Control b, AnchorStyles c) => b.Anchor = c;
 
 		public static Color GetTransparent() => Color.Transparent;
 
-		public static void SetSecondButtonBackColor(Control control, Color value) => control.BackColor = value;
+		public static void SetSecondButtonBackColor(Control b, Color c) => b.BackColor = c;
 
-		public static Color NewUpDownBorderColor(int red, int green, int blue) => Color.FromArgb(red, green, blue);
+		public static Color NewUpDownBorderColor(int b, int c, int d) => Color.FromArgb(b, c, d);
 
-		public static void SetUpDownBorderColor(Guna2NumericUpDown upDown, Color value) => upDown.BorderColor = value;
+		public static void SetUpDownBorderColor(Guna2NumericUpDown b, Color c) => b.BorderColor = c;
 
 		public static Cursor GetUpDownCursor() => Cursors.IBeam;
 
-		public static void SetUpDownCursor(Control control, Cursor value) => control.Cursor = value;
+		public static void SetUpDownCursor(Control b, Cursor c) => b.Cursor = c;
 
-		public static Guna.UI2.WinForms.Suite.NumericUpDownState GetUpDownDisabledState(Guna2NumericUpDown upDown) => upDown.DisabledState;
+		public static Guna.UI2.WinForms.Suite.NumericUpDownState GetUpDownDisabledState(Guna2NumericUpDown b) => b.DisabledState;
 
-		public static Color NewUpDownDisabledColor(int red, int green, int blue) => Color.FromArgb(red, green, blue);
+		public static Color NewUpDownDisabledColor(int b, int c, int d) => Color.FromArgb(b, c, d);
 
-		public static void SetUpDownDisabledBorderColor(Guna.UI2.WinForms.Suite.NumericUpDownState state, Color value) => state.BorderColor = value;
+		public static void SetUpDownDisabledBorderColor(Guna.UI2.WinForms.Suite.NumericUpDownState b, Color c) => b.BorderColor = c;
 
-		public static void SetUpDownDisabledFillColor(Guna.UI2.WinForms.Suite.NumericUpDownState state, Color value) => state.FillColor = value;
+		public static void SetUpDownDisabledFillColor(Guna.UI2.WinForms.Suite.NumericUpDownState b, Color c) => b.FillColor = c;
 
-		public static void SetUpDownDisabledForeColor(Guna.UI2.WinForms.Suite.NumericUpDownState state, Color value) => state.ForeColor = value;
+		public static void SetUpDownDisabledForeColor(Guna.UI2.WinForms.Suite.NumericUpDownState b, Color c) => b.ForeColor = c;
 
-		public static void SetUpDownDisabledParent(Guna.UI2.WinForms.Suite.NumericUpDownState state, Guna.UI2.WinForms.Suite.NumericUpDown value) => state.Parent = value;
+		public static void SetUpDownDisabledParent(Guna.UI2.WinForms.Suite.NumericUpDownState b, Guna.UI2.WinForms.Suite.NumericUpDown c) => b.Parent = c;
 
-		public static void SetUpDownDisabledButtonFillColor(Guna.UI2.WinForms.Suite.NumericUpDownState state, Color value) => state.UpDownButtonFillColor = value;
+		public static void SetUpDownDisabledButtonFillColor(Guna.UI2.WinForms.Suite.NumericUpDownState b, Color c) => b.UpDownButtonFillColor = c;
 
-		public static void SetUpDownDisabledButtonForeColor(Guna.UI2.WinForms.Suite.NumericUpDownState state, Color value) => state.UpDownButtonForeColor = value;
+		public static void SetUpDownDisabledButtonForeColor(Guna.UI2.WinForms.Suite.NumericUpDownState b, Color c) => b.UpDownButtonForeColor = c;
 
-		public static void SetUpDownFillColor(Guna2NumericUpDown upDown, Color value) => upDown.FillColor = value;
+		public static void SetUpDownFillColor(Guna2NumericUpDown b, Color c) => b.FillColor = c;
 
-		public static Guna.UI2.WinForms.Suite.NumericUpDownState GetUpDownFocusedState(Guna2NumericUpDown upDown) => upDown.FocusedState;
+		public static Guna.UI2.WinForms.Suite.NumericUpDownState GetUpDownFocusedState(Guna2NumericUpDown b) => b.FocusedState;
 
-		public static Font NewUpDownFont(string familyName, float emSize) => new Font(familyName, emSize);
+		public static Font NewUpDownFont(string b, float c) => new Font(b, c);
 
-		public static void SetUpDownFont(Guna.UI2.WinForms.Suite.NumericUpDown upDown, Font value) => upDown.Font = value;
+		public static void SetUpDownFont(Guna.UI2.WinForms.Suite.NumericUpDown b, Font c) => b.Font = c;
 
-		public static void SetUpDownForeColor(Guna.UI2.WinForms.Suite.NumericUpDown upDown, Color value) => upDown.ForeColor = value;
+		public static void SetUpDownForeColor(Guna.UI2.WinForms.Suite.NumericUpDown b, Color c) => b.ForeColor = c;
 
-		public static object NewUpDownLocation(int x, int y) => new Point(x, y);
+		public static object NewUpDownLocation(int b, int c) => new Point(b, c);
 
-		public static void SetUpDownLocation(Control control, Point value) => control.Location = value;
+		public static void SetUpDownLocation(Control b, Point c) => b.Location = c;
 
-		public static object NewDecimal(int[] bits) => new decimal(bits);
+		public static object NewDecimal(int[] b) => new decimal(b);
 
-		public static void SetUpDownMaximum(Guna.UI2.WinForms.Suite.NumericUpDown upDown, decimal value) => upDown.Maximum = value;
+		public static void SetUpDownMaximum(Guna.UI2.WinForms.Suite.NumericUpDown b, decimal c) => b.Maximum = c;
 
-		public static void SetUpDownMinimum(Guna.UI2.WinForms.Suite.NumericUpDown upDown, decimal value) => upDown.Minimum = value;
+		public static void SetUpDownMinimum(Guna.UI2.WinForms.Suite.NumericUpDown b, decimal c) => b.Minimum = c;
 
-		public static void SetUpDownName(Control control, string value) => control.Name = value;
+		public static void SetUpDownName(Control b, string c) => b.Name = c;
 
-		public static Guna.UI2.WinForms.Suite.ShadowDecoration GetUpDownShadow(Guna2NumericUpDown upDown) => upDown.ShadowDecoration;
+		public static Guna.UI2.WinForms.Suite.ShadowDecoration GetUpDownShadow(Guna2NumericUpDown b) => b.ShadowDecoration;
 
-		public static void SetUpDownShadowParent(Guna.UI2.WinForms.Suite.ShadowDecoration shadow, Control value) => shadow.Parent = value;
+		public static void SetUpDownShadowParent(Guna.UI2.WinForms.Suite.ShadowDecoration b, Control c) => b.Parent = c;
 
-		public static object NewUpDownSize(int width, int height) => new Size(width, height);
+		public static object NewUpDownSize(int b, int c) => new Size(b, c);
 
-		public static void SetUpDownSize(Control control, Size value) => control.Size = value;
+		public static void SetUpDownSize(Control b, Size c) => b.Size = c;
 
-		public static void SetUpDownTabIndex(Control control, int value) => control.TabIndex = value;
+		public static void SetUpDownTabIndex(Control b, int c) => b.TabIndex = c;
 
-		public static void SetUpDownButtonFillColor(Guna2NumericUpDown upDown, Color value) => upDown.UpDownButtonFillColor = value;
+		public static void SetUpDownButtonFillColor(Guna2NumericUpDown b, Color c) => b.UpDownButtonFillColor = c;
 
-		public static void SetUpDownInitialValue(Guna.UI2.WinForms.Suite.NumericUpDown upDown, decimal value) => upDown.Value = value;
+		public static void SetUpDownInitialValue(Guna.UI2.WinForms.Suite.NumericUpDown b, decimal c) => b.Value = c;
 
-		public static Label GetLabel4(Keys keys) => keys.label4;
+		public static Label GetLabel4(Keys b) => b.label4;
 
-		public static Label GetLabel5(Keys keys) => keys.label5;
+		public static Label GetLabel5(Keys b) => b.label5;
 
-		public static Guna2TextBox GetTextBoxForInit(Keys keys) => keys.guna2TextBox1;
+		public static Guna2TextBox GetTextBoxForInit(Keys b) => b.guna2TextBox1;
 
-		public static void SetTextBoxAnchor(Control control, AnchorStyles value) => control.Anchor = value;
+		public static void SetTextBoxAnchor(Control b, AnchorStyles c) => b.Anchor = c;
 
-		public static Color NewTextBoxBorderColor(int red, int green, int blue) => Color.FromArgb(red, green, blue);
+		public static Color NewTextBoxBorderColor(int b, int c, int d) => Color.FromArgb(b, c, d);
 
-		public static void SetTextBoxBorderColor(Guna2TextBox textBox, Color value) => textBox.BorderColor = value;
+		public static void SetTextBoxBorderColor(Guna2TextBox b, Color c) => b.BorderColor = c;
 
 		public static Cursor GetTextBoxCursor() => Cursors.IBeam;
 
-		public static void SetTextBoxCursor(Control control, Cursor value) => control.Cursor = value;
+		public static void SetTextBoxCursor(Control b, Cursor c) => b.Cursor = c;
 
-		public static void SetTextBoxDefaultText(Guna.UI2.WinForms.Suite.TextBox textBox, string value) => textBox.DefaultText = value;
+		public static void SetTextBoxDefaultText(Guna.UI2.WinForms.Suite.TextBox b, string c) => b.DefaultText = c;
 
-		public static Guna.UI2.WinForms.Suite.TextBoxState GetTextBoxDisabledState(Guna2TextBox textBox) => textBox.DisabledState;
+		public static Guna.UI2.WinForms.Suite.TextBoxState GetTextBoxDisabledState(Guna2TextBox b) => b.DisabledState;
 
-		public static Color NewTextBoxDisabledColor(int red, int green, int blue) => Color.FromArgb(red, green, blue);
+		public static Color NewTextBoxDisabledColor(int b, int c, int d) => Color.FromArgb(b, c, d);
 
-		public static void SetTextBoxDisabledBorderColor(Guna.UI2.WinForms.Suite.TextBoxState state, Color value) => state.BorderColor = value;
+		public static void SetTextBoxDisabledBorderColor(Guna.UI2.WinForms.Suite.TextBoxState b, Color c) => b.BorderColor = c;
 
-		public static void SetTextBoxDisabledFillColor(Guna.UI2.WinForms.Suite.TextBoxState state, Color value) => state.FillColor = value;
+		public static void SetTextBoxDisabledFillColor(Guna.UI2.WinForms.Suite.TextBoxState b, Color c) => b.FillColor = c;
 
-		public static void SetTextBoxDisabledForeColor(Guna.UI2.WinForms.Suite.TextBoxState state, Color value) => state.ForeColor = value;
+		public static void SetTextBoxDisabledForeColor(Guna.UI2.WinForms.Suite.TextBoxState b, Color c) => b.ForeColor = c;
 
-		public static void SetTextBoxDisabledParent(Guna.UI2.WinForms.Suite.TextBoxState state, Guna.UI2.WinForms.Suite.TextBox value) => state.Parent = value;
+		public static void SetTextBoxDisabledParent(Guna.UI2.WinForms.Suite.TextBoxState b, Guna.UI2.WinForms.Suite.TextBox c) => b.Parent = c;
 
-		public static void SetTextBoxDisabledPlaceholderColor(Guna.UI2.WinForms.Suite.TextBoxState state, Color value) => state.PlaceholderForeColor = value;
+		public static void SetTextBoxDisabledPlaceholderColor(Guna.UI2.WinForms.Suite.TextBoxState b, Color c) => b.PlaceholderForeColor = c;
 
-		public static void SetTextBoxFillColor(Guna2TextBox textBox, Color value) => textBox.FillColor = value;
+		public static void SetTextBoxFillColor(Guna2TextBox b, Color c) => b.FillColor = c;
 
-		public static Guna.UI2.WinForms.Suite.TextBoxState GetTextBoxFocusedState(Guna2TextBox textBox) => textBox.FocusedState;
+		public static Guna.UI2.WinForms.Suite.TextBoxState GetTextBoxFocusedState(Guna2TextBox b) => b.FocusedState;
 
-		public static Font NewTextBoxFont(string familyName, float emSize) => new Font(familyName, emSize);
+		public static Font NewTextBoxFont(string b, float c) => new Font(b, c);
 
-		public static void SetTextBoxFont(Guna.UI2.WinForms.Suite.TextBox textBox, Font value) => textBox.Font = value;
+		public static void SetTextBoxFont(Guna.UI2.WinForms.Suite.TextBox b, Font c) => b.Font = c;
 
-		public static void SetTextBoxForeColor(Guna.UI2.WinForms.Suite.TextBox textBox, Color value) => textBox.ForeColor = value;
+		public static void SetTextBoxForeColor(Guna.UI2.WinForms.Suite.TextBox b, Color c) => b.ForeColor = c;
 
-		public static Guna.UI2.WinForms.Suite.TextBoxState GetTextBoxHoverState(Guna2TextBox textBox) => textBox.HoverState;
+		public static Guna.UI2.WinForms.Suite.TextBoxState GetTextBoxHoverState(Guna2TextBox b) => b.HoverState;
 
-		public static object NewTextBoxLocation(int x, int y) => new Point(x, y);
+		public static object NewTextBoxLocation(int b, int c) => new Point(b, c);
 
-		public static void SetTextBoxLocation(Control control, Point value) => control.Location = value;
+		public static void SetTextBoxLocation(Control b, Point c) => b.Location = c;
 
-		public static void SetTextBoxName(Control control, string value) => control.Name = value;
+		public static void SetTextBoxName(Control b, string c) => b.Name = c;
 
-		public static void SetTextBoxPasswordChar(Guna.UI2.WinForms.Suite.TextBox textBox, char value) => textBox.PasswordChar = value;
+		public static void SetTextBoxPasswordChar(Guna.UI2.WinForms.Suite.TextBox b, char c) => b.PasswordChar = c;
 
-		public static void SetTextBoxPlaceholder(Guna2TextBox textBox, string value) => textBox.PlaceholderText = value;
+		public static void SetTextBoxPlaceholder(Guna2TextBox b, string c) => b.PlaceholderText = c;
 
-		public static void SetTextBoxSelectedText(Guna.UI2.WinForms.Suite.TextBox textBox, string value) => textBox.SelectedText = value;
+		public static void SetTextBoxSelectedText(Guna.UI2.WinForms.Suite.TextBox b, string c) => b.SelectedText = c;
 
-		public static void SetTextBoxSelectionStart(Guna.UI2.WinForms.Suite.TextBox textBox, int value) => textBox.SelectionStart = value;
+		public static void SetTextBoxSelectionStart(Guna.UI2.WinForms.Suite.TextBox b, int c) => b.SelectionStart = c;
 
-		public static Guna.UI2.WinForms.Suite.ShadowDecoration GetTextBoxShadow(Guna2TextBox textBox) => textBox.ShadowDecoration;
+		public static Guna.UI2.WinForms.Suite.ShadowDecoration GetTextBoxShadow(Guna2TextBox b) => b.ShadowDecoration;
 
-		public static void SetTextBoxShadowParent(Guna.UI2.WinForms.Suite.ShadowDecoration shadow, Control value) => shadow.Parent = value;
+		public static void SetTextBoxShadowParent(Guna.UI2.WinForms.Suite.ShadowDecoration b, Control c) => b.Parent = c;
 
-		public static object NewTextBoxSize(int width, int height) => new Size(width, height);
+		public static object NewTextBoxSize(int b, int c) => new Size(b, c);
 
-		public static void SetTextBoxSize(Control control, Size value) => control.Size = value;
+		public static void SetTextBoxSize(Control b, Size c) => b.Size = c;
 
-		public static void SetTextBoxTabIndex(Control control, int value) => control.TabIndex = value;
+		public static void SetTextBoxTabIndex(Control b, int c) => b.TabIndex = c;
 
-		public static Label GetLabel6(Keys keys) => keys.label6;
+		public static Label GetLabel6(Keys b) => b.label6;
 
-		public static Label GetLabel7(Keys keys) => keys.label7;
+		public static Label GetLabel7(Keys b) => b.label7;
 
-		public static Guna2Separator GetSeparator(Keys keys) => keys.guna2Separator1;
+		public static Guna2Separator GetSeparator(Keys b) => b.guna2Separator1;
 
-		public static void SetSeparatorAnchor(Control control, AnchorStyles value) => control.Anchor = value;
+		public static void SetSeparatorAnchor(Control b, AnchorStyles c) => b.Anchor = c;
 
-		public static Color NewSeparatorColor(int red, int green, int blue) => Color.FromArgb(red, green, blue);
+		public static Color NewSeparatorColor(int b, int c, int d) => Color.FromArgb(b, c, d);
 
-		public static void SetSeparatorFillColor(Guna2Separator separator, Color value) => separator.FillColor = value;
+		public static void SetSeparatorFillColor(Guna2Separator b, Color c) => b.FillColor = c;
 
-		public static object NewSeparatorLocation(int x, int y) => new Point(x, y);
+		public static object NewSeparatorLocation(int b, int c) => new Point(b, c);
 
-		public static void SetSeparatorLocation(Control control, Point value) => control.Location = value;
+		public static void SetSeparatorLocation(Control b, Point c) => b.Location = c;
 
-		public static void SetSeparatorName(Control control, string value) => control.Name = value;
+		public static void SetSeparatorName(Control b, string c) => b.Name = c;
 
-		public static object NewSeparatorSize(int width, int height) => new Size(width, height);
+		public static object NewSeparatorSize(int b, int c) => new Size(b, c);
 
-		public static void SetSeparatorSize(Control control, Size value) => control.Size = value;
+		public static void SetSeparatorSize(Control b, Size c) => b.Size = c;
 
-		public static void SetSeparatorTabIndex(Control control, int value) => control.TabIndex = value;
+		public static void SetSeparatorTabIndex(Control b, int c) => b.TabIndex = c;
 
-		public static Label GetLabel8(Keys keys) => keys.label8;
+		public static Label GetLabel8(Keys b) => b.label8;
 
-		public static object NewScaleDimensions(float width, float height) => new SizeF(width, height);
+		public static object NewScaleDimensions(float b, float c) => new SizeF(b, c);
 
-		public static void SetAutoScaleDimensions(ContainerControl control, SizeF value) => control.AutoScaleDimensions = value;
+		public static void SetAutoScaleDimensions(ContainerControl b, SizeF c) => b.AutoScaleDimensions = c;
 
-		public static void SetAutoScaleMode(ContainerControl control, AutoScaleMode value) => control.AutoScaleMode = value;
+		public static void SetAutoScaleMode(ContainerControl b, AutoScaleMode c) => b.AutoScaleMode = c;
 
-		public static Color NewBackColor(int red, int green, int blue) => Color.FromArgb(red, green, blue);
+		public static Color NewBackColor(int b, int c, int d) => Color.FromArgb(b, c, d);
 
-		public static void SetBackColor(Control control, Color value) => control.BackColor = value;
+		public static void SetBackColor(Control b, Color c) => b.BackColor = c;
 
-		public static Control.ControlCollection GetOwnControls(Control control) => control.Controls;
+		public static Control.ControlCollection GetOwnControls(Control b) => b.Controls;
 
-		public static void AddControl1(Control.ControlCollection controls, Control control) => controls.Add(control);
+		public static void AddControl1(Control.ControlCollection b, Control c) => b.Add(c);
 
-		public static void AddControl2(Control.ControlCollection controls, Control control) => controls.Add(control);
+		public static void AddControl2(Control.ControlCollection b, Control c) => b.Add(c);
 
-		public static void AddControl3(Control.ControlCollection controls, Control control) => controls.Add(control);
+		public static void AddControl3(Control.ControlCollection b, Control c) => b.Add(c);
 
-		public static void AddControl4(Control.ControlCollection controls, Control control) => controls.Add(control);
+		public static void AddControl4(Control.ControlCollection b, Control c) => b.Add(c);
 
-		public static void AddControl5(Control.ControlCollection controls, Control control) => controls.Add(control);
+		public static void AddControl5(Control.ControlCollection b, Control c) => b.Add(c);
 
-		public static void AddControl6(Control.ControlCollection controls, Control control) => controls.Add(control);
+		public static void AddControl6(Control.ControlCollection b, Control c) => b.Add(c);
 
-		public static void AddControl7(Control.ControlCollection controls, Control control) => controls.Add(control);
+		public static void AddControl7(Control.ControlCollection b, Control c) => b.Add(c);
 
-		public static void AddControl8(Control.ControlCollection controls, Control control) => controls.Add(control);
+		public static void AddControl8(Control.ControlCollection b, Control c) => b.Add(c);
 
-		public static void SetOwnName(Control control, string value) => control.Name = value;
+		public static void SetOwnName(Control b, string c) => b.Name = c;
 
-		public static object NewOwnSize(int width, int height) => new Size(width, height);
+		public static object NewOwnSize(int b, int c) => new Size(b, c);
 
-		public static void SetOwnSize(Control control, Size value) => control.Size = value;
+		public static void SetOwnSize(Control b, Size c) => b.Size = c;
 
-		public static void AddLoadHandler(UserControl control, EventHandler handler) => control.Load += handler;
+		public static void AddLoadHandler(UserControl b, EventHandler c) => b.Load += c;
 
-		public static void ResumePanelLayout(Control control, bool performLayout) => control.ResumeLayout(performLayout);
+		public static void ResumePanelLayout(Control b, bool c) => b.ResumeLayout(c);
 
-		public static void EndInitUpDown(ISupportInitialize component) => component.EndInit();
+		public static void EndInitUpDown(ISupportInitialize b) => b.EndInit();
 
-		public static void ResumeOwnLayout(Control control, bool performLayout) => control.ResumeLayout(performLayout);
+		public static void ResumeOwnLayout(Control b, bool c) => b.ResumeLayout(c);
 
-		public static void PerformOwnLayout(Control control) => control.PerformLayout();
+		public static void PerformOwnLayout(Control b) => b.PerformLayout();
 
 		private static unsafe void InitDesignerCalls()
 		{

@@ -106,7 +106,7 @@ namespace Keyauth
             InitConstructorCalls();
         }
 
-        public static void CallInitializeComponent(Settings page) => page.InitializeComponent();
+        public static void CallInitializeComponent(Settings b) => b.InitializeComponent();
 
         private static unsafe void InitConstructorCalls()
         {
@@ -123,13 +123,13 @@ namespace Keyauth
         }
 
         // Stood for the base constructor call, which C# makes itself.
-        public static void CallBaseConstructor(UserControl control)
+        public static void CallBaseConstructor(UserControl b)
         {
         }
 
         public static frmAlert CreateAlertForm() => new();
 
-        public static void SetAlertMessage(frmAlert alert, string message, frmAlert.alertTypeEnum type) => alert.setAlert(message, type);
+        public static void SetAlertMessage(frmAlert b, string c, frmAlert.alertTypeEnum d) => b.setAlert(c, d);
 
         private static unsafe void InitAlertCalls()
         {
@@ -147,9 +147,9 @@ namespace Keyauth
 
         public static Properties.Settings EnableGetSettings() => Properties.Settings.Default;
 
-        public static void EnableSetEnabledSetting(Properties.Settings settings, string value) => settings.enabled = value;
+        public static void EnableSetEnabledSetting(Properties.Settings b, string c) => b.enabled = c;
 
-        public static void EnableSaveSettings(System.Configuration.SettingsBase settings) => settings.Save();
+        public static void EnableSaveSettings(System.Configuration.SettingsBase b) => b.Save();
 
         private static unsafe void InitEnableCalls()
         {
@@ -169,9 +169,9 @@ namespace Keyauth
 
         public static Properties.Settings DisableGetSettings() => Properties.Settings.Default;
 
-        public static void DisableSetEnabledSetting(Properties.Settings settings, string value) => settings.enabled = value;
+        public static void DisableSetEnabledSetting(Properties.Settings b, string c) => b.enabled = c;
 
-        public static void DisableSaveSettings(System.Configuration.SettingsBase settings) => settings.Save();
+        public static void DisableSaveSettings(System.Configuration.SettingsBase b) => b.Save();
 
         private static unsafe void InitDisableCalls()
         {
@@ -191,9 +191,9 @@ namespace Keyauth
 
         public static Properties.Settings HwidOnGetSettings() => Properties.Settings.Default;
 
-        public static void HwidOnSetHwidSetting(Properties.Settings settings, string value) => settings.hwid = value;
+        public static void HwidOnSetHwidSetting(Properties.Settings b, string c) => b.hwid = c;
 
-        public static void HwidOnSaveSettings(System.Configuration.SettingsBase settings) => settings.Save();
+        public static void HwidOnSaveSettings(System.Configuration.SettingsBase b) => b.Save();
 
         private static unsafe void InitHwidOnCalls()
         {
@@ -213,9 +213,9 @@ namespace Keyauth
 
         public static Properties.Settings HwidOffGetSettings() => Properties.Settings.Default;
 
-        public static void HwidOffSetHwidSetting(Properties.Settings settings, string value) => settings.hwid = value;
+        public static void HwidOffSetHwidSetting(Properties.Settings b, string c) => b.hwid = c;
 
-        public static void HwidOffSaveSettings(System.Configuration.SettingsBase settings) => settings.Save();
+        public static void HwidOffSaveSettings(System.Configuration.SettingsBase b) => b.Save();
 
         private static unsafe void InitHwidOffCalls()
         {
@@ -237,119 +237,119 @@ namespace Keyauth
 
         public static Properties.Settings SaveAllGetSettings() => Properties.Settings.Default;
 
-        public static string SaveAllGetKeySetting(Properties.Settings settings) => settings.key;
+        public static string SaveAllGetKeySetting(Properties.Settings b) => b.key;
 
-        public static string SaveAllGetEnabledSetting(Properties.Settings settings) => settings.enabled;
+        public static string SaveAllGetEnabledSetting(Properties.Settings b) => b.enabled;
 
-        public static string SaveAllGetHwidSetting(Properties.Settings settings) => settings.hwid;
+        public static string SaveAllGetHwidSetting(Properties.Settings b) => b.hwid;
 
-        public static Guna.UI2.WinForms.Guna2TextBox SaveAllGetVersionTextBox(Settings page) => page.versionTextBox;
+        public static Guna.UI2.WinForms.Guna2TextBox SaveAllGetVersionTextBox(Settings b) => b.versionTextBox;
 
-        public static string SaveAllGetTextBoxText(Guna.UI2.WinForms.Suite.TextBox textBox) => textBox.Text;
+        public static string SaveAllGetTextBoxText(Guna.UI2.WinForms.Suite.TextBox b) => b.Text;
 
-        public static Guna.UI2.WinForms.Guna2TextBox SaveAllGetDownloadLinkTextBox(Settings page) => page.downloadLinkTextBox;
+        public static Guna.UI2.WinForms.Guna2TextBox SaveAllGetDownloadLinkTextBox(Settings b) => b.downloadLinkTextBox;
 
-        public static Guna.UI2.WinForms.Guna2TextBox SaveAllGetWebhookTextBox(Settings page) => page.webhookTextBox;
+        public static Guna.UI2.WinForms.Guna2TextBox SaveAllGetWebhookTextBox(Settings b) => b.webhookTextBox;
 
-        public static Guna.UI2.WinForms.Guna2TextBox SaveAllGetResellerStoreTextBox(Settings page) => page.resellerStoreTextBox;
+        public static Guna.UI2.WinForms.Guna2TextBox SaveAllGetResellerStoreTextBox(Settings b) => b.resellerStoreTextBox;
 
-        public static Guna.UI2.WinForms.Guna2TextBox SaveAllGetAppDisabledTextBox(Settings page) => page.appDisabledTextBox;
+        public static Guna.UI2.WinForms.Guna2TextBox SaveAllGetAppDisabledTextBox(Settings b) => b.appDisabledTextBox;
 
-        public static Guna.UI2.WinForms.Guna2TextBox SaveAllGetUsernameTakenTextBox(Settings page) => page.usernameTakenTextBox;
+        public static Guna.UI2.WinForms.Guna2TextBox SaveAllGetUsernameTakenTextBox(Settings b) => b.usernameTakenTextBox;
 
-        public static Guna.UI2.WinForms.Guna2TextBox SaveAllGetKeyNotFoundTextBox(Settings page) => page.keyNotFoundTextBox;
+        public static Guna.UI2.WinForms.Guna2TextBox SaveAllGetKeyNotFoundTextBox(Settings b) => b.keyNotFoundTextBox;
 
-        public static Guna.UI2.WinForms.Guna2TextBox SaveAllGetUsedKeyTextBox(Settings page) => page.usedKeyTextBox;
+        public static Guna.UI2.WinForms.Guna2TextBox SaveAllGetUsedKeyTextBox(Settings b) => b.usedKeyTextBox;
 
-        public static Guna.UI2.WinForms.Guna2TextBox SaveAllGetNoSubFoundTextBox(Settings page) => page.noSubFoundTextBox;
+        public static Guna.UI2.WinForms.Guna2TextBox SaveAllGetNoSubFoundTextBox(Settings b) => b.noSubFoundTextBox;
 
-        public static Guna.UI2.WinForms.Guna2TextBox SaveAllGetUsernameNotFoundTextBox(Settings page) => page.usernameNotFoundTextBox;
+        public static Guna.UI2.WinForms.Guna2TextBox SaveAllGetUsernameNotFoundTextBox(Settings b) => b.usernameNotFoundTextBox;
 
-        public static Guna.UI2.WinForms.Guna2TextBox SaveAllGetWrongPasswordTextBox(Settings page) => page.wrongPasswordTextBox;
+        public static Guna.UI2.WinForms.Guna2TextBox SaveAllGetWrongPasswordTextBox(Settings b) => b.wrongPasswordTextBox;
 
-        public static Guna.UI2.WinForms.Guna2TextBox SaveAllGetHwidMismatchTextBox(Settings page) => page.hwidMismatchTextBox;
+        public static Guna.UI2.WinForms.Guna2TextBox SaveAllGetHwidMismatchTextBox(Settings b) => b.hwidMismatchTextBox;
 
-        public static Guna.UI2.WinForms.Guna2TextBox SaveAllGetNoActiveSubTextBox(Settings page) => page.noActiveSubTextBox;
+        public static Guna.UI2.WinForms.Guna2TextBox SaveAllGetNoActiveSubTextBox(Settings b) => b.noActiveSubTextBox;
 
-        public static Guna.UI2.WinForms.Guna2TextBox SaveAllGetBlacklistedTextBox(Settings page) => page.blacklistedTextBox;
+        public static Guna.UI2.WinForms.Guna2TextBox SaveAllGetBlacklistedTextBox(Settings b) => b.blacklistedTextBox;
 
-        public static Guna.UI2.WinForms.Guna2TextBox SaveAllGetPausedTextBox(Settings page) => page.pausedTextBox;
+        public static Guna.UI2.WinForms.Guna2TextBox SaveAllGetPausedTextBox(Settings b) => b.pausedTextBox;
 
-        public static Guna.UI2.WinForms.Guna2TextBox SaveAllGetKeyExpiredTextBox(Settings page) => page.keyExpiredTextBox;
+        public static Guna.UI2.WinForms.Guna2TextBox SaveAllGetKeyExpiredTextBox(Settings b) => b.keyExpiredTextBox;
 
-        public static Guna.UI2.WinForms.Guna2TextBox SaveAllGetWebSecretTextBox(Settings page) => page.webSecretTextBox;
+        public static Guna.UI2.WinForms.Guna2TextBox SaveAllGetWebSecretTextBox(Settings b) => b.webSecretTextBox;
 
-        public static Guna.UI2.WinForms.Guna2TextBox SaveAllGetDayIdTextBox(Settings page) => page.dayIdTextBox;
+        public static Guna.UI2.WinForms.Guna2TextBox SaveAllGetDayIdTextBox(Settings b) => b.dayIdTextBox;
 
-        public static Guna.UI2.WinForms.Guna2TextBox SaveAllGetWeekIdTextBox(Settings page) => page.weekIdTextBox;
+        public static Guna.UI2.WinForms.Guna2TextBox SaveAllGetWeekIdTextBox(Settings b) => b.weekIdTextBox;
 
-        public static Guna.UI2.WinForms.Guna2TextBox SaveAllGetMonthIdTextBox(Settings page) => page.monthIdTextBox;
+        public static Guna.UI2.WinForms.Guna2TextBox SaveAllGetMonthIdTextBox(Settings b) => b.monthIdTextBox;
 
-        public static Guna.UI2.WinForms.Guna2TextBox SaveAllGetLifeIdTextBox(Settings page) => page.lifeIdTextBox;
+        public static Guna.UI2.WinForms.Guna2TextBox SaveAllGetLifeIdTextBox(Settings b) => b.lifeIdTextBox;
 
-        public static string SaveAllConcatStrings(string[] parts) => string.Concat(parts);
+        public static string SaveAllConcatStrings(string[] b) => string.Concat(b);
 
-        public static void SaveAllNavigateBrowser(WebBrowser browser, string url) => browser.Navigate(url);
+        public static void SaveAllNavigateBrowser(WebBrowser b, string c) => b.Navigate(c);
 
-        public static void SaveAllShowAlert(Settings page, string message, frmAlert.alertTypeEnum type) => page.Alert(message, type);
+        public static void SaveAllShowAlert(Settings b, string c, frmAlert.alertTypeEnum d) => b.Alert(c, d);
 
         public static Properties.Settings SaveAllGetSettings2() => Properties.Settings.Default;
 
-        public static string SaveAllGetTextBoxText2(Guna.UI2.WinForms.Suite.TextBox textBox) => textBox.Text;
+        public static string SaveAllGetTextBoxText2(Guna.UI2.WinForms.Suite.TextBox b) => b.Text;
 
-        public static void SaveAllSetAppDisabledSetting(Properties.Settings settings, string value) => settings.appdisabled = value;
+        public static void SaveAllSetAppDisabledSetting(Properties.Settings b, string c) => b.appdisabled = c;
 
-        public static Guna.UI2.WinForms.Guna2RadioButton SaveAllGetEnabledRadioButton(Settings page) => page.enabledRadioButton;
+        public static Guna.UI2.WinForms.Guna2RadioButton SaveAllGetEnabledRadioButton(Settings b) => b.enabledRadioButton;
 
-        public static bool SaveAllIsChecked(RadioButton radioButton) => radioButton.Checked;
+        public static bool SaveAllIsChecked(RadioButton b) => b.Checked;
 
-        public static void SaveAllSetEnabledSetting(Properties.Settings settings, string value) => settings.enabled = value;
+        public static void SaveAllSetEnabledSetting(Properties.Settings b, string c) => b.enabled = c;
 
-        public static Guna.UI2.WinForms.Guna2RadioButton SaveAllGetHwidEnabledRadioButton(Settings page) => page.hwidEnabledRadioButton;
+        public static Guna.UI2.WinForms.Guna2RadioButton SaveAllGetHwidEnabledRadioButton(Settings b) => b.hwidEnabledRadioButton;
 
-        public static void SaveAllSetHwidSetting(Properties.Settings settings, string value) => settings.hwid = value;
+        public static void SaveAllSetHwidSetting(Properties.Settings b, string c) => b.hwid = c;
 
-        public static void SaveAllSetWebhookSetting(Properties.Settings settings, string value) => settings.webhook = value;
+        public static void SaveAllSetWebhookSetting(Properties.Settings b, string c) => b.webhook = c;
 
-        public static void SaveAllSetAppVersionSetting(Properties.Settings settings, string value) => settings.appversion = value;
+        public static void SaveAllSetAppVersionSetting(Properties.Settings b, string c) => b.appversion = c;
 
-        public static void SaveAllSetDownloadLinkSetting(Properties.Settings settings, string value) => settings.downloadlink = value;
+        public static void SaveAllSetDownloadLinkSetting(Properties.Settings b, string c) => b.downloadlink = c;
 
-        public static void SaveAllSetResellerStoreSetting(Properties.Settings settings, string value) => settings.resellerstore = value;
+        public static void SaveAllSetResellerStoreSetting(Properties.Settings b, string c) => b.resellerstore = c;
 
-        public static void SaveAllSetUsernameTakenSetting(Properties.Settings settings, string value) => settings.usernametaken = value;
+        public static void SaveAllSetUsernameTakenSetting(Properties.Settings b, string c) => b.usernametaken = c;
 
-        public static void SaveAllSetKeyNotFoundSetting(Properties.Settings settings, string value) => settings.keynotfound = value;
+        public static void SaveAllSetKeyNotFoundSetting(Properties.Settings b, string c) => b.keynotfound = c;
 
-        public static void SaveAllSetUsedKeySetting(Properties.Settings settings, string value) => settings.usedkey = value;
+        public static void SaveAllSetUsedKeySetting(Properties.Settings b, string c) => b.usedkey = c;
 
-        public static void SaveAllSetUsernameNotFoundSetting(Properties.Settings settings, string value) => settings.usernamenotfound = value;
+        public static void SaveAllSetUsernameNotFoundSetting(Properties.Settings b, string c) => b.usernamenotfound = c;
 
-        public static void SaveAllSetWrongPasswordSetting(Properties.Settings settings, string value) => settings.wrongpassword = value;
+        public static void SaveAllSetWrongPasswordSetting(Properties.Settings b, string c) => b.wrongpassword = c;
 
-        public static void SaveAllSetNoAcSubSetting(Properties.Settings settings, string value) => settings.noacsub = value;
+        public static void SaveAllSetNoAcSubSetting(Properties.Settings b, string c) => b.noacsub = c;
 
-        public static void SaveAllSetHwidNoMatchSetting(Properties.Settings settings, string value) => settings.hwidnomatch = value;
+        public static void SaveAllSetHwidNoMatchSetting(Properties.Settings b, string c) => b.hwidnomatch = c;
 
-        public static void SaveAllSetNoSubFoundSetting(Properties.Settings settings, string value) => settings.nosubfound = value;
+        public static void SaveAllSetNoSubFoundSetting(Properties.Settings b, string c) => b.nosubfound = c;
 
-        public static void SaveAllSetBlacklistedSetting(Properties.Settings settings, string value) => settings.blacklisted = value;
+        public static void SaveAllSetBlacklistedSetting(Properties.Settings b, string c) => b.blacklisted = c;
 
-        public static void SaveAllSetPausedSetting(Properties.Settings settings, string value) => settings.paused = value;
+        public static void SaveAllSetPausedSetting(Properties.Settings b, string c) => b.paused = c;
 
-        public static void SaveAllSetKeyExpiredSetting(Properties.Settings settings, string value) => settings.keyexpired = value;
+        public static void SaveAllSetKeyExpiredSetting(Properties.Settings b, string c) => b.keyexpired = c;
 
-        public static void SaveAllSetWebSecretSetting(Properties.Settings settings, string value) => settings.websecret = value;
+        public static void SaveAllSetWebSecretSetting(Properties.Settings b, string c) => b.websecret = c;
 
-        public static void SaveAllSetDayIdSetting(Properties.Settings settings, string value) => settings.dayid = value;
+        public static void SaveAllSetDayIdSetting(Properties.Settings b, string c) => b.dayid = c;
 
-        public static void SaveAllSetWeekIdSetting(Properties.Settings settings, string value) => settings.weekid = value;
+        public static void SaveAllSetWeekIdSetting(Properties.Settings b, string c) => b.weekid = c;
 
-        public static void SaveAllSetMonthIdSetting(Properties.Settings settings, string value) => settings.monthid = value;
+        public static void SaveAllSetMonthIdSetting(Properties.Settings b, string c) => b.monthid = c;
 
-        public static void SaveAllSetLifeIdSetting(Properties.Settings settings, string value) => settings.lifeid = value;
+        public static void SaveAllSetLifeIdSetting(Properties.Settings b, string c) => b.lifeid = c;
 
-        public static void SaveAllSaveSettings(System.Configuration.SettingsBase settings) => settings.Save();
+        public static void SaveAllSaveSettings(System.Configuration.SettingsBase b) => b.Save();
 
         private static unsafe void InitSaveCalls()
         {
@@ -455,29 +455,29 @@ namespace Keyauth
 
         public static Properties.Settings GenerateGetSettings() => Properties.Settings.Default;
 
-        public static string GenerateGetKeySetting(Properties.Settings settings) => settings.key;
+        public static string GenerateGetKeySetting(Properties.Settings b) => b.key;
 
-        public static Guna.UI2.WinForms.Guna2TextBox GenerateGetKeyMaskTextBox(Settings page) => page.keyMaskTextBox;
+        public static Guna.UI2.WinForms.Guna2TextBox GenerateGetKeyMaskTextBox(Settings b) => b.keyMaskTextBox;
 
-        public static string GenerateGetTextBoxText(Guna.UI2.WinForms.Suite.TextBox textBox) => textBox.Text;
+        public static string GenerateGetTextBoxText(Guna.UI2.WinForms.Suite.TextBox b) => b.Text;
 
-        public static Guna.UI2.WinForms.Guna2NumericUpDown GenerateGetKeyAmountNumericUpDown(Settings page) => page.keyAmountNumericUpDown;
+        public static Guna.UI2.WinForms.Guna2NumericUpDown GenerateGetKeyAmountNumericUpDown(Settings b) => b.keyAmountNumericUpDown;
 
-        public static decimal GenerateGetUpDownValue(Guna.UI2.WinForms.Suite.NumericUpDown upDown) => upDown.Value;
+        public static decimal GenerateGetUpDownValue(Guna.UI2.WinForms.Suite.NumericUpDown b) => b.Value;
 
-        public static string GenerateDecimalToString(ref decimal value) => value.ToString();
+        public static string GenerateDecimalToString(ref decimal b) => b.ToString();
 
-        public static string GenerateConcatStrings(string[] parts) => string.Concat(parts);
+        public static string GenerateConcatStrings(string[] b) => string.Concat(b);
 
-        public static void GenerateNavigateBrowser(WebBrowser browser, string url) => browser.Navigate(url);
+        public static void GenerateNavigateBrowser(WebBrowser b, string c) => b.Navigate(c);
 
-        public static void GenerateShowAlert(Settings page, string message, frmAlert.alertTypeEnum type) => page.Alert(message, type);
+        public static void GenerateShowAlert(Settings b, string c, frmAlert.alertTypeEnum d) => b.Alert(c, d);
 
         public static decimal GenerateGetOne() => decimal.One;
 
-        public static void GenerateSetUpDownValue(Guna.UI2.WinForms.Suite.NumericUpDown upDown, decimal value) => upDown.Value = value;
+        public static void GenerateSetUpDownValue(Guna.UI2.WinForms.Suite.NumericUpDown b, decimal c) => b.Value = c;
 
-        public static void GenerateSetTextBoxText(Guna.UI2.WinForms.Suite.TextBox textBox, string value) => textBox.Text = value;
+        public static void GenerateSetTextBoxText(Guna.UI2.WinForms.Suite.TextBox b, string c) => b.Text = c;
 
         private static unsafe void InitGenerateCalls()
         {
@@ -515,7 +515,7 @@ namespace Keyauth
 
         public static Form2 CreateMainForm() => new();
 
-        public static void ShowControl(Control control) => control.Show();
+        public static void ShowControl(Control b) => b.Show();
 
         private static unsafe void InitFormCalls()
         {
@@ -533,103 +533,103 @@ namespace Keyauth
 
         public static Keyauth.Properties.Settings ResetGetSettings() => Keyauth.Properties.Settings.Default;
 
-        public static void ResetSetAppDisabledSetting(Keyauth.Properties.Settings settings, string value) => settings.appdisabled = value;
+        public static void ResetSetAppDisabledSetting(Keyauth.Properties.Settings b, string c) => b.appdisabled = c;
 
-        public static Guna.UI2.WinForms.Guna2RadioButton ResetGetEnabledRadioButton(Settings page) => page.enabledRadioButton;
+        public static Guna.UI2.WinForms.Guna2RadioButton ResetGetEnabledRadioButton(Settings b) => b.enabledRadioButton;
 
-        public static void ResetSetRadioButtonChecked(RadioButton radioButton, bool value) => radioButton.Checked = value;
+        public static void ResetSetRadioButtonChecked(RadioButton b, bool c) => b.Checked = c;
 
-        public static void ResetSetEnabledSetting(Keyauth.Properties.Settings settings, string value) => settings.enabled = value;
+        public static void ResetSetEnabledSetting(Keyauth.Properties.Settings b, string c) => b.enabled = c;
 
-        public static Guna.UI2.WinForms.Guna2RadioButton ResetGetHwidEnabledRadioButton(Settings page) => page.hwidEnabledRadioButton;
+        public static Guna.UI2.WinForms.Guna2RadioButton ResetGetHwidEnabledRadioButton(Settings b) => b.hwidEnabledRadioButton;
 
-        public static void ResetSetHwidSetting(Keyauth.Properties.Settings settings, string value) => settings.hwid = value;
+        public static void ResetSetHwidSetting(Keyauth.Properties.Settings b, string c) => b.hwid = c;
 
-        public static Guna.UI2.WinForms.Guna2TextBox ResetGetWebhookTextBox(Settings page) => page.webhookTextBox;
+        public static Guna.UI2.WinForms.Guna2TextBox ResetGetWebhookTextBox(Settings b) => b.webhookTextBox;
 
-        public static void ResetSetWebhookSetting(Keyauth.Properties.Settings settings, string value) => settings.webhook = value;
+        public static void ResetSetWebhookSetting(Keyauth.Properties.Settings b, string c) => b.webhook = c;
 
-        public static Guna.UI2.WinForms.Guna2TextBox ResetGetVersionTextBox(Settings page) => page.versionTextBox;
+        public static Guna.UI2.WinForms.Guna2TextBox ResetGetVersionTextBox(Settings b) => b.versionTextBox;
 
-        public static void ResetSetAppVersionSetting(Keyauth.Properties.Settings settings, string value) => settings.appversion = value;
+        public static void ResetSetAppVersionSetting(Keyauth.Properties.Settings b, string c) => b.appversion = c;
 
-        public static Guna.UI2.WinForms.Guna2TextBox ResetGetDownloadLinkTextBox(Settings page) => page.downloadLinkTextBox;
+        public static Guna.UI2.WinForms.Guna2TextBox ResetGetDownloadLinkTextBox(Settings b) => b.downloadLinkTextBox;
 
-        public static void ResetSetDownloadLinkSetting(Keyauth.Properties.Settings settings, string value) => settings.downloadlink = value;
+        public static void ResetSetDownloadLinkSetting(Keyauth.Properties.Settings b, string c) => b.downloadlink = c;
 
-        public static Guna.UI2.WinForms.Guna2TextBox ResetGetResellerStoreTextBox(Settings page) => page.resellerStoreTextBox;
+        public static Guna.UI2.WinForms.Guna2TextBox ResetGetResellerStoreTextBox(Settings b) => b.resellerStoreTextBox;
 
-        public static void ResetSetResellerStoreSetting(Keyauth.Properties.Settings settings, string value) => settings.resellerstore = value;
+        public static void ResetSetResellerStoreSetting(Keyauth.Properties.Settings b, string c) => b.resellerstore = c;
 
-        public static Guna.UI2.WinForms.Guna2TextBox ResetGetUsernameTakenTextBox(Settings page) => page.usernameTakenTextBox;
+        public static Guna.UI2.WinForms.Guna2TextBox ResetGetUsernameTakenTextBox(Settings b) => b.usernameTakenTextBox;
 
-        public static void ResetSetUsernameTakenSetting(Keyauth.Properties.Settings settings, string value) => settings.usernametaken = value;
+        public static void ResetSetUsernameTakenSetting(Keyauth.Properties.Settings b, string c) => b.usernametaken = c;
 
-        public static void ResetSetUsernameNotFoundSetting(Keyauth.Properties.Settings settings, string value) => settings.usernamenotfound = value;
+        public static void ResetSetUsernameNotFoundSetting(Keyauth.Properties.Settings b, string c) => b.usernamenotfound = c;
 
-        public static Guna.UI2.WinForms.Guna2TextBox ResetGetWrongPasswordTextBox(Settings page) => page.wrongPasswordTextBox;
+        public static Guna.UI2.WinForms.Guna2TextBox ResetGetWrongPasswordTextBox(Settings b) => b.wrongPasswordTextBox;
 
-        public static void ResetSetWrongPasswordSetting(Keyauth.Properties.Settings settings, string value) => settings.wrongpassword = value;
+        public static void ResetSetWrongPasswordSetting(Keyauth.Properties.Settings b, string c) => b.wrongpassword = c;
 
-        public static Guna.UI2.WinForms.Guna2TextBox ResetGetNoActiveSubTextBox(Settings page) => page.noActiveSubTextBox;
+        public static Guna.UI2.WinForms.Guna2TextBox ResetGetNoActiveSubTextBox(Settings b) => b.noActiveSubTextBox;
 
-        public static void ResetSetNoAcSubSetting(Keyauth.Properties.Settings settings, string value) => settings.noacsub = value;
+        public static void ResetSetNoAcSubSetting(Keyauth.Properties.Settings b, string c) => b.noacsub = c;
 
-        public static Guna.UI2.WinForms.Guna2TextBox ResetGetHwidMismatchTextBox(Settings page) => page.hwidMismatchTextBox;
+        public static Guna.UI2.WinForms.Guna2TextBox ResetGetHwidMismatchTextBox(Settings b) => b.hwidMismatchTextBox;
 
-        public static void ResetSetHwidNoMatchSetting(Keyauth.Properties.Settings settings, string value) => settings.hwidnomatch = value;
+        public static void ResetSetHwidNoMatchSetting(Keyauth.Properties.Settings b, string c) => b.hwidnomatch = c;
 
-        public static Guna.UI2.WinForms.Guna2TextBox ResetGetKeyNotFoundTextBox(Settings page) => page.keyNotFoundTextBox;
+        public static Guna.UI2.WinForms.Guna2TextBox ResetGetKeyNotFoundTextBox(Settings b) => b.keyNotFoundTextBox;
 
-        public static void ResetSetKeyNotFoundSetting(Keyauth.Properties.Settings settings, string value) => settings.keynotfound = value;
+        public static void ResetSetKeyNotFoundSetting(Keyauth.Properties.Settings b, string c) => b.keynotfound = c;
 
-        public static Guna.UI2.WinForms.Guna2TextBox ResetGetUsedKeyTextBox(Settings page) => page.usedKeyTextBox;
+        public static Guna.UI2.WinForms.Guna2TextBox ResetGetUsedKeyTextBox(Settings b) => b.usedKeyTextBox;
 
-        public static void ResetSetUsedKeySetting(Keyauth.Properties.Settings settings, string value) => settings.usedkey = value;
+        public static void ResetSetUsedKeySetting(Keyauth.Properties.Settings b, string c) => b.usedkey = c;
 
-        public static Guna.UI2.WinForms.Guna2TextBox ResetGetNoSubFoundTextBox(Settings page) => page.noSubFoundTextBox;
+        public static Guna.UI2.WinForms.Guna2TextBox ResetGetNoSubFoundTextBox(Settings b) => b.noSubFoundTextBox;
 
-        public static void ResetSetNoSubFoundSetting(Keyauth.Properties.Settings settings, string value) => settings.nosubfound = value;
+        public static void ResetSetNoSubFoundSetting(Keyauth.Properties.Settings b, string c) => b.nosubfound = c;
 
-        public static Guna.UI2.WinForms.Guna2TextBox ResetGetBlacklistedTextBox(Settings page) => page.blacklistedTextBox;
+        public static Guna.UI2.WinForms.Guna2TextBox ResetGetBlacklistedTextBox(Settings b) => b.blacklistedTextBox;
 
-        public static void ResetSetBlacklistedSetting(Keyauth.Properties.Settings settings, string value) => settings.blacklisted = value;
+        public static void ResetSetBlacklistedSetting(Keyauth.Properties.Settings b, string c) => b.blacklisted = c;
 
-        public static Guna.UI2.WinForms.Guna2TextBox ResetGetPausedTextBox(Settings page) => page.pausedTextBox;
+        public static Guna.UI2.WinForms.Guna2TextBox ResetGetPausedTextBox(Settings b) => b.pausedTextBox;
 
-        public static void ResetSetPausedSetting(Keyauth.Properties.Settings settings, string value) => settings.paused = value;
+        public static void ResetSetPausedSetting(Keyauth.Properties.Settings b, string c) => b.paused = c;
 
-        public static Guna.UI2.WinForms.Guna2TextBox ResetGetKeyExpiredTextBox(Settings page) => page.keyExpiredTextBox;
+        public static Guna.UI2.WinForms.Guna2TextBox ResetGetKeyExpiredTextBox(Settings b) => b.keyExpiredTextBox;
 
-        public static void ResetSetKeyExpiredSetting(Keyauth.Properties.Settings settings, string value) => settings.keyexpired = value;
+        public static void ResetSetKeyExpiredSetting(Keyauth.Properties.Settings b, string c) => b.keyexpired = c;
 
-        public static Guna.UI2.WinForms.Guna2TextBox ResetGetWebSecretTextBox(Settings page) => page.webSecretTextBox;
+        public static Guna.UI2.WinForms.Guna2TextBox ResetGetWebSecretTextBox(Settings b) => b.webSecretTextBox;
 
-        public static void ResetSetWebSecretSetting(Keyauth.Properties.Settings settings, string value) => settings.websecret = value;
+        public static void ResetSetWebSecretSetting(Keyauth.Properties.Settings b, string c) => b.websecret = c;
 
-        public static Guna.UI2.WinForms.Guna2TextBox ResetGetDayIdTextBox(Settings page) => page.dayIdTextBox;
+        public static Guna.UI2.WinForms.Guna2TextBox ResetGetDayIdTextBox(Settings b) => b.dayIdTextBox;
 
-        public static void ResetSetDayIdSetting(Keyauth.Properties.Settings settings, string value) => settings.dayid = value;
+        public static void ResetSetDayIdSetting(Keyauth.Properties.Settings b, string c) => b.dayid = c;
 
-        public static Guna.UI2.WinForms.Guna2TextBox ResetGetWeekIdTextBox(Settings page) => page.weekIdTextBox;
+        public static Guna.UI2.WinForms.Guna2TextBox ResetGetWeekIdTextBox(Settings b) => b.weekIdTextBox;
 
-        public static void ResetSetWeekIdSetting(Keyauth.Properties.Settings settings, string value) => settings.weekid = value;
+        public static void ResetSetWeekIdSetting(Keyauth.Properties.Settings b, string c) => b.weekid = c;
 
-        public static Guna.UI2.WinForms.Guna2TextBox ResetGetMonthIdTextBox(Settings page) => page.monthIdTextBox;
+        public static Guna.UI2.WinForms.Guna2TextBox ResetGetMonthIdTextBox(Settings b) => b.monthIdTextBox;
 
-        public static void ResetSetMonthIdSetting(Keyauth.Properties.Settings settings, string value) => settings.monthid = value;
+        public static void ResetSetMonthIdSetting(Keyauth.Properties.Settings b, string c) => b.monthid = c;
 
-        public static Guna.UI2.WinForms.Guna2TextBox ResetGetLifeIdTextBox(Settings page) => page.lifeIdTextBox;
+        public static Guna.UI2.WinForms.Guna2TextBox ResetGetLifeIdTextBox(Settings b) => b.lifeIdTextBox;
 
-        public static void ResetSetLifeIdSetting(Keyauth.Properties.Settings settings, string value) => settings.lifeid = value;
+        public static void ResetSetLifeIdSetting(Keyauth.Properties.Settings b, string c) => b.lifeid = c;
 
-        public static void ResetSaveSettings(System.Configuration.SettingsBase settings) => settings.Save();
+        public static void ResetSaveSettings(System.Configuration.SettingsBase b) => b.Save();
 
-        public static void ResetShowAlert(Settings page, string message, frmAlert.alertTypeEnum type) => page.Alert(message, type);
+        public static void ResetShowAlert(Settings b, string c, frmAlert.alertTypeEnum d) => b.Alert(c, d);
 
-        public static Guna.UI2.WinForms.Guna2TextBox ResetGetAppDisabledTextBox(Settings page) => page.appDisabledTextBox;
+        public static Guna.UI2.WinForms.Guna2TextBox ResetGetAppDisabledTextBox(Settings b) => b.appDisabledTextBox;
 
-        public static void ResetSetTextBoxText(Guna.UI2.WinForms.Suite.TextBox textBox, string value) => textBox.Text = value;
+        public static void ResetSetTextBoxText(Guna.UI2.WinForms.Suite.TextBox b, string c) => b.Text = c;
 
         private static unsafe void InitResetCalls()
         {
@@ -741,111 +741,111 @@ namespace Keyauth
             ((delegate*<Settings, string, frmAlert.alertTypeEnum, void>)resetCalls[49])(this, "Settings reset to defaults", frmAlert.alertTypeEnum.Info);
         }
 
-        public static Guna.UI2.WinForms.Guna2TextBox LoadGetAppDisabledTextBox(Settings page) => page.appDisabledTextBox;
+        public static Guna.UI2.WinForms.Guna2TextBox LoadGetAppDisabledTextBox(Settings b) => b.appDisabledTextBox;
 
         public static Keyauth.Properties.Settings LoadGetSettings() => Keyauth.Properties.Settings.Default;
 
-        public static string LoadGetAppDisabledSetting(Keyauth.Properties.Settings settings) => settings.appdisabled;
+        public static string LoadGetAppDisabledSetting(Keyauth.Properties.Settings b) => b.appdisabled;
 
-        public static void LoadSetTextBoxText(Guna.UI2.WinForms.Suite.TextBox textBox, string value) => textBox.Text = value;
+        public static void LoadSetTextBoxText(Guna.UI2.WinForms.Suite.TextBox b, string c) => b.Text = c;
 
         public static Keyauth.Properties.Settings LoadGetSettings2() => Keyauth.Properties.Settings.Default;
 
-        public static string LoadGetEnabledSetting(Keyauth.Properties.Settings settings) => settings.enabled;
+        public static string LoadGetEnabledSetting(Keyauth.Properties.Settings b) => b.enabled;
 
-        public static bool LoadStringEquals(string text, string other) => text == other;
+        public static bool LoadStringEquals(string b, string c) => b == c;
 
-        public static Guna.UI2.WinForms.Guna2RadioButton LoadGetEnabledRadioButton(Settings page) => page.enabledRadioButton;
+        public static Guna.UI2.WinForms.Guna2RadioButton LoadGetEnabledRadioButton(Settings b) => b.enabledRadioButton;
 
-        public static void LoadSetRadioButtonChecked(RadioButton radioButton, bool value) => radioButton.Checked = value;
+        public static void LoadSetRadioButtonChecked(RadioButton b, bool c) => b.Checked = c;
 
-        public static Guna.UI2.WinForms.Guna2RadioButton LoadGetDisabledRadioButton(Settings page) => page.disabledRadioButton;
+        public static Guna.UI2.WinForms.Guna2RadioButton LoadGetDisabledRadioButton(Settings b) => b.disabledRadioButton;
 
-        public static string LoadGetHwidSetting(Keyauth.Properties.Settings settings) => settings.hwid;
+        public static string LoadGetHwidSetting(Keyauth.Properties.Settings b) => b.hwid;
 
-        public static Guna.UI2.WinForms.Guna2RadioButton LoadGetHwidEnabledRadioButton(Settings page) => page.hwidEnabledRadioButton;
+        public static Guna.UI2.WinForms.Guna2RadioButton LoadGetHwidEnabledRadioButton(Settings b) => b.hwidEnabledRadioButton;
 
-        public static Guna.UI2.WinForms.Guna2RadioButton LoadGetHwidDisabledRadioButton(Settings page) => page.hwidDisabledRadioButton;
+        public static Guna.UI2.WinForms.Guna2RadioButton LoadGetHwidDisabledRadioButton(Settings b) => b.hwidDisabledRadioButton;
 
-        public static Guna.UI2.WinForms.Guna2TextBox LoadGetWebhookTextBox(Settings page) => page.webhookTextBox;
+        public static Guna.UI2.WinForms.Guna2TextBox LoadGetWebhookTextBox(Settings b) => b.webhookTextBox;
 
-        public static string LoadGetWebhookSetting(Keyauth.Properties.Settings settings) => settings.webhook;
+        public static string LoadGetWebhookSetting(Keyauth.Properties.Settings b) => b.webhook;
 
-        public static Guna.UI2.WinForms.Guna2TextBox LoadGetVersionTextBox(Settings page) => page.versionTextBox;
+        public static Guna.UI2.WinForms.Guna2TextBox LoadGetVersionTextBox(Settings b) => b.versionTextBox;
 
-        public static string LoadGetAppVersionSetting(Keyauth.Properties.Settings settings) => settings.appversion;
+        public static string LoadGetAppVersionSetting(Keyauth.Properties.Settings b) => b.appversion;
 
-        public static Guna.UI2.WinForms.Guna2TextBox LoadGetDownloadLinkTextBox(Settings page) => page.downloadLinkTextBox;
+        public static Guna.UI2.WinForms.Guna2TextBox LoadGetDownloadLinkTextBox(Settings b) => b.downloadLinkTextBox;
 
-        public static string LoadGetDownloadLinkSetting(Keyauth.Properties.Settings settings) => settings.downloadlink;
+        public static string LoadGetDownloadLinkSetting(Keyauth.Properties.Settings b) => b.downloadlink;
 
-        public static Guna.UI2.WinForms.Guna2TextBox LoadGetResellerStoreTextBox(Settings page) => page.resellerStoreTextBox;
+        public static Guna.UI2.WinForms.Guna2TextBox LoadGetResellerStoreTextBox(Settings b) => b.resellerStoreTextBox;
 
-        public static string LoadGetResellerStoreSetting(Keyauth.Properties.Settings settings) => settings.resellerstore;
+        public static string LoadGetResellerStoreSetting(Keyauth.Properties.Settings b) => b.resellerstore;
 
-        public static Guna.UI2.WinForms.Guna2TextBox LoadGetUsernameTakenTextBox(Settings page) => page.usernameTakenTextBox;
+        public static Guna.UI2.WinForms.Guna2TextBox LoadGetUsernameTakenTextBox(Settings b) => b.usernameTakenTextBox;
 
-        public static string LoadGetUsernameTakenSetting(Keyauth.Properties.Settings settings) => settings.usernametaken;
+        public static string LoadGetUsernameTakenSetting(Keyauth.Properties.Settings b) => b.usernametaken;
 
-        public static Guna.UI2.WinForms.Guna2TextBox LoadGetKeyNotFoundTextBox(Settings page) => page.keyNotFoundTextBox;
+        public static Guna.UI2.WinForms.Guna2TextBox LoadGetKeyNotFoundTextBox(Settings b) => b.keyNotFoundTextBox;
 
-        public static string LoadGetKeyNotFoundSetting(Keyauth.Properties.Settings settings) => settings.keynotfound;
+        public static string LoadGetKeyNotFoundSetting(Keyauth.Properties.Settings b) => b.keynotfound;
 
-        public static Guna.UI2.WinForms.Guna2TextBox LoadGetUsedKeyTextBox(Settings page) => page.usedKeyTextBox;
+        public static Guna.UI2.WinForms.Guna2TextBox LoadGetUsedKeyTextBox(Settings b) => b.usedKeyTextBox;
 
-        public static string LoadGetUsedKeySetting(Keyauth.Properties.Settings settings) => settings.usedkey;
+        public static string LoadGetUsedKeySetting(Keyauth.Properties.Settings b) => b.usedkey;
 
-        public static Guna.UI2.WinForms.Guna2TextBox LoadGetNoSubFoundTextBox(Settings page) => page.noSubFoundTextBox;
+        public static Guna.UI2.WinForms.Guna2TextBox LoadGetNoSubFoundTextBox(Settings b) => b.noSubFoundTextBox;
 
-        public static string LoadGetNoSubFoundSetting(Keyauth.Properties.Settings settings) => settings.nosubfound;
+        public static string LoadGetNoSubFoundSetting(Keyauth.Properties.Settings b) => b.nosubfound;
 
-        public static Guna.UI2.WinForms.Guna2TextBox LoadGetBlacklistedTextBox(Settings page) => page.blacklistedTextBox;
+        public static Guna.UI2.WinForms.Guna2TextBox LoadGetBlacklistedTextBox(Settings b) => b.blacklistedTextBox;
 
-        public static string LoadGetBlacklistedSetting(Keyauth.Properties.Settings settings) => settings.blacklisted;
+        public static string LoadGetBlacklistedSetting(Keyauth.Properties.Settings b) => b.blacklisted;
 
-        public static Guna.UI2.WinForms.Guna2TextBox LoadGetPausedTextBox(Settings page) => page.pausedTextBox;
+        public static Guna.UI2.WinForms.Guna2TextBox LoadGetPausedTextBox(Settings b) => b.pausedTextBox;
 
-        public static string LoadGetPausedSetting(Keyauth.Properties.Settings settings) => settings.paused;
+        public static string LoadGetPausedSetting(Keyauth.Properties.Settings b) => b.paused;
 
-        public static Guna.UI2.WinForms.Guna2TextBox LoadGetKeyExpiredTextBox(Settings page) => page.keyExpiredTextBox;
+        public static Guna.UI2.WinForms.Guna2TextBox LoadGetKeyExpiredTextBox(Settings b) => b.keyExpiredTextBox;
 
-        public static string LoadGetKeyExpiredSetting(Keyauth.Properties.Settings settings) => settings.keyexpired;
+        public static string LoadGetKeyExpiredSetting(Keyauth.Properties.Settings b) => b.keyexpired;
 
-        public static Guna.UI2.WinForms.Guna2TextBox LoadGetWebSecretTextBox(Settings page) => page.webSecretTextBox;
+        public static Guna.UI2.WinForms.Guna2TextBox LoadGetWebSecretTextBox(Settings b) => b.webSecretTextBox;
 
-        public static string LoadGetWebSecretSetting(Keyauth.Properties.Settings settings) => settings.websecret;
+        public static string LoadGetWebSecretSetting(Keyauth.Properties.Settings b) => b.websecret;
 
-        public static Guna.UI2.WinForms.Guna2TextBox LoadGetDayIdTextBox(Settings page) => page.dayIdTextBox;
+        public static Guna.UI2.WinForms.Guna2TextBox LoadGetDayIdTextBox(Settings b) => b.dayIdTextBox;
 
-        public static string LoadGetDayIdSetting(Keyauth.Properties.Settings settings) => settings.dayid;
+        public static string LoadGetDayIdSetting(Keyauth.Properties.Settings b) => b.dayid;
 
-        public static Guna.UI2.WinForms.Guna2TextBox LoadGetWeekIdTextBox(Settings page) => page.weekIdTextBox;
+        public static Guna.UI2.WinForms.Guna2TextBox LoadGetWeekIdTextBox(Settings b) => b.weekIdTextBox;
 
-        public static string LoadGetWeekIdSetting(Keyauth.Properties.Settings settings) => settings.weekid;
+        public static string LoadGetWeekIdSetting(Keyauth.Properties.Settings b) => b.weekid;
 
-        public static Guna.UI2.WinForms.Guna2TextBox LoadGetMonthIdTextBox(Settings page) => page.monthIdTextBox;
+        public static Guna.UI2.WinForms.Guna2TextBox LoadGetMonthIdTextBox(Settings b) => b.monthIdTextBox;
 
-        public static string LoadGetMonthIdSetting(Keyauth.Properties.Settings settings) => settings.monthid;
+        public static string LoadGetMonthIdSetting(Keyauth.Properties.Settings b) => b.monthid;
 
-        public static Guna.UI2.WinForms.Guna2TextBox LoadGetLifeIdTextBox(Settings page) => page.lifeIdTextBox;
+        public static Guna.UI2.WinForms.Guna2TextBox LoadGetLifeIdTextBox(Settings b) => b.lifeIdTextBox;
 
-        public static string LoadGetLifeIdSetting(Keyauth.Properties.Settings settings) => settings.lifeid;
+        public static string LoadGetLifeIdSetting(Keyauth.Properties.Settings b) => b.lifeid;
 
-        public static Guna.UI2.WinForms.Guna2TextBox LoadGetUsernameNotFoundTextBox(Settings page) => page.usernameNotFoundTextBox;
+        public static Guna.UI2.WinForms.Guna2TextBox LoadGetUsernameNotFoundTextBox(Settings b) => b.usernameNotFoundTextBox;
 
-        public static string LoadGetUsernameNotFoundSetting(Keyauth.Properties.Settings settings) => settings.usernamenotfound;
+        public static string LoadGetUsernameNotFoundSetting(Keyauth.Properties.Settings b) => b.usernamenotfound;
 
-        public static Guna.UI2.WinForms.Guna2TextBox LoadGetWrongPasswordTextBox(Settings page) => page.wrongPasswordTextBox;
+        public static Guna.UI2.WinForms.Guna2TextBox LoadGetWrongPasswordTextBox(Settings b) => b.wrongPasswordTextBox;
 
-        public static string LoadGetWrongPasswordSetting(Keyauth.Properties.Settings settings) => settings.wrongpassword;
+        public static string LoadGetWrongPasswordSetting(Keyauth.Properties.Settings b) => b.wrongpassword;
 
-        public static Guna.UI2.WinForms.Guna2TextBox LoadGetNoActiveSubTextBox(Settings page) => page.noActiveSubTextBox;
+        public static Guna.UI2.WinForms.Guna2TextBox LoadGetNoActiveSubTextBox(Settings b) => b.noActiveSubTextBox;
 
-        public static string LoadGetNoAcSubSetting(Keyauth.Properties.Settings settings) => settings.noacsub;
+        public static string LoadGetNoAcSubSetting(Keyauth.Properties.Settings b) => b.noacsub;
 
-        public static Guna.UI2.WinForms.Guna2TextBox LoadGetHwidMismatchTextBox(Settings page) => page.hwidMismatchTextBox;
+        public static Guna.UI2.WinForms.Guna2TextBox LoadGetHwidMismatchTextBox(Settings b) => b.hwidMismatchTextBox;
 
-        public static string LoadGetHwidNoMatchSetting(Keyauth.Properties.Settings settings) => settings.hwidnomatch;
+        public static string LoadGetHwidNoMatchSetting(Keyauth.Properties.Settings b) => b.hwidnomatch;
 
         private static unsafe void InitLoadCalls()
         {
@@ -949,11 +949,11 @@ namespace Keyauth
             ((delegate*<Suite.TextBox, string, void>)loadCalls[3])(((delegate*<Settings, Guna2TextBox>)loadCalls[51])(this), ((delegate*<Keyauth.Properties.Settings, string>)loadCalls[52])(settings));
         }
 
-        public static System.ComponentModel.IContainer GetComponents(Settings page) => page.components;
+        public static System.ComponentModel.IContainer GetComponents(Settings b) => b.components;
 
-        public static void DisposeComponents(IDisposable disposable) => disposable.Dispose();
+        public static void DisposeComponents(IDisposable b) => b.Dispose();
 
-        public static void CallDisposeBase(ContainerControl control, bool disposing) => ((Settings)control).DisposeBase(disposing);
+        public static void CallDisposeBase(ContainerControl b, bool c) => ((Settings)b).DisposeBase(c);
 
         private void DisposeBase(bool disposing) => base.Dispose(disposing);
 
@@ -992,519 +992,519 @@ namespace Keyauth
 
         public static Guna.UI2.WinForms.Guna2RadioButton NewRadioButton() => new();
 
-        public static Guna.UI2.WinForms.Guna2GroupBox GetGroupBox1(Settings page) => page.groupBox1;
+        public static Guna.UI2.WinForms.Guna2GroupBox GetGroupBox1(Settings b) => b.groupBox1;
 
-        public static void SuspendGroupBoxLayout(Control control) => control.SuspendLayout();
+        public static void SuspendGroupBoxLayout(Control b) => b.SuspendLayout();
 
-        public static Guna.UI2.WinForms.Guna2NumericUpDown GetKeyAmountNumericUpDown(Settings page) => page.keyAmountNumericUpDown;
+        public static Guna.UI2.WinForms.Guna2NumericUpDown GetKeyAmountNumericUpDown(Settings b) => b.keyAmountNumericUpDown;
 
-        public static void BeginInitUpDown(ISupportInitialize component) => component.BeginInit();
+        public static void BeginInitUpDown(ISupportInitialize b) => b.BeginInit();
 
-        public static Guna.UI2.WinForms.Guna2GroupBox GetGroupBox2(Settings page) => page.groupBox2;
+        public static Guna.UI2.WinForms.Guna2GroupBox GetGroupBox2(Settings b) => b.groupBox2;
 
-        public static Guna.UI2.WinForms.Guna2GroupBox GetGroupBox20(Settings page) => page.groupBox20;
+        public static Guna.UI2.WinForms.Guna2GroupBox GetGroupBox20(Settings b) => b.groupBox20;
 
-        public static Guna.UI2.WinForms.Guna2GroupBox GetGroupBox21(Settings page) => page.groupBox21;
+        public static Guna.UI2.WinForms.Guna2GroupBox GetGroupBox21(Settings b) => b.groupBox21;
 
-        public static Guna.UI2.WinForms.Guna2GroupBox GetGroupBox22(Settings page) => page.groupBox22;
+        public static Guna.UI2.WinForms.Guna2GroupBox GetGroupBox22(Settings b) => b.groupBox22;
 
-        public static Guna.UI2.WinForms.Guna2GroupBox GetGroupBox18(Settings page) => page.groupBox18;
+        public static Guna.UI2.WinForms.Guna2GroupBox GetGroupBox18(Settings b) => b.groupBox18;
 
-        public static Guna.UI2.WinForms.Guna2GroupBox GetGroupBox23(Settings page) => page.groupBox23;
+        public static Guna.UI2.WinForms.Guna2GroupBox GetGroupBox23(Settings b) => b.groupBox23;
 
-        public static Guna.UI2.WinForms.Guna2GroupBox GetGroupBox16(Settings page) => page.groupBox16;
+        public static Guna.UI2.WinForms.Guna2GroupBox GetGroupBox16(Settings b) => b.groupBox16;
 
-        public static Guna.UI2.WinForms.Guna2GroupBox GetGroupBox19(Settings page) => page.groupBox19;
+        public static Guna.UI2.WinForms.Guna2GroupBox GetGroupBox19(Settings b) => b.groupBox19;
 
-        public static Guna.UI2.WinForms.Guna2GroupBox GetGroupBox14(Settings page) => page.groupBox14;
+        public static Guna.UI2.WinForms.Guna2GroupBox GetGroupBox14(Settings b) => b.groupBox14;
 
-        public static Guna.UI2.WinForms.Guna2GroupBox GetGroupBox17(Settings page) => page.groupBox17;
+        public static Guna.UI2.WinForms.Guna2GroupBox GetGroupBox17(Settings b) => b.groupBox17;
 
-        public static Guna.UI2.WinForms.Guna2GroupBox GetGroupBox12(Settings page) => page.groupBox12;
+        public static Guna.UI2.WinForms.Guna2GroupBox GetGroupBox12(Settings b) => b.groupBox12;
 
-        public static Guna.UI2.WinForms.Guna2GroupBox GetGroupBox15(Settings page) => page.groupBox15;
+        public static Guna.UI2.WinForms.Guna2GroupBox GetGroupBox15(Settings b) => b.groupBox15;
 
-        public static Guna.UI2.WinForms.Guna2GroupBox GetGroupBox10(Settings page) => page.groupBox10;
+        public static Guna.UI2.WinForms.Guna2GroupBox GetGroupBox10(Settings b) => b.groupBox10;
 
-        public static Guna.UI2.WinForms.Guna2GroupBox GetGroupBox13(Settings page) => page.groupBox13;
+        public static Guna.UI2.WinForms.Guna2GroupBox GetGroupBox13(Settings b) => b.groupBox13;
 
-        public static Guna.UI2.WinForms.Guna2GroupBox GetGroupBox8(Settings page) => page.groupBox8;
+        public static Guna.UI2.WinForms.Guna2GroupBox GetGroupBox8(Settings b) => b.groupBox8;
 
-        public static Guna.UI2.WinForms.Guna2GroupBox GetGroupBox11(Settings page) => page.groupBox11;
+        public static Guna.UI2.WinForms.Guna2GroupBox GetGroupBox11(Settings b) => b.groupBox11;
 
-        public static Guna.UI2.WinForms.Guna2GroupBox GetGroupBox9(Settings page) => page.groupBox9;
+        public static Guna.UI2.WinForms.Guna2GroupBox GetGroupBox9(Settings b) => b.groupBox9;
 
-        public static Guna.UI2.WinForms.Guna2GroupBox GetGroupBox7(Settings page) => page.groupBox7;
+        public static Guna.UI2.WinForms.Guna2GroupBox GetGroupBox7(Settings b) => b.groupBox7;
 
-        public static Guna.UI2.WinForms.Guna2GroupBox GetGroupBox6(Settings page) => page.groupBox6;
+        public static Guna.UI2.WinForms.Guna2GroupBox GetGroupBox6(Settings b) => b.groupBox6;
 
-        public static Guna.UI2.WinForms.Guna2GroupBox GetGroupBox3(Settings page) => page.groupBox3;
+        public static Guna.UI2.WinForms.Guna2GroupBox GetGroupBox3(Settings b) => b.groupBox3;
 
-        public static Guna.UI2.WinForms.Guna2GroupBox GetGroupBox4(Settings page) => page.groupBox4;
+        public static Guna.UI2.WinForms.Guna2GroupBox GetGroupBox4(Settings b) => b.groupBox4;
 
-        public static Guna.UI2.WinForms.Guna2GroupBox GetGroupBox5(Settings page) => page.groupBox5;
+        public static Guna.UI2.WinForms.Guna2GroupBox GetGroupBox5(Settings b) => b.groupBox5;
 
-        public static void SuspendOwnLayout(Control control) => control.SuspendLayout();
+        public static void SuspendOwnLayout(Control b) => b.SuspendLayout();
 
-        public static Label GetLabel1(Settings page) => page.label1;
+        public static Label GetLabel1(Settings b) => b.label1;
 
-        public static void SetLabelAutoSize(Control control, bool value) => control.AutoSize = value;
+        public static void SetLabelAutoSize(Control b, bool c) => b.AutoSize = c;
 
-        public static Font NewLabelFont(string familyName, float emSize, FontStyle style, GraphicsUnit unit, byte charSet) => new(familyName, emSize, style, unit, charSet);
+        public static Font NewLabelFont(string b, float c, FontStyle d, GraphicsUnit e, byte f) => new(b, c, d, e, f);
 
-        public static void SetLabelFont(Control control, Font value) => control.Font = value;
+        public static void SetLabelFont(Control b, Font c) => b.Font = c;
 
         public static Color GetWhite() => Color.White;
 
-        public static void SetForeColor(Control control, Color value) => control.ForeColor = value;
+        public static void SetForeColor(Control b, Color c) => b.ForeColor = c;
 
-        public static object NewLabelLocation(int x, int y) => new Point(x, y);
+        public static object NewLabelLocation(int b, int c) => new Point(b, c);
 
-        public static void SetLabelLocation(Control control, Point value) => control.Location = value;
+        public static void SetLabelLocation(Control b, Point c) => b.Location = c;
 
-        public static void SetLabelName(Control control, string value) => control.Name = value;
+        public static void SetLabelName(Control b, string c) => b.Name = c;
 
-        public static object NewLabelSize(int width, int height) => new Size(width, height);
+        public static object NewLabelSize(int b, int c) => new Size(b, c);
 
-        public static void SetLabelSize(Control control, Size value) => control.Size = value;
+        public static void SetLabelSize(Control b, Size c) => b.Size = c;
 
-        public static void SetLabelTabIndex(Control control, int value) => control.TabIndex = value;
+        public static void SetLabelTabIndex(Control b, int c) => b.TabIndex = c;
 
-        public static void SetLabelText(Control control, string value) => control.Text = value;
+        public static void SetLabelText(Control b, string c) => b.Text = c;
 
-        public static Guna.UI2.WinForms.Guna2Separator GetSeparator1(Settings page) => page.separator1;
+        public static Guna.UI2.WinForms.Guna2Separator GetSeparator1(Settings b) => b.separator1;
 
-        public static void SetSeparatorAnchor(Control control, AnchorStyles value) => control.Anchor = value;
+        public static void SetSeparatorAnchor(Control b, AnchorStyles c) => b.Anchor = c;
 
-        public static Color NewSeparatorColor(int red, int green, int blue) => Color.FromArgb(red, green, blue);
+        public static Color NewSeparatorColor(int b, int c, int d) => Color.FromArgb(b, c, d);
 
-        public static void SetSeparatorFillColor(Guna.UI2.WinForms.Guna2Separator separator, Color value) => separator.FillColor= value;
+        public static void SetSeparatorFillColor(Guna.UI2.WinForms.Guna2Separator b, Color c) => b.FillColor= c;
 
-        public static object NewSeparatorLocation(int x, int y) => new Point(x, y);
+        public static object NewSeparatorLocation(int b, int c) => new Point(b, c);
 
-        public static void SetSeparatorLocation(Control control, Point value) => control.Location = value;
+        public static void SetSeparatorLocation(Control b, Point c) => b.Location = c;
 
-        public static void SetSeparatorName(Control control, string value) => control.Name = value;
+        public static void SetSeparatorName(Control b, string c) => b.Name = c;
 
-        public static object NewSeparatorSize(int width, int height) => new Size(width, height);
+        public static object NewSeparatorSize(int b, int c) => new Size(b, c);
 
-        public static void SetSeparatorSize(Control control, Size value) => control.Size = value;
+        public static void SetSeparatorSize(Control b, Size c) => b.Size = c;
 
-        public static void SetSeparatorTabIndex(Control control, int value) => control.TabIndex = value;
+        public static void SetSeparatorTabIndex(Control b, int c) => b.TabIndex = c;
 
-        public static void SetGroupBoxAnchor(Control control, AnchorStyles value) => control.Anchor = value;
+        public static void SetGroupBoxAnchor(Control b, AnchorStyles c) => b.Anchor = c;
 
-        public static Color NewGroupBoxColor(int red, int green, int blue) => Color.FromArgb(red, green, blue);
+        public static Color NewGroupBoxColor(int b, int c, int d) => Color.FromArgb(b, c, d);
 
-        public static void SetGroupBoxBorderColor(Guna.UI2.WinForms.Guna2GroupBox groupBox, Color value) => groupBox.BorderColor= value;
+        public static void SetGroupBoxBorderColor(Guna.UI2.WinForms.Guna2GroupBox b, Color c) => b.BorderColor= c;
 
-        public static Control.ControlCollection GetGroupBoxControls(Control control) => control.Controls;
+        public static Control.ControlCollection GetGroupBoxControls(Control b) => b.Controls;
 
-        public static void AddToGroupBox(Control.ControlCollection controls, Control control) => controls.Add(control);
+        public static void AddToGroupBox(Control.ControlCollection b, Control c) => b.Add(c);
 
-        public static Label GetLabel2(Settings page) => page.label2;
+        public static Label GetLabel2(Settings b) => b.label2;
 
-        public static void AddLabelToGroupBox(Control.ControlCollection controls, Control control) => controls.Add(control);
+        public static void AddLabelToGroupBox(Control.ControlCollection b, Control c) => b.Add(c);
 
-        public static Label GetLabel3(Settings page) => page.label3;
+        public static Label GetLabel3(Settings b) => b.label3;
 
-        public static Guna.UI2.WinForms.Guna2Button GetGenerateButton(Settings page) => page.generateButton;
+        public static Guna.UI2.WinForms.Guna2Button GetGenerateButton(Settings b) => b.generateButton;
 
-        public static void AddButtonToGroupBox(Control.ControlCollection controls, Control control) => controls.Add(control);
+        public static void AddButtonToGroupBox(Control.ControlCollection b, Control c) => b.Add(c);
 
-        public static Guna.UI2.WinForms.Guna2TextBox GetKeyMaskTextBox(Settings page) => page.keyMaskTextBox;
+        public static Guna.UI2.WinForms.Guna2TextBox GetKeyMaskTextBox(Settings b) => b.keyMaskTextBox;
 
-        public static void AddTextBoxToGroupBox(Control.ControlCollection controls, Control control) => controls.Add(control);
+        public static void AddTextBoxToGroupBox(Control.ControlCollection b, Control c) => b.Add(c);
 
-        public static void SetGroupBoxCustomBorderColor(Guna.UI2.WinForms.Guna2GroupBox groupBox, Color value) => groupBox.CustomBorderColor= value;
+        public static void SetGroupBoxCustomBorderColor(Guna.UI2.WinForms.Guna2GroupBox b, Color c) => b.CustomBorderColor= c;
 
-        public static void SetGroupBoxFillColor(Guna.UI2.WinForms.Guna2GroupBox groupBox, Color value) => groupBox.FillColor= value;
+        public static void SetGroupBoxFillColor(Guna.UI2.WinForms.Guna2GroupBox b, Color c) => b.FillColor= c;
 
-        public static Font NewFont(string familyName, float emSize) => new(familyName, emSize);
+        public static Font NewFont(string b, float c) => new(b, c);
 
-        public static void SetGroupBoxFont(Control control, Font value) => control.Font = value;
+        public static void SetGroupBoxFont(Control b, Font c) => b.Font = c;
 
-        public static void SetGroupBoxForeColor(Control control, Color value) => control.ForeColor = value;
+        public static void SetGroupBoxForeColor(Control b, Color c) => b.ForeColor = c;
 
-        public static object NewGroupBoxLocation(int x, int y) => new Point(x, y);
+        public static object NewGroupBoxLocation(int b, int c) => new Point(b, c);
 
-        public static void SetGroupBoxLocation(Control control, Point value) => control.Location = value;
+        public static void SetGroupBoxLocation(Control b, Point c) => b.Location = c;
 
-        public static void SetGroupBoxName(Control control, string value) => control.Name = value;
+        public static void SetGroupBoxName(Control b, string c) => b.Name = c;
 
-        public static Guna.UI2.WinForms.Suite.ShadowDecoration GetGroupBoxShadow(Guna.UI2.WinForms.Guna2GroupBox groupBox) => groupBox.ShadowDecoration;
+        public static Guna.UI2.WinForms.Suite.ShadowDecoration GetGroupBoxShadow(Guna.UI2.WinForms.Guna2GroupBox b) => b.ShadowDecoration;
 
-        public static void SetGroupBoxShadowParent(Guna.UI2.WinForms.Suite.ShadowDecoration shadow, Control value) => shadow.Parent = value;
+        public static void SetGroupBoxShadowParent(Guna.UI2.WinForms.Suite.ShadowDecoration b, Control c) => b.Parent = c;
 
-        public static object NewGroupBoxSize(int width, int height) => new Size(width, height);
+        public static object NewGroupBoxSize(int b, int c) => new Size(b, c);
 
-        public static void SetGroupBoxSize(Control control, Size value) => control.Size = value;
+        public static void SetGroupBoxSize(Control b, Size c) => b.Size = c;
 
-        public static void SetGroupBoxTabIndex(Control control, int value) => control.TabIndex = value;
+        public static void SetGroupBoxTabIndex(Control b, int c) => b.TabIndex = c;
 
-        public static void SetGroupBoxText(Control control, string value) => control.Text = value;
+        public static void SetGroupBoxText(Control b, string c) => b.Text = c;
 
-        public static void SetUpDownAnchor(Control control, AnchorStyles value) => control.Anchor = value;
+        public static void SetUpDownAnchor(Control b, AnchorStyles c) => b.Anchor = c;
 
         public static Color GetTransparent() => Color.Transparent;
 
-        public static void SetUpDownBackColor(Control control, Color value) => control.BackColor = value;
+        public static void SetUpDownBackColor(Control b, Color c) => b.BackColor = c;
 
-        public static Color NewUpDownColor(int red, int green, int blue) => Color.FromArgb(red, green, blue);
+        public static Color NewUpDownColor(int b, int c, int d) => Color.FromArgb(b, c, d);
 
-        public static void SetUpDownBorderColor(Guna.UI2.WinForms.Guna2NumericUpDown upDown, Color value) => upDown.BorderColor= value;
+        public static void SetUpDownBorderColor(Guna.UI2.WinForms.Guna2NumericUpDown b, Color c) => b.BorderColor= c;
 
         public static Cursor GetUpDownCursor() => Cursors.IBeam;
 
-        public static void SetUpDownCursor(Control control, Cursor value) => control.Cursor = value;
+        public static void SetUpDownCursor(Control b, Cursor c) => b.Cursor = c;
 
-        public static Guna.UI2.WinForms.Suite.NumericUpDownState GetUpDownDisabledState(Guna.UI2.WinForms.Guna2NumericUpDown upDown) => upDown.DisabledState;
+        public static Guna.UI2.WinForms.Suite.NumericUpDownState GetUpDownDisabledState(Guna.UI2.WinForms.Guna2NumericUpDown b) => b.DisabledState;
 
-        public static Color NewUpDownStateColor(int red, int green, int blue) => Color.FromArgb(red, green, blue);
+        public static Color NewUpDownStateColor(int b, int c, int d) => Color.FromArgb(b, c, d);
 
-        public static void SetUpDownStateBorderColor(Guna.UI2.WinForms.Suite.NumericUpDownState state, Color value) => state.BorderColor= value;
+        public static void SetUpDownStateBorderColor(Guna.UI2.WinForms.Suite.NumericUpDownState b, Color c) => b.BorderColor= c;
 
-        public static void SetUpDownStateFillColor(Guna.UI2.WinForms.Suite.NumericUpDownState state, Color value) => state.FillColor= value;
+        public static void SetUpDownStateFillColor(Guna.UI2.WinForms.Suite.NumericUpDownState b, Color c) => b.FillColor= c;
 
-        public static void SetUpDownStateForeColor(Guna.UI2.WinForms.Suite.NumericUpDownState state, Color value) => state.ForeColor= value;
+        public static void SetUpDownStateForeColor(Guna.UI2.WinForms.Suite.NumericUpDownState b, Color c) => b.ForeColor= c;
 
-        public static void SetUpDownStateParent(Guna.UI2.WinForms.Suite.NumericUpDownState state, Guna.UI2.WinForms.Suite.NumericUpDown value) => state.Parent = value;
+        public static void SetUpDownStateParent(Guna.UI2.WinForms.Suite.NumericUpDownState b, Guna.UI2.WinForms.Suite.NumericUpDown c) => b.Parent = c;
 
-        public static void SetUpDownStateUpDownButtonFillColor(Guna.UI2.WinForms.Suite.NumericUpDownState state, Color value) => state.UpDownButtonFillColor= value;
+        public static void SetUpDownStateUpDownButtonFillColor(Guna.UI2.WinForms.Suite.NumericUpDownState b, Color c) => b.UpDownButtonFillColor= c;
 
-        public static void SetUpDownStateUpDownButtonForeColor(Guna.UI2.WinForms.Suite.NumericUpDownState state, Color value) => state.UpDownButtonForeColor= value;
+        public static void SetUpDownStateUpDownButtonForeColor(Guna.UI2.WinForms.Suite.NumericUpDownState b, Color c) => b.UpDownButtonForeColor= c;
 
-        public static void SetUpDownFillColor(Guna.UI2.WinForms.Guna2NumericUpDown upDown, Color value) => upDown.FillColor= value;
+        public static void SetUpDownFillColor(Guna.UI2.WinForms.Guna2NumericUpDown b, Color c) => b.FillColor= c;
 
-        public static Guna.UI2.WinForms.Suite.NumericUpDownState GetUpDownFocusedState(Guna.UI2.WinForms.Guna2NumericUpDown upDown) => upDown.FocusedState;
+        public static Guna.UI2.WinForms.Suite.NumericUpDownState GetUpDownFocusedState(Guna.UI2.WinForms.Guna2NumericUpDown b) => b.FocusedState;
 
-        public static Font NewUpDownFont(string familyName, float emSize) => new(familyName, emSize);
+        public static Font NewUpDownFont(string b, float c) => new(b, c);
 
-        public static void SetUpDownFont(Guna.UI2.WinForms.Suite.NumericUpDown upDown, Font value) => upDown.Font = value;
+        public static void SetUpDownFont(Guna.UI2.WinForms.Suite.NumericUpDown b, Font c) => b.Font = c;
 
-        public static void SetUpDownForeColor(Guna.UI2.WinForms.Suite.NumericUpDown upDown, Color value) => upDown.ForeColor = value;
+        public static void SetUpDownForeColor(Guna.UI2.WinForms.Suite.NumericUpDown b, Color c) => b.ForeColor = c;
 
-        public static object NewUpDownLocation(int x, int y) => new Point(x, y);
+        public static object NewUpDownLocation(int b, int c) => new Point(b, c);
 
-        public static void SetUpDownLocation(Control control, Point value) => control.Location = value;
+        public static void SetUpDownLocation(Control b, Point c) => b.Location = c;
 
-        public static object NewDecimal(int[] bits) => new decimal(bits);
+        public static object NewDecimal(int[] b) => new decimal(b);
 
-        public static void SetUpDownMinimum(Guna.UI2.WinForms.Suite.NumericUpDown upDown, decimal value) => upDown.Minimum = value;
+        public static void SetUpDownMinimum(Guna.UI2.WinForms.Suite.NumericUpDown b, decimal c) => b.Minimum = c;
 
-        public static void SetUpDownName(Control control, string value) => control.Name = value;
+        public static void SetUpDownName(Control b, string c) => b.Name = c;
 
-        public static Guna.UI2.WinForms.Suite.ShadowDecoration GetUpDownShadow(Guna.UI2.WinForms.Guna2NumericUpDown upDown) => upDown.ShadowDecoration;
+        public static Guna.UI2.WinForms.Suite.ShadowDecoration GetUpDownShadow(Guna.UI2.WinForms.Guna2NumericUpDown b) => b.ShadowDecoration;
 
-        public static void SetUpDownShadowParent(Guna.UI2.WinForms.Suite.ShadowDecoration shadow, Control value) => shadow.Parent = value;
+        public static void SetUpDownShadowParent(Guna.UI2.WinForms.Suite.ShadowDecoration b, Control c) => b.Parent = c;
 
-        public static object NewUpDownSize(int width, int height) => new Size(width, height);
+        public static object NewUpDownSize(int b, int c) => new Size(b, c);
 
-        public static void SetUpDownSize(Control control, Size value) => control.Size = value;
+        public static void SetUpDownSize(Control b, Size c) => b.Size = c;
 
-        public static void SetUpDownTabIndex(Control control, int value) => control.TabIndex = value;
+        public static void SetUpDownTabIndex(Control b, int c) => b.TabIndex = c;
 
-        public static void SetUpDownUpDownButtonFillColor(Guna.UI2.WinForms.Guna2NumericUpDown upDown, Color value) => upDown.UpDownButtonFillColor= value;
+        public static void SetUpDownUpDownButtonFillColor(Guna.UI2.WinForms.Guna2NumericUpDown b, Color c) => b.UpDownButtonFillColor= c;
 
-        public static void SetUpDownValue(Guna.UI2.WinForms.Suite.NumericUpDown upDown, decimal value) => upDown.Value = value;
+        public static void SetUpDownValue(Guna.UI2.WinForms.Suite.NumericUpDown b, decimal c) => b.Value = c;
 
-        public static void SetLabelAnchor(Control control, AnchorStyles value) => control.Anchor = value;
+        public static void SetLabelAnchor(Control b, AnchorStyles c) => b.Anchor = c;
 
-        public static void SetAnchor(Control control, AnchorStyles value) => control.Anchor = value;
+        public static void SetAnchor(Control b, AnchorStyles c) => b.Anchor = c;
 
-        public static void SetButtonBorderRadius(Guna.UI2.WinForms.Guna2Button button, int value) => button.BorderRadius = value;
+        public static void SetButtonBorderRadius(Guna.UI2.WinForms.Guna2Button b, int c) => b.BorderRadius = c;
 
-        public static Guna.UI2.WinForms.Suite.ButtonState GetButtonCheckedState(Guna.UI2.WinForms.Guna2Button button) => button.CheckedState;
+        public static Guna.UI2.WinForms.Suite.ButtonState GetButtonCheckedState(Guna.UI2.WinForms.Guna2Button b) => b.CheckedState;
 
-        public static void SetButtonStateParent(Guna.UI2.WinForms.Suite.ButtonState state, Guna.UI2.WinForms.Suite.CustomButtonBase value) => state.Parent = value;
+        public static void SetButtonStateParent(Guna.UI2.WinForms.Suite.ButtonState b, Guna.UI2.WinForms.Suite.CustomButtonBase c) => b.Parent = c;
 
-        public static Guna.UI2.WinForms.Suite.ButtonImages GetButtonCustomImages(Guna.UI2.WinForms.Guna2Button button) => button.CustomImages;
+        public static Guna.UI2.WinForms.Suite.ButtonImages GetButtonCustomImages(Guna.UI2.WinForms.Guna2Button b) => b.CustomImages;
 
-        public static void SetCustomImagesParent(Guna.UI2.WinForms.Suite.ButtonImages images, Guna.UI2.WinForms.Suite.CustomButtonBase value) => images.Parent = value;
+        public static void SetCustomImagesParent(Guna.UI2.WinForms.Suite.ButtonImages b, Guna.UI2.WinForms.Suite.CustomButtonBase c) => b.Parent = c;
 
-        public static Font NewButtonFont(string familyName, float emSize) => new(familyName, emSize);
+        public static Font NewButtonFont(string b, float c) => new(b, c);
 
-        public static void SetButtonFont(Control control, Font value) => control.Font = value;
+        public static void SetButtonFont(Control b, Font c) => b.Font = c;
 
         public static Color GetButtonWhite() => Color.White;
 
-        public static void SetButtonForeColor(Control control, Color value) => control.ForeColor = value;
+        public static void SetButtonForeColor(Control b, Color c) => b.ForeColor = c;
 
-        public static Guna.UI2.WinForms.Suite.ButtonState GetButtonHoverState(Guna.UI2.WinForms.Guna2Button button) => button.HoverState;
+        public static Guna.UI2.WinForms.Suite.ButtonState GetButtonHoverState(Guna.UI2.WinForms.Guna2Button b) => b.HoverState;
 
-        public static object NewButtonLocation(int x, int y) => new Point(x, y);
+        public static object NewButtonLocation(int b, int c) => new Point(b, c);
 
-        public static void SetButtonLocation(Control control, Point value) => control.Location = value;
+        public static void SetButtonLocation(Control b, Point c) => b.Location = c;
 
-        public static void SetButtonName(Control control, string value) => control.Name = value;
+        public static void SetButtonName(Control b, string c) => b.Name = c;
 
-        public static Guna.UI2.WinForms.Suite.ShadowDecoration GetButtonShadow(Guna.UI2.WinForms.Guna2Button button) => button.ShadowDecoration;
+        public static Guna.UI2.WinForms.Suite.ShadowDecoration GetButtonShadow(Guna.UI2.WinForms.Guna2Button b) => b.ShadowDecoration;
 
-        public static void SetButtonShadowParent(Guna.UI2.WinForms.Suite.ShadowDecoration shadow, Control value) => shadow.Parent = value;
+        public static void SetButtonShadowParent(Guna.UI2.WinForms.Suite.ShadowDecoration b, Control c) => b.Parent = c;
 
-        public static object NewButtonSize(int width, int height) => new Size(width, height);
+        public static object NewButtonSize(int b, int c) => new Size(b, c);
 
-        public static void SetButtonSize(Control control, Size value) => control.Size = value;
+        public static void SetButtonSize(Control b, Size c) => b.Size = c;
 
-        public static void SetButtonTabIndex(Control control, int value) => control.TabIndex = value;
+        public static void SetButtonTabIndex(Control b, int c) => b.TabIndex = c;
 
-        public static void SetButtonText(Control control, string value) => control.Text = value;
+        public static void SetButtonText(Control b, string c) => b.Text = c;
 
-        public static EventHandler NewClickHandler(object target, nint method) => (EventHandler)Activator.CreateInstance(typeof(EventHandler), target, method);
+        public static EventHandler NewClickHandler(object b, nint c) => (EventHandler)Activator.CreateInstance(typeof(EventHandler), b, c);
 
-        public static void AddButtonClick(Control control, EventHandler handler) => control.Click += handler;
+        public static void AddButtonClick(Control b, EventHandler c) => b.Click += c;
 
-        public static void SetTextBoxAnchor(Control control, AnchorStyles value) => control.Anchor = value;
+        public static void SetTextBoxAnchor(Control b, AnchorStyles c) => b.Anchor = c;
 
-        public static Color NewTextBoxColor(int red, int green, int blue) => Color.FromArgb(red, green, blue);
+        public static Color NewTextBoxColor(int b, int c, int d) => Color.FromArgb(b, c, d);
 
-        public static void SetTextBoxBorderColor(Guna.UI2.WinForms.Guna2TextBox textBox, Color value) => textBox.BorderColor= value;
+        public static void SetTextBoxBorderColor(Guna.UI2.WinForms.Guna2TextBox b, Color c) => b.BorderColor= c;
 
         public static Cursor GetTextBoxCursor() => Cursors.IBeam;
 
-        public static void SetTextBoxCursor(Control control, Cursor value) => control.Cursor = value;
+        public static void SetTextBoxCursor(Control b, Cursor c) => b.Cursor = c;
 
-        public static void SetTextBoxDefaultText(Guna.UI2.WinForms.Suite.TextBox textBox, string value) => textBox.DefaultText = value;
+        public static void SetTextBoxDefaultText(Guna.UI2.WinForms.Suite.TextBox b, string c) => b.DefaultText = c;
 
-        public static Guna.UI2.WinForms.Suite.TextBoxState GetTextBoxDisabledState(Guna.UI2.WinForms.Guna2TextBox textBox) => textBox.DisabledState;
+        public static Guna.UI2.WinForms.Suite.TextBoxState GetTextBoxDisabledState(Guna.UI2.WinForms.Guna2TextBox b) => b.DisabledState;
 
-        public static Color NewTextBoxStateColor(int red, int green, int blue) => Color.FromArgb(red, green, blue);
+        public static Color NewTextBoxStateColor(int b, int c, int d) => Color.FromArgb(b, c, d);
 
-        public static void SetTextBoxStateBorderColor(Guna.UI2.WinForms.Suite.TextBoxState state, Color value) => state.BorderColor= value;
+        public static void SetTextBoxStateBorderColor(Guna.UI2.WinForms.Suite.TextBoxState b, Color c) => b.BorderColor= c;
 
-        public static void SetTextBoxStateFillColor(Guna.UI2.WinForms.Suite.TextBoxState state, Color value) => state.FillColor= value;
+        public static void SetTextBoxStateFillColor(Guna.UI2.WinForms.Suite.TextBoxState b, Color c) => b.FillColor= c;
 
-        public static void SetTextBoxStateForeColor(Guna.UI2.WinForms.Suite.TextBoxState state, Color value) => state.ForeColor= value;
+        public static void SetTextBoxStateForeColor(Guna.UI2.WinForms.Suite.TextBoxState b, Color c) => b.ForeColor= c;
 
-        public static void SetTextBoxStateParent(Guna.UI2.WinForms.Suite.TextBoxState state, Guna.UI2.WinForms.Suite.TextBox value) => state.Parent = value;
+        public static void SetTextBoxStateParent(Guna.UI2.WinForms.Suite.TextBoxState b, Guna.UI2.WinForms.Suite.TextBox c) => b.Parent = c;
 
-        public static void SetTextBoxStatePlaceholderForeColor(Guna.UI2.WinForms.Suite.TextBoxState state, Color value) => state.PlaceholderForeColor= value;
+        public static void SetTextBoxStatePlaceholderForeColor(Guna.UI2.WinForms.Suite.TextBoxState b, Color c) => b.PlaceholderForeColor= c;
 
-        public static void SetTextBoxFillColor(Guna.UI2.WinForms.Guna2TextBox textBox, Color value) => textBox.FillColor= value;
+        public static void SetTextBoxFillColor(Guna.UI2.WinForms.Guna2TextBox b, Color c) => b.FillColor= c;
 
-        public static Guna.UI2.WinForms.Suite.TextBoxState GetTextBoxFocusedState(Guna.UI2.WinForms.Guna2TextBox textBox) => textBox.FocusedState;
+        public static Guna.UI2.WinForms.Suite.TextBoxState GetTextBoxFocusedState(Guna.UI2.WinForms.Guna2TextBox b) => b.FocusedState;
 
-        public static Font NewTextBoxFont(string familyName, float emSize) => new(familyName, emSize);
+        public static Font NewTextBoxFont(string b, float c) => new(b, c);
 
-        public static void SetTextBoxFont(Guna.UI2.WinForms.Suite.TextBox textBox, Font value) => textBox.Font = value;
+        public static void SetTextBoxFont(Guna.UI2.WinForms.Suite.TextBox b, Font c) => b.Font = c;
 
-        public static void SetTextBoxForeColor(Guna.UI2.WinForms.Suite.TextBox textBox, Color value) => textBox.ForeColor= value;
+        public static void SetTextBoxForeColor(Guna.UI2.WinForms.Suite.TextBox b, Color c) => b.ForeColor= c;
 
-        public static Guna.UI2.WinForms.Suite.TextBoxState GetTextBoxHoverState(Guna.UI2.WinForms.Guna2TextBox textBox) => textBox.HoverState;
+        public static Guna.UI2.WinForms.Suite.TextBoxState GetTextBoxHoverState(Guna.UI2.WinForms.Guna2TextBox b) => b.HoverState;
 
-        public static object NewTextBoxLocation(int x, int y) => new Point(x, y);
+        public static object NewTextBoxLocation(int b, int c) => new Point(b, c);
 
-        public static void SetTextBoxLocation(Control control, Point value) => control.Location = value;
+        public static void SetTextBoxLocation(Control b, Point c) => b.Location = c;
 
-        public static void SetTextBoxName(Control control, string value) => control.Name = value;
+        public static void SetTextBoxName(Control b, string c) => b.Name = c;
 
-        public static void SetTextBoxPasswordChar(Guna.UI2.WinForms.Suite.TextBox textBox, char value) => textBox.PasswordChar = value;
+        public static void SetTextBoxPasswordChar(Guna.UI2.WinForms.Suite.TextBox b, char c) => b.PasswordChar = c;
 
-        public static void SetTextBoxPlaceholderText(Guna.UI2.WinForms.Guna2TextBox textBox, string value) => textBox.PlaceholderText = value;
+        public static void SetTextBoxPlaceholderText(Guna.UI2.WinForms.Guna2TextBox b, string c) => b.PlaceholderText = c;
 
-        public static void SetTextBoxSelectedText(Guna.UI2.WinForms.Suite.TextBox textBox, string value) => textBox.SelectedText = value;
+        public static void SetTextBoxSelectedText(Guna.UI2.WinForms.Suite.TextBox b, string c) => b.SelectedText = c;
 
-        public static Guna.UI2.WinForms.Suite.ShadowDecoration GetTextBoxShadow(Guna.UI2.WinForms.Guna2TextBox textBox) => textBox.ShadowDecoration;
+        public static Guna.UI2.WinForms.Suite.ShadowDecoration GetTextBoxShadow(Guna.UI2.WinForms.Guna2TextBox b) => b.ShadowDecoration;
 
-        public static void SetTextBoxShadowParent(Guna.UI2.WinForms.Suite.ShadowDecoration shadow, Control value) => shadow.Parent = value;
+        public static void SetTextBoxShadowParent(Guna.UI2.WinForms.Suite.ShadowDecoration b, Control c) => b.Parent = c;
 
-        public static object NewTextBoxSize(int width, int height) => new Size(width, height);
+        public static object NewTextBoxSize(int b, int c) => new Size(b, c);
 
-        public static void SetTextBoxSize(Control control, Size value) => control.Size = value;
+        public static void SetTextBoxSize(Control b, Size c) => b.Size = c;
 
-        public static void SetTextBoxTabIndex(Control control, int value) => control.TabIndex = value;
+        public static void SetTextBoxTabIndex(Control b, int c) => b.TabIndex = c;
 
-        public static LinkLabel GetLinkLabel1(Settings page) => page.linkLabel1;
+        public static LinkLabel GetLinkLabel1(Settings b) => b.linkLabel1;
 
-        public static void AddLinkToGroupBox(Control.ControlCollection controls, Control control) => controls.Add(control);
+        public static void AddLinkToGroupBox(Control.ControlCollection b, Control c) => b.Add(c);
 
-        public static LinkLabel GetLinkLabel2(Settings page) => page.linkLabel2;
+        public static LinkLabel GetLinkLabel2(Settings b) => b.linkLabel2;
 
-        public static LinkLabel GetLinkLabel3(Settings page) => page.linkLabel3;
+        public static LinkLabel GetLinkLabel3(Settings b) => b.linkLabel3;
 
-        public static void AddLinkToGroupBox2(Control.ControlCollection controls, Control control) => controls.Add(control);
+        public static void AddLinkToGroupBox2(Control.ControlCollection b, Control c) => b.Add(c);
 
-        public static Color NewLinkColor(int red, int green, int blue) => Color.FromArgb(red, green, blue);
+        public static Color NewLinkColor(int b, int c, int d) => Color.FromArgb(b, c, d);
 
-        public static void SetActiveLinkColor(LinkLabel link, Color value) => link.ActiveLinkColor = value;
+        public static void SetActiveLinkColor(LinkLabel b, Color c) => b.ActiveLinkColor = c;
 
-        public static void SetLinkAnchor(Control control, AnchorStyles value) => control.Anchor = value;
+        public static void SetLinkAnchor(Control b, AnchorStyles c) => b.Anchor = c;
 
-        public static void SetLinkAutoSize(Control control, bool value) => control.AutoSize = value;
+        public static void SetLinkAutoSize(Control b, bool c) => b.AutoSize = c;
 
-        public static void SetLinkBackColor(Control control, Color value) => control.BackColor = value;
+        public static void SetLinkBackColor(Control b, Color c) => b.BackColor = c;
 
-        public static Font NewLinkFont(string familyName, float emSize, FontStyle style) => new(familyName, emSize, style);
+        public static Font NewLinkFont(string b, float c, FontStyle d) => new(b, c, d);
 
-        public static void SetLinkFont(Control control, Font value) => control.Font = value;
+        public static void SetLinkFont(Control b, Font c) => b.Font = c;
 
         public static Color GetLinkWhite() => Color.White;
 
-        public static void SetLinkForeColor(Control control, Color value) => control.ForeColor = value;
+        public static void SetLinkForeColor(Control b, Color c) => b.ForeColor = c;
 
-        public static void SetLinkColor(LinkLabel link, Color value) => link.LinkColor = value;
+        public static void SetLinkColor(LinkLabel b, Color c) => b.LinkColor = c;
 
-        public static object NewLinkLocation(int x, int y) => new Point(x, y);
+        public static object NewLinkLocation(int b, int c) => new Point(b, c);
 
-        public static void SetLinkLocation(Control control, Point value) => control.Location = value;
+        public static void SetLinkLocation(Control b, Point c) => b.Location = c;
 
-        public static void SetLinkName(Control control, string value) => control.Name = value;
+        public static void SetLinkName(Control b, string c) => b.Name = c;
 
-        public static object NewLinkSize(int width, int height) => new Size(width, height);
+        public static object NewLinkSize(int b, int c) => new Size(b, c);
 
-        public static void SetLinkSize(Control control, Size value) => control.Size = value;
+        public static void SetLinkSize(Control b, Size c) => b.Size = c;
 
-        public static void SetLinkTabIndex(Control control, int value) => control.TabIndex = value;
+        public static void SetLinkTabIndex(Control b, int c) => b.TabIndex = c;
 
-        public static void SetLinkTabStop(LinkLabel link, bool value) => link.TabStop = value;
+        public static void SetLinkTabStop(LinkLabel b, bool c) => b.TabStop = c;
 
-        public static void SetLinkText(Control control, string value) => control.Text = value;
+        public static void SetLinkText(Control b, string c) => b.Text = c;
 
-        public static LinkLabelLinkClickedEventHandler NewLinkClickedHandler(object target, nint method) => (LinkLabelLinkClickedEventHandler)Activator.CreateInstance(typeof(LinkLabelLinkClickedEventHandler), target, method);
+        public static LinkLabelLinkClickedEventHandler NewLinkClickedHandler(object b, nint c) => (LinkLabelLinkClickedEventHandler)Activator.CreateInstance(typeof(LinkLabelLinkClickedEventHandler), b, c);
 
-        public static void AddLinkClicked(LinkLabel link, LinkLabelLinkClickedEventHandler handler) => link.LinkClicked += handler;
+        public static void AddLinkClicked(LinkLabel b, LinkLabelLinkClickedEventHandler c) => b.LinkClicked += c;
 
-        public static Guna.UI2.WinForms.Guna2TextBox GetLifeIdTextBox(Settings page) => page.lifeIdTextBox;
+        public static Guna.UI2.WinForms.Guna2TextBox GetLifeIdTextBox(Settings b) => b.lifeIdTextBox;
 
-        public static void SetTextBoxSelectionStart(Guna.UI2.WinForms.Suite.TextBox textBox, int value) => textBox.SelectionStart = value;
+        public static void SetTextBoxSelectionStart(Guna.UI2.WinForms.Suite.TextBox b, int c) => b.SelectionStart = c;
 
-        public static Guna.UI2.WinForms.Guna2TextBox GetWeekIdTextBox(Settings page) => page.weekIdTextBox;
+        public static Guna.UI2.WinForms.Guna2TextBox GetWeekIdTextBox(Settings b) => b.weekIdTextBox;
 
-        public static Guna.UI2.WinForms.Guna2TextBox GetMonthIdTextBox(Settings page) => page.monthIdTextBox;
+        public static Guna.UI2.WinForms.Guna2TextBox GetMonthIdTextBox(Settings b) => b.monthIdTextBox;
 
-        public static Guna.UI2.WinForms.Guna2TextBox GetWebSecretTextBox(Settings page) => page.webSecretTextBox;
+        public static Guna.UI2.WinForms.Guna2TextBox GetWebSecretTextBox(Settings b) => b.webSecretTextBox;
 
-        public static Guna.UI2.WinForms.Guna2TextBox GetDayIdTextBox(Settings page) => page.dayIdTextBox;
+        public static Guna.UI2.WinForms.Guna2TextBox GetDayIdTextBox(Settings b) => b.dayIdTextBox;
 
-        public static Guna.UI2.WinForms.Guna2TextBox GetPausedTextBox(Settings page) => page.pausedTextBox;
+        public static Guna.UI2.WinForms.Guna2TextBox GetPausedTextBox(Settings b) => b.pausedTextBox;
 
-        public static Guna.UI2.WinForms.Guna2TextBox GetKeyExpiredTextBox(Settings page) => page.keyExpiredTextBox;
+        public static Guna.UI2.WinForms.Guna2TextBox GetKeyExpiredTextBox(Settings b) => b.keyExpiredTextBox;
 
-        public static Guna.UI2.WinForms.Guna2TextBox GetNoActiveSubTextBox(Settings page) => page.noActiveSubTextBox;
+        public static Guna.UI2.WinForms.Guna2TextBox GetNoActiveSubTextBox(Settings b) => b.noActiveSubTextBox;
 
-        public static Guna.UI2.WinForms.Guna2TextBox GetBlacklistedTextBox(Settings page) => page.blacklistedTextBox;
+        public static Guna.UI2.WinForms.Guna2TextBox GetBlacklistedTextBox(Settings b) => b.blacklistedTextBox;
 
-        public static Guna.UI2.WinForms.Guna2TextBox GetWrongPasswordTextBox(Settings page) => page.wrongPasswordTextBox;
+        public static Guna.UI2.WinForms.Guna2TextBox GetWrongPasswordTextBox(Settings b) => b.wrongPasswordTextBox;
 
-        public static Guna.UI2.WinForms.Guna2TextBox GetHwidMismatchTextBox(Settings page) => page.hwidMismatchTextBox;
+        public static Guna.UI2.WinForms.Guna2TextBox GetHwidMismatchTextBox(Settings b) => b.hwidMismatchTextBox;
 
-        public static Guna.UI2.WinForms.Guna2TextBox GetNoSubFoundTextBox(Settings page) => page.noSubFoundTextBox;
+        public static Guna.UI2.WinForms.Guna2TextBox GetNoSubFoundTextBox(Settings b) => b.noSubFoundTextBox;
 
-        public static Guna.UI2.WinForms.Guna2TextBox GetUsernameNotFoundTextBox(Settings page) => page.usernameNotFoundTextBox;
+        public static Guna.UI2.WinForms.Guna2TextBox GetUsernameNotFoundTextBox(Settings b) => b.usernameNotFoundTextBox;
 
-        public static Guna.UI2.WinForms.Guna2TextBox GetKeyNotFoundTextBox(Settings page) => page.keyNotFoundTextBox;
+        public static Guna.UI2.WinForms.Guna2TextBox GetKeyNotFoundTextBox(Settings b) => b.keyNotFoundTextBox;
 
-        public static Guna.UI2.WinForms.Guna2TextBox GetUsedKeyTextBox(Settings page) => page.usedKeyTextBox;
+        public static Guna.UI2.WinForms.Guna2TextBox GetUsedKeyTextBox(Settings b) => b.usedKeyTextBox;
 
-        public static Guna.UI2.WinForms.Guna2TextBox GetUsernameTakenTextBox(Settings page) => page.usernameTakenTextBox;
+        public static Guna.UI2.WinForms.Guna2TextBox GetUsernameTakenTextBox(Settings b) => b.usernameTakenTextBox;
 
-        public static Guna.UI2.WinForms.Guna2TextBox GetResellerStoreTextBox(Settings page) => page.resellerStoreTextBox;
+        public static Guna.UI2.WinForms.Guna2TextBox GetResellerStoreTextBox(Settings b) => b.resellerStoreTextBox;
 
-        public static Guna.UI2.WinForms.Guna2TextBox GetWebhookTextBox(Settings page) => page.webhookTextBox;
+        public static Guna.UI2.WinForms.Guna2TextBox GetWebhookTextBox(Settings b) => b.webhookTextBox;
 
-        public static Label GetLabel5(Settings page) => page.label5;
+        public static Label GetLabel5(Settings b) => b.label5;
 
-        public static Guna.UI2.WinForms.Guna2TextBox GetVersionTextBox(Settings page) => page.versionTextBox;
+        public static Guna.UI2.WinForms.Guna2TextBox GetVersionTextBox(Settings b) => b.versionTextBox;
 
-        public static Label GetLabel6(Settings page) => page.label6;
+        public static Label GetLabel6(Settings b) => b.label6;
 
-        public static Guna.UI2.WinForms.Guna2TextBox GetDownloadLinkTextBox(Settings page) => page.downloadLinkTextBox;
+        public static Guna.UI2.WinForms.Guna2TextBox GetDownloadLinkTextBox(Settings b) => b.downloadLinkTextBox;
 
-        public static Guna.UI2.WinForms.Guna2RadioButton GetHwidEnabledRadioButton(Settings page) => page.hwidEnabledRadioButton;
+        public static Guna.UI2.WinForms.Guna2RadioButton GetHwidEnabledRadioButton(Settings b) => b.hwidEnabledRadioButton;
 
-        public static void AddRadioButtonToGroupBox(Control.ControlCollection controls, Control control) => controls.Add(control);
+        public static void AddRadioButtonToGroupBox(Control.ControlCollection b, Control c) => b.Add(c);
 
-        public static Guna.UI2.WinForms.Guna2RadioButton GetHwidDisabledRadioButton(Settings page) => page.hwidDisabledRadioButton;
+        public static Guna.UI2.WinForms.Guna2RadioButton GetHwidDisabledRadioButton(Settings b) => b.hwidDisabledRadioButton;
 
-        public static void SetRadioButtonAutoSize(Control control, bool value) => control.AutoSize = value;
+        public static void SetRadioButtonAutoSize(Control b, bool c) => b.AutoSize = c;
 
-        public static void SetRadioButtonChecked(RadioButton radioButton, bool value) => radioButton.Checked = value;
+        public static void SetRadioButtonChecked(RadioButton b, bool c) => b.Checked = c;
 
-        public static Guna.UI2.WinForms.Suite.CustomRadionButtonState GetRadioButtonCheckedState(Guna.UI2.WinForms.Guna2RadioButton radioButton) => radioButton.CheckedState;
+        public static Guna.UI2.WinForms.Suite.CustomRadionButtonState GetRadioButtonCheckedState(Guna.UI2.WinForms.Guna2RadioButton b) => b.CheckedState;
 
-        public static Color NewRadioStateColor(int red, int green, int blue) => Color.FromArgb(red, green, blue);
+        public static Color NewRadioStateColor(int b, int c, int d) => Color.FromArgb(b, c, d);
 
-        public static void SetRadioStateBorderColor(Guna.UI2.WinForms.Suite.CustomRadionButtonState state, Color value) => state.BorderColor = value;
+        public static void SetRadioStateBorderColor(Guna.UI2.WinForms.Suite.CustomRadionButtonState b, Color c) => b.BorderColor = c;
 
-        public static void SetRadioStateBorderThickness(Guna.UI2.WinForms.Suite.CustomRadionButtonState state, int value) => state.BorderThickness = value;
+        public static void SetRadioStateBorderThickness(Guna.UI2.WinForms.Suite.CustomRadionButtonState b, int c) => b.BorderThickness = c;
 
-        public static void SetRadioStateFillColor(Guna.UI2.WinForms.Suite.CustomRadionButtonState state, Color value) => state.FillColor = value;
+        public static void SetRadioStateFillColor(Guna.UI2.WinForms.Suite.CustomRadionButtonState b, Color c) => b.FillColor = c;
 
         public static Color GetRadioStateWhite() => Color.White;
 
-        public static void SetRadioStateInnerColor(Guna.UI2.WinForms.Suite.CustomRadionButtonState state, Color value) => state.InnerColor = value;
+        public static void SetRadioStateInnerColor(Guna.UI2.WinForms.Suite.CustomRadionButtonState b, Color c) => b.InnerColor = c;
 
-        public static void SetRadioStateInnerOffset(Guna.UI2.WinForms.Suite.CustomRadionButtonState state, int value) => state.InnerOffset = value;
+        public static void SetRadioStateInnerOffset(Guna.UI2.WinForms.Suite.CustomRadionButtonState b, int c) => b.InnerOffset = c;
 
-        public static object NewRadioButtonLocation(int x, int y) => new Point(x, y);
+        public static object NewRadioButtonLocation(int b, int c) => new Point(b, c);
 
-        public static void SetRadioButtonLocation(Control control, Point value) => control.Location = value;
+        public static void SetRadioButtonLocation(Control b, Point c) => b.Location = c;
 
-        public static void SetRadioButtonName(Control control, string value) => control.Name = value;
+        public static void SetRadioButtonName(Control b, string c) => b.Name = c;
 
-        public static object NewRadioButtonSize(int width, int height) => new Size(width, height);
+        public static object NewRadioButtonSize(int b, int c) => new Size(b, c);
 
-        public static void SetRadioButtonSize(Control control, Size value) => control.Size = value;
+        public static void SetRadioButtonSize(Control b, Size c) => b.Size = c;
 
-        public static void SetRadioButtonTabIndex(Control control, int value) => control.TabIndex = value;
+        public static void SetRadioButtonTabIndex(Control b, int c) => b.TabIndex = c;
 
-        public static void SetRadioButtonTabStop(RadioButton radioButton, bool value) => radioButton.TabStop = value;
+        public static void SetRadioButtonTabStop(RadioButton b, bool c) => b.TabStop = c;
 
-        public static void SetRadioButtonText(Control control, string value) => control.Text = value;
+        public static void SetRadioButtonText(Control b, string c) => b.Text = c;
 
-        public static Guna.UI2.WinForms.Suite.CustomRadionButtonState GetRadioButtonUncheckedState(Guna.UI2.WinForms.Guna2RadioButton radioButton) => radioButton.UncheckedState;
+        public static Guna.UI2.WinForms.Suite.CustomRadionButtonState GetRadioButtonUncheckedState(Guna.UI2.WinForms.Guna2RadioButton b) => b.UncheckedState;
 
         public static Color GetRadioStateTransparent() => Color.Transparent;
 
-        public static EventHandler NewCheckedChangedHandler(object target, nint method) => (EventHandler)Activator.CreateInstance(typeof(EventHandler), target, method);
+        public static EventHandler NewCheckedChangedHandler(object b, nint c) => (EventHandler)Activator.CreateInstance(typeof(EventHandler), b, c);
 
-        public static void AddRadioButtonCheckedChanged(RadioButton radioButton, EventHandler handler) => radioButton.CheckedChanged += handler;
+        public static void AddRadioButtonCheckedChanged(RadioButton b, EventHandler c) => b.CheckedChanged += c;
 
-        public static Guna.UI2.WinForms.Guna2RadioButton GetDisabledRadioButton(Settings page) => page.disabledRadioButton;
+        public static Guna.UI2.WinForms.Guna2RadioButton GetDisabledRadioButton(Settings b) => b.disabledRadioButton;
 
-        public static Label GetLabel4(Settings page) => page.label4;
+        public static Label GetLabel4(Settings b) => b.label4;
 
-        public static Guna.UI2.WinForms.Guna2RadioButton GetEnabledRadioButton(Settings page) => page.enabledRadioButton;
+        public static Guna.UI2.WinForms.Guna2RadioButton GetEnabledRadioButton(Settings b) => b.enabledRadioButton;
 
-        public static Guna.UI2.WinForms.Guna2TextBox GetAppDisabledTextBox(Settings page) => page.appDisabledTextBox;
+        public static Guna.UI2.WinForms.Guna2TextBox GetAppDisabledTextBox(Settings b) => b.appDisabledTextBox;
 
-        public static Label GetLabel7(Settings page) => page.label7;
+        public static Label GetLabel7(Settings b) => b.label7;
 
-        public static object NewSizeF(float width, float height) => new SizeF(width, height);
+        public static object NewSizeF(float b, float c) => new SizeF(b, c);
 
-        public static void SetOwnAutoScaleDimensions(ContainerControl control, SizeF value) => control.AutoScaleDimensions = value;
+        public static void SetOwnAutoScaleDimensions(ContainerControl b, SizeF c) => b.AutoScaleDimensions = c;
 
-        public static void SetOwnAutoScaleMode(ContainerControl control, AutoScaleMode value) => control.AutoScaleMode = value;
+        public static void SetOwnAutoScaleMode(ContainerControl b, AutoScaleMode c) => b.AutoScaleMode = c;
 
-        public static void SetOwnAutoScroll(ScrollableControl control, bool value) => control.AutoScroll = value;
+        public static void SetOwnAutoScroll(ScrollableControl b, bool c) => b.AutoScroll = c;
 
-        public static Color NewOwnColor(int red, int green, int blue) => Color.FromArgb(red, green, blue);
+        public static Color NewOwnColor(int b, int c, int d) => Color.FromArgb(b, c, d);
 
-        public static void SetOwnBackColor(Control control, Color value) => control.BackColor = value;
+        public static void SetOwnBackColor(Control b, Color c) => b.BackColor = c;
 
-        public static Control.ControlCollection GetOwnControls(Control control) => control.Controls;
+        public static Control.ControlCollection GetOwnControls(Control b) => b.Controls;
 
-        public static void AddToOwn(Control.ControlCollection controls, Control control) => controls.Add(control);
+        public static void AddToOwn(Control.ControlCollection b, Control c) => b.Add(c);
 
-        public static void SetOwnName(Control control, string value) => control.Name = value;
+        public static void SetOwnName(Control b, string c) => b.Name = c;
 
-        public static object NewOwnSize(int width, int height) => new Size(width, height);
+        public static object NewOwnSize(int b, int c) => new Size(b, c);
 
-        public static void SetOwnSize(Control control, Size value) => control.Size = value;
+        public static void SetOwnSize(Control b, Size c) => b.Size = c;
 
-        public static EventHandler NewLoadHandler(object target, nint method) => (EventHandler)Activator.CreateInstance(typeof(EventHandler), target, method);
+        public static EventHandler NewLoadHandler(object b, nint c) => (EventHandler)Activator.CreateInstance(typeof(EventHandler), b, c);
 
-        public static void AddLoadHandler(UserControl control, EventHandler handler) => control.Load += handler;
+        public static void AddLoadHandler(UserControl b, EventHandler c) => b.Load += c;
 
-        public static void ResumeGroupBoxLayout(Control control, bool performLayout) => control.ResumeLayout(performLayout);
+        public static void ResumeGroupBoxLayout(Control b, bool c) => b.ResumeLayout(c);
 
-        public static void PerformGroupBoxLayout(Control control) => control.PerformLayout();
+        public static void PerformGroupBoxLayout(Control b) => b.PerformLayout();
 
-        public static void EndInitUpDown(ISupportInitialize component) => component.EndInit();
+        public static void EndInitUpDown(ISupportInitialize b) => b.EndInit();
 
-        public static void ResumeOwnLayout(Control control, bool performLayout) => control.ResumeLayout(performLayout);
+        public static void ResumeOwnLayout(Control b, bool c) => b.ResumeLayout(c);
 
-        public static void PerformOwnLayout(Control control) => control.PerformLayout();
+        public static void PerformOwnLayout(Control b) => b.PerformLayout();
 
         private static unsafe void InitLayoutCalls()
         {

@@ -15,14 +15,14 @@ namespace Keyauth
             ((delegate*<frmAlert, void>)formPointers[1])(this);
         }
 
-        public static void CallBaseConstructor(Form form)
+        public static void CallBaseConstructor(Form b)
         {
             // stood for the base constructor call, which C# makes itself
         }
 
-        public static void CallInitializeComponent(frmAlert alert)
+        public static void CallInitializeComponent(frmAlert b)
         {
-            alert.InitializeComponent();
+            b.InitializeComponent();
         }
 
         static frmAlert()
@@ -42,24 +42,24 @@ namespace Keyauth
             formPointers[1] = (nint)(delegate*<frmAlert, void>)(&CallInitializeComponent);
         }
 
-        public static void SetOpacity(Form form, double value)
+        public static void SetOpacity(Form b, double c)
         {
-            form.Opacity = value;
+            b.Opacity = c;
         }
 
-        public static void SetStartPosition(Form form, FormStartPosition value)
+        public static void SetStartPosition(Form b, FormStartPosition c)
         {
-            form.StartPosition = value;
+            b.StartPosition = c;
         }
 
-        public static string IntToString(ref int value)
+        public static string IntToString(ref int b)
         {
-            return value.ToString();
+            return b.ToString();
         }
 
-        public static string Concat(string first, string second)
+        public static string Concat(string b, string c)
         {
-            return first + second;
+            return b + c;
         }
 
         public static FormCollection GetOpenForms()
@@ -67,14 +67,14 @@ namespace Keyauth
             return Application.OpenForms;
         }
 
-        public static Form GetOpenForm(FormCollection forms, string name)
+        public static Form GetOpenForm(FormCollection b, string c)
         {
-            return forms[name];
+            return b[c];
         }
 
-        public static void SetName(Control control, string value)
+        public static void SetName(Control b, string c)
         {
-            control.Name = value;
+            b.Name = c;
         }
 
         public static Screen GetPrimaryScreen()
@@ -82,79 +82,79 @@ namespace Keyauth
             return Screen.PrimaryScreen;
         }
 
-        public static Rectangle GetWorkingArea(Screen screen)
+        public static Rectangle GetWorkingArea(Screen b)
         {
-            return screen.WorkingArea;
+            return b.WorkingArea;
         }
 
-        public static int GetRectangleWidth(ref Rectangle area)
+        public static int GetRectangleWidth(ref Rectangle b)
         {
-            return area.Width;
+            return b.Width;
         }
 
-        public static int GetControlWidth(Control control)
+        public static int GetControlWidth(Control b)
         {
-            return control.Width;
+            return b.Width;
         }
 
-        public static int GetRectangleHeight(ref Rectangle area)
+        public static int GetRectangleHeight(ref Rectangle b)
         {
-            return area.Height;
+            return b.Height;
         }
 
-        public static int GetControlHeight(Control control)
+        public static int GetControlHeight(Control b)
         {
-            return control.Height;
+            return b.Height;
         }
 
-        public static int GetAlertX(frmAlert alert)
+        public static int GetAlertX(frmAlert b)
         {
-            return alert.alertX;
+            return b.alertX;
         }
 
-        public static int GetAlertY(frmAlert alert)
+        public static int GetAlertY(frmAlert b)
         {
-            return alert.alertY;
+            return b.alertY;
         }
 
-        public static object CreatePoint(int x, int y)
+        public static object CreatePoint(int b, int c)
         {
-            return new Point(x, y);
+            return new Point(b, c);
         }
 
-        public static void SetFormLocation(Form form, Point value)
+        public static void SetFormLocation(Form b, Point c)
         {
-            form.Location = value;
+            b.Location = c;
         }
 
-        public static Label GetMessageLabel(frmAlert alert)
+        public static Label GetMessageLabel(frmAlert b)
         {
-            return alert.messageLabel;
+            return b.messageLabel;
         }
 
-        public static void SetText(Control control, string value)
+        public static void SetText(Control b, string c)
         {
-            control.Text = value;
+            b.Text = c;
         }
 
-        public static void ShowControl(Control control)
+        public static void ShowControl(Control b)
         {
-            control.Show();
+            b.Show();
         }
 
-        public static Timer GetTimer(frmAlert alert)
+        public static Timer GetTimer(frmAlert b)
         {
-            return alert.timer;
+            return b.timer;
         }
 
-        public static void SetTimerInterval(Timer timer, int value)
+        public static void SetTimerInterval(Timer b, int c)
         {
-            timer.Interval = value;
+            b.Interval = c;
         }
 
-        public static void StartTimer(Timer timer)
+        public static void StartTimer(Timer b)
         {
-            timer.Start();
+            b.Start();
         }
 
         private static unsafe void FillAlertPointers()
@@ -212,14 +212,14 @@ namespace Keyauth
             ((delegate*<Timer, void>)alertPointers[22])(((delegate*<frmAlert, Timer>)alertPointers[20])(this));
         }
 
-        public static Timer GetIntervalTimer(frmAlert alert)
+        public static Timer GetIntervalTimer(frmAlert b)
         {
-            return alert.timer;
+            return b.timer;
         }
 
-        public static void SetIntervalTimerInterval(Timer timer, int value)
+        public static void SetIntervalTimerInterval(Timer b, int c)
         {
-            timer.Interval = value;
+            b.Interval = c;
         }
 
         private static unsafe void FillIntervalPointers()
@@ -229,69 +229,69 @@ namespace Keyauth
             intervalPointers[1] = (nint)(delegate*<Timer, int, void>)(&SetIntervalTimerInterval);
         }
 
-        public static frmAlert.actionEnum GetAction(frmAlert alert)
+        public static frmAlert.actionEnum GetAction(frmAlert b)
         {
-            return alert.action;
+            return b.action;
         }
 
-        public static Timer GetTickTimer(frmAlert alert)
+        public static Timer GetTickTimer(frmAlert b)
         {
-            return alert.timer;
+            return b.timer;
         }
 
-        public static void SetTickInterval(Timer timer, int value)
+        public static void SetTickInterval(Timer b, int c)
         {
-            timer.Interval = value;
+            b.Interval = c;
         }
 
-        public static double GetOpacity(Form form)
+        public static double GetOpacity(Form b)
         {
-            return form.Opacity;
+            return b.Opacity;
         }
 
-        public static void SetTickOpacity(Form form, double value)
+        public static void SetTickOpacity(Form b, double c)
         {
-            form.Opacity = value;
+            b.Opacity = c;
         }
 
-        public static int GetTickAlertX(frmAlert alert)
+        public static int GetTickAlertX(frmAlert b)
         {
-            return alert.alertX;
+            return b.alertX;
         }
 
-        public static Point GetFormLocation(Form form)
+        public static Point GetFormLocation(Form b)
         {
-            return form.Location;
+            return b.Location;
         }
 
-        public static int GetPointX(ref Point point)
+        public static int GetPointX(ref Point b)
         {
-            return point.X;
+            return b.X;
         }
 
-        public static int GetLeft(Control control)
+        public static int GetLeft(Control b)
         {
-            return control.Left;
+            return b.Left;
         }
 
-        public static void SetLeft(Control control, int value)
+        public static void SetLeft(Control b, int c)
         {
-            control.Left = value;
+            b.Left = c;
         }
 
-        public static double GetClosingOpacity(Form form)
+        public static double GetClosingOpacity(Form b)
         {
-            return form.Opacity;
+            return b.Opacity;
         }
 
-        public static int GetClosingLeft(Control control)
+        public static int GetClosingLeft(Control b)
         {
-            return control.Left;
+            return b.Left;
         }
 
-        public static void CloseForm(Form form)
+        public static void CloseForm(Form b)
         {
-            form.Close();
+            b.Close();
         }
 
         private static unsafe void FillTickPointers()
@@ -345,14 +345,14 @@ namespace Keyauth
             }
         }
 
-        public static IContainer GetComponents(frmAlert alert)
+        public static IContainer GetComponents(frmAlert b)
         {
-            return alert.components;
+            return b.components;
         }
 
-        public static void DisposeComponents(IDisposable disposable)
+        public static void DisposeComponents(IDisposable b)
         {
-            disposable.Dispose();
+            b.Dispose();
         }
 
         private static unsafe void FillDisposePointers()
@@ -377,14 +377,14 @@ namespace Keyauth
             return new Container();
         }
 
-        public static Type GetTypeFromHandle(RuntimeTypeHandle handle)
+        public static Type GetTypeFromHandle(RuntimeTypeHandle b)
         {
-            return Type.GetTypeFromHandle(handle);
+            return Type.GetTypeFromHandle(b);
         }
 
-        public static ComponentResourceManager CreateResourceManager(Type type)
+        public static ComponentResourceManager CreateResourceManager(Type b)
         {
-            return new ComponentResourceManager(type);
+            return new ComponentResourceManager(b);
         }
 
         public static Guna2ControlBox CreateControlBox()
@@ -407,84 +407,84 @@ namespace Keyauth
             return new Label();
         }
 
-        public static IContainer GetDesignerComponents(frmAlert alert)
+        public static IContainer GetDesignerComponents(frmAlert b)
         {
-            return alert.components;
+            return b.components;
         }
 
-        public static Timer CreateTimer(IContainer container)
+        public static Timer CreateTimer(IContainer b)
         {
-            return new Timer(container);
+            return new Timer(b);
         }
 
-        public static Guna2PictureBox GetPictureBox(frmAlert alert)
+        public static Guna2PictureBox GetPictureBox(frmAlert b)
         {
-            return alert.pictureBox;
+            return b.pictureBox;
         }
 
-        public static void BeginInit(ISupportInitialize component)
+        public static void BeginInit(ISupportInitialize b)
         {
-            component.BeginInit();
+            b.BeginInit();
         }
 
-        public static void SuspendLayout(Control control)
+        public static void SuspendLayout(Control b)
         {
-            control.SuspendLayout();
+            b.SuspendLayout();
         }
 
-        public static Guna2ControlBox GetControlBox(frmAlert alert)
+        public static Guna2ControlBox GetControlBox(frmAlert b)
         {
-            return alert.controlBox;
+            return b.controlBox;
         }
 
-        public static void SetAnchor(Control control, AnchorStyles value)
+        public static void SetAnchor(Control b, AnchorStyles c)
         {
-            control.Anchor = value;
+            b.Anchor = c;
         }
 
-        public static Color CreateColor(int red, int green, int blue)
+        public static Color CreateColor(int b, int c, int d)
         {
-            return Color.FromArgb(red, green, blue);
+            return Color.FromArgb(b, c, d);
         }
 
-        public static void SetControlBoxBorderColor(Guna2ControlBox controlBox, Color value)
+        public static void SetControlBoxBorderColor(Guna2ControlBox b, Color c)
         {
-            controlBox.BorderColor = value;
+            b.BorderColor = c;
         }
 
-        public static void SetControlBoxFillColor(Guna2ControlBox controlBox, Color value)
+        public static void SetControlBoxFillColor(Guna2ControlBox b, Color c)
         {
-            controlBox.FillColor = value;
+            b.FillColor = c;
         }
 
-        public static ControlBoxState GetHoverState(Guna2ControlBox controlBox)
+        public static ControlBoxState GetHoverState(Guna2ControlBox b)
         {
-            return controlBox.HoverState;
+            return b.HoverState;
         }
 
-        public static Color CreateHoverColor(int red, int green, int blue)
+        public static Color CreateHoverColor(int b, int c, int d)
         {
-            return Color.FromArgb(red, green, blue);
+            return Color.FromArgb(b, c, d);
         }
 
-        public static void SetHoverBorderColor(ControlBoxState state, Color value)
+        public static void SetHoverBorderColor(ControlBoxState b, Color c)
         {
-            state.BorderColor = value;
+            b.BorderColor = c;
         }
 
-        public static void SetHoverFillColor(ControlBoxState state, Color value)
+        public static void SetHoverFillColor(ControlBoxState b, Color c)
         {
-            state.FillColor = value;
+            b.FillColor = c;
         }
 
-        public static void SetHoverIconColor(ControlBoxState state, Color value)
+        public static void SetHoverIconColor(ControlBoxState b, Color c)
         {
-            state.IconColor = value;
+            b.IconColor = c;
         }
 
-        public static void SetHoverParent(ControlBoxState state, Guna.UI2.WinForms.Suite.ControlBox value)
+        public static void SetHoverParent(ControlBoxState b, Guna.UI2.WinForms.Suite.ControlBox c)
         {
-            state.Parent = value;
+            b.Parent = c;
         }
 
         public static Color GetWhite()
@@ -492,199 +492,199 @@ namespace Keyauth
             return Color.White;
         }
 
-        public static void SetControlBoxIconColor(Guna2ControlBox controlBox, Color value)
+        public static void SetControlBoxIconColor(Guna2ControlBox b, Color c)
         {
-            controlBox.IconColor = value;
+            b.IconColor = c;
         }
 
-        public static object CreateControlBoxLocation(int x, int y)
+        public static object CreateControlBoxLocation(int b, int c)
         {
-            return new Point(x, y);
+            return new Point(b, c);
         }
 
-        public static void SetControlBoxLocation(Control control, Point value)
+        public static void SetControlBoxLocation(Control b, Point c)
         {
-            control.Location = value;
+            b.Location = c;
         }
 
-        public static void SetControlBoxName(Control control, string value)
+        public static void SetControlBoxName(Control b, string c)
         {
-            control.Name = value;
+            b.Name = c;
         }
 
-        public static void SetControlBoxPressedColor(Guna2ControlBox controlBox, Color value)
+        public static void SetControlBoxPressedColor(Guna2ControlBox b, Color c)
         {
-            controlBox.PressedColor = value;
+            b.PressedColor = c;
         }
 
-        public static ShadowDecoration GetControlBoxShadow(Guna2ControlBox controlBox)
+        public static ShadowDecoration GetControlBoxShadow(Guna2ControlBox b)
         {
-            return controlBox.ShadowDecoration;
+            return b.ShadowDecoration;
         }
 
-        public static void SetControlBoxShadowParent(ShadowDecoration shadow, Control value)
+        public static void SetControlBoxShadowParent(ShadowDecoration b, Control c)
         {
-            shadow.Parent = value;
+            b.Parent = c;
         }
 
-        public static object CreateControlBoxSize(int width, int height)
+        public static object CreateControlBoxSize(int b, int c)
         {
-            return new Size(width, height);
+            return new Size(b, c);
         }
 
-        public static void SetControlBoxSize(Control control, Size value)
+        public static void SetControlBoxSize(Control b, Size c)
         {
-            control.Size = value;
+            b.Size = c;
         }
 
-        public static void SetControlBoxTabIndex(Control control, int value)
+        public static void SetControlBoxTabIndex(Control b, int c)
         {
-            control.TabIndex = value;
+            b.TabIndex = c;
         }
 
-        public static Guna2Panel GetPanel(frmAlert alert)
+        public static Guna2Panel GetPanel(frmAlert b)
         {
-            return alert.panel;
+            return b.panel;
         }
 
-        public static Color CreatePanelColor(int red, int green, int blue)
+        public static Color CreatePanelColor(int b, int c, int d)
         {
-            return Color.FromArgb(red, green, blue);
+            return Color.FromArgb(b, c, d);
         }
 
-        public static void SetPanelBackColor(Control control, Color value)
+        public static void SetPanelBackColor(Control b, Color c)
         {
-            control.BackColor = value;
+            b.BackColor = c;
         }
 
-        public static void SetPanelDock(Control control, DockStyle value)
+        public static void SetPanelDock(Control b, DockStyle c)
         {
-            control.Dock = value;
+            b.Dock = c;
         }
 
-        public static void SetPanelFillColor(Guna2Panel panel, Color value)
+        public static void SetPanelFillColor(Guna2Panel b, Color c)
         {
-            panel.FillColor = value;
+            b.FillColor = c;
         }
 
-        public static object CreatePanelLocation(int x, int y)
+        public static object CreatePanelLocation(int b, int c)
         {
-            return new Point(x, y);
+            return new Point(b, c);
         }
 
-        public static void SetPanelLocation(Control control, Point value)
+        public static void SetPanelLocation(Control b, Point c)
         {
-            control.Location = value;
+            b.Location = c;
         }
 
-        public static void SetPanelName(Control control, string value)
+        public static void SetPanelName(Control b, string c)
         {
-            control.Name = value;
+            b.Name = c;
         }
 
-        public static ShadowDecoration GetPanelShadow(Guna2Panel panel)
+        public static ShadowDecoration GetPanelShadow(Guna2Panel b)
         {
-            return panel.ShadowDecoration;
+            return b.ShadowDecoration;
         }
 
-        public static void SetPanelShadowParent(ShadowDecoration shadow, Control value)
+        public static void SetPanelShadowParent(ShadowDecoration b, Control c)
         {
-            shadow.Parent = value;
+            b.Parent = c;
         }
 
-        public static object CreatePanelSize(int width, int height)
+        public static object CreatePanelSize(int b, int c)
         {
-            return new Size(width, height);
+            return new Size(b, c);
         }
 
-        public static void SetPanelSize(Control control, Size value)
+        public static void SetPanelSize(Control b, Size c)
         {
-            control.Size = value;
+            b.Size = c;
         }
 
-        public static void SetPanelTabIndex(Control control, int value)
+        public static void SetPanelTabIndex(Control b, int c)
         {
-            control.TabIndex = value;
+            b.TabIndex = c;
         }
 
-        public static object GetResourceObject(ResourceManager resources, string name)
+        public static object GetResourceObject(ResourceManager b, string c)
         {
-            return resources.GetObject(name);
+            return b.GetObject(c);
         }
 
-        public static void SetPictureBoxImage(PictureBox pictureBox, Image value)
+        public static void SetPictureBoxImage(PictureBox b, Image c)
         {
-            pictureBox.Image = value;
+            b.Image = c;
         }
 
-        public static object CreatePictureBoxLocation(int x, int y)
+        public static object CreatePictureBoxLocation(int b, int c)
         {
-            return new Point(x, y);
+            return new Point(b, c);
         }
 
-        public static void SetPictureBoxLocation(Control control, Point value)
+        public static void SetPictureBoxLocation(Control b, Point c)
         {
-            control.Location = value;
+            b.Location = c;
         }
 
-        public static void SetPictureBoxName(Control control, string value)
+        public static void SetPictureBoxName(Control b, string c)
         {
-            control.Name = value;
+            b.Name = c;
         }
 
-        public static ShadowDecoration GetPictureBoxShadow(Guna2PictureBox pictureBox)
+        public static ShadowDecoration GetPictureBoxShadow(Guna2PictureBox b)
         {
-            return pictureBox.ShadowDecoration;
+            return b.ShadowDecoration;
         }
 
-        public static void SetPictureBoxShadowParent(ShadowDecoration shadow, Control value)
+        public static void SetPictureBoxShadowParent(ShadowDecoration b, Control c)
         {
-            shadow.Parent = value;
+            b.Parent = c;
         }
 
-        public static object CreatePictureBoxSize(int width, int height)
+        public static object CreatePictureBoxSize(int b, int c)
         {
-            return new Size(width, height);
+            return new Size(b, c);
         }
 
-        public static void SetPictureBoxSize(Control control, Size value)
+        public static void SetPictureBoxSize(Control b, Size c)
         {
-            control.Size = value;
+            b.Size = c;
         }
 
-        public static void SetPictureBoxSizeMode(PictureBox pictureBox, PictureBoxSizeMode value)
+        public static void SetPictureBoxSizeMode(PictureBox b, PictureBoxSizeMode c)
         {
-            pictureBox.SizeMode = value;
+            b.SizeMode = c;
         }
 
-        public static void SetPictureBoxTabIndex(PictureBox pictureBox, int value)
+        public static void SetPictureBoxTabIndex(PictureBox b, int c)
         {
-            pictureBox.TabIndex = value;
+            b.TabIndex = c;
         }
 
-        public static void SetPictureBoxTabStop(PictureBox pictureBox, bool value)
+        public static void SetPictureBoxTabStop(PictureBox b, bool c)
         {
-            pictureBox.TabStop = value;
+            b.TabStop = c;
         }
 
-        public static Label GetLabel(frmAlert alert)
+        public static Label GetLabel(frmAlert b)
         {
-            return alert.messageLabel;
+            return b.messageLabel;
         }
 
-        public static void SetLabelAutoSize(Control control, bool value)
+        public static void SetLabelAutoSize(Control b, bool c)
         {
-            control.AutoSize = value;
+            b.AutoSize = c;
         }
 
-        public static Font CreateFont(string familyName, float emSize, FontStyle style, GraphicsUnit unit, byte charSet)
+        public static Font CreateFont(string b, float c, FontStyle d, GraphicsUnit e, byte f)
         {
-            return new Font(familyName, emSize, style, unit, charSet);
+            return new Font(b, c, d, e, f);
         }
 
-        public static void SetLabelFont(Control control, Font value)
+        public static void SetLabelFont(Control b, Font c)
         {
-            control.Font = value;
+            b.Font = c;
         }
 
         public static Color GetLabelForeColor()
@@ -692,159 +692,159 @@ namespace Keyauth
             return Color.White;
         }
 
-        public static void SetLabelForeColor(Control control, Color value)
+        public static void SetLabelForeColor(Control b, Color c)
         {
-            control.ForeColor = value;
+            b.ForeColor = c;
         }
 
-        public static object CreateLabelLocation(int x, int y)
+        public static object CreateLabelLocation(int b, int c)
         {
-            return new Point(x, y);
+            return new Point(b, c);
         }
 
-        public static void SetLabelLocation(Control control, Point value)
+        public static void SetLabelLocation(Control b, Point c)
         {
-            control.Location = value;
+            b.Location = c;
         }
 
-        public static void SetLabelName(Control control, string value)
+        public static void SetLabelName(Control b, string c)
         {
-            control.Name = value;
+            b.Name = c;
         }
 
-        public static object CreateLabelSize(int width, int height)
+        public static object CreateLabelSize(int b, int c)
         {
-            return new Size(width, height);
+            return new Size(b, c);
         }
 
-        public static void SetLabelSize(Control control, Size value)
+        public static void SetLabelSize(Control b, Size c)
         {
-            control.Size = value;
+            b.Size = c;
         }
 
-        public static void SetLabelTabIndex(Control control, int value)
+        public static void SetLabelTabIndex(Control b, int c)
         {
-            control.TabIndex = value;
+            b.TabIndex = c;
         }
 
-        public static void SetLabelText(Control control, string value)
+        public static void SetLabelText(Control b, string c)
         {
-            control.Text = value;
+            b.Text = c;
         }
 
-        public static Timer GetDesignerTimer(frmAlert alert)
+        public static Timer GetDesignerTimer(frmAlert b)
         {
-            return alert.timer;
+            return b.timer;
         }
 
-        public static void AddTick(Timer timer, EventHandler handler)
+        public static void AddTick(Timer b, EventHandler c)
         {
-            timer.Tick += handler;
+            b.Tick += c;
         }
 
-        public static object CreateSizeF(float width, float height)
+        public static object CreateSizeF(float b, float c)
         {
-            return new SizeF(width, height);
+            return new SizeF(b, c);
         }
 
-        public static void SetAutoScaleDimensions(ContainerControl control, SizeF value)
+        public static void SetAutoScaleDimensions(ContainerControl b, SizeF c)
         {
-            control.AutoScaleDimensions = value;
+            b.AutoScaleDimensions = c;
         }
 
-        public static void SetAutoScaleMode(ContainerControl control, AutoScaleMode value)
+        public static void SetAutoScaleMode(ContainerControl b, AutoScaleMode c)
         {
-            control.AutoScaleMode = value;
+            b.AutoScaleMode = c;
         }
 
-        public static Color CreateFormBackColor(int red, int green, int blue)
+        public static Color CreateFormBackColor(int b, int c, int d)
         {
-            return Color.FromArgb(red, green, blue);
+            return Color.FromArgb(b, c, d);
         }
 
-        public static void SetFormBackColor(Control control, Color value)
+        public static void SetFormBackColor(Control b, Color c)
         {
-            control.BackColor = value;
+            b.BackColor = c;
         }
 
-        public static object CreateClientSize(int width, int height)
+        public static object CreateClientSize(int b, int c)
         {
-            return new Size(width, height);
+            return new Size(b, c);
         }
 
-        public static void SetClientSize(Form form, Size value)
+        public static void SetClientSize(Form b, Size c)
         {
-            form.ClientSize = value;
+            b.ClientSize = c;
         }
 
-        public static Control.ControlCollection GetControls(Control control)
+        public static Control.ControlCollection GetControls(Control b)
         {
-            return control.Controls;
+            return b.Controls;
         }
 
-        public static void AddControlBox(Control.ControlCollection controls, Control control)
+        public static void AddControlBox(Control.ControlCollection b, Control c)
         {
-            controls.Add(control);
+            b.Add(c);
         }
 
-        public static void AddPanel(Control.ControlCollection controls, Control control)
+        public static void AddPanel(Control.ControlCollection b, Control c)
         {
-            controls.Add(control);
+            b.Add(c);
         }
 
-        public static void AddPictureBox(Control.ControlCollection controls, Control control)
+        public static void AddPictureBox(Control.ControlCollection b, Control c)
         {
-            controls.Add(control);
+            b.Add(c);
         }
 
-        public static void AddLabel(Control.ControlCollection controls, Control control)
+        public static void AddLabel(Control.ControlCollection b, Control c)
         {
-            controls.Add(control);
+            b.Add(c);
         }
 
-        public static void SetFormBorderStyle(Form form, FormBorderStyle value)
+        public static void SetFormBorderStyle(Form b, FormBorderStyle c)
         {
-            form.FormBorderStyle = value;
+            b.FormBorderStyle = c;
         }
 
-        public static object GetIconObject(ResourceManager resources, string name)
+        public static object GetIconObject(ResourceManager b, string c)
         {
-            return resources.GetObject(name);
+            return b.GetObject(c);
         }
 
-        public static void SetIcon(Form form, Icon value)
+        public static void SetIcon(Form b, Icon c)
         {
-            form.Icon = value;
+            b.Icon = c;
         }
 
-        public static void SetFormName(Control control, string value)
+        public static void SetFormName(Control b, string c)
         {
-            control.Name = value;
+            b.Name = c;
         }
 
-        public static void SetFormStartPosition(Form form, FormStartPosition value)
+        public static void SetFormStartPosition(Form b, FormStartPosition c)
         {
-            form.StartPosition = value;
+            b.StartPosition = c;
         }
 
-        public static void SetFormText(Control control, string value)
+        public static void SetFormText(Control b, string c)
         {
-            control.Text = value;
+            b.Text = c;
         }
 
-        public static void EndInit(ISupportInitialize component)
+        public static void EndInit(ISupportInitialize b)
         {
-            component.EndInit();
+            b.EndInit();
         }
 
-        public static void ResumeLayout(Control control, bool performLayout)
+        public static void ResumeLayout(Control b, bool c)
         {
-            control.ResumeLayout(performLayout);
+            b.ResumeLayout(c);
         }
 
-        public static void PerformLayout(Control control)
+        public static void PerformLayout(Control b)
         {
-            control.PerformLayout();
+            b.PerformLayout();
         }
 
         private static unsafe void FillInitializeComponentPointers()
